@@ -1,0 +1,105 @@
+using XmlLib;
+
+namespace RALRONIA.ImportExportSchema
+{
+   /// <summary>
+   /// Attributes of a Val1 element: four namespace declarations and one unsigned byte Value.
+   /// </summary>
+   public class BinaryInputChannelVal1TypeAttributeList : AttributeList
+   {
+
+      private XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+      private XmlAttribNamespaceString _attrXmlnsns1;
+      private XmlAttribNamespaceString _attrXmlnsn141;
+      private XmlAttribNamespaceString _attrXmlnsaui;
+      private XmlAttribUnsignedByte _attrValue;
+
+      public BinaryInputChannelVal1TypeAttributeList(ElementBase parent) :
+         base(parent)
+      {
+         // Each declaration binds a prefix under the standard xmlns namespace, so the n141, ns1,
+         // ralronia_ImExport and aui prefixes resolve when the element is written alone.
+         _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.None, "xs:string");
+         _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.None, "xs:string");
+         _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.None, "xs:string");
+         _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.None, "xs:string");
+         // Declared as xs:unsignedByte, so Value holds 0 to 255; 256 or -1 do not fit the type.
+         _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.None, "xs:unsignedByte");
+         // Capacity one is only an initial size; the list grows to hold all five attributes.
+         ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);
+         // Value is added first, ahead of the namespace declarations; this order may be the order
+         // the attributes are processed in.
+         ListOfAttributes.Add(_attrValue);
+         ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+         ListOfAttributes.Add(_attrXmlnsns1);
+         ListOfAttributes.Add(_attrXmlnsn141);
+         ListOfAttributes.Add(_attrXmlnsaui);
+
+      }
+
+      /// <summary>
+      /// The setters swap the attribute object, not its value, and ListOfAttributes still holds the
+      /// old object.
+      /// </summary>
+      public XmlAttribNamespaceString Xmlnsralronia_ImExport
+      {
+         get
+         {
+            return _attrXmlnsralronia_ImExport;
+         }
+         set 
+         {
+            _attrXmlnsralronia_ImExport = value;
+         }
+      }
+      public XmlAttribNamespaceString Xmlnsns1
+      {
+         get
+         {
+            return _attrXmlnsns1;
+         }
+         set 
+         {
+            _attrXmlnsns1 = value;
+         }
+      }
+      public XmlAttribNamespaceString Xmlnsn141
+      {
+         get
+         {
+            return _attrXmlnsn141;
+         }
+         set 
+         {
+            _attrXmlnsn141 = value;
+         }
+      }
+      public XmlAttribNamespaceString Xmlnsaui
+      {
+         get
+         {
+            return _attrXmlnsaui;
+         }
+         set 
+         {
+            _attrXmlnsaui = value;
+         }
+      }
+      /// <summary>
+      /// Swapping Value leaves the old object in ListOfAttributes, so set the existing attribute's
+      /// content instead.
+      /// </summary>
+      public XmlAttribUnsignedByte Value
+      {
+         get
+         {
+            return _attrValue;
+         }
+         set 
+         {
+            _attrValue = value;
+         }
+      }
+
+   }
+}

@@ -1,0 +1,72 @@
+using XmlLib;
+using System.Collections.Generic;
+namespace RALRONIA.ImportExportSchema
+{
+    /// <summary>
+    /// Attributes of ConnectedEcgsEcgDummy; unlike its sibling types, its Value is a boolean.
+    /// </summary>
+    public class ConnectedEcgsEcgDummyTypeAttributeList
+    : AttributeList
+    {
+        private XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+        private XmlAttribNamespaceString _attrXmlnsns1;
+        private XmlAttribNamespaceString _attrXmlnsn141;
+        private XmlAttribNamespaceString _attrXmlnsaui;
+        private XmlAttribBoolean _attrValue;
+
+        public ConnectedEcgsEcgDummyTypeAttributeList(ElementBase parent)
+        : base (parent)
+        {
+            // Four required declarations, each binding a prefix to its URI in the W3C xmlns
+            // namespace.
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            // Required xs:boolean with an empty default; the schema type accepts true, false, 1
+            // and 0.
+            _attrValue = new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.Required, "xs:boolean");
+            // The capacity of 1 is a starting size only; the list grows to five entries.
+            ListOfAttributes = new List<XmlAttribBase>(1);
+            // Value is listed before the declarations.
+            ListOfAttributes.Add(_attrValue);
+            ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+            ListOfAttributes.Add(_attrXmlnsns1);
+            ListOfAttributes.Add(_attrXmlnsn141);
+            ListOfAttributes.Add(_attrXmlnsaui);
+        }
+
+#region Attributes
+        public XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get { return _attrXmlnsralronia_ImExport; }
+            set { _attrXmlnsralronia_ImExport = value; }
+        }
+
+        public XmlAttribNamespaceString Xmlnsns1
+        {
+            get { return _attrXmlnsns1; }
+            set { _attrXmlnsns1 = value; }
+        }
+
+        public XmlAttribNamespaceString Xmlnsn141
+        {
+            get { return _attrXmlnsn141; }
+            set { _attrXmlnsn141 = value; }
+        }
+
+        public XmlAttribNamespaceString Xmlnsaui
+        {
+            get { return _attrXmlnsaui; }
+            set { _attrXmlnsaui = value; }
+        }
+
+        public XmlAttribBoolean Value
+        {
+            get { return _attrValue; }
+            // The setter swaps the field only; ListOfAttributes keeps the earlier object.
+            set { _attrValue = value; }
+        }
+#endregion
+    }
+}

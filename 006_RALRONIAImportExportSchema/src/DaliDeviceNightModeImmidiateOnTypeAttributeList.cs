@@ -1,0 +1,98 @@
+#pragma warning disable 1591
+
+namespace RALRONIA.ImportExportSchema
+{
+
+	/// <summary>
+	/// <para>Gets the XmlLib.AttributeList for the XML element '</para>
+	/// <para>DaliDeviceNightModeImmidiateOn'. Objects of this type are returned by the Attributes property of DaliDeviceNightModeImmidiateOnType.</para>
+	/// </summary>
+	public class DaliDeviceNightModeImmidiateOnTypeAttributeList : global::XmlLib.AttributeList {
+
+		/// <summary>
+		/// Namespace declarations in the xmlns namespace, written on the parent as xmlns:prefix.
+		/// </summary>
+		private global::XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport ;	// optional XML attribute
+		private global::XmlLib.XmlAttribNamespaceString _attrXmlnsns1 ;	// optional XML attribute
+		private global::XmlLib.XmlAttribNamespaceString _attrXmlnsn141 ;	// optional XML attribute
+		private global::XmlLib.XmlAttribNamespaceString _attrXmlnsaui ;	// optional XML attribute
+		/// <summary>
+		/// Value carries the enumeration type n141:BinaryInformationValue.
+		/// </summary>
+		private XmlAttribn141_BinaryInformationValueEnum _attrValue ;	// optional XML attribute
+
+
+		/// <summary>
+		/// Constructor: DaliDeviceNightModeImmidiateOnTypeAttributeList(XmlLib.ElementBase parent)
+		/// </summary>
+		/// <param name="parent">Parent XML element of type XmlLib.ElementBase which contains this attribute list</param>
+		public DaliDeviceNightModeImmidiateOnTypeAttributeList(global::XmlLib.ElementBase parent) : base(parent) {
+			// These attributes are attached to parent, and the n141 prefix matches the one the
+			// element constructor uses.
+			_attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.optional, "xs:string");
+			_attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, "xs:string");
+			_attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.optional, "xs:string");
+			_attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.optional, "xs:string");
+			// The empty namespace makes Value an unqualified attribute.
+			_attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlLib.XmlElementUsage.optional, "n141:BinaryInformationValue");
+
+			// Only the entries added here are handled through ListOfAttributes; the list grows
+			// past its initial capacity of one.
+			ListOfAttributes = new global::System.Collections.Generic.List<global::XmlLib.XmlAttribBase>(1);
+			ListOfAttributes.Add(_attrValue);
+			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+			ListOfAttributes.Add(_attrXmlnsns1);
+			ListOfAttributes.Add(_attrXmlnsn141);
+			ListOfAttributes.Add(_attrXmlnsaui);
+		}
+		
+		/// <summary>
+		/// <para>Gets or sets the optional XML attribute of XSD type 'string'.</para>
+		/// <para>Attribute 'xmlns:ralronia_ImExport'.</para>
+		/// </summary>
+		public global::XmlLib.XmlAttribNamespaceString Xmlnsralronia_ImExport {
+			// The setter changes the field only, not the entry in ListOfAttributes.
+			get { return _attrXmlnsralronia_ImExport;}
+			set { _attrXmlnsralronia_ImExport = value;}
+		}
+
+		/// <summary>
+		/// <para>Gets or sets the optional XML attribute of XSD type 'string'.</para>
+		/// <para>Attribute 'xmlns:ns1'.</para>
+		/// </summary>
+		public global::XmlLib.XmlAttribNamespaceString Xmlnsns1 {
+			get { return _attrXmlnsns1;}
+			set { _attrXmlnsns1 = value;}
+		}
+
+		/// <summary>
+		/// <para>Gets or sets the optional XML attribute of XSD type 'string'.</para>
+		/// <para>Attribute 'xmlns:n141'.</para>
+		/// </summary>
+		public global::XmlLib.XmlAttribNamespaceString Xmlnsn141 {
+			get { return _attrXmlnsn141;}
+			set { _attrXmlnsn141 = value;}
+		}
+
+		/// <summary>
+		/// <para>Gets or sets the optional XML attribute of XSD type 'string'.</para>
+		/// <para>Attribute 'xmlns:aui'.</para>
+		/// </summary>
+		public global::XmlLib.XmlAttribNamespaceString Xmlnsaui {
+			get { return _attrXmlnsaui;}
+			set { _attrXmlnsaui = value;}
+		}
+
+		/// <summary>
+		/// <para>Gets or sets the optional XML attribute of XSD type 'n141:BinaryInformationValue'.</para>
+		/// <para>Attribute 'Value'.</para>
+		/// </summary>
+		public XmlAttribn141_BinaryInformationValueEnum Value {
+			// A replaced Value object is not reflected in ListOfAttributes.
+			get { return _attrValue;}
+			set { _attrValue = value;}
+		}
+	}
+
+}
+#pragma warning restore 1591

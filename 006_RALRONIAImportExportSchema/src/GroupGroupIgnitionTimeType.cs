@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using XmlLib;
+
+namespace RALRONIA.ImportExportSchema
+{
+    /// <summary>
+    /// Class for element list
+    /// </summary>
+    public class n141_GroupGroupIgnitionTimeTypeList : CustomListBase
+    {
+        /// <summary>
+        /// List element info of list element
+        /// </summary>
+        private readonly CustomListElementInfos _listElementInfo;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="sPrefix">Xml prefix of element</param>
+        /// <param name="sElementName">Name of element</param>
+        /// <param name="sNamespaceURI">Namespace of element</param>
+        /// <param name="sDefaultValue">Default value of element</param>
+        /// <param name="elementUsage">Usage of element</param>
+        /// <param name="parent">Parent element</param>
+        /// <param name="minOccurs">Min number of occurences</param>
+        /// <param name="maxOccurs">Max number of occurences</param>
+        public n141_GroupGroupIgnitionTimeTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlElementUsage elementUsage, ElementBase parent, int minOccurs, int maxOccurs) 
+            : base(parent, minOccurs, maxOccurs)
+        {
+            // Each element info describes one element, with 0 and 1 as its own bounds; the
+            // minOccurs and maxOccurs given to the base govern how many the list may hold.
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.GroupGroupIgnitionTimeType, sPrefix, sElementName, sNamespaceURI, typeof(GroupGroupIgnitionTimeType), sDefaultValue, elementUsage, 0, 1);
+            // Registers the info that AddNewObject and NewObject look up by ElementName below.
+            AddElementInfo(_listElementInfo);
+        }
+
+        /// <summary>
+        /// First element access
+        /// </summary>
+        public GroupGroupIgnitionTimeType First
+        {
+            get
+            {
+                // Reads position 0, so there is no first element to return while the list is
+                // empty.
+                return (GroupGroupIgnitionTimeType) _list[0];
+            }
+        }
+
+        /// <summary>
+        /// List element access
+        /// </summary>
+        /// <param name="i">Number of element</param>
+        /// <returns>Indexed element</returns>
+        public GroupGroupIgnitionTimeType this[int i]
+        {
+            get
+            {
+                // The cast throws InvalidCastException if the stored entry is not a
+                // GroupGroupIgnitionTimeType.
+                return (GroupGroupIgnitionTimeType) _list[i];
+            }
+        }
+
+                
+
+        /// <summary>
+        /// Add new element of list
+        /// </summary>
+        /// <returns>Added element</returns>
+        public GroupGroupIgnitionTimeType AddNewGroupGroupIgnitionTime()
+        {
+            // Looks up by the element name stored at construction, so the name passed to the
+            // constructor must match the one registered above.
+            return (GroupGroupIgnitionTimeType)AddNewObject(_listElementInfo.ElementName);
+        }
+
+        /// <summary>
+        /// Create new element
+        /// </summary>
+        /// <returns>New element</returns>
+        public GroupGroupIgnitionTimeType NewGroupGroupIgnitionTime()
+        {
+            // Differs from AddNewGroupGroupIgnitionTime only in calling NewObject instead of
+            // AddNewObject.
+            return (GroupGroupIgnitionTimeType)NewObject(_listElementInfo.ElementName);
+        }
+
+    }
+
+    /// <summary>
+    /// Class of the attribute list of GroupGroupIgnitionTimeType
+    /// </summary>
+    public class GroupGroupIgnitionTimeTypeAttributeList : AttributeList
+    {
+        /// <summary>
+        /// Backing store for Xmlnsralronia_ImExport
+        /// </summary>
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+        /// <summary>
+        /// Backing store for Xmlnsns1
+        /// </summary>
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsns1;
+        /// <summary>
+        /// Backing store for Xmlnsn141
+        /// </summary>
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsn141;
+        /// <summary>
+        /// Backing store for Xmlnsaui
+        /// </summary>
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
+        /// <summary>
+        /// Backing store for Value
+        /// </summary>
+        private XmlLib.XmlAttribUnsignedByte _attrValue;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="parent">Parent element (null if root)</param>
+        public GroupGroupIgnitionTimeTypeAttributeList(ElementBase parent)
+            : base(parent)
+        {
+            // Binds ralronia_ImExport to the import/export schema namespace as a namespace
+            // declaration, not a data attribute.
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
+                            "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",
+                            XmlElementUsage.Required, "xs:string");
+            // Declares the ns1 prefix for the simple-types namespace; it is Required on every
+            // ignition-time element.
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
+                            "ns1", "http://www.siemens.com/knx/SimpleTypes",
+                            XmlElementUsage.Required, "xs:string");
+            // Declares n141, which must match the prefix and namespace used by the
+            // GroupGroupIgnitionTimeType constructor.
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
+                            "n141", "http://www.siemens.com/knx/RALRONIA_Parameters",
+                            XmlElementUsage.Required, "xs:string");
+            // Declares the aui prefix; it is Required even though nothing in this list uses it.
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
+                            "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo",
+                            XmlElementUsage.Required, "xs:string");
+            // The ignition time is an xs:unsignedByte, so legal values run from 0 to 255, for
+            // example 0, 30 or 255 but not 256.
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "",
+                            XmlElementUsage.Required, "xs:unsignedByte");
+            // The capacity is only an initial size; the list grows to hold all five entries.
+            ListOfAttributes = new List<XmlAttribBase>(1);
+            // Value comes first, ahead of the namespace declarations; keep this order when
+            // extending the list.
+            ListOfAttributes.Add(_attrValue);
+            ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+            ListOfAttributes.Add(_attrXmlnsns1);
+            ListOfAttributes.Add(_attrXmlnsn141);
+            ListOfAttributes.Add(_attrXmlnsaui);
+         }
+
+        /// <summary>
+        /// Attribute access to Xmlnsralronia_ImExport
+        /// </summary>
+        public XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get
+            {
+                return _attrXmlnsralronia_ImExport;
+            }
+            set
+            {
+                _attrXmlnsralronia_ImExport = value;
+            }
+        }
+        
+        /// <summary>
+        /// Attribute access to Xmlnsns1
+        /// </summary>
+        public XmlAttribNamespaceString Xmlnsns1
+        {
+            get
+            {
+                return _attrXmlnsns1;
+            }
+            set
+            {
+                _attrXmlnsns1 = value;
+            }
+        }
+        
+        /// <summary>
+        /// Attribute access to Xmlnsn141
+        /// </summary>
+        public XmlAttribNamespaceString Xmlnsn141
+        {
+            get
+            {
+                return _attrXmlnsn141;
+            }
+            set
+            {
+                _attrXmlnsn141 = value;
+            }
+        }
+        
+        /// <summary>
+        /// Attribute access to Xmlnsaui
+        /// </summary>
+        public XmlAttribNamespaceString Xmlnsaui
+        {
+            get
+            {
+                return _attrXmlnsaui;
+            }
+            set
+            {
+                _attrXmlnsaui = value;
+            }
+        }
+        
+        /// <summary>
+        /// Attribute access to Value
+        /// </summary>
+        public XmlAttribUnsignedByte Value
+        {
+            get
+            {
+                return _attrValue;
+            }
+            set
+            {
+                _attrValue = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Class of GroupGroupIgnitionTimeType
+    /// </summary>
+    public class GroupGroupIgnitionTimeType : CustomElementBase
+    {
+        /// <summary>
+        /// Constructor for new xml structure
+        /// </summary>
+        public GroupGroupIgnitionTimeType()
+            : base("n141", "GroupGroupIgnitionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.GroupGroupIgnitionTimeType)
+        {
+            // This constructor does not assign _value, so Value reflects the base class state
+            // rather than a new XmlAttribString.
+            _attributeList = new GroupGroupIgnitionTimeTypeAttributeList(this);
+        }
+        
+        /// <summary>
+        /// Constructor for existing xml structure
+        /// </summary>
+        /// <param name="elementInfos">Element info for list of elements</param>
+        public GroupGroupIgnitionTimeType(ListElementInfos elementInfos)
+            : base(elementInfos, ClassNameEnumeration.GroupGroupIgnitionTimeType)
+        {
+            _attributeList = new GroupGroupIgnitionTimeTypeAttributeList(this);
+            // The text value takes its default and usage from the list entry describing this
+            // element.
+            _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
+         }
+        
+        /// <summary>
+        /// Value of element
+        /// </summary>
+        public XmlAttribString Value
+        {
+            get
+            {
+                // The cast yields null when _value is null and throws InvalidCastException when it
+                // holds another attribute type.
+                return ((XmlAttribString)_value);
+            }
+        }
+
+
+
+        
+        /// <summary>
+        /// List of attributes
+        /// </summary>
+        public GroupGroupIgnitionTimeTypeAttributeList Attributes
+        {
+            get
+            {
+                return ((GroupGroupIgnitionTimeTypeAttributeList)(_attributeList)); ;
+            }
+            set
+            {
+                _attributeList = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,645 @@
+namespace RALRONIA.ImportExportSchema
+{
+    using System.Collections.Generic;
+    using Microsoft.CSharp;
+    using System.CodeDom.Compiler;
+    using XmlLib;
+
+    /// <summary>
+    /// Typed list of ConnectedEcgsEcgActive elements that the XML layer fills on import and walks
+    /// on export. Each entry casts to ConnectedEcgsEcgActiveType, because that type is registered
+    /// as the element info below.
+    /// </summary>
+    public class n141_ConnectedEcgsEcgActiveTypeList : XmlLib.CustomListBase
+    {
+		private readonly CustomListElementInfos _listElementInfo;
+        /// <summary>
+        /// The minOccurs and maxOccurs arguments go to the base list. The element info built below
+        /// always carries the fixed bounds 0 and 1, whatever the caller passes.
+        /// </summary>
+        public n141_ConnectedEcgsEcgActiveTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
+        {
+            // The element info ties the element name and namespace to the concrete class, so
+            // objects the base creates by element name come out as ConnectedEcgsEcgActiveType.
+            // Changing the typeof argument without the enumeration value would break the casts in
+            // this class.
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgActiveType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType), sDefaultValue, elementUsage, 0, 1);
+            base.AddElementInfo(_listElementInfo);
+        }
+
+        /// <summary>
+        /// This reads position 0 with no emptiness check, so callers should make sure the list
+        /// holds at least one entry first.
+        /// </summary>
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType First
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)(_list[0]);
+            }
+        }
+
+        /// <summary>
+        /// The index is passed straight to the underlying list. An out-of-range index fails there
+        /// and is not clamped here.
+        /// </summary>
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType this[int i]
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)(_list[i]);
+            }
+        }
+
+        /// <summary>
+        /// Creates the element through the base by element name and returns it typed. The base
+        /// AddNewObject is used here, unlike NewConstructor below, so keep the two distinct when
+        /// callers rely on whether the element joins this list.
+        /// </summary>
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType AddNewConnectedEcgsEcgActive()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)base.AddNewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+
+        /// <summary>
+        /// Creates the element through the base NewObject rather than AddNewObject. The cast
+        /// assumes the base builds the type registered in the element info.
+        /// </summary>
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType NewConnectedEcgsEcgActive()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)base.NewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+    }
+
+    /// <summary>
+    /// Attributes of a ConnectedEcgsEcgActive element: four optional xmlns namespace declarations
+    /// and an optional Boolean Value.
+    /// </summary>
+    public class ConnectedEcgsEcgActiveTypeAttributeList : XmlLib.AttributeList
+    {
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsns1;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsn141;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
+		private XmlLib.XmlAttribBoolean _attrValue;
+        public ConnectedEcgsEcgActiveTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
+		{ 
+			// Each namespace declaration lives in the reserved xmlns namespace, and the prefix is
+			// its local name. All four are optional, so an exported element may omit them when an
+			// ancestor already declares the prefix.
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			// Value is typed xs:boolean, so only schema Boolean text is valid here. It has an
+			// empty namespace, so it is written unprefixed.
+			_attrValue=new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.optional, "xs:boolean");
+			ListOfAttributes=new List<XmlAttribBase>(1);
+			// Value goes into the list first, ahead of the namespace declarations. Any code that
+			// walks ListOfAttributes in order sees it before them.
+			ListOfAttributes.Add(_attrValue);
+			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+			ListOfAttributes.Add(_attrXmlnsns1);
+			ListOfAttributes.Add(_attrXmlnsn141);
+			ListOfAttributes.Add(_attrXmlnsaui);
+			}
+        public XmlLib.XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get { return _attrXmlnsralronia_ImExport;}
+            set {  _attrXmlnsralronia_ImExport = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsns1
+        {
+            get { return _attrXmlnsns1;}
+            set {  _attrXmlnsns1 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsn141
+        {
+            get { return _attrXmlnsn141;}
+            set {  _attrXmlnsn141 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsaui
+        {
+            get { return _attrXmlnsaui;}
+            set {  _attrXmlnsaui = value;}
+        }
+        public XmlLib.XmlAttribBoolean Value
+        {
+            get { return _attrValue;}
+            set {  _attrValue = value;}
+        }
+    }
+
+    /// <summary>
+    /// Element class for n141:ConnectedEcgsEcgActive. The prefix, local name and namespace passed
+    /// to the base must match the n141 declaration in the attribute list.
+    /// </summary>
+    public class ConnectedEcgsEcgActiveType : XmlLib.CustomElementBase
+    {
+        public ConnectedEcgsEcgActiveType() : base("n141", "ConnectedEcgsEcgActive", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgActiveType)
+        {
+            _attributeList=new  ConnectedEcgsEcgActiveTypeAttributeList(this);
+        }
+
+        /// <summary>
+        /// Only this constructor, used when a list creates the element, sets up the text value from
+        /// the list's default and usage. After the parameterless constructor, Value returns
+        /// whatever the base holds for _value.
+        /// </summary>
+        public ConnectedEcgsEcgActiveType(XmlLib.ListElementInfos elementInfos) : base (elementInfos, ClassNameEnumeration.ConnectedEcgsEcgActiveType)
+        {
+	        			_attributeList=new  ConnectedEcgsEcgActiveTypeAttributeList(this);
+                    			_value=new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, ""); 
+            		}
+
+        /// <summary>
+        /// This is the element's text content, kept as a string. It is separate from the typed
+        /// Value attribute in Attributes, so reading one never reflects the other.
+        /// </summary>
+        public XmlLib.XmlAttribString Value 
+        {
+            get { return (XmlLib.XmlAttribString)_value; }
+        }
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveTypeAttributeList Attributes
+        {
+            // The cast assumes the setter below was only ever given a
+            // ConnectedEcgsEcgActiveTypeAttributeList. Any other AttributeList makes this getter
+            // throw.
+            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveTypeAttributeList)_attributeList;}
+            set{_attributeList=value;}
+        }
+    }
+
+    /// <summary>
+    /// Typed list of ConnectedEcgsEcgCin elements. It follows the same pattern as the active-flag
+    /// list, with the same fixed 0 to 1 bounds in the element info.
+    /// </summary>
+    public class n141_ConnectedEcgsEcgCinTypeList : XmlLib.CustomListBase
+    {
+		private readonly CustomListElementInfos _listElementInfo;
+        public n141_ConnectedEcgsEcgCinTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
+        {
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgCinType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType), sDefaultValue, elementUsage, 0, 1);
+            base.AddElementInfo(_listElementInfo);
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType First
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)(_list[0]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType this[int i]
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)(_list[i]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType AddNewConnectedEcgsEcgCin()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)base.AddNewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType NewConnectedEcgsEcgCin()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)base.NewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+    }
+
+    public class ConnectedEcgsEcgCinTypeAttributeList : XmlLib.AttributeList
+    {
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsns1;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsn141;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
+		/// <summary>
+		/// Unlike the other settings, the identifier Value is hex binary.
+		/// </summary>
+		private XmlLib.XmlAttribHexBinary _attrValue;
+        public ConnectedEcgsEcgCinTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
+		{ 
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			// Typed xs:hexBinary, so the attribute text must be an even number of hexadecimal
+			// digits. For example, "0A1F" holds two bytes.
+			_attrValue=new XmlAttribHexBinary(parent, "Value", "", XmlElementUsage.optional, "xs:hexBinary");
+			ListOfAttributes=new List<XmlAttribBase>(1);
+			ListOfAttributes.Add(_attrValue);
+			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+			ListOfAttributes.Add(_attrXmlnsns1);
+			ListOfAttributes.Add(_attrXmlnsn141);
+			ListOfAttributes.Add(_attrXmlnsaui);
+			}
+        public XmlLib.XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get { return _attrXmlnsralronia_ImExport;}
+            set {  _attrXmlnsralronia_ImExport = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsns1
+        {
+            get { return _attrXmlnsns1;}
+            set {  _attrXmlnsns1 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsn141
+        {
+            get { return _attrXmlnsn141;}
+            set {  _attrXmlnsn141 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsaui
+        {
+            get { return _attrXmlnsaui;}
+            set {  _attrXmlnsaui = value;}
+        }
+        public XmlLib.XmlAttribHexBinary Value
+        {
+            get { return _attrValue;}
+            set {  _attrValue = value;}
+        }
+    }
+
+    /// <summary>
+    /// Element class for n141:ConnectedEcgsEcgCin. The text value and the hex Value attribute are
+    /// held separately.
+    /// </summary>
+    public class ConnectedEcgsEcgCinType : XmlLib.CustomElementBase
+    {
+        public ConnectedEcgsEcgCinType() : base("n141", "ConnectedEcgsEcgCin", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgCinType)
+        {
+            _attributeList=new  ConnectedEcgsEcgCinTypeAttributeList(this);
+        }
+
+        /// <summary>
+        /// As with the other element classes, only the list-created path builds the string text
+        /// value from the list defaults.
+        /// </summary>
+        public ConnectedEcgsEcgCinType(XmlLib.ListElementInfos elementInfos) : base (elementInfos, ClassNameEnumeration.ConnectedEcgsEcgCinType)
+        {
+	        			_attributeList=new  ConnectedEcgsEcgCinTypeAttributeList(this);
+                    			_value=new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, ""); 
+            		}
+
+        public XmlLib.XmlAttribString Value 
+        {
+            get { return (XmlLib.XmlAttribString)_value; }
+        }
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinTypeAttributeList Attributes
+        {
+            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinTypeAttributeList)_attributeList;}
+            set{_attributeList=value;}
+        }
+    }
+
+    /// <summary>
+    /// Typed list of ConnectedEcgsEcgColourTempPhysCoolest elements, one per ballast entry at most
+    /// by its element info bounds.
+    /// </summary>
+    public class n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList : XmlLib.CustomListBase
+    {
+		private readonly CustomListElementInfos _listElementInfo;
+        public n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
+        {
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysCoolestType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType), sDefaultValue, elementUsage, 0, 1);
+            base.AddElementInfo(_listElementInfo);
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType First
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)(_list[0]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType this[int i]
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)(_list[i]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType AddNewConnectedEcgsEcgColourTempPhysCoolest()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)base.AddNewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType NewConnectedEcgsEcgColourTempPhysCoolest()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)base.NewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+    }
+
+    public class ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList : XmlLib.AttributeList
+    {
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsns1;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsn141;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
+		private XmlLib.XmlAttribUnsignedShort _attrValue;
+        public ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
+		{ 
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			// Typed xs:unsignedShort, so the coolest colour temperature must lie in 0 to 65535. A
+			// value such as 6500 fits, but 70000 is out of range for the schema.
+			_attrValue=new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedShort");
+			ListOfAttributes=new List<XmlAttribBase>(1);
+			ListOfAttributes.Add(_attrValue);
+			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+			ListOfAttributes.Add(_attrXmlnsns1);
+			ListOfAttributes.Add(_attrXmlnsn141);
+			ListOfAttributes.Add(_attrXmlnsaui);
+			}
+        public XmlLib.XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get { return _attrXmlnsralronia_ImExport;}
+            set {  _attrXmlnsralronia_ImExport = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsns1
+        {
+            get { return _attrXmlnsns1;}
+            set {  _attrXmlnsns1 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsn141
+        {
+            get { return _attrXmlnsn141;}
+            set {  _attrXmlnsn141 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsaui
+        {
+            get { return _attrXmlnsaui;}
+            set {  _attrXmlnsaui = value;}
+        }
+        public XmlLib.XmlAttribUnsignedShort Value
+        {
+            get { return _attrValue;}
+            set {  _attrValue = value;}
+        }
+    }
+
+    /// <summary>
+    /// Element class for n141:ConnectedEcgsEcgColourTempPhysCoolest. The numeric setting lives in
+    /// Attributes.Value, not in the string Value property.
+    /// </summary>
+    public class ConnectedEcgsEcgColourTempPhysCoolestType : XmlLib.CustomElementBase
+    {
+        public ConnectedEcgsEcgColourTempPhysCoolestType() : base("n141", "ConnectedEcgsEcgColourTempPhysCoolest", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysCoolestType)
+        {
+            _attributeList=new  ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList(this);
+        }
+
+        public ConnectedEcgsEcgColourTempPhysCoolestType(XmlLib.ListElementInfos elementInfos) : base (elementInfos, ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysCoolestType)
+        {
+	        			_attributeList=new  ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList(this);
+                    			_value=new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, ""); 
+            		}
+
+        public XmlLib.XmlAttribString Value 
+        {
+            get { return (XmlLib.XmlAttribString)_value; }
+        }
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList Attributes
+        {
+            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList)_attributeList;}
+            set{_attributeList=value;}
+        }
+    }
+
+    /// <summary>
+    /// Typed list of ConnectedEcgsEcgColourTempPhysWarmest elements, mirroring the coolest list.
+    /// </summary>
+    public class n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList : XmlLib.CustomListBase
+    {
+		private readonly CustomListElementInfos _listElementInfo;
+        public n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
+        {
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysWarmestType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType), sDefaultValue, elementUsage, 0, 1);
+            base.AddElementInfo(_listElementInfo);
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType First
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)(_list[0]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType this[int i]
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)(_list[i]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType AddNewConnectedEcgsEcgColourTempPhysWarmest()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)base.AddNewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType NewConnectedEcgsEcgColourTempPhysWarmest()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)base.NewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+    }
+
+    public class ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList : XmlLib.AttributeList
+    {
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsns1;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsn141;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
+		private XmlLib.XmlAttribUnsignedShort _attrValue;
+        public ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
+		{ 
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			// The warmest colour temperature uses the same xs:unsignedShort range of 0 to 65535 as
+			// the coolest one. Neither class checks how the two values relate to each other.
+			_attrValue=new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedShort");
+			ListOfAttributes=new List<XmlAttribBase>(1);
+			ListOfAttributes.Add(_attrValue);
+			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+			ListOfAttributes.Add(_attrXmlnsns1);
+			ListOfAttributes.Add(_attrXmlnsn141);
+			ListOfAttributes.Add(_attrXmlnsaui);
+			}
+        public XmlLib.XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get { return _attrXmlnsralronia_ImExport;}
+            set {  _attrXmlnsralronia_ImExport = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsns1
+        {
+            get { return _attrXmlnsns1;}
+            set {  _attrXmlnsns1 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsn141
+        {
+            get { return _attrXmlnsn141;}
+            set {  _attrXmlnsn141 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsaui
+        {
+            get { return _attrXmlnsaui;}
+            set {  _attrXmlnsaui = value;}
+        }
+        public XmlLib.XmlAttribUnsignedShort Value
+        {
+            get { return _attrValue;}
+            set {  _attrValue = value;}
+        }
+    }
+
+    /// <summary>
+    /// Element class for n141:ConnectedEcgsEcgColourTempPhysWarmest. The same split between the
+    /// text value and the typed attribute applies.
+    /// </summary>
+    public class ConnectedEcgsEcgColourTempPhysWarmestType : XmlLib.CustomElementBase
+    {
+        public ConnectedEcgsEcgColourTempPhysWarmestType() : base("n141", "ConnectedEcgsEcgColourTempPhysWarmest", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysWarmestType)
+        {
+            _attributeList=new  ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList(this);
+        }
+
+        public ConnectedEcgsEcgColourTempPhysWarmestType(XmlLib.ListElementInfos elementInfos) : base (elementInfos, ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysWarmestType)
+        {
+	        			_attributeList=new  ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList(this);
+                    			_value=new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, ""); 
+            		}
+
+        public XmlLib.XmlAttribString Value 
+        {
+            get { return (XmlLib.XmlAttribString)_value; }
+        }
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList Attributes
+        {
+            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList)_attributeList;}
+            set{_attributeList=value;}
+        }
+    }
+
+    /// <summary>
+    /// Typed list of ConnectedEcgsEcgColourTypeFeatures elements, with element info bounds of 0 to
+    /// 1.
+    /// </summary>
+    public class n141_ConnectedEcgsEcgColourTypeFeaturesTypeList : XmlLib.CustomListBase
+    {
+		private readonly CustomListElementInfos _listElementInfo;
+        public n141_ConnectedEcgsEcgColourTypeFeaturesTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
+        {
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTypeFeaturesType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType), sDefaultValue, elementUsage, 0, 1);
+            base.AddElementInfo(_listElementInfo);
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType First
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)(_list[0]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType this[int i]
+        {
+            get
+            {
+                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)(_list[i]);
+            }
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType AddNewConnectedEcgsEcgColourTypeFeatures()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)base.AddNewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+
+        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType NewConnectedEcgsEcgColourTypeFeatures()
+        {
+            
+            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)base.NewObject(_listElementInfo.ElementName);
+            return obj;
+        }
+    }
+
+    public class ConnectedEcgsEcgColourTypeFeaturesTypeAttributeList : XmlLib.AttributeList
+    {
+        private XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsns1;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsn141;
+		private XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
+		/// <summary>
+		/// The feature flags fit in one unsigned byte.
+		/// </summary>
+		private XmlLib.XmlAttribUnsignedByte _attrValue;
+        public ConnectedEcgsEcgColourTypeFeaturesTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
+		{ 
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			// Typed xs:unsignedByte, so the value must lie in 0 to 255. For example, flags with
+			// bits 0 and 2 set are written as 5.
+			_attrValue=new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+			ListOfAttributes=new List<XmlAttribBase>(1);
+			ListOfAttributes.Add(_attrValue);
+			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+			ListOfAttributes.Add(_attrXmlnsns1);
+			ListOfAttributes.Add(_attrXmlnsn141);
+			ListOfAttributes.Add(_attrXmlnsaui);
+			}
+        public XmlLib.XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get { return _attrXmlnsralronia_ImExport;}
+            set {  _attrXmlnsralronia_ImExport = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsns1
+        {
+            get { return _attrXmlnsns1;}
+            set {  _attrXmlnsns1 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsn141
+        {
+            get { return _attrXmlnsn141;}
+            set {  _attrXmlnsn141 = value;}
+        }
+        public XmlLib.XmlAttribNamespaceString Xmlnsaui
+        {
+            get { return _attrXmlnsaui;}
+            set {  _attrXmlnsaui = value;}
+        }
+        public XmlLib.XmlAttribUnsignedByte Value
+        {
+            get { return _attrValue;}
+            set {  _attrValue = value;}
+        }
+    }
+}

@@ -1,0 +1,168 @@
+namespace RALRONIA.ImportExportSchema
+{
+    /// <summary>
+    /// Attributes of LightControlTwoPointChannelActivate: four namespace declarations plus an
+    /// enum-typed Value.
+    /// </summary>
+    public class LightControlTwoPointChannelActivateTypeAttributeList : XmlLib.AttributeList
+    {
+        #region Definition of AttributeList
+
+        XmlLib.XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+
+        XmlLib.XmlAttribNamespaceString _attrXmlnsns1;
+
+        XmlLib.XmlAttribNamespaceString _attrXmlnsn141;
+
+        XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
+
+        XmlAttribn141_BinaryInformationValueEnum _attrValue;
+
+        #endregion		
+
+
+        #region Constructor of AttributeList
+
+        public LightControlTwoPointChannelActivateTypeAttributeList( XmlLib.ElementBase parent) : base( parent )
+        {
+            #region Definition of members
+
+            // Optional declaration of the ralronia_ImExport prefix, written only when it is set.
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString( parent,
+                                                        "xmlns",
+                                                        "http://www.w3.org/2000/xmlns/",
+                                                        "ralronia_ImExport",
+                                                        "http://www.siemens.com/knx/ImExportSchema.xsd",
+                                                        XmlLib.XmlElementUsage.Optional,
+                                                        "xs:string");
+
+            // Declares the ns1 prefix.
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString( parent,
+                                                        "xmlns",
+                                                        "http://www.w3.org/2000/xmlns/",
+                                                        "ns1",
+                                                        "http://www.siemens.com/knx/SimpleTypes",
+                                                        XmlLib.XmlElementUsage.Optional,
+                                                        "xs:string");
+
+            // Declares the n141 prefix. It must match the element's namespace URI.
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString( parent,
+                                                        "xmlns",
+                                                        "http://www.w3.org/2000/xmlns/",
+                                                        "n141",
+                                                        "http://www.siemens.com/knx/RALRONIA_Parameters",
+                                                        XmlLib.XmlElementUsage.Optional,
+                                                        "xs:string");
+
+            // Declares the aui prefix.
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString( parent,
+                                                        "xmlns",
+                                                        "http://www.w3.org/2000/xmlns/",
+                                                        "aui",
+                                                        "http://www.siemens.com/knx/ApplicationUpgradeInfo",
+                                                        XmlLib.XmlElementUsage.Optional,
+                                                        "xs:string");
+
+            // Value goes through XmlAttribn141_BinaryInformationValueEnum. An empty default keeps
+            // that class's own default instead of parsing one.
+            _attrValue = new XmlAttribn141_BinaryInformationValueEnum( parent, 
+                                                        "Value",
+                                                        "",
+                                                        XmlLib.XmlElementUsage.Optional,
+                                                        "n141:BinaryInformationValue");
+            #endregion
+
+            #region Add to ListOfAttributes
+
+            // The capacity of 1 is only a starting size; the list holds five entries.
+            ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>( 1 );
+
+            // Value comes first, before the namespace declarations. Keep this order if the write
+            // order matters.
+            ListOfAttributes.Add( _attrValue );
+                       ListOfAttributes.Add( _attrXmlnsralronia_ImExport );
+           ListOfAttributes.Add( _attrXmlnsns1 );
+           ListOfAttributes.Add( _attrXmlnsn141 );
+           ListOfAttributes.Add( _attrXmlnsaui );
+                       #endregion
+        }
+        #endregion
+
+        #region Standard functions for attributes
+
+        /// <summary>
+        /// Property xmlns:ralronia_ImExport of type XmlLib.XmlAttribNamespaceString
+        /// </summary>
+        public XmlLib.XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            // The setters replace the object but not the entry in ListOfAttributes, so the two can
+            // drift apart.
+            get
+            {
+                return _attrXmlnsralronia_ImExport;
+            }
+            set
+            {
+                _attrXmlnsralronia_ImExport = value;
+            }
+        }
+        /// <summary>
+        /// Property xmlns:ns1 of type XmlLib.XmlAttribNamespaceString
+        /// </summary>
+        public XmlLib.XmlAttribNamespaceString Xmlnsns1
+        {
+            get
+            {
+                return _attrXmlnsns1;
+            }
+            set
+            {
+                _attrXmlnsns1 = value;
+            }
+        }
+        /// <summary>
+        /// Property xmlns:n141 of type XmlLib.XmlAttribNamespaceString
+        /// </summary>
+        public XmlLib.XmlAttribNamespaceString Xmlnsn141
+        {
+            get
+            {
+                return _attrXmlnsn141;
+            }
+            set
+            {
+                _attrXmlnsn141 = value;
+            }
+        }
+        /// <summary>
+        /// Property xmlns:aui of type XmlLib.XmlAttribNamespaceString
+        /// </summary>
+        public XmlLib.XmlAttribNamespaceString Xmlnsaui
+        {
+            get
+            {
+                return _attrXmlnsaui;
+            }
+            set
+            {
+                _attrXmlnsaui = value;
+            }
+        }
+        /// <summary>
+        /// Property Value of type XmlAttribn141_BinaryInformationValueEnum
+        /// </summary>
+        public XmlAttribn141_BinaryInformationValueEnum Value
+        {
+            // Returns the registered enum attribute unless the setter has replaced it.
+            get
+            {
+                return _attrValue;
+            }
+            set
+            {
+                _attrValue = value;
+            }
+        }
+        #endregion
+    }
+}

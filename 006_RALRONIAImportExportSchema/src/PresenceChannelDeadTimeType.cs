@@ -1,0 +1,100 @@
+using XmlLib;
+using System.Collections.Generic;
+
+namespace RALRONIA.ImportExportSchema
+{
+    public class PresenceChannelDeadTimeTypeAttributeList : AttributeList
+    {
+        private XmlAttribNamespaceString _attrXmlnsralronia_ImExport;
+        private XmlAttribNamespaceString _attrXmlnsns1;
+        private XmlAttribNamespaceString _attrXmlnsn141;
+        private XmlAttribNamespaceString _attrXmlnsaui;
+        private XmlAttribUnsignedByte _attrValue;
+
+        /// <summary>
+        /// Value is an xs:unsignedByte in the range 0 to 255, unlike the enumeration used for the
+        /// on-slave dead time; the xmlns attributes are optional.
+        /// </summary>
+        public PresenceChannelDeadTimeTypeAttributeList(ElementBase parent) : base(parent)
+        {
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+            
+            ListOfAttributes = new List<XmlAttribBase>(1);
+            // Value is first in the list; a capacity of 1 is only the initial allocation.
+            ListOfAttributes.Add(_attrValue);
+            ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
+            ListOfAttributes.Add(_attrXmlnsns1);
+            ListOfAttributes.Add(_attrXmlnsn141);
+            ListOfAttributes.Add(_attrXmlnsaui);
+        }
+
+        public XmlAttribNamespaceString Xmlnsralronia_ImExport
+        {
+            get { return _attrXmlnsralronia_ImExport; }
+            // The setter does not update ListOfAttributes.
+            set { _attrXmlnsralronia_ImExport = value; }
+        }
+
+        public XmlAttribNamespaceString Xmlnsns1
+        {
+            get { return _attrXmlnsns1; }
+            set { _attrXmlnsns1 = value; }
+        }
+
+        public XmlAttribNamespaceString Xmlnsn141
+        {
+            get { return _attrXmlnsn141; }
+            set { _attrXmlnsn141 = value; }
+        }
+
+        public XmlAttribNamespaceString Xmlnsaui
+        {
+            get { return _attrXmlnsaui; }
+            set { _attrXmlnsaui = value; }
+        }
+
+        public XmlAttribUnsignedByte Value
+        {
+            get { return _attrValue; }
+            set { _attrValue = value; }
+        }
+    }
+
+    /// <summary>
+    /// Element type for n141:PresenceChannelDeadTime in the RALRONIA_Parameters namespace.
+    /// </summary>
+    public class PresenceChannelDeadTimeType : CustomElementBase
+    {
+        /// <summary>
+        /// Standalone constructor; it creates no text value, so Value reads null.
+        /// </summary>
+        public PresenceChannelDeadTimeType()
+            : base("n141", "PresenceChannelDeadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelDeadTimeType)
+        {
+            _attributeList = new PresenceChannelDeadTimeTypeAttributeList(this);
+        }
+
+        /// <summary>
+        /// The text value is seeded from the element info default and usage.
+        /// </summary>
+        public PresenceChannelDeadTimeType(ListElementInfos elementInfos)
+            : base(elementInfos, ClassNameEnumeration.PresenceChannelDeadTimeType)
+        {
+            _attributeList = new PresenceChannelDeadTimeTypeAttributeList(this);
+            _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
+        }
+
+        public XmlAttribString Value { get { return (XmlAttribString)_value; } }
+
+        public PresenceChannelDeadTimeTypeAttributeList Attributes
+        {
+            // The cast fails if another attribute list type was assigned through the setter.
+            get { return (PresenceChannelDeadTimeTypeAttributeList)_attributeList; }
+            set { _attributeList = value; }
+        }
+    }
+}

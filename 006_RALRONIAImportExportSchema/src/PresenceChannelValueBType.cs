@@ -1,0 +1,71 @@
+namespace RALRONIA.ImportExportSchema
+{
+  using System;
+  using System.ComponentModel;
+  using System.Xml.Serialization;
+  using System.Xml;
+  using XmlLib;
+  
+  
+  /// <summary>
+  /// Element n141:PresenceChannelValueB in the RALRONIA_Parameters namespace, with its attribute
+  /// list.
+  /// </summary>
+  public class PresenceChannelValueBType : XmlLib.CustomElementBase
+  {
+    #region Constructors
+  	
+    /// <summary>
+    /// Standalone constructor with a fixed prefix, name and namespace. It does not assign _value.
+    /// </summary>
+    public PresenceChannelValueBType()
+    : base("n141","PresenceChannelValueB","http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.PresenceChannelValueBType)
+    {
+			// Instantiate attribute list and element list
+      this._attributeList = new PresenceChannelValueBTypeAttributeList(this);
+    }
+
+    /// <summary>
+  	/// Constructor
+  	/// </summary>
+  	public PresenceChannelValueBType(XmlLib.ListElementInfos elementInfos)
+  	: base(elementInfos, ClassNameEnumeration.PresenceChannelValueBType)
+  	{
+      // Instantiate attribute list and element list
+      this._attributeList = new PresenceChannelValueBTypeAttributeList(this);
+      
+			// Instantiate base elements 
+			_value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
+  	}
+
+    #endregion
+    
+
+    #region Public Xml Attribute Properties
+    
+    /// <summary>
+    /// Get Xml value attribute.
+    /// </summary>
+    public XmlLib.XmlAttribString Value
+    {
+      get { return _value; }
+    }
+
+    #endregion
+    
+    #region Public AttributeList 
+    /// <summary>
+    /// Gets or set The attribute list class object.
+    /// </summary>
+    public PresenceChannelValueBTypeAttributeList Attributes
+    {
+      // The cast fails if _attributeList holds a different AttributeList type.
+      get { return (PresenceChannelValueBTypeAttributeList)_attributeList; }
+      set
+      {
+        _attributeList = value;
+      }
+    }
+    #endregion
+  }
+}

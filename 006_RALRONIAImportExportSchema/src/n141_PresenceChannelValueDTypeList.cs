@@ -1,0 +1,73 @@
+namespace RALRONIA.ImportExportSchema
+{
+  using System.Xml.Serialization;
+  using System.Xml;
+  using XmlLib;
+  	
+  
+  
+  /// <summary>
+  /// Typed list wrapper for PresenceChannelValueD elements. Items are created by element name and
+  /// read back with a cast to PresenceChannelValueDType.
+  /// </summary>
+  public class n141_PresenceChannelValueDTypeList : CustomListBase
+  {
+    private readonly XmlLib.CustomListElementInfos _listElementInfo = null;
+
+		
+  	
+  	/// <summary>
+  	/// Constructor
+  	/// </summary>
+  	public n141_PresenceChannelValueDTypeList(string sPrefix, string sElementName, string sNamespaceURI,
+			                                    string sDefaultValue, XmlLib.XmlElementUsage elementUsage,
+																					XmlLib.ElementBase parent, int minOccurs, int maxOccurs)
+  	: base(parent, minOccurs, maxOccurs)
+  	{
+			// Resolve internal class name to component type.
+			// More than one Xml Element Name can be resolved to one class.
+			_listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.PresenceChannelValueDType, sPrefix, sElementName,
+																											sNamespaceURI, typeof(PresenceChannelValueDType), sDefaultValue,
+																											elementUsage, 0, 2);
+			// The element info is registered with fixed bounds 0 and 2. The minOccurs and
+			// maxOccurs parameters go only to the base constructor.
+			AddElementInfo(_listElementInfo);
+  	}
+    
+    public PresenceChannelValueDType First 
+    {
+      get
+      {
+        // Reads index 0 with no check for an empty list. The cast assumes a
+        // PresenceChannelValueDType.
+        return (PresenceChannelValueDType)_list[0];
+      }
+    }
+
+    public PresenceChannelValueDType this[int i]
+    {
+      get
+      {
+        return (PresenceChannelValueDType)_list[i];
+      }
+    }
+    
+
+    
+    /// <summary>
+    /// Creates an element under the registered element name and adds it to the list.
+    /// </summary>
+    public PresenceChannelValueDType AddNewPresenceChannelValueD()
+    {
+      return (PresenceChannelValueDType)AddNewObject(_listElementInfo.ElementName);
+    }
+    
+    /// <summary>
+    /// Creates an element under the registered element name without adding it here.
+    /// </summary>
+    public PresenceChannelValueDType NewPresenceChannelValueD()
+    {
+      return (PresenceChannelValueDType)NewObject(_listElementInfo.ElementName);
+    }
+  }
+}

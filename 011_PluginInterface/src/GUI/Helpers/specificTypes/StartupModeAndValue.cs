@@ -1,0 +1,144 @@
+using System;
+using DaliCommon.DaliLogic;
+using Parameters;
+
+namespace PluginInterface.GUI.Helpers.specificTypes
+{
+    public class StartupModeAndValue : IComparable
+    {
+        public StartupMode Mode;
+        public byte Value = 0xFF;
+        public byte ValueNight = 0xFF;
+
+        public StartupModeAndValue()
+        {
+        }
+
+        public StartupModeAndValue(StartupMode mode)
+        {
+            this.Mode = mode;
+        }
+
+        public StartupModeAndValue(byte value)
+        {
+            Mode = StartupMode.Value;
+            if (value > 100)
+                throw new ArgumentException();
+            Value = value;
+        }
+
+        public StartupModeAndValue(byte value, byte valueNight)
+        {
+            Mode = StartupMode.ValueDoubleSegment;
+            if (value > 100)
+                throw new ArgumentException();
+            if (valueNight > 100)
+                throw new ArgumentException();
+            Value = value;
+            ValueNight = valueNight;
+        }
+
+        #region IComparable Members
+
+        public int CompareTo(object obj)
+        {
+            StartupModeAndValue smav = obj as StartupModeAndValue;
+            if (smav == null)
+                throw new ArgumentException();
+            int result = Mode.CompareTo(smav.Mode);
+            if (result == 0)
+            {
+                if (Mode == StartupMode.Value)
+                {
+                    result = Value.CompareTo(smav.Value);
+                }
+                if (Mode == StartupMode.ValueDoubleSegment)
+                {
+                    result = Value.CompareTo(smav.Value);
+                    if (result == 0)
+                    {
+                        result = ValueNight.CompareTo(smav.ValueNight);
+                    }
+                }
+            }
+            return result;
+        }
+
+        public override string ToString()
+        {
+            switch (Mode)
+            {
+                case StartupMode.ValueSwitchOff:
+                    return EcgGroup.Para_StartupMode_ValueSwitchOff;
+                case StartupMode.LastReceived:
+                    return EcgGroup.Para_StartupMode_LastReceived;
+                case StartupMode.Value:
+                    return GuiFormatAndParse.FormatPercent(Value);
+                case StartupMode.ValueDoubleSegment:
+                    return GuiFormatAndParse.FormatPercent(Value) + "/" + GuiFormatAndParse.FormatPercent(ValueNight);
+                default:
+                    return "";
+            }
+        }
+
+        public static StartupModeAndValue Parse(string s)
+        {
+            StartupModeAndValue smav;
+            if (s == EcgGroup.Para_StartupMode_ValueSwitchOff)
+            {
+                smav = new StartupModeAndValue(StartupMode.ValueSwitchOff);
+            }
+            else if (s == EcgGroup.Para_StartupMode_LastReceived)
+            {
+                smav = new StartupModeAndValue(StartupMode.LastReceived);
+            }
+            else if (s.Contains("/"))
+            {
+                string[] values = s.Split('/');
+                smav = new StartupModeAndValue(GuiFormatAndParse.ParsePercent(values[0]),
+                                               GuiFormatAndParse.ParsePercent(values[1]));
+            }
+            else
+            {
+                smav = new StartupModeAndValue(GuiFormatAndParse.ParsePercent(s));
+            }
+            return smav;
+        }
+
+        #endregion
+
+        #region Cast Operators
+
+        public static implicit operator int(StartupModeAndValue smav)
+        {
+            if (smav.Mode == StartupMode.Value)
+                return smav.Value;
+            if (smav.Mode == StartupMode.ValueDoubleSegment)
+                return smav.Value + smav.ValueNight*256;
+            return ((int) smav.Mode)*65536;
+        }
+
+        public static implicit operator StartupModeAndValue(int val)
+        {
+            StartupModeAndValue smav = new StartupModeAndValue();
+            if (val >= 65536)
+            {
+                smav.Mode = (StartupMode) (val/65536);
+            }
+            else if (val >= 256)
+            {
+                smav.Mode = StartupMode.ValueDoubleSegment;
+                smav.ValueNight = (byte) (val/256);
+                smav.Value = (byte) (val & 0xFF);
+            }
+            else
+            {
+                smav.Mode = StartupMode.Value;
+                smav.Value = (byte) val;
+            }
+            return smav;
+        }
+
+        #endregion
+    }
+}
