@@ -126,7 +126,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"UniqueName", // name
 				"", // default
-				XmlElementUsage.REQUIRED, // xmla-usage
+				XmlElementUsage.xuRequired, // xmla-usage
 				"xs:ID" ); // xmla-type
 			
 			// attribute[1] TranslationTextRef
@@ -134,7 +134,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"TranslationTextRef", // name
 				"", // default
-				XmlElementUsage.REQUIRED, // xmla-usage
+				XmlElementUsage.xuRequired, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 			// attribute[2] TranslationFunctionRef
@@ -142,7 +142,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"TranslationFunctionRef", // name
 				"", // default
-				XmlElementUsage.REQUIRED, // xmla-usage
+				XmlElementUsage.xuRequired, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 			// attribute[3] ParentParameterUniqueName
@@ -150,7 +150,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"ParentParameterUniqueName", // name
 				"", // default
-				XmlElementUsage.REQUIRED, // xmla-usage
+				XmlElementUsage.xuRequired, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 			// attribute[4] ParentParameterValue
@@ -158,7 +158,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"ParentParameterValue", // name
 				"", // default
-				XmlElementUsage.REQUIRED, // xmla-usage
+				XmlElementUsage.xuRequired, // xmla-usage
 				"xs:unsignedByte" ); // xmla-type
 			
 			// attribute[5] Number
@@ -166,7 +166,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"Number", // name
 				"", // default
-				XmlElementUsage.REQUIRED, // xmla-usage
+				XmlElementUsage.xuRequired, // xmla-usage
 				"xs:unsignedShort" ); // xmla-type
 			
 			// attribute[6] Comment
@@ -174,7 +174,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"Comment", // name
 				"", // default
-				XmlElementUsage.OPTIONAL, // xmla-usage
+				XmlElementUsage.xuOptional, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 

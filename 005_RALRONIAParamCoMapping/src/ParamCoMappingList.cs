@@ -121,7 +121,7 @@ namespace RALRONIA.ParamCoMapping
 				"", // namespace-id
 				"xmlns", // name
 				"", // namespace-uri
-				XmlElementUsage.OPTIONAL, // xmla-usage
+				XmlElementUsage.xuOptional, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 			// attribute[1] xsd
@@ -131,7 +131,7 @@ namespace RALRONIA.ParamCoMapping
 				"http://www.w3.org/2000/xmlns/", // namespace-id
 				"xsd", // name
 				"http://www.w3.org/2001/XMLSchema", // namespace-uri
-				XmlElementUsage.OPTIONAL, // xmla-usage
+				XmlElementUsage.xuOptional, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 			// attribute[2] xsi
@@ -141,7 +141,7 @@ namespace RALRONIA.ParamCoMapping
 				"http://www.w3.org/2000/xmlns/", // namespace-id
 				"xsi", // name
 				"http://www.w3.org/2001/XMLSchema-instance", // namespace-uri
-				XmlElementUsage.OPTIONAL, // xmla-usage
+				XmlElementUsage.xuOptional, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 			// attribute[3] noNamespaceSchemaLocation
@@ -151,7 +151,7 @@ namespace RALRONIA.ParamCoMapping
 				"http://www.w3.org/2001/XMLSchema-instance", // namespace-id
 				"noNamespaceSchemaLocation", // name
 				"", // namespace-uri
-				XmlElementUsage.OPTIONAL, // xmla-usage
+				XmlElementUsage.xuOptional, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 			// attribute[4] Description
@@ -159,7 +159,7 @@ namespace RALRONIA.ParamCoMapping
 				parent, // element
 				"Description", // name
 				"", // default
-				XmlElementUsage.OPTIONAL, // xmla-usage
+				XmlElementUsage.xuOptional, // xmla-usage
 				"xs:string" ); // xmla-type
 			
 
@@ -285,7 +285,7 @@ namespace RALRONIA.ParamCoMapping
 				"ComObjectMapping", // element-name
 				"", // namespace string
 				"", // default value
-				XmlElementUsage.OPTIONAL, // Children List Element Usage
+				XmlElementUsage.xuOptional, // Children List Element Usage
 				this, // parent
 				1, // minOccurs
 				1 ); // maxOccurs
@@ -317,7 +317,7 @@ namespace RALRONIA.ParamCoMapping
 				"ComObjectMapping", // element-name
 				"", // namespace string
 				"", // default value
-				XmlElementUsage.OPTIONAL, // Children List Element Usage
+				XmlElementUsage.xuOptional, // Children List Element Usage
 				this, // parent
 				1, // minOccurs
 				1 ); // maxOccurs

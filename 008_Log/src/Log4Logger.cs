@@ -14,6 +14,14 @@ namespace Log
         private static readonly string SolutionPathForLoggingOnly = @"D:\DaliControl.Subversion\trunk\Tools\Logging\";
 
         /// <summary>
+        ///     LogByLine with the caller's source file and line filled in by the compiler
+        /// </summary>
+        public static void LogByLine(TraceLevel traceLevel, string message, [CallerFilePath] string file = "", [CallerLineNumber] int line = 0)
+        {
+            LogByLine(traceLevel, file, (uint)line, message);
+        }
+
+        /// <summary>
         ///     conclude LogByLine
         /// </summary>
         /// <param name="traceLevel">

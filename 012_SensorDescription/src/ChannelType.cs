@@ -87,13 +87,13 @@ namespace SensorDescription
         {
             // The st namespace declaration is optional and is added to the list last, so it
             // follows the data attributes in ListOfAttributes.
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // Type has no default, so the enum value stays binaryInput until it is set or read.
-            _attrType = new XmlAttribTypeEnum(parent, "Type", null, XmlLib.XmlElementUsage.mandatory, "");
+            _attrType = new XmlAttribTypeEnum(parent, "Type", null, XmlLib.XmlElementUsage.xuRequired, "");
             // DeviceIndex and ChannelIndex are unsigned bytes, so each holds 0 to 255.
-            _attrDeviceIndex = new XmlAttribUnsignedByte(parent, "DeviceIndex", null, XmlLib.XmlElementUsage.mandatory, "xs:unsignedByte");
-            _attrChannelIndex = new XmlAttribUnsignedByte(parent, "ChannelIndex", null, XmlLib.XmlElementUsage.mandatory, "xs:unsignedByte");
-            _attrName = new XmlAttribString(parent, "Name", null, XmlLib.XmlElementUsage.mandatory, "xs:string");
+            _attrDeviceIndex = new XmlAttribUnsignedByte(parent, "DeviceIndex", null, XmlLib.XmlElementUsage.xuRequired, "xs:unsignedByte");
+            _attrChannelIndex = new XmlAttribUnsignedByte(parent, "ChannelIndex", null, XmlLib.XmlElementUsage.xuRequired, "xs:unsignedByte");
+            _attrName = new XmlAttribString(parent, "Name", null, XmlLib.XmlElementUsage.xuRequired, "xs:string");
             // The capacity is 4, but five attributes are added; List grows to fit, so all five are
             // kept.
             ListOfAttributes = new List<XmlAttribBase>(4);

@@ -82,13 +82,13 @@ namespace SensorDescription
         {
             // The default xmlns declaration has an empty prefix and no namespace value until one
             // is set.
-            _attrxmlns = new XmlAttribNamespaceString(parent, "", "", "xmlns", null, XmlLib.XmlElementUsage.optional, "xs:string");
-            _attrxsd = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", XmlLib.XmlElementUsage.optional, "xs:string");
-            _attrxsi = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlLib.XmlElementUsage.optional, "xs:string");
+            _attrxmlns = new XmlAttribNamespaceString(parent, "", "", "xmlns", null, XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrxsd = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrxsi = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // The schema location is set up as an xsi attribute, so it goes together with the xsi
             // declaration above.
-            _attrnoNamespaceSchemaLocation = new XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "noNamespaceSchemaLocation", null, XmlLib.XmlElementUsage.optional, "xs:string");
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, "xs:string");
+            _attrnoNamespaceSchemaLocation = new XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "noNamespaceSchemaLocation", null, XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // The order of additions here gives the attribute order in ListOfAttributes, which is
             // not the same as the field order.
             ListOfAttributes = new List<XmlAttribBase>(5);
@@ -157,7 +157,7 @@ namespace SensorDescription
             _attributeList = new SensorDescriptionAttributeList(this);
             // The Sensor list is mandatory and is created with bounds 1 and 1, but its own element
             // info allows 1 to int.MaxValue.
-            _listSensorType = new SensorTypeList(null, "Sensor", null, null, XmlLib.XmlElementUsage.mandatory, this, 1, 1);
+            _listSensorType = new SensorTypeList(null, "Sensor", null, null, XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
             // _alElementList holds the child lists in order; Sensor is the only one.
             _alElementList = new List<ListBase>(1);
             _alElementList.Add(_listSensorType);
@@ -173,7 +173,7 @@ namespace SensorDescription
             // Only instances made through a list get a text value.
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
             // Each SensorDescription owns its own Sensor list, with this element as the parent.
-            _listSensorType = new SensorTypeList(null, "Sensor", null, null, XmlLib.XmlElementUsage.mandatory, this, 1, 1);
+            _listSensorType = new SensorTypeList(null, "Sensor", null, null, XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
             _alElementList = new List<ListBase>(1);
             _alElementList.Add(_listSensorType);
         }

@@ -82,16 +82,16 @@ namespace SensorDescription
         public SensorTypeAttributeList(XmlLib.ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // Id uses the xs:ID schema type.
-            _attrId = new XmlAttribId(parent, "Id", null, XmlLib.XmlElementUsage.mandatory, "xs:ID");
-            _attrName = new XmlAttribString(parent, "Name", null, XmlLib.XmlElementUsage.mandatory, "xs:string");
+            _attrId = new XmlAttribId(parent, "Id", null, XmlLib.XmlElementUsage.xuRequired, "xs:ID");
+            _attrName = new XmlAttribString(parent, "Name", null, XmlLib.XmlElementUsage.xuRequired, "xs:string");
             // The attribute name is spelled DefautText, and that exact spelling is what gets read
             // and written.
-            _attrDefautText = new XmlAttribString(parent, "DefautText", null, XmlLib.XmlElementUsage.mandatory, "");
+            _attrDefautText = new XmlAttribString(parent, "DefautText", null, XmlLib.XmlElementUsage.xuRequired, "");
             // AddressCount is an unsigned byte, so it holds 0 to 255.
-            _attrAddressCount = new XmlAttribUnsignedByte(parent, "AddressCount", null, XmlLib.XmlElementUsage.mandatory, "");
-            _attrMaxCurrent = new XmlAttribInteger(parent, "MaxCurrent", null, XmlLib.XmlElementUsage.mandatory, "xs:integer");
+            _attrAddressCount = new XmlAttribUnsignedByte(parent, "AddressCount", null, XmlLib.XmlElementUsage.xuRequired, "");
+            _attrMaxCurrent = new XmlAttribInteger(parent, "MaxCurrent", null, XmlLib.XmlElementUsage.xuRequired, "xs:integer");
             // The capacity is 5, but six attributes are added; List grows to fit, so all six are
             // kept.
             ListOfAttributes = new List<XmlAttribBase>(5);
@@ -169,7 +169,7 @@ namespace SensorDescription
             // This constructor sets no _value, so Value returns null.
             _attributeList = new SensorTypeAttributeList(this);
             // Each sensor owns its own Channel list, with this element as the parent.
-            _listChannelType = new ChannelTypeList(null, "Channel", null, null, XmlLib.XmlElementUsage.mandatory, this, 1, 1);
+            _listChannelType = new ChannelTypeList(null, "Channel", null, null, XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
             // Channel is the only child list of a sensor.
             _alElementList = new List<ListBase>(1);
             _alElementList.Add(_listChannelType);
@@ -184,7 +184,7 @@ namespace SensorDescription
             _attributeList = new SensorTypeAttributeList(this);
             // Only instances made through a list get a text value.
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listChannelType = new ChannelTypeList(null, "Channel", null, null, XmlLib.XmlElementUsage.mandatory, this, 1, 1);
+            _listChannelType = new ChannelTypeList(null, "Channel", null, null, XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
             _alElementList = new List<ListBase>(1);
             _alElementList.Add(_listChannelType);
         }

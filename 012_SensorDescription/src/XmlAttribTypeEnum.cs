@@ -45,14 +45,14 @@ namespace SensorDescription
         /// </param>
         /// <param name="tUsage">
 		/// Two enumeration values for indicating. <br />
-		/// A) XmlElementUsage.mandatory for mandatory attribute or <br />
-		/// B) XmlElementUsage.optional for optional attribute.
+		/// A) XmlElementUsage.xuRequired for mandatory attribute or <br />
+		/// B) XmlElementUsage.xuOptional for optional attribute.
         /// </param>
         /// <param name="sSchemaTypeString">
 		/// The schema type of the attribute.
         /// </param>
 		public XmlAttribTypeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-		: base(parent, sName, sDefaultValue, XmlType.enumeration, tUsage, sSchemaTypeString)
+		: base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
             // With a null default, both values stay binaryInput, the zero enum value.
             if (sDefaultValue != null)

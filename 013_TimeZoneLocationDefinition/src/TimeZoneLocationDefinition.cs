@@ -90,8 +90,8 @@ namespace TimeZoneLocationDefinition
          : base(parent)
       {
          // Id is typed xs:ID, so each Country's Id is meant to be unique within the document.
-         _attrId = new XmlAttribId(parent, "Id", "", XmlElementUsage.Required, "xs:ID");
-         _attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.Required, "xs:string");
+         _attrId = new XmlAttribId(parent, "Id", "", XmlElementUsage.xuRequired, "xs:ID");
+         _attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.xuRequired, "xs:string");
          // The capacity matches the two attributes added below. Id comes before Name in this list.
          ListOfAttributes = new List<XmlAttribBase>(2);
          ListOfAttributes.Add(_attrId);
@@ -136,10 +136,10 @@ namespace TimeZoneLocationDefinition
          // of each.
          _attributeList = new CountryTypeAttributeList(this);
          // Exactly one TimeZone child, required.
-         _listTimeZoneType = new TimeZoneTypeList("", "TimeZone", "", "", XmlElementUsage.Required, this, 1, 1);
+         _listTimeZoneType = new TimeZoneTypeList("", "TimeZone", "", "", XmlElementUsage.xuRequired, this, 1, 1);
          // The Location list is marked optional, but is still created as a list of its own element
          // infos that allow zero or more Locations.
-         _listLocationType = new LocationTypeList("", "Location", "", "", XmlElementUsage.Optional, this, 1, 1);
+         _listLocationType = new LocationTypeList("", "Location", "", "", XmlElementUsage.xuOptional, this, 1, 1);
          // The order in this list follows the sequence: TimeZone before Location.
          _alElementList = new List<ListBase>(2);
          _alElementList.Add(_listTimeZoneType);
@@ -159,8 +159,8 @@ namespace TimeZoneLocationDefinition
          _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
          // These children are the same as in the default constructor, so both ways of building a
          // Country give the same structure.
-         _listTimeZoneType = new TimeZoneTypeList("", "TimeZone", "", "", XmlElementUsage.Required, this, 1, 1);
-         _listLocationType = new LocationTypeList("", "Location", "", "", XmlElementUsage.Optional, this, 1, 1);
+         _listTimeZoneType = new TimeZoneTypeList("", "TimeZone", "", "", XmlElementUsage.xuRequired, this, 1, 1);
+         _listLocationType = new LocationTypeList("", "Location", "", "", XmlElementUsage.xuOptional, this, 1, 1);
          _alElementList = new List<ListBase>(2);
          _alElementList.Add(_listTimeZoneType);
          _alElementList.Add(_listLocationType);
@@ -434,7 +434,7 @@ namespace TimeZoneLocationDefinition
        /// <param name="tUsage">Usage of attribut DayOfWeek. ("Required", "Optional")</param>
        /// <param name="sSchemaTypeString">Type of attribute DayOfWeek</param>
        public XmlAttribDayOfWeekEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-            :base(parent,sName,sDefaultValue,XmlType.Enumeration,tUsage,sSchemaTypeString) 
+            :base(parent,sName,sDefaultValue,XmlType.xtEnumeration,tUsage,sSchemaTypeString) 
         {
             // With an empty default, both fields keep the enum's zero value, so Value and
             // DefaultValue read as Sunday until a value is set or parsed.
@@ -592,14 +592,14 @@ namespace TimeZoneLocationDefinition
          :base(parent)
       {
          // An empty default makes the enum read as First until it is parsed or set.
-         _attrRelativDay = new XmlAttribRelativDayEnum(parent, "RelativDay", "", XmlElementUsage.Required, "");
+         _attrRelativDay = new XmlAttribRelativDayEnum(parent, "RelativDay", "", XmlElementUsage.xuRequired, "");
          // An empty default makes the enum read as Sunday until it is parsed or set.
-         _attrDayOfWeek = new XmlAttribDayOfWeekEnum(parent, "DayOfWeek", "", XmlElementUsage.Required, "");
+         _attrDayOfWeek = new XmlAttribDayOfWeekEnum(parent, "DayOfWeek", "", XmlElementUsage.xuRequired, "");
          // Month is stored as an xs:unsignedByte, so 0 to 255 parses. Nothing here limits it to 1
          // to 12.
-         _attrMonth = new XmlAttribUnsignedByte(parent, "Month", "", XmlElementUsage.Required, "xs:unsignedByte");
+         _attrMonth = new XmlAttribUnsignedByte(parent, "Month", "", XmlElementUsage.xuRequired, "xs:unsignedByte");
          // Time is kept as free text, with no time parsing in this class.
-         _attrTime = new XmlAttribString(parent, "Time", "", XmlElementUsage.Required, "");
+         _attrTime = new XmlAttribString(parent, "Time", "", XmlElementUsage.xuRequired, "");
          // There are four slots, in the attribute order RelativDay, DayOfWeek, Month, Time.
          ListOfAttributes = new List<XmlAttribBase>(4);
          ListOfAttributes.Add(_attrRelativDay);
@@ -796,12 +796,12 @@ namespace TimeZoneLocationDefinition
       {
          // The xs:ID type means a Location Id must not repeat any other Id in the file, Country
          // Ids included.
-         _attrId = new XmlAttribId(parent, "Id", "", XmlElementUsage.Required, "xs:ID");
-         _attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.Required, "xs:string");
+         _attrId = new XmlAttribId(parent, "Id", "", XmlElementUsage.xuRequired, "xs:ID");
+         _attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.xuRequired, "xs:string");
          // EastLength and NorthWidth are doubles, with no range check here on longitude or
          // latitude.
-         _attrEastLength = new XmlAttribDouble(parent, "EastLength", "", XmlElementUsage.Required, "xs:double");
-         _attrNorthWidth = new XmlAttribDouble(parent, "NorthWidth", "", XmlElementUsage.Required, "xs:double");
+         _attrEastLength = new XmlAttribDouble(parent, "EastLength", "", XmlElementUsage.xuRequired, "xs:double");
+         _attrNorthWidth = new XmlAttribDouble(parent, "NorthWidth", "", XmlElementUsage.xuRequired, "xs:double");
          // The order is Id, Name, EastLength, NorthWidth.
          ListOfAttributes = new List<XmlAttribBase>(4);
          ListOfAttributes.Add(_attrId);
@@ -975,7 +975,7 @@ namespace TimeZoneLocationDefinition
       /// <param name="tUsage">Usage of attribut RelativDay. ("Required", "Optional")</param>
       /// <param name="sSchemaTypeString">Type of attribute RelativDay</param>
       public XmlAttribRelativDayEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-            :base(parent,sName,sDefaultValue,XmlType.Enumeration,tUsage,sSchemaTypeString) 
+            :base(parent,sName,sDefaultValue,XmlType.xtEnumeration,tUsage,sSchemaTypeString) 
         {
             // An empty default leaves both fields at First, the enum's zero value.
             if (sDefaultValue != "") {
@@ -1124,7 +1124,7 @@ namespace TimeZoneLocationDefinition
       {
          // Offset is a string with the schema type OffsetType. It is not parsed into a number
          // here.
-         _attrOffset = new XmlAttribString(parent, "Offset", "", XmlElementUsage.Required, "OffsetType");
+         _attrOffset = new XmlAttribString(parent, "Offset", "", XmlElementUsage.xuRequired, "OffsetType");
          ListOfAttributes = new List<XmlAttribBase>(1);
          ListOfAttributes.Add(_attrOffset);
       }
@@ -1159,9 +1159,9 @@ namespace TimeZoneLocationDefinition
          // The attribute list is created before the Start and End child lists.
          _attributeList = new RuleSummerTimeTypeAttributeList(this);
          // Exactly one Start is required.
-         _listStartType = new StartTypeList("", "Start", "", "", XmlElementUsage.Required, this, 1, 1);
+         _listStartType = new StartTypeList("", "Start", "", "", XmlElementUsage.xuRequired, this, 1, 1);
          // Exactly one End is required. It follows Start in the element order.
-         _listEndType = new EndTypeList("", "End", "", "", XmlElementUsage.Required, this, 1, 1);
+         _listEndType = new EndTypeList("", "End", "", "", XmlElementUsage.xuRequired, this, 1, 1);
          // The list order fixes the sequence: Start, then End.
          _alElementList = new List<ListBase>(2);
          _alElementList.Add(_listStartType);
@@ -1179,8 +1179,8 @@ namespace TimeZoneLocationDefinition
          // This is the only place the rule's _value is created.
          _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
          // The children are the same as in the default constructor.
-         _listStartType = new StartTypeList("", "Start", "", "", XmlElementUsage.Required, this, 1, 1);
-         _listEndType = new EndTypeList("", "End", "", "", XmlElementUsage.Required, this, 1, 1);
+         _listStartType = new StartTypeList("", "Start", "", "", XmlElementUsage.xuRequired, this, 1, 1);
+         _listEndType = new EndTypeList("", "End", "", "", XmlElementUsage.xuRequired, this, 1, 1);
          _alElementList = new List<ListBase>(2);
          _alElementList.Add(_listStartType);
          _alElementList.Add(_listEndType);
@@ -1330,11 +1330,11 @@ namespace TimeZoneLocationDefinition
       {
          // The attribute set mirrors EndTypeAttributeList, so the Start and End rules stay the
          // same shape.
-         _attrRelativDay = new XmlAttribRelativDayEnum(parent, "RelativDay", "", XmlElementUsage.Required, "");
-         _attrDayOfWeek = new XmlAttribDayOfWeekEnum(parent, "DayOfWeek", "", XmlElementUsage.Required, "");
+         _attrRelativDay = new XmlAttribRelativDayEnum(parent, "RelativDay", "", XmlElementUsage.xuRequired, "");
+         _attrDayOfWeek = new XmlAttribDayOfWeekEnum(parent, "DayOfWeek", "", XmlElementUsage.xuRequired, "");
          // A byte accepts 0 to 255. Month values outside 1 to 12 are not rejected here.
-         _attrMonth = new XmlAttribUnsignedByte(parent, "Month", "", XmlElementUsage.Required, "xs:unsignedByte");
-         _attrTime = new XmlAttribString(parent, "Time", "", XmlElementUsage.Required, "");
+         _attrMonth = new XmlAttribUnsignedByte(parent, "Month", "", XmlElementUsage.xuRequired, "xs:unsignedByte");
+         _attrTime = new XmlAttribString(parent, "Time", "", XmlElementUsage.xuRequired, "");
          // The order is RelativDay, DayOfWeek, Month, Time.
          ListOfAttributes = new List<XmlAttribBase>(4);
          ListOfAttributes.Add(_attrRelativDay);

@@ -16,14 +16,14 @@ namespace TimeZoneLocationDefinition {
         /// </summary>
         /// <param name="parent">The parent element.</param>
         public TimeZoneLocationDefinitionAttributeList(XmlLib.ElementBase parent) : base(parent) {
-            this._attrxmlns = new XmlLib.XmlAttribNamespaceString(parent,"", "", "xmlns", "", ((XmlLib.XmlElementUsage.option)), "xs:string");
+            this._attrxmlns = new XmlLib.XmlAttribNamespaceString(parent,"", "", "xmlns", "", ((XmlLib.XmlElementUsage.xuOptional)), "xs:string");
             // The xsd and xsi declarations are bound to the reserved xmlns namespace URI, so they
             // are written as namespace declarations and not as ordinary attributes.
-            this._attrxsd = new XmlLib.XmlAttribNamespaceString(parent,"xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", ((XmlLib.XmlElementUsage.option)), "xs:string");
-            this._attrxsi = new XmlLib.XmlAttribNamespaceString(parent,"xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", ((XmlLib.XmlElementUsage.option)), "xs:string");
+            this._attrxsd = new XmlLib.XmlAttribNamespaceString(parent,"xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", ((XmlLib.XmlElementUsage.xuOptional)), "xs:string");
+            this._attrxsi = new XmlLib.XmlAttribNamespaceString(parent,"xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", ((XmlLib.XmlElementUsage.xuOptional)), "xs:string");
             // This attribute uses the xsi prefix declared above, so the xsi declaration has to
             // stay in the list whenever this one can be written.
-            this._attrnoNamespaceSchemaLocation = new XmlLib.XmlAttribNamespaceString(parent,"xsi", "http://www.w3.org/2001/XMLSchema-instance", "noNamespaceSchemaLocation", "", ((XmlLib.XmlElementUsage.option)), "xs:string");
+            this._attrnoNamespaceSchemaLocation = new XmlLib.XmlAttribNamespaceString(parent,"xsi", "http://www.w3.org/2001/XMLSchema-instance", "noNamespaceSchemaLocation", "", ((XmlLib.XmlElementUsage.xuOptional)), "xs:string");
             // List order is xmlns, xsd, xsi, then noNamespaceSchemaLocation, which differs from
             // the field order; a new attribute needs its own field, property and entry here.
             this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(4);
@@ -81,7 +81,7 @@ namespace TimeZoneLocationDefinition {
             this._attributeList = new TimeZoneLocationDefinitionAttributeList(this);
             // The root takes exactly one Country element (minOccurs and maxOccurs both 1), and it
             // is marked mandatory.
-            this._listCountryType = new CountryTypeList("", "Country", "", "", ((XmlLib.XmlElementUsage.mandatory)), this, 1, 1);
+            this._listCountryType = new CountryTypeList("", "Country", "", "", ((XmlLib.XmlElementUsage.xuRequired)), this, 1, 1);
             // The element list holds only the country list, so Country is the only child element
             // type of the root.
             this._alElementList = new List<XmlLib.ListBase>(1);
@@ -93,7 +93,7 @@ namespace TimeZoneLocationDefinition {
         public TimeZoneLocationDefinition(ListElementInfos elementInfos) : base(elementInfos, ClassNameEnumeration.TimeZoneLocationDefinition) {
             this._attributeList = new TimeZoneLocationDefinitionAttributeList(this);
             this._value = new XmlLib.XmlAttribString(this,"value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            this._listCountryType = new CountryTypeList("", "Country", "", "", ((XmlLib.XmlElementUsage.mandatory)), this, 1, 1);
+            this._listCountryType = new CountryTypeList("", "Country", "", "", ((XmlLib.XmlElementUsage.xuRequired)), this, 1, 1);
             this._alElementList = new List<XmlLib.ListBase>(1);
             this._alElementList.Add(this._listCountryType);
         }
@@ -184,7 +184,7 @@ namespace TimeZoneLocationDefinition {
         public TimeZoneTypeAttributeList(XmlLib.ElementBase parent) : base(parent) {
             // OffsetGmt is mandatory, has an empty default and is typed OffsetType; this code does
             // not check the offset format.
-            this._attrOffsetGmt = new XmlLib.XmlAttribString(parent,"OffsetGmt", "", ((XmlLib.XmlElementUsage.mandatory)), "OffsetType");
+            this._attrOffsetGmt = new XmlLib.XmlAttribString(parent,"OffsetGmt", "", ((XmlLib.XmlElementUsage.xuRequired)), "OffsetType");
             this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
             this.ListOfAttributes.Add(this._attrOffsetGmt);
         }
@@ -209,7 +209,7 @@ namespace TimeZoneLocationDefinition {
             this._attributeList = new TimeZoneTypeAttributeList(this);
             // Summer-time rules are optional, but the list bounds still allow at most one
             // RuleSummerTime per time zone.
-            this._listRuleSummerTimeType = new RuleSummerTimeTypeList("", "RuleSummerTime", "", "", ((XmlLib.XmlElementUsage.option)), this, 1, 1);
+            this._listRuleSummerTimeType = new RuleSummerTimeTypeList("", "RuleSummerTime", "", "", ((XmlLib.XmlElementUsage.xuOptional)), this, 1, 1);
             this._alElementList = new List<XmlLib.ListBase>(1);
             this._alElementList.Add(this._listRuleSummerTimeType);
         }
@@ -219,7 +219,7 @@ namespace TimeZoneLocationDefinition {
         public TimeZoneType(ListElementInfos elementInfos) : base(elementInfos, ClassNameEnumeration.TimeZoneType) {
             this._attributeList = new TimeZoneTypeAttributeList(this);
             this._value = new XmlLib.XmlAttribString(this,"value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            this._listRuleSummerTimeType = new RuleSummerTimeTypeList("", "RuleSummerTime", "", "", ((XmlLib.XmlElementUsage.option)), this, 1, 1);
+            this._listRuleSummerTimeType = new RuleSummerTimeTypeList("", "RuleSummerTime", "", "", ((XmlLib.XmlElementUsage.xuOptional)), this, 1, 1);
             this._alElementList = new List<XmlLib.ListBase>(1);
             this._alElementList.Add(this._listRuleSummerTimeType);
         }

@@ -354,7 +354,7 @@ namespace XmlLib
 
 			// An optional attribute with no default is written only after something assigned it a
 			// value.
-			if (Usage == XmlElementUsage.xuOptionalWithNoDefaultValue)
+			if (Usage == XmlElementUsage.xuOptional)
 			{
 				return ValueHasValue;
 			}

@@ -1,0 +1,9 @@
+namespace ParameterGen.Common.Types
+{
+	/// <summary>
+	/// Marks the typed parameter values of this namespace.
+	/// </summary>
+	public interface IParameterType
+	{
+	}
+}
