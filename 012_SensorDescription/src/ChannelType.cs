@@ -87,7 +87,7 @@ namespace SensorDescription
         {
             // The st namespace declaration is optional and is added to the list last, so it
             // follows the data attributes in ListOfAttributes.
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // Type has no default, so the enum value stays binaryInput until it is set or read.
             _attrType = new XmlAttribTypeEnum(parent, "Type", null, XmlLib.XmlElementUsage.xuRequired, "");
             // DeviceIndex and ChannelIndex are unsigned bytes, so each holds 0 to 255.

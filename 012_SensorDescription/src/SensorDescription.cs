@@ -88,7 +88,7 @@ namespace SensorDescription
             // The schema location is set up as an xsi attribute, so it goes together with the xsi
             // declaration above.
             _attrnoNamespaceSchemaLocation = new XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "noNamespaceSchemaLocation", null, XmlLib.XmlElementUsage.xuOptional, "xs:string");
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // The order of additions here gives the attribute order in ListOfAttributes, which is
             // not the same as the field order.
             ListOfAttributes = new List<XmlAttribBase>(5);

@@ -82,7 +82,7 @@ namespace SensorDescription
         public SensorTypeAttributeList(XmlLib.ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // Id uses the xs:ID schema type.
             _attrId = new XmlAttribId(parent, "Id", null, XmlLib.XmlElementUsage.xuRequired, "xs:ID");
             _attrName = new XmlAttribString(parent, "Name", null, XmlLib.XmlElementUsage.xuRequired, "xs:string");
