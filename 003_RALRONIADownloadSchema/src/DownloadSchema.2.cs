@@ -214,14 +214,14 @@ namespace RALRONIA.DownloadSchema
             // The element info uses the same minOccurs and maxOccurs as the list itself, so the
             // list bounds and the Action element bounds always match.
             _listActionTypeInfo = new XmlLib.ListElementInfos(
-                sPrefix: sPrefix,
-                sElementName: "Action",
-                sNamespaceURI: sNamespaceURI,
-                type: typeof(ActionType),
-                sDefaultValue: "",
-                elementUsage: XmlLib.XmlElementUsage.required,
-                iMinOccurs: minOccurs,
-                iMaxOccurs: maxOccurs);
+                sPrefix,
+                "Action",
+                sNamespaceURI,
+                typeof(ActionType),
+                "",
+                XmlLib.XmlElementUsage.xuRequired,
+                minOccurs,
+                maxOccurs);
             // Registering the info is what lets AddNewObject below resolve the element name
             // "Action".
             AddElementInfo(_listActionTypeInfo);
@@ -276,15 +276,15 @@ namespace RALRONIA.DownloadSchema
                 // The element info bounds are fixed at 0 to 1 here regardless of the minOccurs and
                 // maxOccurs passed to the list, so a default branch is optional and single.
                 _listElementInfo = new CustomListElementInfos(
-                                        classNameEnumeration:   ClassNameEnumeration.DefaultType,
-                                        sPrefix:                sPrefix,
-                                        sElementName:           sElementName,
-                                        sNamespaceURI:          sNamespaceURI,
-                                        type:                   typeof(DefaultType),
-                                        sDefaultValue:          sDefaultValue,
-                                        elementUsage:           elementUsage,
-                                        iMinOccurs:             0,
-                                        iMaxOccurs:             1);
+                                        ClassNameEnumeration.DefaultType,
+                                        sPrefix,
+                                        sElementName,
+                                        sNamespaceURI,
+                                        typeof(DefaultType),
+                                        sDefaultValue,
+                                        elementUsage,
+                                        0,
+                                        1);
                 // Until this info is registered, CreateObject cannot find the element name and
                 // throws.
                 AddElementInfo(_listElementInfo);
@@ -353,15 +353,15 @@ namespace RALRONIA.DownloadSchema
                 // The element info fixes exactly one delay element (1 to 1), independent of the
                 // list bounds passed in.
                 _listElementInfo = new CustomListElementInfos(
-                                        classNameEnumeration:   ClassNameEnumeration.DelayType,
-                                        sPrefix:                sPrefix,
-                                        sElementName:           sElementName,
-                                        sNamespaceURI:          sNamespaceURI,
-                                        type:                   typeof(DelayType),
-                                        sDefaultValue:          sDefaultValue,
-                                        elementUsage:           elementUsage,
-                                        iMinOccurs:             1,
-                                        iMaxOccurs:             1);
+                                        ClassNameEnumeration.DelayType,
+                                        sPrefix,
+                                        sElementName,
+                                        sNamespaceURI,
+                                        typeof(DelayType),
+                                        sDefaultValue,
+                                        elementUsage,
+                                        1,
+                                        1);
                 AddElementInfo(_listElementInfo);
             }
 
@@ -422,9 +422,9 @@ namespace RALRONIA.DownloadSchema
             {
                 // Declares the st prefix used by sure types such as st:Unsigned4HexOrDec; it is
                 // optional.
-                _attrXmlnsst             = new XmlLib.XmlAttribNamespaceString(parent, attributeName:"xmlns", namespaceURI:"http://www.w3.org/2000/xmlns/", prefix:"st", sValue:"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
+                _attrXmlnsst             = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
                 // DelayTime is required, while the namespace declaration stays optional.
-                _attrDelayTime           = new XmlLib.XmlAttribUnsignedInt(parent, attributeName:"DelayTime", "", XmlLib.XmlElementUsage.required, sureType:"xs:unsignedInt");
+                _attrDelayTime           = new XmlLib.XmlAttribUnsignedInt(parent, "DelayTime", "", XmlLib.XmlElementUsage.xuRequired, "xs:unsignedInt");
                 // The list is rebuilt here, so any attributes set up by the base constructor are
                 // replaced.
                 ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
@@ -490,15 +490,15 @@ namespace RALRONIA.DownloadSchema
                 // Exactly one download list element is expected (1 to 1) per the element info,
                 // whatever bounds the caller passes.
                 _listElementInfo = new CustomListElementInfos(
-                                        classNameEnumeration:   ClassNameEnumeration.DeviceDownloadList,
-                                        sPrefix:                sPrefix,
-                                        sElementName:           sElementName,
-                                        sNamespaceURI:          sNamespaceURI,
-                                        type:                   typeof(DeviceDownloadList),
-                                        sDefaultValue:          sDefaultValue,
-                                        elementUsage:           elementUsage,
-                                        iMinOccurs:             1,
-                                        iMaxOccurs:             1);
+                                        ClassNameEnumeration.DeviceDownloadList,
+                                        sPrefix,
+                                        sElementName,
+                                        sNamespaceURI,
+                                        typeof(DeviceDownloadList),
+                                        sDefaultValue,
+                                        elementUsage,
+                                        1,
+                                        1);
                 AddElementInfo(_listElementInfo);
             }
 
@@ -564,14 +564,14 @@ namespace RALRONIA.DownloadSchema
             {
                 // This is the default namespace declaration: the prefix slot holds "xmlns" and the
                 // attribute name is empty, the reverse of the prefixed declarations below.
-                _attrxmlns               = new XmlLib.XmlAttribNamespaceString(parent, attributeName:"", namespaceURI:"http://www.siemens.com/DownloadDescription", prefix:"xmlns", sValue:"", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
-                _attrxsd                 = new XmlLib.XmlAttribNamespaceString(parent, attributeName:"xmlns", namespaceURI:"http://www.w3.org/2000/xmlns/", prefix:"xsd", sValue:"http://www.w3.org/2001/XMLSchema", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
-                _attrxsi                 = new XmlLib.XmlAttribNamespaceString(parent, attributeName:"xmlns", namespaceURI:"http://www.w3.org/2000/xmlns/", prefix:"xsi", sValue:"http://www.w3.org/2001/XMLSchema-instance", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
+                _attrxmlns               = new XmlLib.XmlAttribNamespaceString(parent, "", "http://www.siemens.com/DownloadDescription", "xmlns", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+                _attrxsd                 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+                _attrxsi                 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlLib.XmlElementUsage.xuOptional, "xs:string");
                 // Unlike the other entries, this one has the instance namespace as its URI with
                 // "xsi" as its name, so it writes an xsi:schemaLocation attribute rather than a
                 // namespace declaration.
-                _attrSchemaLocation      = new XmlLib.XmlAttribNamespaceString(parent, attributeName:"xsi", namespaceURI:"http://www.w3.org/2001/XMLSchema-instance", prefix:"schemaLocation", sValue:" C:\\jenkins\\workspace\\RALRONIA\\RALRONIA\\ETS\\Plugin\\DownloadSchema\\Schema\\Downloaddescription.xsd", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
-                _attrXmlnsst             = new XmlLib.XmlAttribNamespaceString(parent, attributeName:"xmlns", namespaceURI:"http://www.w3.org/2000/xmlns/", prefix:"st", sValue:"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
+                _attrSchemaLocation      = new XmlLib.XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "schemaLocation", " C:\\jenkins\\workspace\\RALRONIA\\RALRONIA\\ETS\\Plugin\\DownloadSchema\\Schema\\Downloaddescription.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsst             = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
                 // The order of additions sets the order of the attributes in this list: default
                 // namespace, xsd, xsi, schema location, then the st prefix.
                 ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(5);
@@ -657,15 +657,15 @@ namespace RALRONIA.DownloadSchema
                 // At least one device is required and the upper bound is int.MaxValue, which
                 // serves as unbounded.
                 _listElementInfo = new CustomListElementInfos(
-                                        classNameEnumeration:   ClassNameEnumeration.DeviceType,
-                                        sPrefix:                sPrefix,
-                                        sElementName:           sElementName,
-                                        sNamespaceURI:          sNamespaceURI,
-                                        type:                   typeof(DeviceType),
-                                        sDefaultValue:          sDefaultValue,
-                                        elementUsage:           elementUsage,
-                                        iMinOccurs:             1,
-                                        iMaxOccurs:             int.MaxValue);
+                                        ClassNameEnumeration.DeviceType,
+                                        sPrefix,
+                                        sElementName,
+                                        sNamespaceURI,
+                                        typeof(DeviceType),
+                                        sDefaultValue,
+                                        elementUsage,
+                                        1,
+                                        int.MaxValue);
                 AddElementInfo(_listElementInfo);
             }
 
@@ -727,11 +727,11 @@ namespace RALRONIA.DownloadSchema
             public DeviceTypeAttributeList(XmlLib.ElementBase parent): base(parent)
             {
                 // Declares the st prefix that the Address sure type below relies on.
-                _attrXmlnsst             = new XmlLib.XmlAttribNamespaceString(parent, attributeName:"xmlns", namespaceURI:"http://www.w3.org/2000/xmlns/", prefix:"st", sValue:"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
+                _attrXmlnsst             = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
                 // Address is the only required attribute on a device; ProgressText and the st
                 // declaration are optional.
-                _attrAddress             = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, attributeName:"Address", "", XmlLib.XmlElementUsage.required, sureType:"st:Unsigned4HexOrDec");
-                _attrProgressText        = new XmlLib.XmlAttribString(parent, attributeName:"ProgressText", "", XmlLib.XmlElementUsage.optional, sureType:"xs:string");
+                _attrAddress             = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, "Address", "", XmlLib.XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+                _attrProgressText        = new XmlLib.XmlAttribString(parent, "ProgressText", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
                 ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(2);
                 // Listing order is Address, ProgressText, then the st declaration, so the
                 // namespace entry is always last.
@@ -800,15 +800,15 @@ namespace RALRONIA.DownloadSchema
             {
                 // The element info allows exactly one disconnect element (1 to 1).
                 _listElementInfo = new CustomListElementInfos(
-                                        classNameEnumeration:   ClassNameEnumeration.DisconnectType,
-                                        sPrefix:                sPrefix,
-                                        sElementName:           sElementName,
-                                        sNamespaceURI:          sNamespaceURI,
-                                        type:                   typeof(DisconnectType),
-                                        sDefaultValue:          sDefaultValue,
-                                        elementUsage:           elementUsage,
-                                        iMinOccurs:             1,
-                                        iMaxOccurs:             1);
+                                        ClassNameEnumeration.DisconnectType,
+                                        sPrefix,
+                                        sElementName,
+                                        sNamespaceURI,
+                                        typeof(DisconnectType),
+                                        sDefaultValue,
+                                        elementUsage,
+                                        1,
+                                        1);
                 AddElementInfo(_listElementInfo);
             }
 

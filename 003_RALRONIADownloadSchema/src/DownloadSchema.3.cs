@@ -36,19 +36,19 @@ namespace RALRONIA.DownloadSchema
     		// below name in their schema type strings ("st:Unsigned4HexOrDec",
     		// "st:ReadableHexBinary"). It is optional, so an element can rely on a declaration
     		// made further up the document.
-    		this._attrXmlnsst = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, "xs:string");
+    		this._attrXmlnsst = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
     		// ObjectIndex, PropertyId, StartAddr and Value are Required. A write step that lacks
     		// any of them does not match the schema.
-    		this._attrObjectIndex = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, "ObjectIndex", "", XmlLib.XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-    		this._attrPropertyId = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, "PropertyId", "", XmlLib.XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+    		this._attrObjectIndex = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, "ObjectIndex", "", XmlLib.XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+    		this._attrPropertyId = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, "PropertyId", "", XmlLib.XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
     		// BaseAddress is a plain optional string and is not parsed as a number here, unlike
     		// StartAddr.
-    		this._attrBaseAddress = new XmlLib.XmlAttribString(parent, "BaseAddress", "", XmlLib.XmlElementUsage.Optional, "xs:string");
-    		this._attrStartAddr = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlLib.XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-    		this._attrValue = new XmlLib.XmlAttribReadableHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.Required, "st:ReadableHexBinary");
+    		this._attrBaseAddress = new XmlLib.XmlAttribString(parent, "BaseAddress", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+    		this._attrStartAddr = new XmlLib.XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlLib.XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+    		this._attrValue = new XmlLib.XmlAttribReadableHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.xuRequired, "st:ReadableHexBinary");
     		// Verify uses Default usage with "true", so an element that omits the attribute reads
     		// as Verify="true".
-    		this._attrVerify = new XmlLib.XmlAttribBoolean(parent, "Verify", "true", XmlLib.XmlElementUsage.Default, "xs:boolean");
+    		this._attrVerify = new XmlLib.XmlAttribBoolean(parent, "Verify", "true", XmlLib.XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
 
 
     		// The List only uses the capacity as a starting size and grows as entries are added,
@@ -149,13 +149,13 @@ namespace RALRONIA.DownloadSchema
     	    : base(parent)
     	{
 
-    		this._attrXmlnsst = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, "xs:string");
+    		this._attrXmlnsst = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
     		// Id has type xs:ID, so within one document each value must be unique and must be a
     		// valid NCName.
-    		this._attrId = new XmlLib.XmlAttribId(parent, "Id", "", XmlLib.XmlElementUsage.Required, "xs:ID");
+    		this._attrId = new XmlLib.XmlAttribId(parent, "Id", "", XmlLib.XmlElementUsage.xuRequired, "xs:ID");
     		// Value is optional, so a container can carry only its Id until a result is stored in
     		// it.
-    		this._attrValue = new XmlLib.XmlAttribReadableHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.Optional, "st:ReadableHexBinary");
+    		this._attrValue = new XmlLib.XmlAttribReadableHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "st:ReadableHexBinary");
 
 
     		this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(2);
@@ -487,36 +487,36 @@ namespace RALRONIA.DownloadSchema
     		// The literal element names must match the schema exactly. AddNewObject below looks
     		// each info up by this ElementName, so renaming one here changes what is written and
     		// which class is created.
-    		this._listLsmLoadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmLoad", sNamespaceURI, typeof(LsmLoadType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmLoadCompletedTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmLoadCompleted", sNamespaceURI, typeof(LsmLoadCompletedType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmUnloadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmUnload", sNamespaceURI, typeof(LsmUnloadType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmAllocAbsDataSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocAbsDataSeg", sNamespaceURI, typeof(LsmAllocAbsDataSegType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmAllocAbsStackSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocAbsStackSeg", sNamespaceURI, typeof(LsmAllocAbsStackSegType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmAllocAbsTaskSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocAbsTaskSeg", sNamespaceURI, typeof(LsmAllocAbsTaskSegType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmTaskPtrTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmTaskPtr", sNamespaceURI, typeof(LsmTaskPtrType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmTaskCtrl1TypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmTaskCtrl1", sNamespaceURI, typeof(LsmTaskCtrl1Type), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmTaskCtrl2TypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmTaskCtrl2", sNamespaceURI, typeof(LsmTaskCtrl2Type), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listLsmAllocRelDataSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocRelDataSeg", sNamespaceURI, typeof(LsmAllocRelDataSegType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listRestartTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Restart", sNamespaceURI, typeof(RestartType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listDelayTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Delay", sNamespaceURI, typeof(DelayType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listConnectTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Connect", sNamespaceURI, typeof(ConnectType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listDisconnectTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Disconnect", sNamespaceURI, typeof(DisconnectType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listPropertyWriteTypeInfo = new XmlLib.ListElementInfos(sPrefix, "PropertyWrite", sNamespaceURI, typeof(PropertyWriteType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listPropertyReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "PropertyRead", sNamespaceURI, typeof(PropertyReadType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listPropertyReadWithDescriptionTypeInfo = new XmlLib.ListElementInfos(sPrefix, "PropertyReadWithDescription", sNamespaceURI, typeof(PropertyReadWithDescriptionType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listMemoryWriteTypeInfo = new XmlLib.ListElementInfos(sPrefix, "MemoryWrite", sNamespaceURI, typeof(MemoryWriteType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listMemoryReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "MemoryRead", sNamespaceURI, typeof(MemoryReadType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listRelativeMemoryWriteTypeInfo = new XmlLib.ListElementInfos(sPrefix, "RelativeMemoryWrite", sNamespaceURI, typeof(RelativeMemoryWriteType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listRelativeMemoryReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "RelativeMemoryRead", sNamespaceURI, typeof(RelativeMemoryReadType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listFuncPropCmdTypeInfo = new XmlLib.ListElementInfos(sPrefix, "FuncPropCmd", sNamespaceURI, typeof(FuncPropCmdType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listFuncPropStateReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "FuncPropStateRead", sNamespaceURI, typeof(FuncPropStateReadType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listProgressTextTypeInfo = new XmlLib.ListElementInfos(sPrefix, "ProgressText", sNamespaceURI, typeof(ProgressTextType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
+    		this._listLsmLoadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmLoad", sNamespaceURI, typeof(LsmLoadType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmLoadCompletedTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmLoadCompleted", sNamespaceURI, typeof(LsmLoadCompletedType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmUnloadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmUnload", sNamespaceURI, typeof(LsmUnloadType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmAllocAbsDataSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocAbsDataSeg", sNamespaceURI, typeof(LsmAllocAbsDataSegType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmAllocAbsStackSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocAbsStackSeg", sNamespaceURI, typeof(LsmAllocAbsStackSegType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmAllocAbsTaskSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocAbsTaskSeg", sNamespaceURI, typeof(LsmAllocAbsTaskSegType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmTaskPtrTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmTaskPtr", sNamespaceURI, typeof(LsmTaskPtrType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmTaskCtrl1TypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmTaskCtrl1", sNamespaceURI, typeof(LsmTaskCtrl1Type), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmTaskCtrl2TypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmTaskCtrl2", sNamespaceURI, typeof(LsmTaskCtrl2Type), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listLsmAllocRelDataSegTypeInfo = new XmlLib.ListElementInfos(sPrefix, "LsmAllocRelDataSeg", sNamespaceURI, typeof(LsmAllocRelDataSegType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listRestartTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Restart", sNamespaceURI, typeof(RestartType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listDelayTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Delay", sNamespaceURI, typeof(DelayType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listConnectTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Connect", sNamespaceURI, typeof(ConnectType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listDisconnectTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Disconnect", sNamespaceURI, typeof(DisconnectType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listPropertyWriteTypeInfo = new XmlLib.ListElementInfos(sPrefix, "PropertyWrite", sNamespaceURI, typeof(PropertyWriteType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listPropertyReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "PropertyRead", sNamespaceURI, typeof(PropertyReadType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listPropertyReadWithDescriptionTypeInfo = new XmlLib.ListElementInfos(sPrefix, "PropertyReadWithDescription", sNamespaceURI, typeof(PropertyReadWithDescriptionType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listMemoryWriteTypeInfo = new XmlLib.ListElementInfos(sPrefix, "MemoryWrite", sNamespaceURI, typeof(MemoryWriteType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listMemoryReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "MemoryRead", sNamespaceURI, typeof(MemoryReadType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listRelativeMemoryWriteTypeInfo = new XmlLib.ListElementInfos(sPrefix, "RelativeMemoryWrite", sNamespaceURI, typeof(RelativeMemoryWriteType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listRelativeMemoryReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "RelativeMemoryRead", sNamespaceURI, typeof(RelativeMemoryReadType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listFuncPropCmdTypeInfo = new XmlLib.ListElementInfos(sPrefix, "FuncPropCmd", sNamespaceURI, typeof(FuncPropCmdType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listFuncPropStateReadTypeInfo = new XmlLib.ListElementInfos(sPrefix, "FuncPropStateRead", sNamespaceURI, typeof(FuncPropStateReadType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listProgressTextTypeInfo = new XmlLib.ListElementInfos(sPrefix, "ProgressText", sNamespaceURI, typeof(ProgressTextType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
     		// If, Choose and While nest further step lists, so a timeout action can branch and
     		// loop as well as run flat steps.
-    		this._listIfTypeInfo = new XmlLib.ListElementInfos(sPrefix, "If", sNamespaceURI, typeof(IfType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listChooseTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Choose", sNamespaceURI, typeof(ChooseType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listWhileTypeInfo = new XmlLib.ListElementInfos(sPrefix, "While", sNamespaceURI, typeof(WhileType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listErrorTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Error", sNamespaceURI, typeof(ErrorType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
+    		this._listIfTypeInfo = new XmlLib.ListElementInfos(sPrefix, "If", sNamespaceURI, typeof(IfType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listChooseTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Choose", sNamespaceURI, typeof(ChooseType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listWhileTypeInfo = new XmlLib.ListElementInfos(sPrefix, "While", sNamespaceURI, typeof(WhileType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listErrorTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Error", sNamespaceURI, typeof(ErrorType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
 
 
     		// Each info must be registered, or its AddNew method has no match for the element
@@ -798,15 +798,15 @@ namespace RALRONIA.DownloadSchema
     	    : base(parent, minOccurs, maxOccurs)
     	{
 
-    		this._listEqTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listNeqTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listRegExTypeInfo = new XmlLib.ListElementInfos(sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listAndTypeInfo = new XmlLib.ListElementInfos(sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listOrTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
-    		this._listNotTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
+    		this._listEqTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listNeqTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listRegExTypeInfo = new XmlLib.ListElementInfos(sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listAndTypeInfo = new XmlLib.ListElementInfos(sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listOrTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+    		this._listNotTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
     		// Action sits in the same choice as the conditions, so one list can hold both a test
     		// and the steps it guards.
-    		this._listActionTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Action", sNamespaceURI, typeof(ActionType), "", XmlLib.XmlElementUsage.Required, minOccurs, maxOccurs);
+    		this._listActionTypeInfo = new XmlLib.ListElementInfos(sPrefix, "Action", sNamespaceURI, typeof(ActionType), "", XmlLib.XmlElementUsage.xuRequired, minOccurs, maxOccurs);
 
 
     		// Leaving out a registration here would stop the matching AddNew method from finding

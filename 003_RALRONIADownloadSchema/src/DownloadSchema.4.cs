@@ -67,13 +67,13 @@ namespace RALRONIA.DownloadSchema
         {
             // Element names here are fixed literals rather than parameters, so the XML names of
             // the choices cannot vary per instance.
-            _listEqTypeInfo = new ListElementInfos(sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlElementUsage.Optional, minOccurs, maxOccurs);
-            _listNeqTypeInfo = new ListElementInfos(sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlElementUsage.Optional, minOccurs, maxOccurs);
-            _listRegExTypeInfo = new ListElementInfos(sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlElementUsage.Optional, minOccurs, maxOccurs);
-            _listAndTypeInfo = new ListElementInfos(sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlElementUsage.Optional, minOccurs, maxOccurs);
-            _listOrTypeInfo = new ListElementInfos(sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlElementUsage.Optional, minOccurs, maxOccurs);
-            _listNotTypeInfo = new ListElementInfos(sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlElementUsage.Optional, minOccurs, maxOccurs);
-            _listActionTypeInfo = new ListElementInfos(sPrefix, "Action", sNamespaceURI, typeof(ActionType), "", XmlElementUsage.Optional, minOccurs, maxOccurs);
+            _listEqTypeInfo = new ListElementInfos(sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+            _listNeqTypeInfo = new ListElementInfos(sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+            _listRegExTypeInfo = new ListElementInfos(sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+            _listAndTypeInfo = new ListElementInfos(sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+            _listOrTypeInfo = new ListElementInfos(sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+            _listNotTypeInfo = new ListElementInfos(sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+            _listActionTypeInfo = new ListElementInfos(sPrefix, "Action", sNamespaceURI, typeof(ActionType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
             // Each info must be registered here, or AddNewObject cannot find the element name and
             // the matching AddNew method stops working.
             AddElementInfo(_listEqTypeInfo);
@@ -184,10 +184,10 @@ namespace RALRONIA.DownloadSchema
         {
             // Declares the "st" prefix on the While element so that simple-type references resolve
             // against that namespace.
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
             // Timeout is a required xs:unsignedLong, which maps onto the ulong Timeout exposed by
             // IWhileType.
-            _attrTimeout = new XmlAttribUnsignedLong(parent, "Timeout", "", XmlElementUsage.Required, "xs:unsignedLong");
+            _attrTimeout = new XmlAttribUnsignedLong(parent, "Timeout", "", XmlElementUsage.xuRequired, "xs:unsignedLong");
             // The capacity of 1 is only an initial size; the list grows to hold both attributes.
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Timeout is added before the namespace declaration, so it comes first in
@@ -246,6 +246,9 @@ namespace RALRONIA.DownloadSchema
         IList<IWhenType> WhenTypeList { get; }
         IList<IDefaultType> DefaultTypeList { get; }
     }
+    public interface IConnectType
+    {
+    }
     public interface IDefaultType
     {
         IActionType ActionType { get; }
@@ -265,6 +268,9 @@ namespace RALRONIA.DownloadSchema
         /// </summary>
         Dictionary<byte, uint> RelativeAddresses { get; }
         Dictionary<byte, IEnumerable<ValueType>> Tables { get; }
+    }
+    public interface IDisconnectType
+    {
     }
     public interface IDownloadSequenceType
     {
@@ -462,6 +468,9 @@ namespace RALRONIA.DownloadSchema
         ushort StartAddr { get; }
         bool Verify { get; }
         byte[] Data { get; }
+    }
+    public interface IRestartType
+    {
     }
     public interface IResultContainerType
     {

@@ -137,8 +137,8 @@ namespace RALRONIA.DownloadSchema {
             : base("", "Choose", "", ClassNameEnumeration.ChooseType) {
             // When is a List and Default is Optional. The child lists are added to _alElementList
             // in that order.
-            _listWhenType = new WhenTypeList("", "When", "", "", XmlElementUsage.List, this, 1, 1);
-            _listDefaultType = new DefaultTypeList("", "Default", "", "", XmlElementUsage.Optional, this, 1, 1);
+            _listWhenType = new WhenTypeList("", "When", "", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDefaultType = new DefaultTypeList("", "Default", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new List<ListBase>(2);
             _alElementList.Add(_listWhenType);
             _alElementList.Add(_listDefaultType);
@@ -146,8 +146,8 @@ namespace RALRONIA.DownloadSchema {
         public ChooseType(ListElementInfos elementInfos)
             : base(elementInfos, ClassNameEnumeration.ChooseType) {
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listWhenType = new WhenTypeList("", "When", "", "", XmlElementUsage.List, this, 1, 1);
-            _listDefaultType = new DefaultTypeList("", "Default", "", "", XmlElementUsage.Optional, this, 1, 1);
+            _listWhenType = new WhenTypeList("", "When", "", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDefaultType = new DefaultTypeList("", "Default", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new List<ListBase>(2);
             _alElementList.Add(_listWhenType);
             _alElementList.Add(_listDefaultType);
@@ -334,7 +334,7 @@ namespace RALRONIA.DownloadSchema {
             : base("", "DeviceDownloadList", "", ClassNameEnumeration.DeviceDownloadList) {
             _attributeList = new DeviceDownloadListAttributeList(this);
 
-            _listDeviceType = new DeviceTypeList("", "Device", "", "", XmlElementUsage.List, this, 1, 1);
+            _listDeviceType = new DeviceTypeList("", "Device", "", "", XmlElementUsage.xuRequired, this, 1, 1);
             _alElementList = new List<ListBase>(1);
             _alElementList.Add(_listDeviceType);
         }
@@ -345,7 +345,7 @@ namespace RALRONIA.DownloadSchema {
             // types here pass an empty string.
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "DeviceListsType");
 
-            _listDeviceType = new DeviceTypeList("", "Device", "", "", XmlElementUsage.List, this, 1, 1);
+            _listDeviceType = new DeviceTypeList("", "Device", "", "", XmlElementUsage.xuRequired, this, 1, 1);
             _alElementList = new List<ListBase>(1);
             _alElementList.Add(_listDeviceType);
         }
@@ -436,9 +436,9 @@ namespace RALRONIA.DownloadSchema {
             _attributeList = new DeviceTypeAttributeList(this);
             // DownloadSequence is a List, while FailureSequence and Result are Optional. The three
             // child lists are added to _alElementList in this order.
-            _listDownloadSequenceType = new DownloadSequenceTypeList("", "DownloadSequence", "", "", XmlElementUsage.List, this, 1, 1);
-            _listFailureSequenceType = new FailureSequenceTypeList("", "FailureSequence", "", "", XmlElementUsage.Optional, this, 1, 1);
-            _listResultType = new ResultTypeList("", "Result", "", "", XmlElementUsage.Optional, this, 1, 1);
+            _listDownloadSequenceType = new DownloadSequenceTypeList("", "DownloadSequence", "", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listFailureSequenceType = new FailureSequenceTypeList("", "FailureSequence", "", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listResultType = new ResultTypeList("", "Result", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new List<ListBase>(3);
             _alElementList.Add(_listDownloadSequenceType);
             _alElementList.Add(_listFailureSequenceType);
@@ -448,9 +448,9 @@ namespace RALRONIA.DownloadSchema {
             : base(elementInfos, ClassNameEnumeration.DeviceType) {
             _attributeList = new DeviceTypeAttributeList(this);
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "DeviceDownloadSequencesType");
-            _listDownloadSequenceType = new DownloadSequenceTypeList("", "DownloadSequence", "", "", XmlElementUsage.List, this, 1, 1);
-            _listFailureSequenceType = new FailureSequenceTypeList("", "FailureSequence", "", "", XmlElementUsage.Optional, this, 1, 1);
-            _listResultType = new ResultTypeList("", "Result", "", "", XmlElementUsage.Optional, this, 1, 1);
+            _listDownloadSequenceType = new DownloadSequenceTypeList("", "DownloadSequence", "", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listFailureSequenceType = new FailureSequenceTypeList("", "FailureSequence", "", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listResultType = new ResultTypeList("", "Result", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new List<ListBase>(3);
             _alElementList.Add(_listDownloadSequenceType);
             _alElementList.Add(_listFailureSequenceType);

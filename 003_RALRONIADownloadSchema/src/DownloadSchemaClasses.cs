@@ -22,12 +22,12 @@ namespace RALRONIA.DownloadSchema
 			// This declares the "st" prefix under the standard xmlns namespace, so the "st:" type
 			// names used below can be resolved. It is Optional because a document may bind the
 			// prefix on an ancestor instead.
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 			// An empty namespace keeps the attribute unqualified. Qualifying it would change the
 			// name it matches in the XML.
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrIfObjTblAddr = new XmlAttribUnsigned4HexOrDec(parent, "IfObjTblAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrNumObjs = new XmlAttribUnsigned4HexOrDec(parent, "NumObjs", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrIfObjTblAddr = new XmlAttribUnsigned4HexOrDec(parent, "IfObjTblAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrNumObjs = new XmlAttribUnsigned4HexOrDec(parent, "NumObjs", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// The capacity is only the starting size, so the list still grows when the xmlns
 			// attribute is added as well.
 			ListOfAttributes = new List<XmlAttribBase>(3);
@@ -95,12 +95,12 @@ namespace RALRONIA.DownloadSchema
 		public LsmTaskCtrl2TypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrCallBackAddr = new XmlAttribUnsigned4HexOrDec(parent, "CallBackAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrComObjTblAddr = new XmlAttribUnsigned4HexOrDec(parent, "ComObjTblAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrGrpObjSeg0 = new XmlAttribUnsigned4HexOrDec(parent, "GrpObjSeg0", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrGrpObjSeg1 = new XmlAttribUnsigned4HexOrDec(parent, "GrpObjSeg1", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrCallBackAddr = new XmlAttribUnsigned4HexOrDec(parent, "CallBackAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrComObjTblAddr = new XmlAttribUnsigned4HexOrDec(parent, "ComObjTblAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrGrpObjSeg0 = new XmlAttribUnsigned4HexOrDec(parent, "GrpObjSeg0", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrGrpObjSeg1 = new XmlAttribUnsigned4HexOrDec(parent, "GrpObjSeg1", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// The capacity counts only the schema attributes. Adding the xmlns entry simply grows
 			// the list.
 			ListOfAttributes = new List<XmlAttribBase>(5);
@@ -161,11 +161,11 @@ namespace RALRONIA.DownloadSchema
 		public LsmTaskPtrTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrInitAddr = new XmlAttribUnsigned4HexOrDec(parent, "InitAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrSaveAddr = new XmlAttribUnsigned4HexOrDec(parent, "SaveAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrPeiHandlerAddr = new XmlAttribUnsigned4HexOrDec(parent, "PeiHandlerAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrInitAddr = new XmlAttribUnsigned4HexOrDec(parent, "InitAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrSaveAddr = new XmlAttribUnsigned4HexOrDec(parent, "SaveAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrPeiHandlerAddr = new XmlAttribUnsigned4HexOrDec(parent, "PeiHandlerAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			ListOfAttributes = new List<XmlAttribBase>(4);
 			ListOfAttributes.Add(_attrStateMachineNr);
 			ListOfAttributes.Add(_attrInitAddr);
@@ -216,8 +216,8 @@ namespace RALRONIA.DownloadSchema
 		public LsmUnloadTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// With a capacity of 1, the second Add grows the list.
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrStateMachineNr);
@@ -265,12 +265,12 @@ namespace RALRONIA.DownloadSchema
 		public MemoryReadTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStartAddr = new XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrEndAddr = new XmlAttribUnsigned4HexOrDec(parent, "EndAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStartAddr = new XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrEndAddr = new XmlAttribUnsigned4HexOrDec(parent, "EndAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// ResultContainerRef is typed "xs:Name", so its value must be an XML name rather than
 			// a number. The Neq attribute set declares an attribute of the same name and type.
-			_attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.Required, "xs:Name");
+			_attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.xuRequired, "xs:Name");
 			ListOfAttributes = new List<XmlAttribBase>(3);
 			ListOfAttributes.Add(_attrStartAddr);
 			ListOfAttributes.Add(_attrEndAddr);
@@ -320,15 +320,15 @@ namespace RALRONIA.DownloadSchema
 		public MemoryWriteTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStartAddr = new XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStartAddr = new XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// Value uses the "st:ReadableHexBinary" type and is Required, so every write carries
 			// its bytes.
-			_attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.Required, "st:ReadableHexBinary");
-			// Verify is the only attribute here declared with XmlElementUsage.Default, and it
+			_attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.xuRequired, "st:ReadableHexBinary");
+			// Verify is the only attribute here declared with XmlElementUsage.xuOptionalWithDefaultValue, and it
 			// carries the default "true". Changing that string changes behavior wherever the
 			// attribute is omitted.
-			_attrVerify = new XmlAttribBoolean(parent, "Verify", "true", XmlElementUsage.Default, "xs:boolean");
+			_attrVerify = new XmlAttribBoolean(parent, "Verify", "true", XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
 			ListOfAttributes = new List<XmlAttribBase>(3);
 			ListOfAttributes.Add(_attrStartAddr);
 			ListOfAttributes.Add(_attrValue);
@@ -378,9 +378,9 @@ namespace RALRONIA.DownloadSchema
 		public NeqTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.Required, "xs:Name");
-			_attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.Required, "st:ReadableHexBinary");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.xuRequired, "xs:Name");
+			_attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.xuRequired, "st:ReadableHexBinary");
 			ListOfAttributes = new List<XmlAttribBase>(2);
 			ListOfAttributes.Add(_attrResultContainerRef);
 			ListOfAttributes.Add(_attrValue);
@@ -414,12 +414,12 @@ namespace RALRONIA.DownloadSchema
 		{
 			// Each choice gets the list's own minOccurs/maxOccurs, an empty default value and
 			// Required usage, so all choices share the same bounds.
-			_listEqTypeInfo = new ListElementInfos(sPrefix,"Eq", sNamespaceURI, typeof(EqType),"", XmlElementUsage.Required, minOccurs, maxOccurs);
-			_listNeqTypeInfo = new ListElementInfos(sPrefix,"Neq", sNamespaceURI, typeof(NeqType),"", XmlElementUsage.Required, minOccurs, maxOccurs);
-			_listRegExTypeInfo = new ListElementInfos(sPrefix,"RegEx", sNamespaceURI, typeof(RegExType),"", XmlElementUsage.Required, minOccurs, maxOccurs);
-			_listAndTypeInfo = new ListElementInfos(sPrefix,"And", sNamespaceURI, typeof(AndType),"", XmlElementUsage.Required, minOccurs, maxOccurs);
-			_listOrTypeInfo = new ListElementInfos(sPrefix,"Or", sNamespaceURI, typeof(OrType),"", XmlElementUsage.Required, minOccurs, maxOccurs);
-			_listNotTypeInfo = new ListElementInfos(sPrefix,"Not", sNamespaceURI, typeof(NotType),"", XmlElementUsage.Required, minOccurs, maxOccurs);
+			_listEqTypeInfo = new ListElementInfos(sPrefix,"Eq", sNamespaceURI, typeof(EqType),"", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+			_listNeqTypeInfo = new ListElementInfos(sPrefix,"Neq", sNamespaceURI, typeof(NeqType),"", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+			_listRegExTypeInfo = new ListElementInfos(sPrefix,"RegEx", sNamespaceURI, typeof(RegExType),"", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+			_listAndTypeInfo = new ListElementInfos(sPrefix,"And", sNamespaceURI, typeof(AndType),"", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+			_listOrTypeInfo = new ListElementInfos(sPrefix,"Or", sNamespaceURI, typeof(OrType),"", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+			_listNotTypeInfo = new ListElementInfos(sPrefix,"Not", sNamespaceURI, typeof(NotType),"", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
 			// Registration order follows the schema's choice order, which is Eq, Neq, RegEx, And,
 			// Or, Not.
 			this.AddElementInfo(_listEqTypeInfo);

@@ -75,34 +75,34 @@ namespace RALRONIA.DownloadSchema {
             // The element name string given here is what AddNewObject looks up later; renaming it
             // changes the XML tag and must match the schema, or files with the old tag will not
             // map to LsmLoadType.
-            this._listLsmLoadTypeInfo = new ListElementInfos(sPrefix, "LsmLoad", sNamespaceURI, typeof(LsmLoadType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmLoadCompletedTypeInfo = new ListElementInfos(sPrefix, "LsmLoadCompleted", sNamespaceURI, typeof(LsmLoadCompletedType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmUnloadTypeInfo = new ListElementInfos(sPrefix, "LsmUnload", sNamespaceURI, typeof(LsmUnloadType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmAllocAbsDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsDataSeg", sNamespaceURI, typeof(LsmAllocAbsDataSegType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmAllocAbsStackSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsStackSeg", sNamespaceURI, typeof(LsmAllocAbsStackSegType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmAllocAbsTaskSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsTaskSeg", sNamespaceURI, typeof(LsmAllocAbsTaskSegType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmTaskPtrTypeInfo = new ListElementInfos(sPrefix, "LsmTaskPtr", sNamespaceURI, typeof(LsmTaskPtrType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmTaskCtrl1TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl1", sNamespaceURI, typeof(LsmTaskCtrl1Type), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmTaskCtrl2TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl2", sNamespaceURI, typeof(LsmTaskCtrl2Type), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listLsmAllocRelDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocRelDataSeg", sNamespaceURI, typeof(LsmAllocRelDataSegType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listRestartTypeInfo = new ListElementInfos(sPrefix, "Restart", sNamespaceURI, typeof(RestartType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listDelayTypeInfo = new ListElementInfos(sPrefix, "Delay", sNamespaceURI, typeof(DelayType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listConnectTypeInfo = new ListElementInfos(sPrefix, "Connect", sNamespaceURI, typeof(ConnectType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listDisconnectTypeInfo = new ListElementInfos(sPrefix, "Disconnect", sNamespaceURI, typeof(DisconnectType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listPropertyWriteTypeInfo = new ListElementInfos(sPrefix, "PropertyWrite", sNamespaceURI, typeof(PropertyWriteType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listPropertyReadTypeInfo = new ListElementInfos(sPrefix, "PropertyRead", sNamespaceURI, typeof(PropertyReadType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listPropertyReadWithDescriptionTypeInfo = new ListElementInfos(sPrefix, "PropertyReadWithDescription", sNamespaceURI, typeof(PropertyReadWithDescriptionType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "MemoryWrite", sNamespaceURI, typeof(MemoryWriteType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listMemoryReadTypeInfo = new ListElementInfos(sPrefix, "MemoryRead", sNamespaceURI, typeof(MemoryReadType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listRelativeMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryWrite", sNamespaceURI, typeof(RelativeMemoryWriteType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listRelativeMemoryReadTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryRead", sNamespaceURI, typeof(RelativeMemoryReadType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listFuncPropCmdTypeInfo = new ListElementInfos(sPrefix, "FuncPropCmd", sNamespaceURI, typeof(FuncPropCmdType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listFuncPropStateReadTypeInfo = new ListElementInfos(sPrefix, "FuncPropStateRead", sNamespaceURI, typeof(FuncPropStateReadType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listProgressTextTypeInfo = new ListElementInfos(sPrefix, "ProgressText", sNamespaceURI, typeof(ProgressTextType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listIfTypeInfo = new ListElementInfos(sPrefix, "If", sNamespaceURI, typeof(IfType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listChooseTypeInfo = new ListElementInfos(sPrefix, "Choose", sNamespaceURI, typeof(ChooseType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listWhileTypeInfo = new ListElementInfos(sPrefix, "While", sNamespaceURI, typeof(WhileType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listErrorTypeInfo = new ListElementInfos(sPrefix, "Error", sNamespaceURI, typeof(ErrorType), "", XmlElementUsage.required, minOccurs, maxOccurs);
+            this._listLsmLoadTypeInfo = new ListElementInfos(sPrefix, "LsmLoad", sNamespaceURI, typeof(LsmLoadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmLoadCompletedTypeInfo = new ListElementInfos(sPrefix, "LsmLoadCompleted", sNamespaceURI, typeof(LsmLoadCompletedType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmUnloadTypeInfo = new ListElementInfos(sPrefix, "LsmUnload", sNamespaceURI, typeof(LsmUnloadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmAllocAbsDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsDataSeg", sNamespaceURI, typeof(LsmAllocAbsDataSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmAllocAbsStackSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsStackSeg", sNamespaceURI, typeof(LsmAllocAbsStackSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmAllocAbsTaskSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsTaskSeg", sNamespaceURI, typeof(LsmAllocAbsTaskSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmTaskPtrTypeInfo = new ListElementInfos(sPrefix, "LsmTaskPtr", sNamespaceURI, typeof(LsmTaskPtrType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmTaskCtrl1TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl1", sNamespaceURI, typeof(LsmTaskCtrl1Type), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmTaskCtrl2TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl2", sNamespaceURI, typeof(LsmTaskCtrl2Type), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listLsmAllocRelDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocRelDataSeg", sNamespaceURI, typeof(LsmAllocRelDataSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listRestartTypeInfo = new ListElementInfos(sPrefix, "Restart", sNamespaceURI, typeof(RestartType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listDelayTypeInfo = new ListElementInfos(sPrefix, "Delay", sNamespaceURI, typeof(DelayType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listConnectTypeInfo = new ListElementInfos(sPrefix, "Connect", sNamespaceURI, typeof(ConnectType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listDisconnectTypeInfo = new ListElementInfos(sPrefix, "Disconnect", sNamespaceURI, typeof(DisconnectType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listPropertyWriteTypeInfo = new ListElementInfos(sPrefix, "PropertyWrite", sNamespaceURI, typeof(PropertyWriteType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listPropertyReadTypeInfo = new ListElementInfos(sPrefix, "PropertyRead", sNamespaceURI, typeof(PropertyReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listPropertyReadWithDescriptionTypeInfo = new ListElementInfos(sPrefix, "PropertyReadWithDescription", sNamespaceURI, typeof(PropertyReadWithDescriptionType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "MemoryWrite", sNamespaceURI, typeof(MemoryWriteType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listMemoryReadTypeInfo = new ListElementInfos(sPrefix, "MemoryRead", sNamespaceURI, typeof(MemoryReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listRelativeMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryWrite", sNamespaceURI, typeof(RelativeMemoryWriteType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listRelativeMemoryReadTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryRead", sNamespaceURI, typeof(RelativeMemoryReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listFuncPropCmdTypeInfo = new ListElementInfos(sPrefix, "FuncPropCmd", sNamespaceURI, typeof(FuncPropCmdType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listFuncPropStateReadTypeInfo = new ListElementInfos(sPrefix, "FuncPropStateRead", sNamespaceURI, typeof(FuncPropStateReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listProgressTextTypeInfo = new ListElementInfos(sPrefix, "ProgressText", sNamespaceURI, typeof(ProgressTextType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listIfTypeInfo = new ListElementInfos(sPrefix, "If", sNamespaceURI, typeof(IfType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listChooseTypeInfo = new ListElementInfos(sPrefix, "Choose", sNamespaceURI, typeof(ChooseType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listWhileTypeInfo = new ListElementInfos(sPrefix, "While", sNamespaceURI, typeof(WhileType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listErrorTypeInfo = new ListElementInfos(sPrefix, "Error", sNamespaceURI, typeof(ErrorType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
             // Registration order sets the order in which the base list knows the element infos;
             // each info built above must be added here, or its AddNew method passes a name the
             // list has never registered.
@@ -333,8 +333,8 @@ namespace RALRONIA.DownloadSchema {
                 base(parent) {
             // Declares the st prefix in the xmlns namespace so attribute types written as st:...
             // resolve; it is optional, so the element can rely on a declaration higher up.
-            this._attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-            this._attrId = new XmlAttribString(parent, "Id", "", XmlElementUsage.required, "xs:Name");
+            this._attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            this._attrId = new XmlAttribString(parent, "Id", "", XmlElementUsage.xuRequired, "xs:Name");
             // Capacity 1 is only an initial size; the list grows to hold both attributes added
             // below.
             this.ListOfAttributes = new List<XmlAttribBase>(1);
@@ -422,14 +422,14 @@ namespace RALRONIA.DownloadSchema {
         
         public FuncPropCmdTypeAttributeList(ElementBase parent) : 
                 base(parent) {
-            this._attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+            this._attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
             // ObjectIndex and PropertyId both accept hex or decimal text through the
             // st:Unsigned4HexOrDec type, so either form in a file parses to the same attribute.
-            this._attrObjectIndex = new XmlAttribUnsigned4HexOrDec(parent, "ObjectIndex", "", XmlElementUsage.required, "st:Unsigned4HexOrDec");
-            this._attrPropertyId = new XmlAttribUnsigned4HexOrDec(parent, "PropertyId", "", XmlElementUsage.required, "st:Unsigned4HexOrDec");
-            this._attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.required, "st:ReadableHexBinary");
+            this._attrObjectIndex = new XmlAttribUnsigned4HexOrDec(parent, "ObjectIndex", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+            this._attrPropertyId = new XmlAttribUnsigned4HexOrDec(parent, "PropertyId", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+            this._attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.xuRequired, "st:ReadableHexBinary");
             // ResultContainerRef must be an xs:Name, the same type as the FailureSequence Id.
-            this._attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.required, "xs:Name");
+            this._attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.xuRequired, "xs:Name");
             // Capacity 4 is only an initial size; five attributes are added below and the list
             // grows.
             this.ListOfAttributes = new List<XmlAttribBase>(4);
@@ -546,11 +546,11 @@ namespace RALRONIA.DownloadSchema {
         
         public FuncPropStateReadTypeAttributeList(ElementBase parent) : 
                 base(parent) {
-            this._attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-            this._attrObjectIndex = new XmlAttribUnsigned4HexOrDec(parent, "ObjectIndex", "", XmlElementUsage.required, "st:Unsigned4HexOrDec");
-            this._attrPropertyId = new XmlAttribUnsigned4HexOrDec(parent, "PropertyId", "", XmlElementUsage.required, "st:Unsigned4HexOrDec");
-            this._attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.required, "st:ReadableHexBinary");
-            this._attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.required, "xs:Name");
+            this._attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            this._attrObjectIndex = new XmlAttribUnsigned4HexOrDec(parent, "ObjectIndex", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+            this._attrPropertyId = new XmlAttribUnsigned4HexOrDec(parent, "PropertyId", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+            this._attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.xuRequired, "st:ReadableHexBinary");
+            this._attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.xuRequired, "xs:Name");
             // Initial capacity only; the five attributes below grow the list past it.
             this.ListOfAttributes = new List<XmlAttribBase>(4);
             this.ListOfAttributes.Add(this._attrObjectIndex);

@@ -21,12 +21,12 @@ namespace RALRONIA.DownloadSchema
 		{
 			// All six alternatives share the minOccurs and maxOccurs given to the list, so each
 			// element kind alone is held to the same occurrence bounds.
-			_listEqTypeInfo = new ListElementInfos (sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlElementUsage.optional, minOccurs, maxOccurs);
-			_listNeqTypeInfo = new ListElementInfos (sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlElementUsage.optional, minOccurs, maxOccurs);
-			_listRegExTypeInfo = new ListElementInfos (sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlElementUsage.optional, minOccurs, maxOccurs);
-			_listAndTypeInfo = new ListElementInfos (sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlElementUsage.optional, minOccurs, maxOccurs);
-			_listOrTypeInfo = new ListElementInfos (sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlElementUsage.optional, minOccurs, maxOccurs);
-			_listNotTypeInfo = new ListElementInfos (sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlElementUsage.optional, minOccurs, maxOccurs);
+			_listEqTypeInfo = new ListElementInfos (sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+			_listNeqTypeInfo = new ListElementInfos (sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+			_listRegExTypeInfo = new ListElementInfos (sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+			_listAndTypeInfo = new ListElementInfos (sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+			_listOrTypeInfo = new ListElementInfos (sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
+			_listNotTypeInfo = new ListElementInfos (sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlElementUsage.xuOptional, minOccurs, maxOccurs);
 			
 			// Registration order sets the order in which the alternatives are known to the base
 			// list; each name must be registered before the AddNew methods can look it up.
@@ -262,15 +262,15 @@ namespace RALRONIA.DownloadSchema
 		{
 			// Declares the "st" prefix as required, because the Unsigned4HexOrDec attributes below
 			// name their schema type with the "st:" prefix.
-			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.knx-vendor.example/knx/SimpleTypes", XmlElementUsage.required, "xs:string");
-			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrStartIndex = new XmlAttribUnsigned4HexOrDec (parent, "StartIndex", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrNumberOfElements = new XmlAttribUnsigned4HexOrDec (parent, "NumberOfElements", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrStartIndex = new XmlAttribUnsigned4HexOrDec (parent, "StartIndex", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrNumberOfElements = new XmlAttribUnsigned4HexOrDec (parent, "NumberOfElements", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
 			// DataSize is the only attribute here with an empty schema type name and an unsigned
 			// byte value type.
-			_attrDataSize = new XmlAttribUnsignedByte (parent, "DataSize", "", XmlElementUsage.optional, "");
-			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.optional, "xs:Name");
+			_attrDataSize = new XmlAttribUnsignedByte (parent, "DataSize", "", XmlElementUsage.xuOptional, "");
+			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.xuOptional, "xs:Name");
 			
 			// Capacity 6 with seven Add calls; the list simply grows, so the number passed here
 			// does not cap the attributes.
@@ -410,12 +410,12 @@ namespace RALRONIA.DownloadSchema
 		public PropertyReadWithDescriptionTypeAttributeList (ElementBase parent)
 			: base (parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.knx-vendor.example/knx/SimpleTypes", XmlElementUsage.required, "xs:string");
-			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrStartIndex = new XmlAttribUnsigned4HexOrDec (parent, "StartIndex", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrNumberOfElements = new XmlAttribUnsigned4HexOrDec (parent, "NumberOfElements", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.optional, "xs:Name");
+			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrStartIndex = new XmlAttribUnsigned4HexOrDec (parent, "StartIndex", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrNumberOfElements = new XmlAttribUnsigned4HexOrDec (parent, "NumberOfElements", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.xuOptional, "xs:Name");
 			
 			// Capacity 5 with six Add calls; the list grows on the last one.
 			ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (5);
@@ -542,17 +542,17 @@ namespace RALRONIA.DownloadSchema
 		public PropertyWriteTypeAttributeList (ElementBase parent)
 			: base (parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.knx-vendor.example/knx/SimpleTypes", XmlElementUsage.required, "xs:string");
-			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrStartIndex = new XmlAttribUnsigned4HexOrDec (parent, "StartIndex", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrNumberOfElements = new XmlAttribUnsigned4HexOrDec (parent, "NumberOfElements", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrStartIndex = new XmlAttribUnsigned4HexOrDec (parent, "StartIndex", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrNumberOfElements = new XmlAttribUnsigned4HexOrDec (parent, "NumberOfElements", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
 			// Value is parsed as readable hex binary, unlike the index attributes, which accept
 			// either hex or decimal.
-			_attrValue = new XmlAttribReadableHexBinary (parent, "Value", "", XmlElementUsage.optional, "st:ReadableHexBinary");
+			_attrValue = new XmlAttribReadableHexBinary (parent, "Value", "", XmlElementUsage.xuOptional, "st:ReadableHexBinary");
 			// Verify carries "true" as its default value but is marked prohibited, so that default
 			// belongs to the attribute object and not to an optional attribute a caller sets.
-			_attrVerify = new XmlAttribBoolean (parent, "Verify", "true", XmlElementUsage.prohibited, "xs:boolean");
+			_attrVerify = new XmlAttribBoolean (parent, "Verify", "true", XmlElementUsage.xuOptional, "xs:boolean");
 			
 			// Capacity 6 with seven Add calls; List grows on the seventh, so the count is not a
 			// limit on attributes.
@@ -683,9 +683,9 @@ namespace RALRONIA.DownloadSchema
 		public RegExTypeAttributeList (ElementBase parent)
 			: base (parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.knx-vendor.example/knx/SimpleTypes", XmlElementUsage.required, "xs:string");
-			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.optional, "xs:Name");
-			_attrPattern = new XmlAttribString (parent, "Pattern", "", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.xuOptional, "xs:Name");
+			_attrPattern = new XmlAttribString (parent, "Pattern", "", XmlElementUsage.xuOptional, "xs:string");
 			
 			// Capacity is only an initial size: three attributes are added below, so the list
 			// grows past 2 without error.
@@ -787,14 +787,14 @@ namespace RALRONIA.DownloadSchema
 		public RelativeMemoryReadTypeAttributeList (ElementBase parent)
 			: base (parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.knx-vendor.example/knx/SimpleTypes", XmlElementUsage.required, "xs:string");
-			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrObjectIndex = new XmlAttribUnsigned4HexOrDec (parent, "ObjectIndex", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrPropertyId = new XmlAttribUnsigned4HexOrDec (parent, "PropertyId", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
 			// This step addresses memory by StartAddr and EndAddr instead of the StartIndex and
 			// NumberOfElements used by the property steps.
-			_attrStartAddr = new XmlAttribUnsigned4HexOrDec (parent, "StartAddr", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrEndAddr = new XmlAttribUnsigned4HexOrDec (parent, "EndAddr", "", XmlElementUsage.optional, "st:Unsigned4HexOrDec");
-			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.optional, "xs:Name");
+			_attrStartAddr = new XmlAttribUnsigned4HexOrDec (parent, "StartAddr", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrEndAddr = new XmlAttribUnsigned4HexOrDec (parent, "EndAddr", "", XmlElementUsage.xuOptional, "st:Unsigned4HexOrDec");
+			_attrResultContainerRef = new XmlAttribString (parent, "ResultContainerRef", "", XmlElementUsage.xuOptional, "xs:Name");
 			
 			// Capacity 5 with six Add calls; the namespace attribute added last makes the list
 			// grow.

@@ -43,34 +43,34 @@ namespace RALRONIA.DownloadSchema
             // Every step element is registered as Required with an empty default value. The
             // element name string is what AddNewObject later looks up, so it must match the name
             // used by the matching AddNew method's info field.
-            _listLsmLoadTypeInfo = new ListElementInfos(sPrefix, "LsmLoad", sNamespaceURI, typeof(LsmLoadType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmLoadCompletedTypeInfo = new ListElementInfos(sPrefix, "LsmLoadCompleted", sNamespaceURI, typeof(LsmLoadCompletedType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmUnloadTypeInfo = new ListElementInfos(sPrefix, "LsmUnload", sNamespaceURI, typeof(LsmUnloadType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmAllocAbsDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsDataSeg", sNamespaceURI, typeof(LsmAllocAbsDataSegType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmAllocAbsStackSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsStackSeg", sNamespaceURI, typeof(LsmAllocAbsStackSegType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmAllocAbsTaskSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsTaskSeg", sNamespaceURI, typeof(LsmAllocAbsTaskSegType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmTaskPtrTypeInfo = new ListElementInfos(sPrefix, "LsmTaskPtr", sNamespaceURI, typeof(LsmTaskPtrType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmTaskCtrl1TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl1", sNamespaceURI, typeof(LsmTaskCtrl1Type), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmTaskCtrl2TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl2", sNamespaceURI, typeof(LsmTaskCtrl2Type), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listLsmAllocRelDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocRelDataSeg", sNamespaceURI, typeof(LsmAllocRelDataSegType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listRestartTypeInfo = new ListElementInfos(sPrefix, "Restart", sNamespaceURI, typeof(RestartType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listDelayTypeInfo = new ListElementInfos(sPrefix, "Delay", sNamespaceURI, typeof(DelayType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listConnectTypeInfo = new ListElementInfos(sPrefix, "Connect", sNamespaceURI, typeof(ConnectType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listDisconnectTypeInfo = new ListElementInfos(sPrefix, "Disconnect", sNamespaceURI, typeof(DisconnectType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listPropertyWriteTypeInfo = new ListElementInfos(sPrefix, "PropertyWrite", sNamespaceURI, typeof(PropertyWriteType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listPropertyReadTypeInfo = new ListElementInfos(sPrefix, "PropertyRead", sNamespaceURI, typeof(PropertyReadType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listPropertyReadWithDescriptionTypeInfo = new ListElementInfos(sPrefix, "PropertyReadWithDescription", sNamespaceURI, typeof(PropertyReadWithDescriptionType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "MemoryWrite", sNamespaceURI, typeof(MemoryWriteType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listMemoryReadTypeInfo = new ListElementInfos(sPrefix, "MemoryRead", sNamespaceURI, typeof(MemoryReadType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listRelativeMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryWrite", sNamespaceURI, typeof(RelativeMemoryWriteType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listRelativeMemoryReadTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryRead", sNamespaceURI, typeof(RelativeMemoryReadType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listFuncPropCmdTypeInfo = new ListElementInfos(sPrefix, "FuncPropCmd", sNamespaceURI, typeof(FuncPropCmdType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listFuncPropStateReadTypeInfo = new ListElementInfos(sPrefix, "FuncPropStateRead", sNamespaceURI, typeof(FuncPropStateReadType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listProgressTextTypeInfo = new ListElementInfos(sPrefix, "ProgressText", sNamespaceURI, typeof(ProgressTextType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listIfTypeInfo = new ListElementInfos(sPrefix, "If", sNamespaceURI, typeof(IfType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listChooseTypeInfo = new ListElementInfos(sPrefix, "Choose", sNamespaceURI, typeof(ChooseType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listWhileTypeInfo = new ListElementInfos(sPrefix, "While", sNamespaceURI, typeof(WhileType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
-            _listErrorTypeInfo = new ListElementInfos(sPrefix, "Error", sNamespaceURI, typeof(ErrorType), "", XmlElementUsage.Required, minOccurs, maxOccurs);
+            _listLsmLoadTypeInfo = new ListElementInfos(sPrefix, "LsmLoad", sNamespaceURI, typeof(LsmLoadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmLoadCompletedTypeInfo = new ListElementInfos(sPrefix, "LsmLoadCompleted", sNamespaceURI, typeof(LsmLoadCompletedType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmUnloadTypeInfo = new ListElementInfos(sPrefix, "LsmUnload", sNamespaceURI, typeof(LsmUnloadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmAllocAbsDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsDataSeg", sNamespaceURI, typeof(LsmAllocAbsDataSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmAllocAbsStackSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsStackSeg", sNamespaceURI, typeof(LsmAllocAbsStackSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmAllocAbsTaskSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocAbsTaskSeg", sNamespaceURI, typeof(LsmAllocAbsTaskSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmTaskPtrTypeInfo = new ListElementInfos(sPrefix, "LsmTaskPtr", sNamespaceURI, typeof(LsmTaskPtrType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmTaskCtrl1TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl1", sNamespaceURI, typeof(LsmTaskCtrl1Type), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmTaskCtrl2TypeInfo = new ListElementInfos(sPrefix, "LsmTaskCtrl2", sNamespaceURI, typeof(LsmTaskCtrl2Type), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listLsmAllocRelDataSegTypeInfo = new ListElementInfos(sPrefix, "LsmAllocRelDataSeg", sNamespaceURI, typeof(LsmAllocRelDataSegType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listRestartTypeInfo = new ListElementInfos(sPrefix, "Restart", sNamespaceURI, typeof(RestartType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listDelayTypeInfo = new ListElementInfos(sPrefix, "Delay", sNamespaceURI, typeof(DelayType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listConnectTypeInfo = new ListElementInfos(sPrefix, "Connect", sNamespaceURI, typeof(ConnectType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listDisconnectTypeInfo = new ListElementInfos(sPrefix, "Disconnect", sNamespaceURI, typeof(DisconnectType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listPropertyWriteTypeInfo = new ListElementInfos(sPrefix, "PropertyWrite", sNamespaceURI, typeof(PropertyWriteType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listPropertyReadTypeInfo = new ListElementInfos(sPrefix, "PropertyRead", sNamespaceURI, typeof(PropertyReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listPropertyReadWithDescriptionTypeInfo = new ListElementInfos(sPrefix, "PropertyReadWithDescription", sNamespaceURI, typeof(PropertyReadWithDescriptionType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "MemoryWrite", sNamespaceURI, typeof(MemoryWriteType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listMemoryReadTypeInfo = new ListElementInfos(sPrefix, "MemoryRead", sNamespaceURI, typeof(MemoryReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listRelativeMemoryWriteTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryWrite", sNamespaceURI, typeof(RelativeMemoryWriteType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listRelativeMemoryReadTypeInfo = new ListElementInfos(sPrefix, "RelativeMemoryRead", sNamespaceURI, typeof(RelativeMemoryReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listFuncPropCmdTypeInfo = new ListElementInfos(sPrefix, "FuncPropCmd", sNamespaceURI, typeof(FuncPropCmdType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listFuncPropStateReadTypeInfo = new ListElementInfos(sPrefix, "FuncPropStateRead", sNamespaceURI, typeof(FuncPropStateReadType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listProgressTextTypeInfo = new ListElementInfos(sPrefix, "ProgressText", sNamespaceURI, typeof(ProgressTextType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listIfTypeInfo = new ListElementInfos(sPrefix, "If", sNamespaceURI, typeof(IfType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listChooseTypeInfo = new ListElementInfos(sPrefix, "Choose", sNamespaceURI, typeof(ChooseType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listWhileTypeInfo = new ListElementInfos(sPrefix, "While", sNamespaceURI, typeof(WhileType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            _listErrorTypeInfo = new ListElementInfos(sPrefix, "Error", sNamespaceURI, typeof(ErrorType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
             // Registration order follows the field order above. If the base class writes or
             // matches elements in registration order, moving a line here changes that order, so
             // keep new step kinds appended consistently with the constructor block above.

@@ -14,11 +14,11 @@ namespace RALRONIA.DownloadSchema
             // The xmlns:st declaration is modelled as an attribute with usage None, so it binds
             // the prefix used by the st:ReadableHexBinary type name below without being a required
             // attribute.
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.None, "xs:string");
-            _attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.Required, "xs:Name");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrResultContainerRef = new XmlAttribString(parent, "ResultContainerRef", "", XmlElementUsage.xuRequired, "xs:Name");
             // Value is parsed and written through the readable hex-binary attribute type, and both
             // it and ResultContainerRef must be present.
-            _attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.Required, "st:ReadableHexBinary");
+            _attrValue = new XmlAttribReadableHexBinary(parent, "Value", "", XmlElementUsage.xuRequired, "st:ReadableHexBinary");
             // The initial capacity of 2 is only a hint. The list grows to hold the third entry.
             // The namespace attribute is added last, after the two schema attributes.
             base.ListOfAttributes = new List<XmlAttribBase>(2);

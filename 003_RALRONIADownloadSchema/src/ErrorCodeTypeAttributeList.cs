@@ -10,10 +10,10 @@ namespace RALRONIA.DownloadSchema
 
         public ErrorCodeTypeAttributeList(ElementBase parent) : base(parent)
         {
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.None, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
             // Code is required and parsed as xs:integer. The empty string passed here is its
             // default value.
-            _attrCode = new XmlAttribInteger(parent, "Code", "", XmlElementUsage.Required, "xs:integer");
+            _attrCode = new XmlAttribInteger(parent, "Code", "", XmlElementUsage.xuRequired, "xs:integer");
             // The capacity of 1 is a hint. The namespace attribute is appended after Code, so the
             // list ends up with two entries.
             base.ListOfAttributes = new List<XmlAttribBase>(1);

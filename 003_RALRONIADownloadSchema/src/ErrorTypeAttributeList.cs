@@ -11,11 +11,11 @@ namespace RALRONIA.DownloadSchema
 
         public ErrorTypeAttributeList(ElementBase parent) : base(parent)
         {
-            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.None, "xs:string");
+            _attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
             // Both attributes are required. ErrorCode is an xs:integer, and FailureSequenceRef
             // holds an xs:Name.
-            _attrErrorCode = new XmlAttribInteger(parent, "ErrorCode", "", XmlElementUsage.Required, "xs:integer");
-            _attrFailureSequenceRef = new XmlAttribString(parent, "FailureSequenceRef", "", XmlElementUsage.Required, "xs:Name");
+            _attrErrorCode = new XmlAttribInteger(parent, "ErrorCode", "", XmlElementUsage.xuRequired, "xs:integer");
+            _attrFailureSequenceRef = new XmlAttribString(parent, "FailureSequenceRef", "", XmlElementUsage.xuRequired, "xs:Name");
             // The capacity is a hint only. The namespace declaration goes last, so the two
             // required attributes keep their order ahead of it.
             base.ListOfAttributes = new List<XmlAttribBase>(2);

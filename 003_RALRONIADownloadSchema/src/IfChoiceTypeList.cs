@@ -27,13 +27,13 @@ namespace RALRONIA.DownloadSchema {
         /// </summary>
         public IfChoiceTypeList(string sPrefix, string sNamespaceURI, ElementBase parent, int minOccurs, int maxOccurs) : 
                 base(parent, minOccurs, maxOccurs) {
-            this._listEqTypeInfo = new ListElementInfos(sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listNeqTypeInfo = new ListElementInfos(sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listRegExTypeInfo = new ListElementInfos(sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listAndTypeInfo = new ListElementInfos(sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listOrTypeInfo = new ListElementInfos(sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listNotTypeInfo = new ListElementInfos(sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlElementUsage.required, minOccurs, maxOccurs);
-            this._listActionTypeInfo = new ListElementInfos(sPrefix, "Action", sNamespaceURI, typeof(ActionType), "", XmlElementUsage.required, minOccurs, maxOccurs);
+            this._listEqTypeInfo = new ListElementInfos(sPrefix, "Eq", sNamespaceURI, typeof(EqType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listNeqTypeInfo = new ListElementInfos(sPrefix, "Neq", sNamespaceURI, typeof(NeqType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listRegExTypeInfo = new ListElementInfos(sPrefix, "RegEx", sNamespaceURI, typeof(RegExType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listAndTypeInfo = new ListElementInfos(sPrefix, "And", sNamespaceURI, typeof(AndType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listOrTypeInfo = new ListElementInfos(sPrefix, "Or", sNamespaceURI, typeof(OrType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listNotTypeInfo = new ListElementInfos(sPrefix, "Not", sNamespaceURI, typeof(NotType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
+            this._listActionTypeInfo = new ListElementInfos(sPrefix, "Action", sNamespaceURI, typeof(ActionType), "", XmlElementUsage.xuRequired, minOccurs, maxOccurs);
             // Each element info must be registered here for its AddNew method to find its element
             // name in the base list.
             this.AddElementInfo(this._listEqTypeInfo);

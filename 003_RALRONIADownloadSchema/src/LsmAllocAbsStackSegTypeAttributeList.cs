@@ -26,15 +26,15 @@ namespace RALRONIA.DownloadSchema
 		public LsmAllocAbsStackSegTypeAttributeList(ElementBase parent) : base(parent)
 		{
 			// Declares the "st" prefix used by the type names of the attributes below.
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 			// Every data attribute is Required with an empty default, so each one must be
 			// supplied.
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrStartAddr = new XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrEndAddr = new XmlAttribUnsigned4HexOrDec(parent, "EndAddr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
-			_attrAccessAttributes = new XmlAttribUnsigned2HexDigit(parent, "AccessAttributes", "", XmlElementUsage.Required, "st:Unsigned2HexDigit");
-			_attrMemType = new XmlAttribUnsigned1HexDigit(parent, "MemType", "", XmlElementUsage.Required, "st:Unsigned1HexDigit");
-			_attrFlags = new XmlAttribUnsigned2HexDigit(parent, "Flags", "", XmlElementUsage.Required, "st:Unsigned2HexDigit");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrStartAddr = new XmlAttribUnsigned4HexOrDec(parent, "StartAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrEndAddr = new XmlAttribUnsigned4HexOrDec(parent, "EndAddr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
+			_attrAccessAttributes = new XmlAttribUnsigned2HexDigit(parent, "AccessAttributes", "", XmlElementUsage.xuRequired, "st:Unsigned2HexDigit");
+			_attrMemType = new XmlAttribUnsigned1HexDigit(parent, "MemType", "", XmlElementUsage.xuRequired, "st:Unsigned1HexDigit");
+			_attrFlags = new XmlAttribUnsigned2HexDigit(parent, "Flags", "", XmlElementUsage.xuRequired, "st:Unsigned2HexDigit");
 			// The xmlns attribute is added last, after all the data attributes. The list order is
 			// kept as built here.
 			ListOfAttributes = new List<XmlAttribBase>(6);

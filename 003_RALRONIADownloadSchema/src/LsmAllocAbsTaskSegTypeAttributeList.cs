@@ -26,17 +26,17 @@ namespace RALRONIA.DownloadSchema
 		public LsmAllocAbsTaskSegTypeAttributeList(ElementBase parent) : base(parent)
 		{
 			// Declares the "st" prefix used by the type names of the attributes below.
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// Only StateMachineNr and StartAddress are Required.
-			_attrStartAddress = new XmlAttribUnsigned4HexOrDec(parent, "StartAddress", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrStartAddress = new XmlAttribUnsigned4HexOrDec(parent, "StartAddress", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// PeiType, ManufacturerId, ApplicationID and Version use Default usage with "0" as
 			// their default value. PeiType and Version are two-digit types, while ManufacturerId
 			// and ApplicationID are four-digit types.
-			_attrPeiType = new XmlAttribUnsigned2HexOrDec(parent, "PeiType", "0", XmlElementUsage.Default, "st:Unsigned2HexOrDec");
-			_attrManufacturerId = new XmlAttribUnsigned4HexOrDec(parent, "ManufacturerId", "0", XmlElementUsage.Default, "st:Unsigned4HexOrDec");
-			_attrApplicationID = new XmlAttribUnsigned4HexOrDec(parent, "ApplicationID", "0", XmlElementUsage.Default, "st:Unsigned4HexOrDec");
-			_attrVersion = new XmlAttribUnsigned2HexOrDec(parent, "Version", "0", XmlElementUsage.Default, "st:Unsigned2HexOrDec");
+			_attrPeiType = new XmlAttribUnsigned2HexOrDec(parent, "PeiType", "0", XmlElementUsage.xuOptionalWithDefaultValue, "st:Unsigned2HexOrDec");
+			_attrManufacturerId = new XmlAttribUnsigned4HexOrDec(parent, "ManufacturerId", "0", XmlElementUsage.xuOptionalWithDefaultValue, "st:Unsigned4HexOrDec");
+			_attrApplicationID = new XmlAttribUnsigned4HexOrDec(parent, "ApplicationID", "0", XmlElementUsage.xuOptionalWithDefaultValue, "st:Unsigned4HexOrDec");
+			_attrVersion = new XmlAttribUnsigned2HexOrDec(parent, "Version", "0", XmlElementUsage.xuOptionalWithDefaultValue, "st:Unsigned2HexOrDec");
 			// The xmlns attribute is added last, after all the data attributes. The list order is
 			// kept as built here.
 			ListOfAttributes = new List<XmlAttribBase>(6);

@@ -22,15 +22,15 @@ namespace RALRONIA.DownloadSchema
 
 		public LsmAllocRelDataSegTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// MemSize is Required and has no default.
-			_attrMemSize = new XmlAttribUnsigned4HexOrDec(parent, "MemSize", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrMemSize = new XmlAttribUnsigned4HexOrDec(parent, "MemSize", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// FillMode defaults to "None". Its type-name argument is empty, unlike the "st:" types
 			// used for the other attributes.
-			_attrFillMode = new XmlAttribFillModeEnum(parent, "FillMode", "None", XmlElementUsage.Default, "");
+			_attrFillMode = new XmlAttribFillModeEnum(parent, "FillMode", "None", XmlElementUsage.xuOptionalWithDefaultValue, "");
 			// FillByte defaults to "0xFF" under Default usage.
-			_attrFillByte = new XmlAttribUnsigned2HexDigit(parent, "FillByte", "0xFF", XmlElementUsage.Default, "st:Unsigned2HexDigit");
+			_attrFillByte = new XmlAttribUnsigned2HexDigit(parent, "FillByte", "0xFF", XmlElementUsage.xuOptionalWithDefaultValue, "st:Unsigned2HexDigit");
 			ListOfAttributes = new List<XmlAttribBase>(4);
 			ListOfAttributes.Add(_attrStateMachineNr);
 			ListOfAttributes.Add(_attrMemSize);

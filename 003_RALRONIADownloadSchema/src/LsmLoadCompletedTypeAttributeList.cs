@@ -19,8 +19,8 @@ namespace RALRONIA.DownloadSchema
 
 		public LsmLoadCompletedTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.Required, "st:Unsigned4HexOrDec");
+			_attrXmlnsst = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "st", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrStateMachineNr = new XmlAttribUnsigned4HexOrDec(parent, "StateMachineNr", "", XmlElementUsage.xuRequired, "st:Unsigned4HexOrDec");
 			// The xmlns attribute is added after StateMachineNr.
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrStateMachineNr);

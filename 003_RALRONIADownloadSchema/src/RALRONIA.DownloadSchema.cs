@@ -45,7 +45,7 @@ namespace RALRONIA.DownloadSchema
         }
 
         public XmlAttribProgressTextEnum(XmlLib.ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) :
-            base(parent, sName, sDefaultValue, XmlType.XmlLib_XmlAttribProgressTextEnum, tUsage, sSchemaTypeString)
+            base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
             // With an empty default the default stays at the enum's zero value, LoadingData, which
             // matches the field's initial value.
@@ -318,7 +318,7 @@ namespace RALRONIA.DownloadSchema
                 Attributes.Value.Value = value;
                 // Assigning data always switches the union to hexBinary, so a value that came in
                 // as another union member is written back as hex after any set.
-                Attributes.Value.TypeOfUnion = XmlAttribReadableHexBinary.UnionType.hexBinary;
+                Attributes.Value.TypeOfUnion = XmlAttribReadableHexBinary.UnionType.HexBinary;
             }
         }
 
@@ -356,8 +356,8 @@ namespace RALRONIA.DownloadSchema
         public ResultType() : 
             base("", "Result", "", ClassNameEnumeration.ResultType)
         {
-            _listErrorCodeType = new ErrorCodeTypeList("", "ErrorCode", "", "", XmlElementUsage.optional, this, 1, 1);
-            _listResultContainerType = new ResultContainerTypeList("", "ResultContainer", "", "", XmlElementUsage.optional, this, 1, 1);
+            _listErrorCodeType = new ErrorCodeTypeList("", "ErrorCode", "", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listResultContainerType = new ResultContainerTypeList("", "ResultContainer", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             // The order of the child lists here sets the order in which children are processed:
             // ErrorCode comes before ResultContainer.
             _alElementList = new List<ListBase>(2);
@@ -369,8 +369,8 @@ namespace RALRONIA.DownloadSchema
             base(elementInfos, ClassNameEnumeration.ResultType)
         {
             _value = (XmlAttribBase)new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listErrorCodeType = new ErrorCodeTypeList("", "ErrorCode", "", "", XmlElementUsage.optional, this, 1, 1);
-            _listResultContainerType = new ResultContainerTypeList("", "ResultContainer", "", "", XmlElementUsage.optional, this, 1, 1);
+            _listErrorCodeType = new ErrorCodeTypeList("", "ErrorCode", "", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listResultContainerType = new ResultContainerTypeList("", "ResultContainer", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new List<ListBase>(2);
             _alElementList.Add(_listErrorCodeType);
             _alElementList.Add(_listResultContainerType);
@@ -475,7 +475,7 @@ namespace RALRONIA.DownloadSchema
             _attributeList = new WhileTypeAttributeList(this);
             // The timeout action list is optional and holds at most one entry, which is why
             // TimeoutActions reads only index 0.
-            _listTimeoutActionType = new TimeoutActionTypeList("", "TimeoutAction", "", "", XmlElementUsage.optional, this, 1, 1);
+            _listTimeoutActionType = new TimeoutActionTypeList("", "TimeoutAction", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new List<ListBase>(2);
             _listWhileChoiceType = new WhileChoiceTypeList("", "", this, 1, 1);
             // The choice list is added before the timeout action list, so child elements are kept
@@ -489,7 +489,7 @@ namespace RALRONIA.DownloadSchema
         {
             _attributeList = new WhileTypeAttributeList(this);
             _value = (XmlAttribBase)new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listTimeoutActionType = new TimeoutActionTypeList("", "TimeoutAction", "", "", XmlElementUsage.optional, this, 1, 1);
+            _listTimeoutActionType = new TimeoutActionTypeList("", "TimeoutAction", "", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new List<ListBase>(2);
             _listWhileChoiceType = new WhileChoiceTypeList("", "", this, 1, 1);
             _alElementList.Add(_listWhileChoiceType);

@@ -64,7 +64,7 @@ namespace RALRONIA.DownloadSchema
 		}
 		
 		public XmlAttribFillModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-			: base(parent, sName, sDefaultValue, XmlType.IdRef, tUsage, sSchemaTypeString)
+			: base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// With an empty default both fields keep the enum's zero value, which is None. The
 			// base class still receives the empty default string.

@@ -38,21 +38,21 @@ namespace RALRONIA.ImportExportSchema {
       {
          // Every child list is given a minimum and maximum of one, yet the element info each list
          // creates allows zero to one, so how the two limits combine rests on the base list class.
-         _listBinaryInputChannelNameType = new n141_BinaryInputChannelNameTypeList("n141","BinaryInputChannelName","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelSensorNrType = new n141_BinaryInputChannelSensorNrTypeList("n141","BinaryInputChannelSensorNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelChannelNrType = new n141_BinaryInputChannelChannelNrTypeList("n141","BinaryInputChannelChannelNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelShortAddressType = new n141_BinaryInputChannelShortAddressTypeList("n141","BinaryInputChannelShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelChannelType = new n141_BinaryInputChannelChannelTypeList("n141","BinaryInputChannelChannel","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelLongPressTimeType = new n141_BinaryInputChannelLongPressTimeTypeList("n141","BinaryInputChannelLongPressTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelConnectedIndexType = new n141_BinaryInputChannelConnectedIndexTypeList("n141","BinaryInputChannelConnectedIndex","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelFunctionType = new n141_BinaryInputChannelFunctionTypeList("n141","BinaryInputChannelFunction","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelLockObjectType = new n141_BinaryInputChannelLockObjectTypeList("n141","BinaryInputChannelLockObject","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelPara1EnumType = new n141_BinaryInputChannelPara1EnumTypeList("n141","BinaryInputChannelPara1Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelPara2EnumType = new n141_BinaryInputChannelPara2EnumTypeList("n141","BinaryInputChannelPara2Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelVal1Type = new n141_BinaryInputChannelVal1TypeList("n141","BinaryInputChannelVal1","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelVal2Type = new n141_BinaryInputChannelVal2TypeList("n141","BinaryInputChannelVal2","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelCyclicEnableType = new n141_BinaryInputChannelCyclicEnableTypeList("n141","BinaryInputChannelCyclicEnable","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelCyclicTimeType = new n141_BinaryInputChannelCyclicTimeTypeList("n141","BinaryInputChannelCyclicTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
+         _listBinaryInputChannelNameType = new n141_BinaryInputChannelNameTypeList("n141","BinaryInputChannelName","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelSensorNrType = new n141_BinaryInputChannelSensorNrTypeList("n141","BinaryInputChannelSensorNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelChannelNrType = new n141_BinaryInputChannelChannelNrTypeList("n141","BinaryInputChannelChannelNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelShortAddressType = new n141_BinaryInputChannelShortAddressTypeList("n141","BinaryInputChannelShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelChannelType = new n141_BinaryInputChannelChannelTypeList("n141","BinaryInputChannelChannel","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelLongPressTimeType = new n141_BinaryInputChannelLongPressTimeTypeList("n141","BinaryInputChannelLongPressTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelConnectedIndexType = new n141_BinaryInputChannelConnectedIndexTypeList("n141","BinaryInputChannelConnectedIndex","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelFunctionType = new n141_BinaryInputChannelFunctionTypeList("n141","BinaryInputChannelFunction","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelLockObjectType = new n141_BinaryInputChannelLockObjectTypeList("n141","BinaryInputChannelLockObject","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelPara1EnumType = new n141_BinaryInputChannelPara1EnumTypeList("n141","BinaryInputChannelPara1Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelPara2EnumType = new n141_BinaryInputChannelPara2EnumTypeList("n141","BinaryInputChannelPara2Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelVal1Type = new n141_BinaryInputChannelVal1TypeList("n141","BinaryInputChannelVal1","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelVal2Type = new n141_BinaryInputChannelVal2TypeList("n141","BinaryInputChannelVal2","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelCyclicEnableType = new n141_BinaryInputChannelCyclicEnableTypeList("n141","BinaryInputChannelCyclicEnable","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelCyclicTimeType = new n141_BinaryInputChannelCyclicTimeTypeList("n141","BinaryInputChannelCyclicTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
          // The order of additions below is the order the base class walks the children, which may
          // be the child element order when reading or writing, so keep it matching the schema
          // sequence.
@@ -84,21 +84,21 @@ namespace RALRONIA.ImportExportSchema {
          // The value is held as a string attribute named "value", so no numeric range is checked
          // here.
          _value = new XmlAttribString(this,"value",elementInfos.DefaultValue,elementInfos.XmlElementUsage,"");
-         _listBinaryInputChannelNameType = new n141_BinaryInputChannelNameTypeList("n141","BinaryInputChannelName","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelSensorNrType = new n141_BinaryInputChannelSensorNrTypeList("n141","BinaryInputChannelSensorNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelChannelNrType = new n141_BinaryInputChannelChannelNrTypeList("n141","BinaryInputChannelChannelNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelShortAddressType = new n141_BinaryInputChannelShortAddressTypeList("n141","BinaryInputChannelShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelChannelType = new n141_BinaryInputChannelChannelTypeList("n141","BinaryInputChannelChannel","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelLongPressTimeType = new n141_BinaryInputChannelLongPressTimeTypeList("n141","BinaryInputChannelLongPressTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelConnectedIndexType = new n141_BinaryInputChannelConnectedIndexTypeList("n141","BinaryInputChannelConnectedIndex","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelFunctionType = new n141_BinaryInputChannelFunctionTypeList("n141","BinaryInputChannelFunction","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelLockObjectType = new n141_BinaryInputChannelLockObjectTypeList("n141","BinaryInputChannelLockObject","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelPara1EnumType = new n141_BinaryInputChannelPara1EnumTypeList("n141","BinaryInputChannelPara1Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelPara2EnumType = new n141_BinaryInputChannelPara2EnumTypeList("n141","BinaryInputChannelPara2Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelVal1Type = new n141_BinaryInputChannelVal1TypeList("n141","BinaryInputChannelVal1","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelVal2Type = new n141_BinaryInputChannelVal2TypeList("n141","BinaryInputChannelVal2","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelCyclicEnableType = new n141_BinaryInputChannelCyclicEnableTypeList("n141","BinaryInputChannelCyclicEnable","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
-         _listBinaryInputChannelCyclicTimeType = new n141_BinaryInputChannelCyclicTimeTypeList("n141","BinaryInputChannelCyclicTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.None,this,1,1);
+         _listBinaryInputChannelNameType = new n141_BinaryInputChannelNameTypeList("n141","BinaryInputChannelName","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelSensorNrType = new n141_BinaryInputChannelSensorNrTypeList("n141","BinaryInputChannelSensorNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelChannelNrType = new n141_BinaryInputChannelChannelNrTypeList("n141","BinaryInputChannelChannelNr","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelShortAddressType = new n141_BinaryInputChannelShortAddressTypeList("n141","BinaryInputChannelShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelChannelType = new n141_BinaryInputChannelChannelTypeList("n141","BinaryInputChannelChannel","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelLongPressTimeType = new n141_BinaryInputChannelLongPressTimeTypeList("n141","BinaryInputChannelLongPressTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelConnectedIndexType = new n141_BinaryInputChannelConnectedIndexTypeList("n141","BinaryInputChannelConnectedIndex","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelFunctionType = new n141_BinaryInputChannelFunctionTypeList("n141","BinaryInputChannelFunction","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelLockObjectType = new n141_BinaryInputChannelLockObjectTypeList("n141","BinaryInputChannelLockObject","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelPara1EnumType = new n141_BinaryInputChannelPara1EnumTypeList("n141","BinaryInputChannelPara1Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelPara2EnumType = new n141_BinaryInputChannelPara2EnumTypeList("n141","BinaryInputChannelPara2Enum","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelVal1Type = new n141_BinaryInputChannelVal1TypeList("n141","BinaryInputChannelVal1","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelVal2Type = new n141_BinaryInputChannelVal2TypeList("n141","BinaryInputChannelVal2","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelCyclicEnableType = new n141_BinaryInputChannelCyclicEnableTypeList("n141","BinaryInputChannelCyclicEnable","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
+         _listBinaryInputChannelCyclicTimeType = new n141_BinaryInputChannelCyclicTimeTypeList("n141","BinaryInputChannelCyclicTime","http://www.siemens.com/knx/RALRONIA_Parameters","" ,XmlElementUsage.xuOptional,this,1,1);
          // Must add the same fifteen lists in the same order as the parameterless constructor, or
          // elements built by the two paths would be handled differently.
          _alElementList = new System.Collections.Generic.List<ListBase>(15);

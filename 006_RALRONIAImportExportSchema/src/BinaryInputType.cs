@@ -20,9 +20,9 @@ namespace RALRONIA.ImportExportSchema
         {
             // Each child list is created with minimum and maximum occurrence 1, so the schema
             // allows exactly one of each child.
-            _listBinaryInputDownloadTimeType = new n141_BinaryInputDownloadTimeTypeList("n141", "BinaryInputDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-            _listBinaryInputDownloadDateType = new n141_BinaryInputDownloadDateTypeList("n141", "BinaryInputDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-            _listBinaryInputChannelType = new n141_BinaryInputChannelTypeList("n141", "BinaryInputChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+            _listBinaryInputDownloadTimeType = new n141_BinaryInputDownloadTimeTypeList("n141", "BinaryInputDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listBinaryInputDownloadDateType = new n141_BinaryInputDownloadDateTypeList("n141", "BinaryInputDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listBinaryInputChannelType = new n141_BinaryInputChannelTypeList("n141", "BinaryInputChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
             // Children are added in this order: time, then date, then channel. Changing the order
             // changes the child element order.
@@ -41,9 +41,9 @@ namespace RALRONIA.ImportExportSchema
         {
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
 
-            _listBinaryInputDownloadTimeType = new n141_BinaryInputDownloadTimeTypeList("n141", "BinaryInputDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-            _listBinaryInputDownloadDateType = new n141_BinaryInputDownloadDateTypeList("n141", "BinaryInputDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-            _listBinaryInputChannelType = new n141_BinaryInputChannelTypeList("n141", "BinaryInputChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+            _listBinaryInputDownloadTimeType = new n141_BinaryInputDownloadTimeTypeList("n141", "BinaryInputDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listBinaryInputDownloadDateType = new n141_BinaryInputDownloadDateTypeList("n141", "BinaryInputDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listBinaryInputChannelType = new n141_BinaryInputChannelTypeList("n141", "BinaryInputChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
             _alElementList = new List<ListBase>(3);
 

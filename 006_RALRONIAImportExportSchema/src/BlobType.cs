@@ -22,30 +22,30 @@ namespace RALRONIA.ImportExportSchema
 
 		public BlobType() : base("n141", "Blob",@"http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.BlobType)
 		{ 
-			_listSystemParameters0Type = new n141_SystemParameters0TypeList("n141", "SystemParameters0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDaliDeviceType = new n141_DaliDeviceTypeList("n141", "DaliDevice", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listRtcType = new n141_RtcTypeList("n141", "Rtc", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listScenePluginInfoType = new n141_ScenePluginInfoTypeList("n141", "ScenePluginInfo", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listScenesType = new n141_ScenesTypeList("n141", "Scenes", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listEffectsType = new n141_EffectsTypeList("n141", "Effects", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listMinergyType = new n141_MinergyTypeList("n141", "Minergy", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listGroupType = new n141_GroupTypeList("n141", "Group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listGenericEcgType = new n141_GenericEcgTypeList("n141", "GenericEcg", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType0Type = new n141_DevType0TypeList("n141", "DevType0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType1Type = new n141_DevType1TypeList("n141", "DevType1", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listSensorListType = new n141_SensorListTypeList("n141", "SensorList", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listBinaryInputType = new n141_BinaryInputTypeList("n141", "BinaryInput", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listPresenceType = new n141_PresenceTypeList("n141", "Presence", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listBrightnessType = new n141_BrightnessTypeList("n141", "Brightness", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listLightControlTwoPointType = new n141_LightControlTwoPointTypeList("n141", "LightControlTwoPoint", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listLightControlConstantType = new n141_LightControlConstantTypeList("n141", "LightControlConstant", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listTimeSwitchType = new n141_TimeSwitchTypeList("n141", "TimeSwitch", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listFoundEcgsType = new n141_FoundEcgsTypeList("n141", "FoundEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listConnectedEcgsType = new n141_ConnectedEcgsTypeList("n141", "ConnectedEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listFoundSensorsType = new n141_FoundSensorsTypeList("n141", "FoundSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listConnectedSensorsType = new n141_ConnectedSensorsTypeList("n141", "ConnectedSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType8Type = new n141_DevType8TypeList("n141", "DevType8", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType8groupType = new n141_DevType8groupTypeList("n141", "DevType8group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
+			_listSystemParameters0Type = new n141_SystemParameters0TypeList("n141", "SystemParameters0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDaliDeviceType = new n141_DaliDeviceTypeList("n141", "DaliDevice", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listRtcType = new n141_RtcTypeList("n141", "Rtc", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listScenePluginInfoType = new n141_ScenePluginInfoTypeList("n141", "ScenePluginInfo", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listScenesType = new n141_ScenesTypeList("n141", "Scenes", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listEffectsType = new n141_EffectsTypeList("n141", "Effects", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listMinergyType = new n141_MinergyTypeList("n141", "Minergy", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listGroupType = new n141_GroupTypeList("n141", "Group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listGenericEcgType = new n141_GenericEcgTypeList("n141", "GenericEcg", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType0Type = new n141_DevType0TypeList("n141", "DevType0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType1Type = new n141_DevType1TypeList("n141", "DevType1", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listSensorListType = new n141_SensorListTypeList("n141", "SensorList", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listBinaryInputType = new n141_BinaryInputTypeList("n141", "BinaryInput", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listPresenceType = new n141_PresenceTypeList("n141", "Presence", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listBrightnessType = new n141_BrightnessTypeList("n141", "Brightness", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listLightControlTwoPointType = new n141_LightControlTwoPointTypeList("n141", "LightControlTwoPoint", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listLightControlConstantType = new n141_LightControlConstantTypeList("n141", "LightControlConstant", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listTimeSwitchType = new n141_TimeSwitchTypeList("n141", "TimeSwitch", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listFoundEcgsType = new n141_FoundEcgsTypeList("n141", "FoundEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listConnectedEcgsType = new n141_ConnectedEcgsTypeList("n141", "ConnectedEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listFoundSensorsType = new n141_FoundSensorsTypeList("n141", "FoundSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listConnectedSensorsType = new n141_ConnectedSensorsTypeList("n141", "ConnectedSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType8Type = new n141_DevType8TypeList("n141", "DevType8", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType8groupType = new n141_DevType8groupTypeList("n141", "DevType8group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
 		
 			// Added to maintain list of all substituting lists for any child element
 			_alElementList = new List<ListBase>();
@@ -79,30 +79,30 @@ namespace RALRONIA.ImportExportSchema
 		public BlobType(ListElementInfos elementInfos) : base(elementInfos, ClassNameEnumeration.BlobType)
 		{ 
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listSystemParameters0Type = new n141_SystemParameters0TypeList("n141", "SystemParameters0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDaliDeviceType = new n141_DaliDeviceTypeList("n141", "DaliDevice", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listRtcType = new n141_RtcTypeList("n141", "Rtc", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listScenePluginInfoType = new n141_ScenePluginInfoTypeList("n141", "ScenePluginInfo", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listScenesType = new n141_ScenesTypeList("n141", "Scenes", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listEffectsType = new n141_EffectsTypeList("n141", "Effects", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listMinergyType = new n141_MinergyTypeList("n141", "Minergy", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listGroupType = new n141_GroupTypeList("n141", "Group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listGenericEcgType = new n141_GenericEcgTypeList("n141", "GenericEcg", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType0Type = new n141_DevType0TypeList("n141", "DevType0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType1Type = new n141_DevType1TypeList("n141", "DevType1", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listSensorListType = new n141_SensorListTypeList("n141", "SensorList", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listBinaryInputType = new n141_BinaryInputTypeList("n141", "BinaryInput", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listPresenceType = new n141_PresenceTypeList("n141", "Presence", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listBrightnessType = new n141_BrightnessTypeList("n141", "Brightness", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listLightControlTwoPointType = new n141_LightControlTwoPointTypeList("n141", "LightControlTwoPoint", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listLightControlConstantType = new n141_LightControlConstantTypeList("n141", "LightControlConstant", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listTimeSwitchType = new n141_TimeSwitchTypeList("n141", "TimeSwitch", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listFoundEcgsType = new n141_FoundEcgsTypeList("n141", "FoundEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listConnectedEcgsType = new n141_ConnectedEcgsTypeList("n141", "ConnectedEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listFoundSensorsType = new n141_FoundSensorsTypeList("n141", "FoundSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listConnectedSensorsType = new n141_ConnectedSensorsTypeList("n141", "ConnectedSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType8Type = new n141_DevType8TypeList("n141", "DevType8", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
-			_listDevType8groupType = new n141_DevType8groupTypeList("n141", "DevType8group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Default, this, 1, 1);
+			_listSystemParameters0Type = new n141_SystemParameters0TypeList("n141", "SystemParameters0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDaliDeviceType = new n141_DaliDeviceTypeList("n141", "DaliDevice", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listRtcType = new n141_RtcTypeList("n141", "Rtc", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listScenePluginInfoType = new n141_ScenePluginInfoTypeList("n141", "ScenePluginInfo", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listScenesType = new n141_ScenesTypeList("n141", "Scenes", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listEffectsType = new n141_EffectsTypeList("n141", "Effects", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listMinergyType = new n141_MinergyTypeList("n141", "Minergy", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listGroupType = new n141_GroupTypeList("n141", "Group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listGenericEcgType = new n141_GenericEcgTypeList("n141", "GenericEcg", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType0Type = new n141_DevType0TypeList("n141", "DevType0", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType1Type = new n141_DevType1TypeList("n141", "DevType1", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listSensorListType = new n141_SensorListTypeList("n141", "SensorList", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listBinaryInputType = new n141_BinaryInputTypeList("n141", "BinaryInput", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listPresenceType = new n141_PresenceTypeList("n141", "Presence", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listBrightnessType = new n141_BrightnessTypeList("n141", "Brightness", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listLightControlTwoPointType = new n141_LightControlTwoPointTypeList("n141", "LightControlTwoPoint", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listLightControlConstantType = new n141_LightControlConstantTypeList("n141", "LightControlConstant", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listTimeSwitchType = new n141_TimeSwitchTypeList("n141", "TimeSwitch", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listFoundEcgsType = new n141_FoundEcgsTypeList("n141", "FoundEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listConnectedEcgsType = new n141_ConnectedEcgsTypeList("n141", "ConnectedEcgs", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listFoundSensorsType = new n141_FoundSensorsTypeList("n141", "FoundSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listConnectedSensorsType = new n141_ConnectedSensorsTypeList("n141", "ConnectedSensors", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType8Type = new n141_DevType8TypeList("n141", "DevType8", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
+			_listDevType8groupType = new n141_DevType8groupTypeList("n141", "DevType8group", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptionalWithDefaultValue, this, 1, 1);
 		
 			// Added to maintain list of all substituting lists for any child element
 			_alElementList = new List<ListBase>();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RALRONIA.ImportExportSchema
 {
     /// <summary>
-    /// Attributes of ConnectedEcgsEcgConnectedDevice: four required namespace declarations and a
+    /// Attributes of ConnectedEcgsEcgConnectedDevice: four optional namespace declarations and a
     /// required Value.
     /// </summary>
     public class ConnectedEcgsEcgConnectedDeviceTypeAttributeList
@@ -20,13 +20,13 @@ namespace RALRONIA.ImportExportSchema
         {
             // Each declaration is an xmlns-prefixed attribute in the W3C xmlns namespace, binding
             // a prefix to its URI.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Value is a required xs:unsignedByte, so only 0 to 255 fit; the default is an empty
             // string.
-            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Required, "xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuRequired, "xs:unsignedByte");
             // The capacity of 1 is a starting size only; the list grows to hold all five entries.
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value goes first, so code that walks this list meets it before the declarations.

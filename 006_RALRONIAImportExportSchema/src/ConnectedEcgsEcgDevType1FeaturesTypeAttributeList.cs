@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RALRONIA.ImportExportSchema
 {
     /// <summary>
-    /// Attributes of ConnectedEcgsEcgDevType1Features: four required namespace declarations and a
+    /// Attributes of ConnectedEcgsEcgDevType1Features: four optional namespace declarations and a
     /// required unsigned-byte Value.
     /// </summary>
     public class ConnectedEcgsEcgDevType1FeaturesTypeAttributeList
@@ -19,12 +19,12 @@ namespace RALRONIA.ImportExportSchema
         : base (parent)
         {
             // Each declaration lives in the W3C xmlns namespace and binds a prefix to its URI.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Required xs:unsignedByte, range 0 to 255, with an empty default.
-            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Required, "xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuRequired, "xs:unsignedByte");
             // The capacity of 1 is a starting size only; the list grows to five entries.
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value is listed before the namespace declarations.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RALRONIA.ImportExportSchema
 {
     /// <summary>
-    /// Attributes of ConnectedEcgsEcgMaxEmergencyLevel: four required namespace declarations and a
+    /// Attributes of ConnectedEcgsEcgMaxEmergencyLevel: four optional namespace declarations and a
     /// required unsigned-byte Value.
     /// </summary>
     public class ConnectedEcgsEcgMaxEmergencyLevelTypeAttributeList
@@ -19,13 +19,13 @@ namespace RALRONIA.ImportExportSchema
         : base (parent)
         {
             // Each declaration lives in the W3C xmlns namespace and binds a prefix to its URI.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The level must fit xs:unsignedByte, 0 to 255; a value such as 256 or -1 is out of
             // range.
-            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Required, "xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuRequired, "xs:unsignedByte");
             // The capacity of 1 is a starting size only; the list grows to five entries.
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value is listed before the declarations.

@@ -40,20 +40,20 @@ namespace RALRONIA.ImportExportSchema
 		{
 
 			// init members for complex elements
-			_listConnectedEcgsEcgActiveType = new n141_ConnectedEcgsEcgActiveTypeList("n141", "ConnectedEcgsEcgActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgShortAddressType = new n141_ConnectedEcgsEcgShortAddressTypeList("n141", "ConnectedEcgsEcgShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgDummyType = new n141_ConnectedEcgsEcgDummyTypeList("n141", "ConnectedEcgsEcgDummy", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgRndType = new n141_ConnectedEcgsEcgRndTypeList("n141", "ConnectedEcgsEcgRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgTypesType = new n141_ConnectedEcgsEcgTypesTypeList("n141", "ConnectedEcgsEcgTypes", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgMinPhysDimmValueType = new n141_ConnectedEcgsEcgMinPhysDimmValueTypeList("n141", "ConnectedEcgsEcgMinPhysDimmValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgCinType = new n141_ConnectedEcgsEcgCinTypeList("n141", "ConnectedEcgsEcgCin", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgConnectedDeviceType = new n141_ConnectedEcgsEcgConnectedDeviceTypeList("n141", "ConnectedEcgsEcgConnectedDevice", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgMinEmergencyLevelType = new n141_ConnectedEcgsEcgMinEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMinEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgMaxEmergencyLevelType = new n141_ConnectedEcgsEcgMaxEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMaxEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgDevType1FeaturesType = new n141_ConnectedEcgsEcgDevType1FeaturesTypeList("n141", "ConnectedEcgsEcgDevType1Features", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgColourTempPhysCoolestType = new n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList("n141", "ConnectedEcgsEcgColourTempPhysCoolest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgColourTempPhysWarmestType = new n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList("n141", "ConnectedEcgsEcgColourTempPhysWarmest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgColourTypeFeaturesType = new n141_ConnectedEcgsEcgColourTypeFeaturesTypeList("n141", "ConnectedEcgsEcgColourTypeFeatures", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
+			_listConnectedEcgsEcgActiveType = new n141_ConnectedEcgsEcgActiveTypeList("n141", "ConnectedEcgsEcgActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgShortAddressType = new n141_ConnectedEcgsEcgShortAddressTypeList("n141", "ConnectedEcgsEcgShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgDummyType = new n141_ConnectedEcgsEcgDummyTypeList("n141", "ConnectedEcgsEcgDummy", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgRndType = new n141_ConnectedEcgsEcgRndTypeList("n141", "ConnectedEcgsEcgRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgTypesType = new n141_ConnectedEcgsEcgTypesTypeList("n141", "ConnectedEcgsEcgTypes", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgMinPhysDimmValueType = new n141_ConnectedEcgsEcgMinPhysDimmValueTypeList("n141", "ConnectedEcgsEcgMinPhysDimmValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgCinType = new n141_ConnectedEcgsEcgCinTypeList("n141", "ConnectedEcgsEcgCin", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgConnectedDeviceType = new n141_ConnectedEcgsEcgConnectedDeviceTypeList("n141", "ConnectedEcgsEcgConnectedDevice", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgMinEmergencyLevelType = new n141_ConnectedEcgsEcgMinEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMinEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgMaxEmergencyLevelType = new n141_ConnectedEcgsEcgMaxEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMaxEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgDevType1FeaturesType = new n141_ConnectedEcgsEcgDevType1FeaturesTypeList("n141", "ConnectedEcgsEcgDevType1Features", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgColourTempPhysCoolestType = new n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList("n141", "ConnectedEcgsEcgColourTempPhysCoolest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgColourTempPhysWarmestType = new n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList("n141", "ConnectedEcgsEcgColourTempPhysWarmest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgColourTypeFeaturesType = new n141_ConnectedEcgsEcgColourTypeFeaturesTypeList("n141", "ConnectedEcgsEcgColourTypeFeatures", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
 
 			// The order of adds sets the order in which the base class walks the child lists.
 			// Reordering them changes that order, and 14 matches the number of lists added.
@@ -84,20 +84,20 @@ namespace RALRONIA.ImportExportSchema
 			// init members for simple elements
 			_value = (XmlAttribString) (new XmlAttribString(this, "value", elementInfos.DefaultValue,elementInfos.XmlElementUsage, ""));
 			// init members for complex elements
-			_listConnectedEcgsEcgActiveType = new n141_ConnectedEcgsEcgActiveTypeList("n141", "ConnectedEcgsEcgActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgShortAddressType = new n141_ConnectedEcgsEcgShortAddressTypeList("n141", "ConnectedEcgsEcgShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgDummyType = new n141_ConnectedEcgsEcgDummyTypeList("n141", "ConnectedEcgsEcgDummy", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgRndType = new n141_ConnectedEcgsEcgRndTypeList("n141", "ConnectedEcgsEcgRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgTypesType = new n141_ConnectedEcgsEcgTypesTypeList("n141", "ConnectedEcgsEcgTypes", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgMinPhysDimmValueType = new n141_ConnectedEcgsEcgMinPhysDimmValueTypeList("n141", "ConnectedEcgsEcgMinPhysDimmValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgCinType = new n141_ConnectedEcgsEcgCinTypeList("n141", "ConnectedEcgsEcgCin", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgConnectedDeviceType = new n141_ConnectedEcgsEcgConnectedDeviceTypeList("n141", "ConnectedEcgsEcgConnectedDevice", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgMinEmergencyLevelType = new n141_ConnectedEcgsEcgMinEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMinEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgMaxEmergencyLevelType = new n141_ConnectedEcgsEcgMaxEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMaxEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgDevType1FeaturesType = new n141_ConnectedEcgsEcgDevType1FeaturesTypeList("n141", "ConnectedEcgsEcgDevType1Features", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgColourTempPhysCoolestType = new n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList("n141", "ConnectedEcgsEcgColourTempPhysCoolest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgColourTempPhysWarmestType = new n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList("n141", "ConnectedEcgsEcgColourTempPhysWarmest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
-			_listConnectedEcgsEcgColourTypeFeaturesType = new n141_ConnectedEcgsEcgColourTypeFeaturesTypeList("n141", "ConnectedEcgsEcgColourTypeFeatures", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
+			_listConnectedEcgsEcgActiveType = new n141_ConnectedEcgsEcgActiveTypeList("n141", "ConnectedEcgsEcgActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgShortAddressType = new n141_ConnectedEcgsEcgShortAddressTypeList("n141", "ConnectedEcgsEcgShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgDummyType = new n141_ConnectedEcgsEcgDummyTypeList("n141", "ConnectedEcgsEcgDummy", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgRndType = new n141_ConnectedEcgsEcgRndTypeList("n141", "ConnectedEcgsEcgRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgTypesType = new n141_ConnectedEcgsEcgTypesTypeList("n141", "ConnectedEcgsEcgTypes", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgMinPhysDimmValueType = new n141_ConnectedEcgsEcgMinPhysDimmValueTypeList("n141", "ConnectedEcgsEcgMinPhysDimmValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgCinType = new n141_ConnectedEcgsEcgCinTypeList("n141", "ConnectedEcgsEcgCin", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgConnectedDeviceType = new n141_ConnectedEcgsEcgConnectedDeviceTypeList("n141", "ConnectedEcgsEcgConnectedDevice", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgMinEmergencyLevelType = new n141_ConnectedEcgsEcgMinEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMinEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgMaxEmergencyLevelType = new n141_ConnectedEcgsEcgMaxEmergencyLevelTypeList("n141", "ConnectedEcgsEcgMaxEmergencyLevel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgDevType1FeaturesType = new n141_ConnectedEcgsEcgDevType1FeaturesTypeList("n141", "ConnectedEcgsEcgDevType1Features", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgColourTempPhysCoolestType = new n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList("n141", "ConnectedEcgsEcgColourTempPhysCoolest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgColourTempPhysWarmestType = new n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList("n141", "ConnectedEcgsEcgColourTempPhysWarmest", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedEcgsEcgColourTypeFeaturesType = new n141_ConnectedEcgsEcgColourTypeFeaturesTypeList("n141", "ConnectedEcgsEcgColourTypeFeatures", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
 
 			// Must keep the same order and count as the parameterless constructor, so both kinds
 			// of instance walk their children alike.

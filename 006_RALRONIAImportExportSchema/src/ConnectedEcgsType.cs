@@ -20,7 +20,7 @@ namespace RALRONIA.ImportExportSchema
 		{
 
 			// init members for complex elements
-			_listConnectedEcgsEcgType = new n141_ConnectedEcgsEcgTypeList("n141", "ConnectedEcgsEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
+			_listConnectedEcgsEcgType = new n141_ConnectedEcgsEcgTypeList("n141", "ConnectedEcgsEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
 
 			// This is the only child list, so it is the only one the base class walks.
 			_alElementList = new List<ListBase>(1);
@@ -33,7 +33,7 @@ namespace RALRONIA.ImportExportSchema
 			// init members for simple elements
 			_value = (XmlAttribString) (new XmlAttribString(this, "value", elementInfos.DefaultValue,elementInfos.XmlElementUsage, ""));
 			// init members for complex elements
-			_listConnectedEcgsEcgType = new n141_ConnectedEcgsEcgTypeList("n141", "ConnectedEcgsEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.Normal, this, 1, 1);
+			_listConnectedEcgsEcgType = new n141_ConnectedEcgsEcgTypeList("n141", "ConnectedEcgsEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
 
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listConnectedEcgsEcgType);

@@ -29,14 +29,14 @@
 		{
 	// Each field list is created with minOccurs and maxOccurs of 1 and 1, so one occurrence of
 	// every field is expected per sensor.
-	_listConnectedSensorsSensorActiveType = new n141_ConnectedSensorsSensorActiveTypeList("n141", "ConnectedSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-	_listConnectedSensorsSensorShortAddressType = new n141_ConnectedSensorsSensorShortAddressTypeList("n141", "ConnectedSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-	_listConnectedSensorsSensorRndType = new n141_ConnectedSensorsSensorRndTypeList("n141", "ConnectedSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-	_listConnectedSensorsSensorGtinType = new n141_ConnectedSensorsSensorGtinTypeList("n141", "ConnectedSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-	_listConnectedSensorsSensorFwVersionType = new n141_ConnectedSensorsSensorFwVersionTypeList("n141", "ConnectedSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-	_listConnectedSensorsSensorSerialType = new n141_ConnectedSensorsSensorSerialTypeList("n141", "ConnectedSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-	_listConnectedSensorsSensorIdxInputDevType = new n141_ConnectedSensorsSensorIdxInputDevTypeList("n141", "ConnectedSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-	_listConnectedSensorsSensorCompatibilityByteType = new n141_ConnectedSensorsSensorCompatibilityByteTypeList("n141", "ConnectedSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+	_listConnectedSensorsSensorActiveType = new n141_ConnectedSensorsSensorActiveTypeList("n141", "ConnectedSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+	_listConnectedSensorsSensorShortAddressType = new n141_ConnectedSensorsSensorShortAddressTypeList("n141", "ConnectedSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+	_listConnectedSensorsSensorRndType = new n141_ConnectedSensorsSensorRndTypeList("n141", "ConnectedSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+	_listConnectedSensorsSensorGtinType = new n141_ConnectedSensorsSensorGtinTypeList("n141", "ConnectedSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+	_listConnectedSensorsSensorFwVersionType = new n141_ConnectedSensorsSensorFwVersionTypeList("n141", "ConnectedSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+	_listConnectedSensorsSensorSerialType = new n141_ConnectedSensorsSensorSerialTypeList("n141", "ConnectedSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+	_listConnectedSensorsSensorIdxInputDevType = new n141_ConnectedSensorsSensorIdxInputDevTypeList("n141", "ConnectedSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+	_listConnectedSensorsSensorCompatibilityByteType = new n141_ConnectedSensorsSensorCompatibilityByteTypeList("n141", "ConnectedSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 		
 			// The capacity of 8 matches the eight child lists.
 			_alElementList = new List<ListBase>(8);
@@ -61,14 +61,14 @@
 		_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
 			// These arguments must stay identical to those in the parameterless constructor, or
 			// the two construction paths build differing sensors.
-			_listConnectedSensorsSensorActiveType = new n141_ConnectedSensorsSensorActiveTypeList("n141", "ConnectedSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listConnectedSensorsSensorShortAddressType = new n141_ConnectedSensorsSensorShortAddressTypeList("n141", "ConnectedSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listConnectedSensorsSensorRndType = new n141_ConnectedSensorsSensorRndTypeList("n141", "ConnectedSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listConnectedSensorsSensorGtinType = new n141_ConnectedSensorsSensorGtinTypeList("n141", "ConnectedSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listConnectedSensorsSensorFwVersionType = new n141_ConnectedSensorsSensorFwVersionTypeList("n141", "ConnectedSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listConnectedSensorsSensorSerialType = new n141_ConnectedSensorsSensorSerialTypeList("n141", "ConnectedSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listConnectedSensorsSensorIdxInputDevType = new n141_ConnectedSensorsSensorIdxInputDevTypeList("n141", "ConnectedSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listConnectedSensorsSensorCompatibilityByteType = new n141_ConnectedSensorsSensorCompatibilityByteTypeList("n141", "ConnectedSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+			_listConnectedSensorsSensorActiveType = new n141_ConnectedSensorsSensorActiveTypeList("n141", "ConnectedSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedSensorsSensorShortAddressType = new n141_ConnectedSensorsSensorShortAddressTypeList("n141", "ConnectedSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedSensorsSensorRndType = new n141_ConnectedSensorsSensorRndTypeList("n141", "ConnectedSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedSensorsSensorGtinType = new n141_ConnectedSensorsSensorGtinTypeList("n141", "ConnectedSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedSensorsSensorFwVersionType = new n141_ConnectedSensorsSensorFwVersionTypeList("n141", "ConnectedSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedSensorsSensorSerialType = new n141_ConnectedSensorsSensorSerialTypeList("n141", "ConnectedSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedSensorsSensorIdxInputDevType = new n141_ConnectedSensorsSensorIdxInputDevTypeList("n141", "ConnectedSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listConnectedSensorsSensorCompatibilityByteType = new n141_ConnectedSensorsSensorCompatibilityByteTypeList("n141", "ConnectedSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 		
 			// Same eight children in the same order as the parameterless constructor.
 			_alElementList = new List<ListBase>(8);

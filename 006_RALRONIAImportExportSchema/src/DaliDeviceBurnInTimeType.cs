@@ -22,12 +22,12 @@ public class DaliDeviceBurnInTimeTypeAttributeList : AttributeList
       {
         // Each declaration binds a prefix under the xmlns namespace; the n141 URI must match the
         // one the element class passes to its base constructor.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString(        parent,                "xmlns", "http://www.w3.org/2000/xmlns/","aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // xs:unsignedByte limits Value to 0 through 255.
-        _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Required,"xs:unsignedByte");
+        _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuRequired,"xs:unsignedByte");
         // The capacity of 1 is only an initial size; the list grows to hold all five attributes.
         ListOfAttributes = new List<XmlAttribBase>(1);
         // Value is added first, so code that walks ListOfAttributes meets it before the namespace

@@ -30,18 +30,18 @@ namespace RALRONIA.ImportExportSchema
             // Namespaces standard requires for xmlns attributes.
             _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns",
                 "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",
-                XmlElementUsage.Required, "xs:string");
+                XmlElementUsage.xuOptional, "xs:string");
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",
-                "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
+                "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
             // The n141 prefix bound here must match the prefix the element class uses for its own
             // name.
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",
-                "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
+                "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
             _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",
-                "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+                "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The behaviour value starts empty and is typed by the n141:ComObjectBehaviour schema
             // type, so a real value must be set before output.
-            _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.Required,
+            _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.xuRequired,
                 "n141:ComObjectBehaviour");
             // The list order puts Value first, then the four namespace declarations in a fixed
             // sequence.

@@ -43,17 +43,17 @@ namespace RALRONIA.ImportExportSchema
 
 		        // ========================================= xmlns =========================================
 		        // xmlns:ralronia_ImExport [Optional, Fixed="http://www.siemens.com/knx/ImExportSchema.xsd"]
-		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:ns1 [Optional, Fixed="http://www.siemens.com/knx/SimpleTypes"]
-		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:n141 [Optional, Fixed="http://www.siemens.com/knx/RALRONIA_Parameters"]
-		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:aui [Optional, Fixed="http://www.siemens.com/knx/ApplicationUpgradeInfo"]
-		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 
 		        // ========================================= Others =========================================
 		        // Value [n141:ComObjectBehaviour]
-		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.optional, "n141:ComObjectBehaviour");
+		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ComObjectBehaviour");
 
 		        #endregion XmlAttributes Constructor
 
@@ -176,7 +176,7 @@ namespace RALRONIA.ImportExportSchema
 		/// bound the list as a whole. Each element info registered here always carries its own
 		/// bounds of 0 and 1, whatever values the caller passes.
 		/// </summary>
-		public class n141_DaliDeviceComObjStateGrpTempTypeList : XmlLib.CustomListBase
+		public class n141_DaliDeviceComObjStateGrpTempTypeList : CustomListBase
 		{
 		    #region Locale Variables
 		    private readonly CustomListElementInfos _listElementInfo;
@@ -274,17 +274,17 @@ namespace RALRONIA.ImportExportSchema
 
 		        // ========================================= xmlns =========================================
 		        // xmlns:ralronia_ImExport [Optional, Fixed="http://www.siemens.com/knx/ImExportSchema.xsd"]
-		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:ns1 [Optional, Fixed="http://www.siemens.com/knx/SimpleTypes"]
-		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:n141 [Optional, Fixed="http://www.siemens.com/knx/RALRONIA_Parameters"]
-		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:aui [Optional, Fixed="http://www.siemens.com/knx/ApplicationUpgradeInfo"]
-		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 
 		        // ========================================= Others =========================================
 		        // Value [n141:ComObjectBehaviour]
-		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.optional, "n141:ComObjectBehaviour");
+		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ComObjectBehaviour");
 
 		        #endregion XmlAttributes Constructor
 
@@ -388,7 +388,7 @@ namespace RALRONIA.ImportExportSchema
 		/// This typed list holds DaliDeviceComObjStateSwitchEcgXY elements. The list bounds come
 		/// from the caller, while each registered element info always uses 0 to 1.
 		/// </summary>
-		public class n141_DaliDeviceComObjStateSwitchEcgXYTypeList : XmlLib.CustomListBase
+		public class n141_DaliDeviceComObjStateSwitchEcgXYTypeList : CustomListBase
 		{
 		    #region Locale Variables
 		    private readonly CustomListElementInfos _listElementInfo;
@@ -467,17 +467,17 @@ namespace RALRONIA.ImportExportSchema
 
 		        // ========================================= xmlns =========================================
 		        // xmlns:ralronia_ImExport [Optional, Fixed="http://www.siemens.com/knx/ImExportSchema.xsd"]
-		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:ns1 [Optional, Fixed="http://www.siemens.com/knx/SimpleTypes"]
-		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:n141 [Optional, Fixed="http://www.siemens.com/knx/RALRONIA_Parameters"]
-		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:aui [Optional, Fixed="http://www.siemens.com/knx/ApplicationUpgradeInfo"]
-		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 
 		        // ========================================= Others =========================================
 		        // Value [n141:ComObjectBehaviour]
-		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.optional, "n141:ComObjectBehaviour");
+		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ComObjectBehaviour");
 
 		        #endregion XmlAttributes Constructor
 
@@ -579,7 +579,7 @@ namespace RALRONIA.ImportExportSchema
 		/// Each element info is registered with bounds 0 to 1, independent of the list bounds
 		/// passed to the base.
 		/// </summary>
-		public class n141_DaliDeviceComObjTestResaltTypeList : XmlLib.CustomListBase
+		public class n141_DaliDeviceComObjTestResaltTypeList : CustomListBase
 		{
 		    #region Locale Variables
 		    private readonly CustomListElementInfos _listElementInfo;
@@ -658,17 +658,17 @@ namespace RALRONIA.ImportExportSchema
 
 		        // ========================================= xmlns =========================================
 		        // xmlns:ralronia_ImExport [Optional, Fixed="http://www.siemens.com/knx/ImExportSchema.xsd"]
-		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:ns1 [Optional, Fixed="http://www.siemens.com/knx/SimpleTypes"]
-		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:n141 [Optional, Fixed="http://www.siemens.com/knx/RALRONIA_Parameters"]
-		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:aui [Optional, Fixed="http://www.siemens.com/knx/ApplicationUpgradeInfo"]
-		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 
 		        // ========================================= Others =========================================
 		        // Value [n141:ComObjectBehaviour]
-		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.optional, "n141:ComObjectBehaviour");
+		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ComObjectBehaviour");
 
 		        #endregion XmlAttributes Constructor
 
@@ -766,7 +766,7 @@ namespace RALRONIA.ImportExportSchema
 		/// This typed list holds DaliDeviceComObjTestState elements. Each element info always uses
 		/// bounds 0 to 1, while minOccurs and maxOccurs go to the base list.
 		/// </summary>
-		public class n141_DaliDeviceComObjTestStateTypeList : XmlLib.CustomListBase
+		public class n141_DaliDeviceComObjTestStateTypeList : CustomListBase
 		{
 		    #region Locale Variables
 		    private readonly CustomListElementInfos _listElementInfo;
@@ -843,17 +843,17 @@ namespace RALRONIA.ImportExportSchema
 
 		        // ========================================= xmlns =========================================
 		        // xmlns:ralronia_ImExport [Optional, Fixed="http://www.siemens.com/knx/ImExportSchema.xsd"]
-		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:ns1 [Optional, Fixed="http://www.siemens.com/knx/SimpleTypes"]
-		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:n141 [Optional, Fixed="http://www.siemens.com/knx/RALRONIA_Parameters"]
-		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
 		        // xmlns:aui [Optional, Fixed="http://www.siemens.com/knx/ApplicationUpgradeInfo"]
-		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+		        _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 
 		        // ========================================= Others =========================================
 		        // Value [n141:ComObjectBehaviour]
-		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.optional, "n141:ComObjectBehaviour");
+		        _attrValue = new XmlAttribn141_ComObjectBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ComObjectBehaviour");
 
 		        #endregion XmlAttributes Constructor
 
@@ -951,7 +951,7 @@ namespace RALRONIA.ImportExportSchema
 		/// This typed list holds DaliDeviceComObjTestStorageCnt elements. The list bounds come from
 		/// the caller, and the element info always uses 0 to 1.
 		/// </summary>
-		public class n141_DaliDeviceComObjTestStorageCntTypeList : XmlLib.CustomListBase
+		public class n141_DaliDeviceComObjTestStorageCntTypeList : CustomListBase
 		{
 		    #region Locale Variables
 		    private readonly CustomListElementInfos _listElementInfo;

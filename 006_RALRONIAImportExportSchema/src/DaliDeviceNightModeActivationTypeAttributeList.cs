@@ -33,13 +33,13 @@ namespace RALRONIA.ImportExportSchema
 			// Each attribute is bound to parent, not to this list, so it reads and writes on the
 			// element that owns the list. The n141 prefix declared here must match the prefix the
 			// element constructor uses.
-			_attrXmlnsralronia_ImExport	= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport"	, "http://www.siemens.com/knx/ImExportSchema.xsd"				, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsns1				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1"				, "http://www.siemens.com/knx/SimpleTypes"						, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsn141				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141"				, "http://www.siemens.com/knx/RALRONIA_Parameters"				, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsaui				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui"				, "http://www.siemens.com/knx/ApplicationUpgradeInfo"			, XmlLib.XmlElementUsage.optional, "xs:string"	);
+			_attrXmlnsralronia_ImExport	= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport"	, "http://www.siemens.com/knx/ImExportSchema.xsd"				, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsns1				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1"				, "http://www.siemens.com/knx/SimpleTypes"						, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsn141				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141"				, "http://www.siemens.com/knx/RALRONIA_Parameters"				, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsaui				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui"				, "http://www.siemens.com/knx/ApplicationUpgradeInfo"			, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
 			// The empty namespace argument leaves Value unqualified, so it appears as a plain
 			// Value attribute on the element.
-			_attrValue					= new XmlAttribn141_BinaryInformationValueEnum (parent, "Value"	, ""						, XmlLib.XmlElementUsage.optional, "n141:BinaryInformationValue" );
+			_attrValue					= new XmlAttribn141_BinaryInformationValueEnum (parent, "Value"	, ""						, XmlLib.XmlElementUsage.xuOptional, "n141:BinaryInformationValue" );
 
 			// Only attributes added to ListOfAttributes are handled through the list; a field
 			// created above but not added here would still exist but would not be part of it.

@@ -30,12 +30,12 @@ namespace RALRONIA.ImportExportSchema
 		public DaliDeviceNightModeImmidiateOffTypeAttributeList(global::XmlLib.ElementBase parent) : base(parent) {
 			// Each attribute is attached to parent, so it reads and writes on the owning element.
 			// The prefixes here must agree with the prefix n141 that the element uses.
-			_attrXmlnsralronia_ImExport	= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport"	, "http://www.siemens.com/knx/ImExportSchema.xsd"				, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsns1				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1"				, "http://www.siemens.com/knx/SimpleTypes"						, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsn141				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141"				, "http://www.siemens.com/knx/RALRONIA_Parameters"				, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsaui				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui"				, "http://www.siemens.com/knx/ApplicationUpgradeInfo"			, XmlLib.XmlElementUsage.optional, "xs:string"	);
+			_attrXmlnsralronia_ImExport	= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport"	, "http://www.siemens.com/knx/ImExportSchema.xsd"				, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsns1				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1"				, "http://www.siemens.com/knx/SimpleTypes"						, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsn141				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141"				, "http://www.siemens.com/knx/RALRONIA_Parameters"				, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsaui				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui"				, "http://www.siemens.com/knx/ApplicationUpgradeInfo"			, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
 			// The empty namespace keeps Value unqualified on the element.
-			_attrValue					= new XmlAttribn141_BinaryInformationValueEnum (parent, "Value"	, ""						, XmlLib.XmlElementUsage.optional, "n141:BinaryInformationValue" );
+			_attrValue					= new XmlAttribn141_BinaryInformationValueEnum (parent, "Value"	, ""						, XmlLib.XmlElementUsage.xuOptional, "n141:BinaryInformationValue" );
 
 			// Membership in ListOfAttributes determines which attributes the list handles;
 			// capacity one simply grows as the five entries are added.

@@ -29,12 +29,12 @@ namespace RALRONIA.ImportExportSchema
 		public DaliDeviceNightModeImmidiateOnTypeAttributeList(global::XmlLib.ElementBase parent) : base(parent) {
 			// These attributes are attached to parent, and the n141 prefix matches the one the
 			// element constructor uses.
-			_attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 			// The empty namespace makes Value an unqualified attribute.
-			_attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlLib.XmlElementUsage.optional, "n141:BinaryInformationValue");
+			_attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
 
 			// Only the entries added here are handled through ListOfAttributes; the list grows
 			// past its initial capacity of one.

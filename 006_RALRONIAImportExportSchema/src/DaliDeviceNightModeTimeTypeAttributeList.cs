@@ -28,13 +28,13 @@ namespace RALRONIA.ImportExportSchema
 		/// <param name="parent">Parent XML element of type XmlLib.ElementBase which contains this attribute list</param>
 		public DaliDeviceNightModeTimeTypeAttributeList(global::XmlLib.ElementBase parent) : base(parent) {
 			// Each attribute is bound to parent; the n141 prefix must match the element's prefix.
-			_attrXmlnsralronia_ImExport	= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport"	, "http://www.siemens.com/knx/ImExportSchema.xsd"				, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsns1				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1"				, "http://www.siemens.com/knx/SimpleTypes"						, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsn141				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141"				, "http://www.siemens.com/knx/RALRONIA_Parameters"				, XmlLib.XmlElementUsage.optional, "xs:string"	);
-			_attrXmlnsaui				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui"				, "http://www.siemens.com/knx/ApplicationUpgradeInfo"			, XmlLib.XmlElementUsage.optional, "xs:string"	);
+			_attrXmlnsralronia_ImExport	= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport"	, "http://www.siemens.com/knx/ImExportSchema.xsd"				, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsns1				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1"				, "http://www.siemens.com/knx/SimpleTypes"						, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsn141				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141"				, "http://www.siemens.com/knx/RALRONIA_Parameters"				, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
+			_attrXmlnsaui				= new global::XmlLib.XmlAttribNamespaceString  (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui"				, "http://www.siemens.com/knx/ApplicationUpgradeInfo"			, XmlLib.XmlElementUsage.xuOptional, "xs:string"	);
 			// The empty namespace keeps Value unqualified, and the type xs:unsignedByte restricts
 			// it to 0 through 255.
-			_attrValue					= new global::XmlLib.XmlAttribUnsignedByte  (parent, "Value"	, ""						, XmlLib.XmlElementUsage.optional	, "xs:unsignedByte"	);
+			_attrValue					= new global::XmlLib.XmlAttribUnsignedByte  (parent, "Value"	, ""						, XmlLib.XmlElementUsage.xuOptional	, "xs:unsignedByte"	);
 
 			// ListOfAttributes holds only what is added here, and it grows beyond capacity one as
 			// needed.

@@ -56,11 +56,11 @@ namespace RALRONIA.ImportExportSchema
         {
             // An xmlns-namespace attribute that binds the ralronia_ImExport prefix to its schema
             // URI.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.enmOptional,"xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.enmOptional,"xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.enmOptional,"xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.enmOptional,"xs:string");
-            _attrValue = new XmlAttribUnsignedShort(parent,"Value","",XmlElementUsage.enmOptional,"xs:unsignedShort");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.xuOptional,"xs:string");
+            _attrValue = new XmlAttribUnsignedShort(parent,"Value","",XmlElementUsage.xuOptional,"xs:unsignedShort");
             // Holds five attributes in insertion order, with Value first.
             ListOfAttributes = new List<XmlAttribBase>(1);
             ListOfAttributes.Add(_attrValue);
@@ -124,7 +124,7 @@ namespace RALRONIA.ImportExportSchema
 
         public XmlAttribString Value
         {
-            get { return _value; }
+            get { return (XmlAttribString)_value; }
         }
 
         public new DaliDeviceTransactionTimeoutTypeAttributeList Attributes

@@ -20,14 +20,14 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Each child list is created with this element as parent, so elements that list adds
 			// hang under this DevType1Ecg node.
-			_listDevType1EcgEnabledType = new n141_DevType1EcgEnabledTypeList("n141", "DevType1EcgEnabled","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgEmergencyValueType = new n141_DevType1EcgEmergencyValueTypeList("n141", "DevType1EcgEmergencyValue","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgProlongTimeType = new n141_DevType1EcgProlongTimeTypeList("n141", "DevType1EcgProlongTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgIntervalShortDurationType = new n141_DevType1EcgIntervalShortDurationTypeList("n141", "DevType1EcgIntervalShortDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgIntervalLongDurationType = new n141_DevType1EcgIntervalLongDurationTypeList("n141", "DevType1EcgIntervalLongDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgIntervalFunctionType = new n141_DevType1EcgIntervalFunctionTypeList("n141", "DevType1EcgIntervalFunction","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgDurationShortType = new n141_DevType1EcgDurationShortTypeList("n141", "DevType1EcgDurationShort","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgInverterShortAddressType = new n141_DevType1EcgInverterShortAddressTypeList("n141", "DevType1EcgInverterShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
+			_listDevType1EcgEnabledType = new n141_DevType1EcgEnabledTypeList("n141", "DevType1EcgEnabled","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgEmergencyValueType = new n141_DevType1EcgEmergencyValueTypeList("n141", "DevType1EcgEmergencyValue","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgProlongTimeType = new n141_DevType1EcgProlongTimeTypeList("n141", "DevType1EcgProlongTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgIntervalShortDurationType = new n141_DevType1EcgIntervalShortDurationTypeList("n141", "DevType1EcgIntervalShortDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgIntervalLongDurationType = new n141_DevType1EcgIntervalLongDurationTypeList("n141", "DevType1EcgIntervalLongDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgIntervalFunctionType = new n141_DevType1EcgIntervalFunctionTypeList("n141", "DevType1EcgIntervalFunction","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgDurationShortType = new n141_DevType1EcgDurationShortTypeList("n141", "DevType1EcgDurationShort","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgInverterShortAddressType = new n141_DevType1EcgInverterShortAddressTypeList("n141", "DevType1EcgInverterShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
 
 			// The order of _alElementList is the order the child lists are held here; keep it in
 			// step with the field list and the other constructor so both build the same shape.
@@ -57,14 +57,14 @@ namespace RALRONIA.ImportExportSchema
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
 			// Same eight child lists as the parameterless constructor; a change to one constructor
 			// must be repeated in the other.
-			_listDevType1EcgEnabledType = new n141_DevType1EcgEnabledTypeList("n141", "DevType1EcgEnabled","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgEmergencyValueType = new n141_DevType1EcgEmergencyValueTypeList("n141", "DevType1EcgEmergencyValue","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgProlongTimeType = new n141_DevType1EcgProlongTimeTypeList("n141", "DevType1EcgProlongTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgIntervalShortDurationType = new n141_DevType1EcgIntervalShortDurationTypeList("n141", "DevType1EcgIntervalShortDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgIntervalLongDurationType = new n141_DevType1EcgIntervalLongDurationTypeList("n141", "DevType1EcgIntervalLongDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgIntervalFunctionType = new n141_DevType1EcgIntervalFunctionTypeList("n141", "DevType1EcgIntervalFunction","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgDurationShortType = new n141_DevType1EcgDurationShortTypeList("n141", "DevType1EcgDurationShort","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgInverterShortAddressType = new n141_DevType1EcgInverterShortAddressTypeList("n141", "DevType1EcgInverterShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
+			_listDevType1EcgEnabledType = new n141_DevType1EcgEnabledTypeList("n141", "DevType1EcgEnabled","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgEmergencyValueType = new n141_DevType1EcgEmergencyValueTypeList("n141", "DevType1EcgEmergencyValue","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgProlongTimeType = new n141_DevType1EcgProlongTimeTypeList("n141", "DevType1EcgProlongTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgIntervalShortDurationType = new n141_DevType1EcgIntervalShortDurationTypeList("n141", "DevType1EcgIntervalShortDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgIntervalLongDurationType = new n141_DevType1EcgIntervalLongDurationTypeList("n141", "DevType1EcgIntervalLongDuration","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgIntervalFunctionType = new n141_DevType1EcgIntervalFunctionTypeList("n141", "DevType1EcgIntervalFunction","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgDurationShortType = new n141_DevType1EcgDurationShortTypeList("n141", "DevType1EcgDurationShort","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgInverterShortAddressType = new n141_DevType1EcgInverterShortAddressTypeList("n141", "DevType1EcgInverterShortAddress","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
 
 			// Same order as in the parameterless constructor.
 			_alElementList = new System.Collections.Generic.List<ListBase>();

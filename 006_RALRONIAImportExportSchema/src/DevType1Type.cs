@@ -18,9 +18,9 @@ namespace RALRONIA.ImportExportSchema
 		public DevType1Type()
 			 : base("n141", "DevType1", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.DevType1Type)
 		{
-			_listDevType1DownloadTimeType = new n141_DevType1DownloadTimeTypeList("n141", "DevType1DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1DownloadDateType = new n141_DevType1DownloadDateTypeList("n141", "DevType1DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgType = new n141_DevType1EcgTypeList("n141", "DevType1Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
+			_listDevType1DownloadTimeType = new n141_DevType1DownloadTimeTypeList("n141", "DevType1DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1DownloadDateType = new n141_DevType1DownloadDateTypeList("n141", "DevType1DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgType = new n141_DevType1EcgTypeList("n141", "DevType1Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
 
 			// The order here is time, date, then the Ecg block, matching the field order and the
 			// other constructor.
@@ -42,9 +42,9 @@ namespace RALRONIA.ImportExportSchema
 			// As in DevType1EcgType, only this constructor sets _value.
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
 			// Mirrors the parameterless constructor; keep both in step.
-			_listDevType1DownloadTimeType = new n141_DevType1DownloadTimeTypeList("n141", "DevType1DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1DownloadDateType = new n141_DevType1DownloadDateTypeList("n141", "DevType1DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
-			_listDevType1EcgType = new n141_DevType1EcgTypeList("n141", "DevType1Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.Required, this, 1, 1);
+			_listDevType1DownloadTimeType = new n141_DevType1DownloadTimeTypeList("n141", "DevType1DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1DownloadDateType = new n141_DevType1DownloadDateTypeList("n141", "DevType1DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
+			_listDevType1EcgType = new n141_DevType1EcgTypeList("n141", "DevType1Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1);
 
 			_alElementList = new System.Collections.Generic.List<ListBase>();
 				_alElementList.Add(_listDevType1DownloadTimeType);

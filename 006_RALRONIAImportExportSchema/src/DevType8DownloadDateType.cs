@@ -123,7 +123,7 @@ namespace RALRONIA.ImportExportSchema
 	}
 
 	/// <summary>
-	/// Attribute list for DevType8DownloadDate: four required xmlns declarations plus the Value
+	/// Attribute list for DevType8DownloadDate: four optional xmlns declarations plus the Value
 	/// attribute typed as xs:date.
 	/// </summary>
 	public class DevType8DownloadDateTypeAttributeList : AttributeList
@@ -139,14 +139,14 @@ namespace RALRONIA.ImportExportSchema
 		public DevType8DownloadDateTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{
 			// Each namespace entry is an xmlns declaration bound to the reserved xmlns namespace,
-			// giving prefix and target URI; all are marked required.
-			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Required, "xs:string");
-			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Required, "xs:string");
-			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Required, "xs:string");
-			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Required, "xs:string");
+			// giving prefix and target URI; all are optional.
+			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 			// XmlAttribDateTime with schema type xs:date, so the value is held as a date-time type
 			// though only the date part belongs to the schema type.
-			_attrValue = new XmlLib.XmlAttribDateTime(parent, "Value", "", XmlLib.XmlElementUsage.Required, "xs:date");
+			_attrValue = new XmlLib.XmlAttribDateTime(parent, "Value", "", XmlLib.XmlElementUsage.xuRequired, "xs:date");
 			// Value is added first, before the namespace declarations; this is the order of
 			// ListOfAttributes.
 			ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>();

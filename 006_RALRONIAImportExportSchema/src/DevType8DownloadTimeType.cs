@@ -121,7 +121,7 @@ namespace RALRONIA.ImportExportSchema
 	}
 
 	/// <summary>
-	/// Attribute list for DevType8DownloadTime: four required xmlns declarations plus a Value
+	/// Attribute list for DevType8DownloadTime: four optional xmlns declarations plus a Value
 	/// attribute of schema type xs:time.
 	/// </summary>
 	public class DevType8DownloadTimeTypeAttributeList : AttributeList
@@ -136,13 +136,13 @@ namespace RALRONIA.ImportExportSchema
 		/// </summary>
 		public DevType8DownloadTimeTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Required, "xs:string");
-			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Required, "xs:string");
-			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Required, "xs:string");
-			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Required, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 			// Unlike the date list, which uses XmlAttribDateTime, the xs:time value is held as
 			// XmlAttribString, so it is kept as text.
-			_attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.Required, "xs:time");
+			_attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.xuRequired, "xs:time");
 			// Value first, then the namespace declarations, the same order as the date attribute
 			// list.
 			ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>();

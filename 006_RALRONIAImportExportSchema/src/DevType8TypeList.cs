@@ -20,14 +20,14 @@ namespace RALRONIA.ImportExportSchema
         public DownloadTypeAttributeList(XmlLib.ElementBase parent):
             base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Both flags use the @default usage with "false" as default text, whereas the
             // namespace declarations are plain optional.
-            _attrForceEcgUpdate = new XmlLib.XmlAttribBoolean(parent, "ForceEcgUpdate" , "false", XmlElementUsage.@default, "xs:boolean");
-            _attrForceSensorUpdate = new XmlLib.XmlAttribBoolean(parent, "ForceSensorUpdate" , "false", XmlElementUsage.@default, "xs:boolean");
+            _attrForceEcgUpdate = new XmlLib.XmlAttribBoolean(parent, "ForceEcgUpdate" , "false", XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
+            _attrForceSensorUpdate = new XmlLib.XmlAttribBoolean(parent, "ForceSensorUpdate" , "false", XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
             // The capacity of 2 is only an initial size; the list grows to the six entries added.
             ListOfAttributes = new List<XmlAttribBase>(2);
             // The two flags come first, ahead of the namespace declarations.

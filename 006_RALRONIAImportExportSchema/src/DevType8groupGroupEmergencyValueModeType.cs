@@ -36,11 +36,11 @@ public class DevType8groupGroupEmergencyValueModeType : CustomElementBase
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeTypeAttributeList Attributes
+    public DevType8groupGroupEmergencyValueModeTypeAttributeList Attributes
     {
         get
         {
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeTypeAttributeList)_attributeList;
+            return (DevType8groupGroupEmergencyValueModeTypeAttributeList)_attributeList;
         }
         set { _attributeList = value; }
     }

@@ -35,11 +35,11 @@ public class DevType8groupGroupEmergencyValueType : CustomElementBase
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueTypeAttributeList Attributes
+    public DevType8groupGroupEmergencyValueTypeAttributeList Attributes
     {
         get
         {
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueTypeAttributeList)_attributeList;
+            return (DevType8groupGroupEmergencyValueTypeAttributeList)_attributeList;
         }
         set { _attributeList = value; }
     }

@@ -34,11 +34,11 @@ public class DevType8groupGroupEnabledType : CustomElementBase
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEnabledTypeAttributeList Attributes
+    public DevType8groupGroupEnabledTypeAttributeList Attributes
     {
         get
         {
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEnabledTypeAttributeList)_attributeList;
+            return (DevType8groupGroupEnabledTypeAttributeList)_attributeList;
         }
         set { _attributeList = value; }
     }

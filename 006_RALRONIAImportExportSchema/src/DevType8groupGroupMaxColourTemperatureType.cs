@@ -34,11 +34,11 @@ public class DevType8groupGroupMaxColourTemperatureType : CustomElementBase
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureTypeAttributeList Attributes
+    public DevType8groupGroupMaxColourTemperatureTypeAttributeList Attributes
     {
         get
         {
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureTypeAttributeList)_attributeList;
+            return (DevType8groupGroupMaxColourTemperatureTypeAttributeList)_attributeList;
         }
         set { _attributeList = value; }
     }

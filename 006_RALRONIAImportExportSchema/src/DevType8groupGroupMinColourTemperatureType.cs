@@ -34,11 +34,11 @@ public class DevType8groupGroupMinColourTemperatureType : CustomElementBase
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureTypeAttributeList Attributes
+    public DevType8groupGroupMinColourTemperatureTypeAttributeList Attributes
     {
         get
         {
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureTypeAttributeList)_attributeList;
+            return (DevType8groupGroupMinColourTemperatureTypeAttributeList)_attributeList;
         }
         set { _attributeList = value; }
     }

@@ -41,22 +41,22 @@ namespace RALRONIA.ImportExportSchema
         {
             // All children are created with an empty default value and Required usage, so a group
             // element is incomplete unless each child is present.
-            _listDevType8groupGroupEnabledType = new n141_DevType8groupGroupEnabledTypeList("n141", "DevType8groupGroupEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupMinColourTemperatureType = new n141_DevType8groupGroupMinColourTemperatureTypeList("n141", "DevType8groupGroupMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupMaxColourTemperatureType = new n141_DevType8groupGroupMaxColourTemperatureTypeList("n141", "DevType8groupGroupMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupTimeDimmType = new n141_DevType8groupGroupTimeDimmTypeList("n141", "DevType8groupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupTimeSetValueType = new n141_DevType8groupGroupTimeSetValueTypeList("n141", "DevType8groupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupStartupModeType = new n141_DevType8groupGroupStartupModeTypeList("n141", "DevType8groupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupStartupValueType = new n141_DevType8groupGroupStartupValueTypeList("n141", "DevType8groupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupStartupValueNightType = new n141_DevType8groupGroupStartupValueNightTypeList("n141", "DevType8groupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupEmergencyValueModeType = new n141_DevType8groupGroupEmergencyValueModeTypeList("n141", "DevType8groupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupEmergencyValueType = new n141_DevType8groupGroupEmergencyValueTypeList("n141", "DevType8groupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupBehaviourVoltageOffType = new n141_DevType8groupGroupBehaviourVoltageOffTypeList("n141", "DevType8groupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupValueVoltageOffType = new n141_DevType8groupGroupValueVoltageOffTypeList("n141", "DevType8groupGroupValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupBehaviourVoltageOnType = new n141_DevType8groupGroupBehaviourVoltageOnTypeList("n141", "DevType8groupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupValueVoltageOnType = new n141_DevType8groupGroupValueVoltageOnTypeList("n141", "DevType8groupGroupValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupBehaviourEmergencyOffType = new n141_DevType8groupGroupBehaviourEmergencyOffTypeList("n141", "DevType8groupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupValueEmergencyOffType = new n141_DevType8groupGroupValueEmergencyOffTypeList("n141", "DevType8groupGroupValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+            _listDevType8groupGroupEnabledType = new n141_DevType8groupGroupEnabledTypeList("n141", "DevType8groupGroupEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupMinColourTemperatureType = new n141_DevType8groupGroupMinColourTemperatureTypeList("n141", "DevType8groupGroupMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupMaxColourTemperatureType = new n141_DevType8groupGroupMaxColourTemperatureTypeList("n141", "DevType8groupGroupMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupTimeDimmType = new n141_DevType8groupGroupTimeDimmTypeList("n141", "DevType8groupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupTimeSetValueType = new n141_DevType8groupGroupTimeSetValueTypeList("n141", "DevType8groupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupStartupModeType = new n141_DevType8groupGroupStartupModeTypeList("n141", "DevType8groupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupStartupValueType = new n141_DevType8groupGroupStartupValueTypeList("n141", "DevType8groupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupStartupValueNightType = new n141_DevType8groupGroupStartupValueNightTypeList("n141", "DevType8groupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupEmergencyValueModeType = new n141_DevType8groupGroupEmergencyValueModeTypeList("n141", "DevType8groupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupEmergencyValueType = new n141_DevType8groupGroupEmergencyValueTypeList("n141", "DevType8groupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupBehaviourVoltageOffType = new n141_DevType8groupGroupBehaviourVoltageOffTypeList("n141", "DevType8groupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupValueVoltageOffType = new n141_DevType8groupGroupValueVoltageOffTypeList("n141", "DevType8groupGroupValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupBehaviourVoltageOnType = new n141_DevType8groupGroupBehaviourVoltageOnTypeList("n141", "DevType8groupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupValueVoltageOnType = new n141_DevType8groupGroupValueVoltageOnTypeList("n141", "DevType8groupGroupValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupBehaviourEmergencyOffType = new n141_DevType8groupGroupBehaviourEmergencyOffTypeList("n141", "DevType8groupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupValueEmergencyOffType = new n141_DevType8groupGroupValueEmergencyOffTypeList("n141", "DevType8groupGroupValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
             // The order of the adds gives the order of the child elements, so a reorder here
             // changes the element sequence that is read or written; the capacity of 16 matches the
             // sixteen lists.
@@ -90,22 +90,22 @@ namespace RALRONIA.ImportExportSchema
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
             // The child lists are the same as in the parameterless constructor, so a child added
             // there must also be added here, in the same place.
-            _listDevType8groupGroupEnabledType = new n141_DevType8groupGroupEnabledTypeList("n141", "DevType8groupGroupEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupMinColourTemperatureType = new n141_DevType8groupGroupMinColourTemperatureTypeList("n141", "DevType8groupGroupMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupMaxColourTemperatureType = new n141_DevType8groupGroupMaxColourTemperatureTypeList("n141", "DevType8groupGroupMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupTimeDimmType = new n141_DevType8groupGroupTimeDimmTypeList("n141", "DevType8groupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupTimeSetValueType = new n141_DevType8groupGroupTimeSetValueTypeList("n141", "DevType8groupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupStartupModeType = new n141_DevType8groupGroupStartupModeTypeList("n141", "DevType8groupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupStartupValueType = new n141_DevType8groupGroupStartupValueTypeList("n141", "DevType8groupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupStartupValueNightType = new n141_DevType8groupGroupStartupValueNightTypeList("n141", "DevType8groupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupEmergencyValueModeType = new n141_DevType8groupGroupEmergencyValueModeTypeList("n141", "DevType8groupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupEmergencyValueType = new n141_DevType8groupGroupEmergencyValueTypeList("n141", "DevType8groupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupBehaviourVoltageOffType = new n141_DevType8groupGroupBehaviourVoltageOffTypeList("n141", "DevType8groupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupValueVoltageOffType = new n141_DevType8groupGroupValueVoltageOffTypeList("n141", "DevType8groupGroupValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupBehaviourVoltageOnType = new n141_DevType8groupGroupBehaviourVoltageOnTypeList("n141", "DevType8groupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupValueVoltageOnType = new n141_DevType8groupGroupValueVoltageOnTypeList("n141", "DevType8groupGroupValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupBehaviourEmergencyOffType = new n141_DevType8groupGroupBehaviourEmergencyOffTypeList("n141", "DevType8groupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-            _listDevType8groupGroupValueEmergencyOffType = new n141_DevType8groupGroupValueEmergencyOffTypeList("n141", "DevType8groupGroupValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+            _listDevType8groupGroupEnabledType = new n141_DevType8groupGroupEnabledTypeList("n141", "DevType8groupGroupEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupMinColourTemperatureType = new n141_DevType8groupGroupMinColourTemperatureTypeList("n141", "DevType8groupGroupMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupMaxColourTemperatureType = new n141_DevType8groupGroupMaxColourTemperatureTypeList("n141", "DevType8groupGroupMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupTimeDimmType = new n141_DevType8groupGroupTimeDimmTypeList("n141", "DevType8groupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupTimeSetValueType = new n141_DevType8groupGroupTimeSetValueTypeList("n141", "DevType8groupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupStartupModeType = new n141_DevType8groupGroupStartupModeTypeList("n141", "DevType8groupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupStartupValueType = new n141_DevType8groupGroupStartupValueTypeList("n141", "DevType8groupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupStartupValueNightType = new n141_DevType8groupGroupStartupValueNightTypeList("n141", "DevType8groupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupEmergencyValueModeType = new n141_DevType8groupGroupEmergencyValueModeTypeList("n141", "DevType8groupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupEmergencyValueType = new n141_DevType8groupGroupEmergencyValueTypeList("n141", "DevType8groupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupBehaviourVoltageOffType = new n141_DevType8groupGroupBehaviourVoltageOffTypeList("n141", "DevType8groupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupValueVoltageOffType = new n141_DevType8groupGroupValueVoltageOffTypeList("n141", "DevType8groupGroupValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupBehaviourVoltageOnType = new n141_DevType8groupGroupBehaviourVoltageOnTypeList("n141", "DevType8groupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupValueVoltageOnType = new n141_DevType8groupGroupValueVoltageOnTypeList("n141", "DevType8groupGroupValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupBehaviourEmergencyOffType = new n141_DevType8groupGroupBehaviourEmergencyOffTypeList("n141", "DevType8groupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listDevType8groupGroupValueEmergencyOffType = new n141_DevType8groupGroupValueEmergencyOffTypeList("n141", "DevType8groupGroupValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
             // Must keep the same order as the parameterless constructor, otherwise the two ways of
             // creating a group would give different child sequences.
             _alElementList = new List<ListBase>(16);
@@ -181,7 +181,7 @@ namespace RALRONIA.ImportExportSchema
         /// Stays null for a group built with the parameterless constructor, since only the other
         /// constructor assigns _value.
         /// </summary>
-        public XmlLib.XmlAttribString Value { get { return _value; } }
+        public XmlLib.XmlAttribString Value { get { return (XmlAttribString)_value; } }
 
         #endregion
     }

@@ -28,7 +28,7 @@ namespace RALRONIA.ImportExportSchema
 
         #region Attributes Properties
 
-        public XmlLib.XmlAttribString Value { get { return _value; } }
+        public XmlLib.XmlAttribString Value { get { return (XmlAttribString)_value; } }
         public DevType8groupGroupValueEmergencyOffTypeAttributeList Attributes {
             // The cast expects _attributeList to be the matching attribute list type, so a setter
             // value of another type makes this getter throw.

@@ -22,12 +22,12 @@ namespace RALRONIA.ImportExportSchema
         {
             // Each namespace attribute writes an xmlns declaration that binds a prefix to its URI,
             // so prefixed names in the element resolve.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent,     "xmlns" , "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The numeric setting is an xs:unsignedShort, so it must fit the range 0 to 65535.
-            _attrValue = new XmlAttribUnsignedShort(parent,     "Value", "", XmlElementUsage.Required, "xs:unsignedShort");
+            _attrValue = new XmlAttribUnsignedShort(parent,     "Value", "", XmlElementUsage.xuRequired, "xs:unsignedShort");
 
             // The capacity of 1 is only a start size and the list grows to hold all five
             // attributes.

@@ -116,7 +116,7 @@ namespace RALRONIA.ImportExportSchema
         {
 			// The list is given 1 and 1 as occurrence bounds. n141_DevType8groupGroupTypeList
 			// passes these on to its element info, so exactly one group is expected.
-			_listDevType8groupGroupType = new n141_DevType8groupGroupTypeList("n141", "DevType8groupGroup","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8groupGroupType = new n141_DevType8groupGroupTypeList("n141", "DevType8groupGroup","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
 			// The child list is registered in _alElementList as well as kept in its typed field.
 			// Both constructors must do both.
@@ -131,7 +131,7 @@ namespace RALRONIA.ImportExportSchema
         public DevType8groupType(XmlLib.ListElementInfos elementInfos) : base(elementInfos, ClassNameEnumeration.DevType8groupType)
         {
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listDevType8groupGroupType = new n141_DevType8groupGroupTypeList("n141", "DevType8groupGroup","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8groupGroupType = new n141_DevType8groupGroupTypeList("n141", "DevType8groupGroup","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listDevType8groupGroupType);
@@ -223,11 +223,11 @@ namespace RALRONIA.ImportExportSchema
 		// constructor
 		public DevType8Type(): base ( "n141", "DevType8","http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.DevType8Type)
         {
-			_listDevType8DownloadTimeType = new n141_DevType8DownloadTimeTypeList("n141", "DevType8DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8DownloadTimeType = new n141_DevType8DownloadTimeTypeList("n141", "DevType8DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
-			_listDevType8DownloadDateType = new n141_DevType8DownloadDateTypeList("n141", "DevType8DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8DownloadDateType = new n141_DevType8DownloadDateTypeList("n141", "DevType8DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
-			_listDevType8EcgType = new n141_DevType8EcgTypeList("n141", "DevType8Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8EcgType = new n141_DevType8EcgTypeList("n141", "DevType8Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
 			// The lists are registered in the order time, date, Ecg. The list-info constructor
 			// below repeats this exact order, so a change must be made in both places.
@@ -244,11 +244,11 @@ namespace RALRONIA.ImportExportSchema
         public DevType8Type(XmlLib.ListElementInfos elementInfos) : base(elementInfos, ClassNameEnumeration.DevType8Type)
         {
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listDevType8DownloadTimeType = new n141_DevType8DownloadTimeTypeList("n141", "DevType8DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8DownloadTimeType = new n141_DevType8DownloadTimeTypeList("n141", "DevType8DownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
-			_listDevType8DownloadDateType = new n141_DevType8DownloadDateTypeList("n141", "DevType8DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8DownloadDateType = new n141_DevType8DownloadDateTypeList("n141", "DevType8DownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
-			_listDevType8EcgType = new n141_DevType8EcgTypeList("n141", "DevType8Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDevType8EcgType = new n141_DevType8EcgTypeList("n141", "DevType8Ecg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
 			_alElementList = new List<ListBase>(3);
 			_alElementList.Add(_listDevType8DownloadTimeType);

@@ -14,11 +14,11 @@ namespace RALRONIA.ImportExportSchema
         public DevType8groupGroupValueVoltageOnTypeAttributeList(XmlLib.ElementBase parent):
             base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
-            _attrValue = new XmlLib.XmlAttribUnsignedShort(parent, "Value" , "", XmlElementUsage.optional, "xs:unsignedShort");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns" , @"http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+            _attrValue = new XmlLib.XmlAttribUnsignedShort(parent, "Value" , "", XmlElementUsage.xuOptional, "xs:unsignedShort");
             ListOfAttributes = new List<XmlAttribBase>(1);
             ListOfAttributes.Add(_attrValue);
             ListOfAttributes.Add(_attrXmlnsralronia_ImExport);

@@ -28,10 +28,10 @@ namespace RALRONIA.ImportExportSchema {
 
 			// Each child list gets an empty default value and its own element name in the same
 			// n141 namespace as the parent.
-			_listEffectsEffectNrType = new n141_EffectsEffectNrTypeList("n141", "EffectsEffectNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1); 
-			_listEffectsEffectNameType = new n141_EffectsEffectNameTypeList("n141", "EffectsEffectName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1); 
-			_listEffectsEffectEffectNumberType = new n141_EffectsEffectEffectNumberTypeList("n141", "EffectsEffectEffectNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1); 
-			_listEffectsEffectRunsType = new n141_EffectsEffectRunsTypeList("n141", "EffectsEffectRuns", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listEffectsEffectNrType = new n141_EffectsEffectNrTypeList("n141", "EffectsEffectNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); 
+			_listEffectsEffectNameType = new n141_EffectsEffectNameTypeList("n141", "EffectsEffectName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); 
+			_listEffectsEffectEffectNumberType = new n141_EffectsEffectEffectNumberTypeList("n141", "EffectsEffectEffectNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); 
+			_listEffectsEffectRunsType = new n141_EffectsEffectRunsTypeList("n141", "EffectsEffectRuns", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			// The capacity of 4 matches the four child lists. They are added in the same order as
 			// the fields are declared.
 			_alElementList = new System.Collections.Generic.List<ListBase>(4);
@@ -53,10 +53,10 @@ namespace RALRONIA.ImportExportSchema {
 
 			// These child lists and their order repeat the parameterless constructor, so both ways
 			// of creating the element give the same children.
-			_listEffectsEffectNrType = new n141_EffectsEffectNrTypeList("n141", "EffectsEffectNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1); 
-			_listEffectsEffectNameType = new n141_EffectsEffectNameTypeList("n141", "EffectsEffectName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1); 
-			_listEffectsEffectEffectNumberType = new n141_EffectsEffectEffectNumberTypeList("n141", "EffectsEffectEffectNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1); 
-			_listEffectsEffectRunsType = new n141_EffectsEffectRunsTypeList("n141", "EffectsEffectRuns", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listEffectsEffectNrType = new n141_EffectsEffectNrTypeList("n141", "EffectsEffectNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); 
+			_listEffectsEffectNameType = new n141_EffectsEffectNameTypeList("n141", "EffectsEffectName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); 
+			_listEffectsEffectEffectNumberType = new n141_EffectsEffectEffectNumberTypeList("n141", "EffectsEffectEffectNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); 
+			_listEffectsEffectRunsType = new n141_EffectsEffectRunsTypeList("n141", "EffectsEffectRuns", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new System.Collections.Generic.List<ListBase>(4);
 			_alElementList.Add(_listEffectsEffectNrType);
 			_alElementList.Add(_listEffectsEffectNameType);

@@ -10,7 +10,7 @@ namespace RALRONIA.ImportExportSchema
 	{
 		public FoundEcgsEcgDevType1FeaturesType()
 			: base("n141", "FoundEcgsEcgDevType1Features", 
-					"http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgDevType1FeaturesType)
+					"http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgDevType1FeaturesType)
 		{
 			_attributeList = new FoundEcgsEcgDevType1FeaturesTypeAttributeList(this);
 		}

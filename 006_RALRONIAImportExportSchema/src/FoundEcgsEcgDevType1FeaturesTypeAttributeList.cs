@@ -20,19 +20,19 @@ namespace RALRONIA.ImportExportSchema
 			// The four xmlns declarations bind the ralronia_ImExport, ns1, n141 and aui prefixes,
 			// so an element written on its own still resolves them.
 			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", 
-									XmlElementUsage.Normal, "xs:string");
+									"ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", 
+									XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"ns1", "http://www.vendor.example/knx/SimpleTypes", 
-									XmlElementUsage.Normal, "xs:string");
+									"ns1", "http://www.siemens.com/knx/SimpleTypes", 
+									XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"n141", "http://www.vendor.example/knx/RALRONIA_Parameters", 
-									XmlElementUsage.Normal, "xs:string");
+									"n141", "http://www.siemens.com/knx/RALRONIA_Parameters", 
+									XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", 
-									XmlElementUsage.Normal, "xs:string");
+									"aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", 
+									XmlElementUsage.xuOptional, "xs:string");
 			// Value is typed xs:unsignedByte, so it holds 0 to 255.
-			_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Normal, "xs:unsignedByte");
+			_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 			// Value is added first and the namespace declarations after it; the initial capacity
 			// of one only sizes the list, which grows to five entries.
 			ListOfAttributes = new List<XmlAttribBase>(1);

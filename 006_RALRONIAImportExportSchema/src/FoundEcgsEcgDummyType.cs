@@ -10,7 +10,7 @@ namespace RALRONIA.ImportExportSchema
 	{
 		public FoundEcgsEcgDummyType()
 			: base("n141", "FoundEcgsEcgDummy", 
-					"http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgDummyType)
+					"http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgDummyType)
 		{
 			_attributeList = new FoundEcgsEcgDummyTypeAttributeList(this);
 		}

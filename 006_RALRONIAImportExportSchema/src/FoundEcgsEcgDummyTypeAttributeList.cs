@@ -19,20 +19,20 @@ namespace RALRONIA.ImportExportSchema
 			// These declarations bind the prefixes used by the export file, so an element written
 			// on its own still resolves them.
 			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", 
-									XmlElementUsage.Normal, "xs:string");
+									"ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", 
+									XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"ns1", "http://www.vendor.example/knx/SimpleTypes", 
-									XmlElementUsage.Normal, "xs:string");
+									"ns1", "http://www.siemens.com/knx/SimpleTypes", 
+									XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"n141", "http://www.vendor.example/knx/RALRONIA_Parameters", 
-									XmlElementUsage.Normal, "xs:string");
+									"n141", "http://www.siemens.com/knx/RALRONIA_Parameters", 
+									XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", 
-									"aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", 
-									XmlElementUsage.Normal, "xs:string");
+									"aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", 
+									XmlElementUsage.xuOptional, "xs:string");
 			// Value is typed xs:boolean here, unlike the unsigned byte Value of the feature, flag
 			// and level elements.
-			_attrValue = new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.Normal, "xs:boolean");
+			_attrValue = new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.xuOptional, "xs:boolean");
 			// Value is added first, then the four declarations; the capacity of one is only an
 			// initial size.
 			ListOfAttributes = new List<XmlAttribBase>(1);

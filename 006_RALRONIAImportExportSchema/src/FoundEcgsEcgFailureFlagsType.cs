@@ -10,7 +10,7 @@ namespace RALRONIA.ImportExportSchema
 	{
 		public FoundEcgsEcgFailureFlagsType()
 			: base("n141", "FoundEcgsEcgFailureFlags", 
-					"http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgFailureFlagsType)
+					"http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgFailureFlagsType)
 		{
 			_attributeList = new FoundEcgsEcgFailureFlagsTypeAttributeList(this);
 		}

@@ -10,7 +10,7 @@ namespace RALRONIA.ImportExportSchema
 	{
 		public FoundEcgsEcgFailureType()
 			: base("n141", "FoundEcgsEcgFailure", 
-					"http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgFailureType)
+					"http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgFailureType)
 		{
 			_attributeList = new FoundEcgsEcgFailureTypeAttributeList(this);
 		}

@@ -10,7 +10,7 @@ namespace RALRONIA.ImportExportSchema
 	{
 		public FoundEcgsEcgMaxEmergencyLevelType()
 			: base("n141", "FoundEcgsEcgMaxEmergencyLevel", 
-					"http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgMaxEmergencyLevelType)
+					"http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundEcgsEcgMaxEmergencyLevelType)
 		{
 			_attributeList = new FoundEcgsEcgMaxEmergencyLevelTypeAttributeList(this);
 		}

@@ -47,7 +47,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgActive", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -55,7 +55,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgShortAddress", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -63,7 +63,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgDummy", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -71,7 +71,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgRnd", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -79,7 +79,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgTypes", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -87,7 +87,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgMinPhysDimmValue", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -95,7 +95,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgCin", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -103,7 +103,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgConnectedDevice", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -111,7 +111,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgMinEmergencyLevel", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -119,7 +119,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgMaxEmergencyLevel", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -127,7 +127,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgDevType1Features", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -135,7 +135,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgColourTempPhysCoolest", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -143,7 +143,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgColourTempPhysWarmest", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -151,7 +151,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgColourTypeFeatures", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -159,7 +159,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgFailure", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -167,7 +167,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgFailureFlags", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -219,7 +219,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgActive", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -227,7 +227,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgShortAddress", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -235,7 +235,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgDummy", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -243,7 +243,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgRnd", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -251,7 +251,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgTypes", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -259,7 +259,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgMinPhysDimmValue", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -267,7 +267,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgCin", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -275,7 +275,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgConnectedDevice", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -283,7 +283,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgMinEmergencyLevel", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -291,7 +291,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgMaxEmergencyLevel", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -299,7 +299,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgDevType1Features", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -307,7 +307,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgColourTempPhysCoolest", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -315,7 +315,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgColourTempPhysWarmest", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -323,7 +323,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgColourTypeFeatures", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -331,7 +331,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgFailure", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -339,7 +339,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcgFailureFlags", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);

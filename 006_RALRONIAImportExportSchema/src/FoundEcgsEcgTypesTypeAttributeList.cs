@@ -32,35 +32,35 @@ namespace RALRONIA.ImportExportSchema
                     "http://www.w3.org/2000/xmlns/", 
                     "ralronia_ImExport", 
                     "http://www.siemens.com/knx/ImExportSchema.xsd", 
-                    XmlElementUsage.Undefined, 
+                    XmlElementUsage.xuOptional, 
                     "xs:string");
             this._attrXmlnsns1 = new XmlAttribNamespaceString(parent, 
                     "xmlns", 
                     "http://www.w3.org/2000/xmlns/", 
                     "ns1", 
                     "http://www.siemens.com/knx/SimpleTypes", 
-                    XmlElementUsage.Undefined, 
+                    XmlElementUsage.xuOptional, 
                     "xs:string");
             this._attrXmlnsn141 = new XmlAttribNamespaceString(parent, 
                     "xmlns", 
                     "http://www.w3.org/2000/xmlns/", 
                     "n141", 
                     "http://www.siemens.com/knx/RALRONIA_Parameters", 
-                    XmlElementUsage.Undefined, 
+                    XmlElementUsage.xuOptional, 
                     "xs:string");
             this._attrXmlnsaui = new XmlAttribNamespaceString(parent, 
                     "xmlns", 
                     "http://www.w3.org/2000/xmlns/", 
                     "aui", 
                     "http://www.siemens.com/knx/ApplicationUpgradeInfo", 
-                    XmlElementUsage.Undefined, 
+                    XmlElementUsage.xuOptional, 
                     "xs:string");
             // Value is typed as xs:hexBinary, so its text is read and written as hex digits rather
             // than as a free string.
             this._attrValue = new XmlAttribHexBinary(parent, 
                     "Value", 
                     "", 
-                    XmlElementUsage.Undefined, 
+                    XmlElementUsage.xuOptional, 
                     "xs:hexBinary");
             // The initial capacity of 1 is less than the five attributes added, so the list grows
             // as they are added. The Value attribute is added first, ahead of the namespace

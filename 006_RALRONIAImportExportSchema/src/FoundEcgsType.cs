@@ -25,7 +25,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcg", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);
@@ -49,7 +49,7 @@ namespace RALRONIA.ImportExportSchema
                         "FoundEcgsEcg", 
                         "http://www.siemens.com/knx/RALRONIA_Parameters", 
                         "", 
-                        XmlElementUsage.Undefined, 
+                        XmlElementUsage.xuOptional, 
                         this, 
                         1, 
                         1);

@@ -3,10 +3,6 @@ using System.Xml.Schema;
 
 using XmlLib;
 
-using NS_CreateHost;
-using RALRONIA.NS_Helper;
-using RALRONIA.NS_Helper.ApplicationBuilding;
-using RALRONIA.NS_Helper.LibraryElements;
 
 #pragma warning disable 1591
 
@@ -28,7 +24,7 @@ public class FoundSensorsType : CustomElementBase
      {                      
         // The child list is passed 1 and 1 as its occurrence bounds, so exactly one
         // FoundSensorsSensor child is expected even though the element usage is Optional.
-        _listFoundSensorsSensorType = new n141_FoundSensorsSensorTypeList("n141", "FoundSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+        _listFoundSensorsSensorType = new n141_FoundSensorsSensorTypeList("n141", "FoundSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
         _alElementList = new List<ListBase>(1);
         _alElementList.Add(_listFoundSensorsSensorType);
     }
@@ -38,7 +34,7 @@ public class FoundSensorsType : CustomElementBase
          // Only this constructor creates the text value holder; after the parameterless
          // constructor the Value property returns whatever the base class left in _value.
          _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, ""); 
-        _listFoundSensorsSensorType = new n141_FoundSensorsSensorTypeList("n141", "FoundSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+        _listFoundSensorsSensorType = new n141_FoundSensorsSensorTypeList("n141", "FoundSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
         // Capacity 1 matches the single child list registered on the next line.
         _alElementList = new List<ListBase>(1);
         _alElementList.Add(_listFoundSensorsSensorType);

@@ -3,11 +3,7 @@ using System.Xml.Schema;
 
 using XmlLib;
 
-using RALRONIA.NS_Helper.LibraryElements;
 
-using NS_CreateHost;
-using RALRONIA.NS_Helper;
-using RALRONIA.NS_Helper.ApplicationBuilding;
 
 #pragma warning disable 1591
 
@@ -86,12 +82,12 @@ public class GenericEcgDownloadDateTypeAttributeList : AttributeList
         // Each declaration binds a prefix under the reserved xmlns namespace; the prefixes
         // ralronia_ImExport, ns1, n141 and aui must match the prefixes used in element and type
         // names, such as n141:ValueAfterBurnin.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // Typed as xs:date, so the value is read and written as a date with no time part.
-        _attrValue = new XmlAttribDateTime(parent, "Value", "", XmlElementUsage.Optional, "xs:date");
+        _attrValue = new XmlAttribDateTime(parent, "Value", "", XmlElementUsage.xuOptional, "xs:date");
         // Capacity 1 is only an initial size; five attributes are added.
         ListOfAttributes = new List<XmlAttribBase>(1);
         // Value is added first, ahead of the namespace declarations, which fixes the order in

@@ -3,11 +3,7 @@ using System.Xml.Schema;
 
 using XmlLib;
 
-using RALRONIA.NS_Helper.LibraryElements;
 
-using NS_CreateHost;
-using RALRONIA.NS_Helper;
-using RALRONIA.NS_Helper.ApplicationBuilding;
 
 #pragma warning disable 1591
 
@@ -84,13 +80,13 @@ public class GenericEcgEcgBehaviourAfterBurninTypeAttributeList : AttributeList
     {             
         // The n141 declaration must stay, because the Value type name n141:ValueAfterBurnin uses
         // that prefix.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // The value is limited to the n141:ValueAfterBurnin enumeration and starts as an empty
         // string.
-        _attrValue = new XmlAttribn141_ValueAfterBurninEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:ValueAfterBurnin");
+        _attrValue = new XmlAttribn141_ValueAfterBurninEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ValueAfterBurnin");
         // Capacity 1 is only an initial size; five attributes are added.
         ListOfAttributes = new List<XmlAttribBase>(1);
         ListOfAttributes.Add(_attrValue);        

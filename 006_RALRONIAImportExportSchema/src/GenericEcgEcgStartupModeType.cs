@@ -21,13 +21,13 @@ namespace RALRONIA.ImportExportSchema
 	        // Each declaration uses the reserved xmlns namespace URI, so it is written as
 	        // xmlns:prefix="uri". The element's own prefix "n141" depends on the n141 declaration
 	        // below being present.
-	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.vendor.example/knx/ImExportSchema.xsd",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.vendor.example/knx/SimpleTypes",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.vendor.example/knx/RALRONIA_Parameters",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.vendor.example/knx/ApplicationUpgradeInfo",XmlElementUsage.Required,"xs:string");
+	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.xuOptional,"xs:string");
 	        // Value has an empty namespace, so it is an unqualified attribute. It is Required and
 	        // is limited to the values of the n141:StartupMode enumeration.
-	        _attrValue = new XmlAttribn141_StartupModeEnum(parent,"Value","",XmlElementUsage.Required,"n141:StartupMode");
+	        _attrValue = new XmlAttribn141_StartupModeEnum(parent,"Value","",XmlElementUsage.xuRequired,"n141:StartupMode");
 	        // The list holds Value first, then the declarations in a fixed order. Any attribute
 	        // created above but not added here is left out of this list.
 	        ListOfAttributes = new List<XmlAttribBase>(1);
@@ -77,7 +77,7 @@ namespace RALRONIA.ImportExportSchema
 		/// Used when building a document by hand: the prefix, local name and namespace are fixed
 		/// here, and _value is not assigned.
 		/// </summary>
-		public GenericEcgEcgStartupModeType() : base("n141","GenericEcgEcgStartupMode","http://www.vendor.example/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgStartupModeType) 
+		public GenericEcgEcgStartupModeType() : base("n141","GenericEcgEcgStartupMode","http://www.siemens.com/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgStartupModeType) 
 		{
 			_attributeList = new GenericEcgEcgStartupModeTypeAttributeList(this);
 		}

@@ -20,12 +20,12 @@ namespace RALRONIA.ImportExportSchema
 		{
 	        // These declarations bind the prefixes used in the document. The "n141" declaration
 	        // must match the namespace passed to the element constructor.
-	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.vendor.example/knx/ImExportSchema.xsd",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.vendor.example/knx/SimpleTypes",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.vendor.example/knx/RALRONIA_Parameters",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.vendor.example/knx/ApplicationUpgradeInfo",XmlElementUsage.Required,"xs:string");
+	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.xuOptional,"xs:string");
 	        // Value is required and unqualified, and its range is 0 to 255.
-	        _attrValue = new XmlAttribUnsignedByte(parent,"Value","",XmlElementUsage.Required,"xs:unsignedByte");
+	        _attrValue = new XmlAttribUnsignedByte(parent,"Value","",XmlElementUsage.xuRequired,"xs:unsignedByte");
 	        // Value is listed before the four namespace declarations.
 	        ListOfAttributes = new List<XmlAttribBase>(1);
 	        ListOfAttributes.Add(_attrValue);
@@ -74,7 +74,7 @@ namespace RALRONIA.ImportExportSchema
 		/// This constructor does not assign _value, so Value returns null unless the base class
 		/// sets it.
 		/// </summary>
-		public GenericEcgEcgStartupValueNightType() : base("n141","GenericEcgEcgStartupValueNight","http://www.vendor.example/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgStartupValueNightType) 
+		public GenericEcgEcgStartupValueNightType() : base("n141","GenericEcgEcgStartupValueNight","http://www.siemens.com/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgStartupValueNightType) 
 		{
 			_attributeList = new GenericEcgEcgStartupValueNightTypeAttributeList(this);
 		}

@@ -19,12 +19,12 @@ namespace RALRONIA.ImportExportSchema
 		{
 	        // The four xmlns declarations are written as xmlns:prefix. The "n141" one has to match
 	        // the element's namespace.
-	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.vendor.example/knx/ImExportSchema.xsd",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.vendor.example/knx/SimpleTypes",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.vendor.example/knx/RALRONIA_Parameters",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.vendor.example/knx/ApplicationUpgradeInfo",XmlElementUsage.Required,"xs:string");
+	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.xuOptional,"xs:string");
 	        // Required, unqualified, and limited to 0 to 255.
-	        _attrValue = new XmlAttribUnsignedByte(parent,"Value","",XmlElementUsage.Required,"xs:unsignedByte");
+	        _attrValue = new XmlAttribUnsignedByte(parent,"Value","",XmlElementUsage.xuRequired,"xs:unsignedByte");
 	        // The order is Value first, then the declarations.
 	        ListOfAttributes = new List<XmlAttribBase>(1);
 	        ListOfAttributes.Add(_attrValue);
@@ -72,7 +72,7 @@ namespace RALRONIA.ImportExportSchema
 		/// <summary>
 		/// This constructor uses a fixed name and namespace and leaves _value unassigned.
 		/// </summary>
-		public GenericEcgEcgStartupValueType() : base("n141","GenericEcgEcgStartupValue","http://www.vendor.example/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgStartupValueType) 
+		public GenericEcgEcgStartupValueType() : base("n141","GenericEcgEcgStartupValue","http://www.siemens.com/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgStartupValueType) 
 		{
 			_attributeList = new GenericEcgEcgStartupValueTypeAttributeList(this);
 		}

@@ -20,12 +20,12 @@ namespace RALRONIA.ImportExportSchema
 		{
 	        // Namespace declarations written as xmlns:prefix. "n141" must match the element's
 	        // namespace so its prefix resolves.
-	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.vendor.example/knx/ImExportSchema.xsd",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.vendor.example/knx/SimpleTypes",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.vendor.example/knx/RALRONIA_Parameters",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.vendor.example/knx/ApplicationUpgradeInfo",XmlElementUsage.Required,"xs:string");
+	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.xuOptional,"xs:string");
 	        // Required and unqualified. Only the members of n141:TakeValueBehaviour are accepted.
-	        _attrValue = new XmlAttribn141_TakeValueBehaviourEnum(parent,"Value","",XmlElementUsage.Required,"n141:TakeValueBehaviour");
+	        _attrValue = new XmlAttribn141_TakeValueBehaviourEnum(parent,"Value","",XmlElementUsage.xuRequired,"n141:TakeValueBehaviour");
 	        // Value comes first in the list, then the four declarations.
 	        ListOfAttributes = new List<XmlAttribBase>(1);
 	        ListOfAttributes.Add(_attrValue);
@@ -72,7 +72,7 @@ namespace RALRONIA.ImportExportSchema
 		/// <summary>
 		/// Fixed name and namespace. _value is not assigned by this constructor.
 		/// </summary>
-		public GenericEcgEcgTakeValueBehaviourType() : base("n141","GenericEcgEcgTakeValueBehaviour","http://www.vendor.example/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgTakeValueBehaviourType) 
+		public GenericEcgEcgTakeValueBehaviourType() : base("n141","GenericEcgEcgTakeValueBehaviour","http://www.siemens.com/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgTakeValueBehaviourType) 
 		{
 			_attributeList = new GenericEcgEcgTakeValueBehaviourTypeAttributeList(this);
 		}

@@ -19,12 +19,12 @@ namespace RALRONIA.ImportExportSchema
 		{
 	        // The xmlns declarations bind the document's prefixes, and "n141" has to match the
 	        // element's namespace.
-	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.vendor.example/knx/ImExportSchema.xsd",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.vendor.example/knx/SimpleTypes",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.vendor.example/knx/RALRONIA_Parameters",XmlElementUsage.Required,"xs:string");
-	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.vendor.example/knx/ApplicationUpgradeInfo",XmlElementUsage.Required,"xs:string");
+	        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.xuOptional,"xs:string");
+	        _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.xuOptional,"xs:string");
 	        // Required and unqualified. The wider type allows values above 255, up to 65535.
-	        _attrValue = new XmlAttribUnsignedShort(parent,"Value","",XmlElementUsage.Required,"xs:unsignedShort");
+	        _attrValue = new XmlAttribUnsignedShort(parent,"Value","",XmlElementUsage.xuRequired,"xs:unsignedShort");
 	        // Value is listed first, followed by the declarations.
 	        ListOfAttributes = new List<XmlAttribBase>(1);
 	        ListOfAttributes.Add(_attrValue);
@@ -71,7 +71,7 @@ namespace RALRONIA.ImportExportSchema
 		/// <summary>
 		/// This constructor leaves _value unassigned.
 		/// </summary>
-		public GenericEcgEcgTimeDimmType() : base("n141","GenericEcgEcgTimeDimm","http://www.vendor.example/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgTimeDimmType) 
+		public GenericEcgEcgTimeDimmType() : base("n141","GenericEcgEcgTimeDimm","http://www.siemens.com/knx/RALRONIA_Parameters",ClassNameEnumeration.GenericEcgEcgTimeDimmType) 
 		{
 			_attributeList = new GenericEcgEcgTimeDimmTypeAttributeList(this);
 		}

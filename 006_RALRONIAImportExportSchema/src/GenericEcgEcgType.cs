@@ -52,7 +52,7 @@ namespace RALRONIA.ImportExportSchema {
 		  "http://www.siemens.com/knx/RALRONIA_Parameters",
 		  ClassNameEnumeration.GenericEcgEcgType) {
 			// Every setting list below uses the same prefix and namespace as the parent element,
-			// with ELEMENT_OPTIONAL usage and minOccurs 1, maxOccurs 1. Any change to one of these
+			// with xuOptional usage and minOccurs 1, maxOccurs 1. Any change to one of these
 			// arguments must be made in both constructors, or created and unmarshalled records
 			// will disagree.
 			_listGenericEcgEcgNameType = new n141_GenericEcgEcgNameTypeList(
@@ -60,7 +60,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgName",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -69,7 +69,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgNameExt",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -78,7 +78,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgCin",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -87,7 +87,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgNr",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -96,7 +96,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgDevTypes",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -105,7 +105,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgShortAddress",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -114,7 +114,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgGroupAddress",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -123,7 +123,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgEmergencyType",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -132,7 +132,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgIgnitionTime",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -141,7 +141,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgStartupMode",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -150,7 +150,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgStartupValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -159,7 +159,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgMaxValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -168,7 +168,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgMinValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -177,7 +177,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgEmergencyValueMode",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -186,7 +186,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgEmergencyValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -195,7 +195,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourVoltageOff",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -204,7 +204,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourVoltageOn",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -213,7 +213,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourEmergencyOff",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -222,7 +222,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourAfterBurnin",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -231,7 +231,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTimeSwitch",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -240,7 +240,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTimeDimm",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -249,7 +249,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTimeSetValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -258,7 +258,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnOffPossibleDimm",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -267,7 +267,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnOffPossibleSetValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -276,7 +276,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTakeValueBehaviour",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -285,7 +285,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgMode",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -294,7 +294,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnTime1",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -303,7 +303,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnTime2",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -312,7 +312,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgValueAfter1",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -321,7 +321,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgWarnBeforeOff",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -330,7 +330,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgStartupValueNight",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -424,7 +424,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgName",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -433,7 +433,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgNameExt",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -442,7 +442,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgCin",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -451,7 +451,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgNr",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -460,7 +460,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgDevTypes",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -469,7 +469,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgShortAddress",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -478,7 +478,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgGroupAddress",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -487,7 +487,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgEmergencyType",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -496,7 +496,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgIgnitionTime",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -505,7 +505,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgStartupMode",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -514,7 +514,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgStartupValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -523,7 +523,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgMaxValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -532,7 +532,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgMinValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -541,7 +541,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgEmergencyValueMode",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -550,7 +550,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgEmergencyValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -559,7 +559,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourVoltageOff",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -568,7 +568,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourVoltageOn",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -577,7 +577,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourEmergencyOff",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -586,7 +586,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgBehaviourAfterBurnin",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -595,7 +595,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTimeSwitch",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -604,7 +604,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTimeDimm",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -613,7 +613,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTimeSetValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -622,7 +622,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnOffPossibleDimm",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -631,7 +631,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnOffPossibleSetValue",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -640,7 +640,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgTakeValueBehaviour",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -649,7 +649,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgMode",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -658,7 +658,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnTime1",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -667,7 +667,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgOnTime2",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -676,7 +676,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgValueAfter1",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -685,7 +685,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgWarnBeforeOff",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);
@@ -694,7 +694,7 @@ namespace RALRONIA.ImportExportSchema {
 			  "GenericEcgEcgStartupValueNight",
 			  "http://www.siemens.com/knx/RALRONIA_Parameters",
 			  "",
-			  XmlLib.XmlElementUsage.ELEMENT_OPTIONAL,
+			  XmlLib.XmlElementUsage.xuOptional,
 			  /* parent */ this,
 			  /* minOccurs */ 1,
 			  /* maxOccurs */ 1);

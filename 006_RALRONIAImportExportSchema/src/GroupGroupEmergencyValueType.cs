@@ -39,26 +39,26 @@ namespace RALRONIA.ImportExportSchema
         {
             _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // Declares the ns1 prefix for the simple-types namespace; like the other declarations
-            // it is Required, so it belongs on every GroupGroupEmergencyValue element.
+            // it is optional.
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ns1", "http://www.siemens.com/knx/SimpleTypes",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // Declares n141, the same prefix and namespace the element constructors pass to the
             // base class, so this binding must stay in step with them.
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "n141", "http://www.siemens.com/knx/RALRONIA_Parameters",
-                            XmlElementUsage.Required, "xs:string");
-            // Declares the aui prefix; it is Required here even though no attribute of this list
+                            XmlElementUsage.xuOptional, "xs:string");
+            // Declares the aui prefix; it is optional, and no attribute of this list
             // uses it.
             _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // The emergency level is an xs:unsignedByte, so legal values run from 0 to 255; the
             // empty default means no value is preset.
             _attrValue = new XmlAttribUnsignedByte(parent, "Value", "",
-                            XmlElementUsage.Required, "xs:unsignedByte");
+                            XmlElementUsage.xuRequired, "xs:unsignedByte");
             // The capacity of one is only an initial size; the list grows to hold all five
             // attributes added below.
             ListOfAttributes = new List<XmlAttribBase>(1);

@@ -126,25 +126,25 @@ namespace RALRONIA.ImportExportSchema
             // declaration, not a data attribute.
             _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",
-                            XmlElementUsage.Required, "xs:string");
-            // Declares the ns1 prefix for the simple-types namespace; it is Required on every
+                            XmlElementUsage.xuOptional, "xs:string");
+            // Declares the ns1 prefix for the simple-types namespace; it is optional on every
             // ignition-time element.
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ns1", "http://www.siemens.com/knx/SimpleTypes",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // Declares n141, which must match the prefix and namespace used by the
             // GroupGroupIgnitionTimeType constructor.
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "n141", "http://www.siemens.com/knx/RALRONIA_Parameters",
-                            XmlElementUsage.Required, "xs:string");
-            // Declares the aui prefix; it is Required even though nothing in this list uses it.
+                            XmlElementUsage.xuOptional, "xs:string");
+            // Declares the aui prefix; it is optional, and nothing in this list uses it.
             _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // The ignition time is an xs:unsignedByte, so legal values run from 0 to 255, for
             // example 0, 30 or 255 but not 256.
             _attrValue = new XmlAttribUnsignedByte(parent, "Value", "",
-                            XmlElementUsage.Required, "xs:unsignedByte");
+                            XmlElementUsage.xuRequired, "xs:unsignedByte");
             // The capacity is only an initial size; the list grows to hold all five entries.
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value comes first, ahead of the namespace declarations; keep this order when

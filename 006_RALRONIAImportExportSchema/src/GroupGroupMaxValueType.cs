@@ -124,25 +124,25 @@ namespace RALRONIA.ImportExportSchema
             // declaration, not a data attribute.
             _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",
-                            XmlElementUsage.Required, "xs:string");
-            // Declares the ns1 prefix for the simple-types namespace; it is Required on every
+                            XmlElementUsage.xuOptional, "xs:string");
+            // Declares the ns1 prefix for the simple-types namespace; it is optional on every
             // maximum-level element.
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ns1", "http://www.siemens.com/knx/SimpleTypes",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // Declares n141, which must match the prefix and namespace passed by the
             // GroupGroupMaxValueType constructor.
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "n141", "http://www.siemens.com/knx/RALRONIA_Parameters",
-                            XmlElementUsage.Required, "xs:string");
-            // Declares the aui prefix; it is Required although no attribute here uses it.
+                            XmlElementUsage.xuOptional, "xs:string");
+            // Declares the aui prefix; it is optional, and no attribute here uses it.
             _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // The maximum level is an xs:unsignedByte, so legal values run from 0 to 255; the
             // empty default presets nothing.
             _attrValue = new XmlAttribUnsignedByte(parent, "Value", "",
-                            XmlElementUsage.Required, "xs:unsignedByte");
+                            XmlElementUsage.xuRequired, "xs:unsignedByte");
             // The capacity of one is only a starting size; the list grows to hold all five
             // entries.
             ListOfAttributes = new List<XmlAttribBase>(1);

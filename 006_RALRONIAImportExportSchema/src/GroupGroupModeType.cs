@@ -123,25 +123,25 @@ namespace RALRONIA.ImportExportSchema
             // declaration, not a data attribute.
             _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",
-                            XmlElementUsage.Required, "xs:string");
-            // Declares the ns1 prefix for the simple-types namespace; it is Required on every mode
+                            XmlElementUsage.xuOptional, "xs:string");
+            // Declares the ns1 prefix for the simple-types namespace; it is optional on every mode
             // element.
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "ns1", "http://www.siemens.com/knx/SimpleTypes",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // Declares n141, the prefix used by the n141:EcgMode type of Value below, so the two
             // must stay in step.
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "n141", "http://www.siemens.com/knx/RALRONIA_Parameters",
-                            XmlElementUsage.Required, "xs:string");
-            // Declares the aui prefix; it is Required although no attribute here uses it.
+                            XmlElementUsage.xuOptional, "xs:string");
+            // Declares the aui prefix; it is optional, and no attribute here uses it.
             _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
                             "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                            XmlElementUsage.Required, "xs:string");
+                            XmlElementUsage.xuOptional, "xs:string");
             // Unlike the level elements, the mode is typed by the n141:EcgMode enumeration rather
             // than xs:unsignedByte, and the empty default selects no member.
             _attrValue = new XmlAttribn141_EcgModeEnum(parent, "Value", "",
-                            XmlElementUsage.Required, "n141:EcgMode");
+                            XmlElementUsage.xuRequired, "n141:EcgMode");
             // The capacity of one is only a starting size; the list grows to hold all five
             // entries.
             ListOfAttributes = new List<XmlAttribBase>(1);

@@ -26,7 +26,7 @@ namespace RALRONIA.ImportExportSchema {
         /// </summary>
         public new XmlLib.XmlAttribString Value {
             get {
-                return this._value;
+                return (XmlLib.XmlAttribString)this._value;
             }
         }
 

@@ -46,32 +46,32 @@ namespace RALRONIA.ImportExportSchema
             // Every child list gets the same prefix and namespace as the parent, is marked
             // mandatory, takes this element as its parent, and has 1, 1 as its last two arguments.
             // Each child element is therefore required and single.
-            _listGroupGroupNameType= new n141_GroupGroupNameTypeList("n141", "GroupGroupName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupNameExtType= new n141_GroupGroupNameExtTypeList("n141", "GroupGroupNameExt", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupNrType= new n141_GroupGroupNrTypeList("n141", "GroupGroupNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupIgnitionTimeType= new n141_GroupGroupIgnitionTimeTypeList("n141", "GroupGroupIgnitionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupStartupModeType= new n141_GroupGroupStartupModeTypeList("n141", "GroupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupStartupValueType= new n141_GroupGroupStartupValueTypeList("n141", "GroupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupMaxValueType= new n141_GroupGroupMaxValueTypeList("n141", "GroupGroupMaxValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupMinValueType= new n141_GroupGroupMinValueTypeList("n141", "GroupGroupMinValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupEmergencyValueModeType= new n141_GroupGroupEmergencyValueModeTypeList("n141", "GroupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupEmergencyValueType= new n141_GroupGroupEmergencyValueTypeList("n141", "GroupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourVoltageOffType= new n141_GroupGroupBehaviourVoltageOffTypeList("n141", "GroupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourVoltageOnType= new n141_GroupGroupBehaviourVoltageOnTypeList("n141", "GroupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourEmergencyOffType= new n141_GroupGroupBehaviourEmergencyOffTypeList("n141", "GroupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourAfterBurninType= new n141_GroupGroupBehaviourAfterBurninTypeList("n141", "GroupGroupBehaviourAfterBurnin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTimeSwitchType= new n141_GroupGroupTimeSwitchTypeList("n141", "GroupGroupTimeSwitch", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTimeDimmType= new n141_GroupGroupTimeDimmTypeList("n141", "GroupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTimeSetValueType= new n141_GroupGroupTimeSetValueTypeList("n141", "GroupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnOffPossibleDimmType= new n141_GroupGroupOnOffPossibleDimmTypeList("n141", "GroupGroupOnOffPossibleDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnOffPossibleSetValueType= new n141_GroupGroupOnOffPossibleSetValueTypeList("n141", "GroupGroupOnOffPossibleSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTakeValueBehaviourType= new n141_GroupGroupTakeValueBehaviourTypeList("n141", "GroupGroupTakeValueBehaviour", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupModeType= new n141_GroupGroupModeTypeList("n141", "GroupGroupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnTime1Type= new n141_GroupGroupOnTime1TypeList("n141", "GroupGroupOnTime1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnTime2Type= new n141_GroupGroupOnTime2TypeList("n141", "GroupGroupOnTime2", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupValueAfter1Type= new n141_GroupGroupValueAfter1TypeList("n141", "GroupGroupValueAfter1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupWarnBeforeOffType= new n141_GroupGroupWarnBeforeOffTypeList("n141", "GroupGroupWarnBeforeOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupStartupValueNightType= new n141_GroupGroupStartupValueNightTypeList("n141", "GroupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
+            _listGroupGroupNameType= new n141_GroupGroupNameTypeList("n141", "GroupGroupName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupNameExtType= new n141_GroupGroupNameExtTypeList("n141", "GroupGroupNameExt", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupNrType= new n141_GroupGroupNrTypeList("n141", "GroupGroupNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupIgnitionTimeType= new n141_GroupGroupIgnitionTimeTypeList("n141", "GroupGroupIgnitionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupStartupModeType= new n141_GroupGroupStartupModeTypeList("n141", "GroupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupStartupValueType= new n141_GroupGroupStartupValueTypeList("n141", "GroupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupMaxValueType= new n141_GroupGroupMaxValueTypeList("n141", "GroupGroupMaxValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupMinValueType= new n141_GroupGroupMinValueTypeList("n141", "GroupGroupMinValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupEmergencyValueModeType= new n141_GroupGroupEmergencyValueModeTypeList("n141", "GroupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupEmergencyValueType= new n141_GroupGroupEmergencyValueTypeList("n141", "GroupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourVoltageOffType= new n141_GroupGroupBehaviourVoltageOffTypeList("n141", "GroupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourVoltageOnType= new n141_GroupGroupBehaviourVoltageOnTypeList("n141", "GroupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourEmergencyOffType= new n141_GroupGroupBehaviourEmergencyOffTypeList("n141", "GroupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourAfterBurninType= new n141_GroupGroupBehaviourAfterBurninTypeList("n141", "GroupGroupBehaviourAfterBurnin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTimeSwitchType= new n141_GroupGroupTimeSwitchTypeList("n141", "GroupGroupTimeSwitch", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTimeDimmType= new n141_GroupGroupTimeDimmTypeList("n141", "GroupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTimeSetValueType= new n141_GroupGroupTimeSetValueTypeList("n141", "GroupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnOffPossibleDimmType= new n141_GroupGroupOnOffPossibleDimmTypeList("n141", "GroupGroupOnOffPossibleDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnOffPossibleSetValueType= new n141_GroupGroupOnOffPossibleSetValueTypeList("n141", "GroupGroupOnOffPossibleSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTakeValueBehaviourType= new n141_GroupGroupTakeValueBehaviourTypeList("n141", "GroupGroupTakeValueBehaviour", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupModeType= new n141_GroupGroupModeTypeList("n141", "GroupGroupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnTime1Type= new n141_GroupGroupOnTime1TypeList("n141", "GroupGroupOnTime1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnTime2Type= new n141_GroupGroupOnTime2TypeList("n141", "GroupGroupOnTime2", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupValueAfter1Type= new n141_GroupGroupValueAfter1TypeList("n141", "GroupGroupValueAfter1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupWarnBeforeOffType= new n141_GroupGroupWarnBeforeOffTypeList("n141", "GroupGroupWarnBeforeOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupStartupValueNightType= new n141_GroupGroupStartupValueNightTypeList("n141", "GroupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 
             // Both constructors must register the same 26 lists in the same order as the fields,
             // and the capacity 26 equals that count. A new child element needs a field, a
@@ -118,32 +118,32 @@ namespace RALRONIA.ImportExportSchema
             _value= new XmlLib.XmlAttribString(this, "value",elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
             // Same child list setup as the parameterless constructor. The lists are created after
             // the attribute, but none of them reads it.
-            _listGroupGroupNameType= new n141_GroupGroupNameTypeList("n141", "GroupGroupName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupNameExtType= new n141_GroupGroupNameExtTypeList("n141", "GroupGroupNameExt", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupNrType= new n141_GroupGroupNrTypeList("n141", "GroupGroupNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupIgnitionTimeType= new n141_GroupGroupIgnitionTimeTypeList("n141", "GroupGroupIgnitionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupStartupModeType= new n141_GroupGroupStartupModeTypeList("n141", "GroupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupStartupValueType= new n141_GroupGroupStartupValueTypeList("n141", "GroupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupMaxValueType= new n141_GroupGroupMaxValueTypeList("n141", "GroupGroupMaxValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupMinValueType= new n141_GroupGroupMinValueTypeList("n141", "GroupGroupMinValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupEmergencyValueModeType= new n141_GroupGroupEmergencyValueModeTypeList("n141", "GroupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupEmergencyValueType= new n141_GroupGroupEmergencyValueTypeList("n141", "GroupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourVoltageOffType= new n141_GroupGroupBehaviourVoltageOffTypeList("n141", "GroupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourVoltageOnType= new n141_GroupGroupBehaviourVoltageOnTypeList("n141", "GroupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourEmergencyOffType= new n141_GroupGroupBehaviourEmergencyOffTypeList("n141", "GroupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupBehaviourAfterBurninType= new n141_GroupGroupBehaviourAfterBurninTypeList("n141", "GroupGroupBehaviourAfterBurnin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTimeSwitchType= new n141_GroupGroupTimeSwitchTypeList("n141", "GroupGroupTimeSwitch", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTimeDimmType= new n141_GroupGroupTimeDimmTypeList("n141", "GroupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTimeSetValueType= new n141_GroupGroupTimeSetValueTypeList("n141", "GroupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnOffPossibleDimmType= new n141_GroupGroupOnOffPossibleDimmTypeList("n141", "GroupGroupOnOffPossibleDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnOffPossibleSetValueType= new n141_GroupGroupOnOffPossibleSetValueTypeList("n141", "GroupGroupOnOffPossibleSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupTakeValueBehaviourType= new n141_GroupGroupTakeValueBehaviourTypeList("n141", "GroupGroupTakeValueBehaviour", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupModeType= new n141_GroupGroupModeTypeList("n141", "GroupGroupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnTime1Type= new n141_GroupGroupOnTime1TypeList("n141", "GroupGroupOnTime1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupOnTime2Type= new n141_GroupGroupOnTime2TypeList("n141", "GroupGroupOnTime2", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupValueAfter1Type= new n141_GroupGroupValueAfter1TypeList("n141", "GroupGroupValueAfter1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupWarnBeforeOffType= new n141_GroupGroupWarnBeforeOffTypeList("n141", "GroupGroupWarnBeforeOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
-            _listGroupGroupStartupValueNightType= new n141_GroupGroupStartupValueNightTypeList("n141", "GroupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.mandatory, this, 1, 1);
+            _listGroupGroupNameType= new n141_GroupGroupNameTypeList("n141", "GroupGroupName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupNameExtType= new n141_GroupGroupNameExtTypeList("n141", "GroupGroupNameExt", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupNrType= new n141_GroupGroupNrTypeList("n141", "GroupGroupNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupIgnitionTimeType= new n141_GroupGroupIgnitionTimeTypeList("n141", "GroupGroupIgnitionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupStartupModeType= new n141_GroupGroupStartupModeTypeList("n141", "GroupGroupStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupStartupValueType= new n141_GroupGroupStartupValueTypeList("n141", "GroupGroupStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupMaxValueType= new n141_GroupGroupMaxValueTypeList("n141", "GroupGroupMaxValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupMinValueType= new n141_GroupGroupMinValueTypeList("n141", "GroupGroupMinValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupEmergencyValueModeType= new n141_GroupGroupEmergencyValueModeTypeList("n141", "GroupGroupEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupEmergencyValueType= new n141_GroupGroupEmergencyValueTypeList("n141", "GroupGroupEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourVoltageOffType= new n141_GroupGroupBehaviourVoltageOffTypeList("n141", "GroupGroupBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourVoltageOnType= new n141_GroupGroupBehaviourVoltageOnTypeList("n141", "GroupGroupBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourEmergencyOffType= new n141_GroupGroupBehaviourEmergencyOffTypeList("n141", "GroupGroupBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupBehaviourAfterBurninType= new n141_GroupGroupBehaviourAfterBurninTypeList("n141", "GroupGroupBehaviourAfterBurnin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTimeSwitchType= new n141_GroupGroupTimeSwitchTypeList("n141", "GroupGroupTimeSwitch", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTimeDimmType= new n141_GroupGroupTimeDimmTypeList("n141", "GroupGroupTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTimeSetValueType= new n141_GroupGroupTimeSetValueTypeList("n141", "GroupGroupTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnOffPossibleDimmType= new n141_GroupGroupOnOffPossibleDimmTypeList("n141", "GroupGroupOnOffPossibleDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnOffPossibleSetValueType= new n141_GroupGroupOnOffPossibleSetValueTypeList("n141", "GroupGroupOnOffPossibleSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupTakeValueBehaviourType= new n141_GroupGroupTakeValueBehaviourTypeList("n141", "GroupGroupTakeValueBehaviour", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupModeType= new n141_GroupGroupModeTypeList("n141", "GroupGroupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnTime1Type= new n141_GroupGroupOnTime1TypeList("n141", "GroupGroupOnTime1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupOnTime2Type= new n141_GroupGroupOnTime2TypeList("n141", "GroupGroupOnTime2", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupValueAfter1Type= new n141_GroupGroupValueAfter1TypeList("n141", "GroupGroupValueAfter1", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupWarnBeforeOffType= new n141_GroupGroupWarnBeforeOffTypeList("n141", "GroupGroupWarnBeforeOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGroupGroupStartupValueNightType= new n141_GroupGroupStartupValueNightTypeList("n141", "GroupGroupStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 
             // Same 26 lists in the same order as in the parameterless constructor. Keep the two
             // blocks in step, including the capacity.

@@ -16,33 +16,33 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Default namespace declaration. It has an empty prefix, so unprefixed element names
 			// in the file resolve to the import/export schema namespace.
-			_attrxmlns = new XmlAttribNamespaceString(parent, "", "http://www.siemens.com/knx/ImExportSchema.xsd", "xmlns", "", XmlElementUsage.optional, "xs:string");
+			_attrxmlns = new XmlAttribNamespaceString(parent, "", "http://www.siemens.com/knx/ImExportSchema.xsd", "xmlns", "", XmlElementUsage.xuOptional, "xs:string");
 			// Each declaration in the xmlns namespace binds a prefix to a namespace URI. The
 			// prefixes that child elements use (n141, aui, ns1, ralronia_ImExport) are declared
 			// here on the root, so descendants can use them without declaring them again.
-			_attrxsd = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", XmlElementUsage.optional, "xs:string");
-			_attrxsi = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlElementUsage.optional, "xs:string");
+			_attrxsd = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", XmlElementUsage.xuOptional, "xs:string");
+			_attrxsi = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlElementUsage.xuOptional, "xs:string");
 			// The xsi:schemaLocation value is a whitespace-separated pair: first the namespace
 			// URI, then the location of the schema file for that namespace.
-			_attrSchemaLocation = new XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "schemaLocation", "http://www.siemens.com/knx/ImExportSchema.xsd C:\\Daten\\_Projekte\\DALI\\ng\\src\\RALRONIA\\ETS\\Plugin\\ImportExportSchema\\Schema\\ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
-			_attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.optional, "xs:string");
-			_attrManufacturer = new XmlAttribString(parent, "Manufacturer", "", XmlElementUsage.optional, "xs:string");
+			_attrSchemaLocation = new XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "schemaLocation", "http://www.siemens.com/knx/ImExportSchema.xsd C:\\Daten\\_Projekte\\DALI\\ng\\src\\RALRONIA\\ETS\\Plugin\\ImportExportSchema\\Schema\\ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+			_attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.xuOptional, "xs:string");
+			_attrManufacturer = new XmlAttribString(parent, "Manufacturer", "", XmlElementUsage.xuOptional, "xs:string");
 			// Number is typed as xs:unsignedShort, so it holds 0 to 65535. Version is
 			// xs:unsignedInt, so it holds 0 to 4294967295.
-			_attrNumber = new XmlAttribUnsignedShort(parent, "Number", "", XmlElementUsage.optional, "xs:unsignedShort");
-			_attrVersion = new XmlAttribUnsignedInt(parent, "Version", "", XmlElementUsage.optional, "xs:unsignedInt");
+			_attrNumber = new XmlAttribUnsignedShort(parent, "Number", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
+			_attrVersion = new XmlAttribUnsignedInt(parent, "Version", "", XmlElementUsage.xuOptional, "xs:unsignedInt");
 			// DeviceCompletionStatus is xs:integer, which is signed and has no fixed bound in the
 			// schema type.
-			_attrDeviceCompletionStatus = new XmlAttribInteger(parent, "DeviceCompletionStatus", "", XmlElementUsage.optional, "xs:integer");
-			_attrDescription = new XmlAttribString(parent, "Description", "", XmlElementUsage.optional, "xs:string");
-			_attrComment = new XmlAttribString(parent, "Comment", "", XmlElementUsage.optional, "xs:string");
-			_attrInstallationHint = new XmlAttribString(parent, "InstallationHint", "", XmlElementUsage.optional, "xs:string");
-			_attrDevicePhysicalAddress = new XmlAttribString(parent, "DevicePhysicalAddress", "", XmlElementUsage.optional, "xs:string");
-			_attrLastModified = new XmlAttribDateTime(parent, "LastModified", "", XmlElementUsage.optional, "xs:dateTime");
+			_attrDeviceCompletionStatus = new XmlAttribInteger(parent, "DeviceCompletionStatus", "", XmlElementUsage.xuOptional, "xs:integer");
+			_attrDescription = new XmlAttribString(parent, "Description", "", XmlElementUsage.xuOptional, "xs:string");
+			_attrComment = new XmlAttribString(parent, "Comment", "", XmlElementUsage.xuOptional, "xs:string");
+			_attrInstallationHint = new XmlAttribString(parent, "InstallationHint", "", XmlElementUsage.xuOptional, "xs:string");
+			_attrDevicePhysicalAddress = new XmlAttribString(parent, "DevicePhysicalAddress", "", XmlElementUsage.xuOptional, "xs:string");
+			_attrLastModified = new XmlAttribDateTime(parent, "LastModified", "", XmlElementUsage.xuOptional, "xs:dateTime");
 			// Every attribute of this element must be added to ListOfAttributes. A field that is
 			// created but not added is not reached through the list.
 			ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(18);
@@ -130,14 +130,14 @@ namespace RALRONIA.ImportExportSchema
 			_attributeList = new  ImExportAttributeList(this);
 			// The last two arguments are the list's minOccurs and maxOccurs, here exactly one. The
 			// fourth argument is the empty default value.
-			_listRALRONIAType = new ralronia_ImExport_RALRONIATypeList("ralronia_ImExport", "RALRONIA","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.required, this, 1, 1);
-			_listRALRONIA_downloadedType = new ralronia_ImExport_RALRONIA_downloadedTypeList("ralronia_ImExport", "RALRONIA_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listRALRONIA_currentDownloadType = new ralronia_ImExport_RALRONIA_currentDownloadTypeList("ralronia_ImExport", "RALRONIA_currentDownload","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listObjectTable_downloadedType = new ralronia_ImExport_ObjectTable_downloadedTypeList("ralronia_ImExport", "ObjectTable_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listParameters1Type = new ralronia_ImExport_Parameters1TypeList("ralronia_ImExport", "Parameters","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listComObjects1Type = new ralronia_ImExport_ComObjects1TypeList("ralronia_ImExport", "ComObjects","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listGroups1Type = new ralronia_ImExport_Groups1TypeList("ralronia_ImExport", "Groups","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listSettingsType = new ralronia_ImExport_SettingsTypeList("ralronia_ImExport", "Settings","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
+			_listRALRONIAType = new ralronia_ImExport_RALRONIATypeList("ralronia_ImExport", "RALRONIA","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuRequired, this, 1, 1);
+			_listRALRONIA_downloadedType = new ralronia_ImExport_RALRONIA_downloadedTypeList("ralronia_ImExport", "RALRONIA_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listRALRONIA_currentDownloadType = new ralronia_ImExport_RALRONIA_currentDownloadTypeList("ralronia_ImExport", "RALRONIA_currentDownload","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listObjectTable_downloadedType = new ralronia_ImExport_ObjectTable_downloadedTypeList("ralronia_ImExport", "ObjectTable_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listParameters1Type = new ralronia_ImExport_Parameters1TypeList("ralronia_ImExport", "Parameters","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listComObjects1Type = new ralronia_ImExport_ComObjects1TypeList("ralronia_ImExport", "ComObjects","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listGroups1Type = new ralronia_ImExport_Groups1TypeList("ralronia_ImExport", "Groups","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listSettingsType = new ralronia_ImExport_SettingsTypeList("ralronia_ImExport", "Settings","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
 			// Child lists are registered in the same order as the fields above. Both constructors
 			// build this list identically, so a change to one constructor must be repeated in the
 			// other.
@@ -163,14 +163,14 @@ namespace RALRONIA.ImportExportSchema
 			// The text value has no XML Schema type name, because the root element carries no
 			// simple content type.
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage,"");
-			_listRALRONIAType = new ralronia_ImExport_RALRONIATypeList("ralronia_ImExport", "RALRONIA","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.required, this, 1, 1);
-			_listRALRONIA_downloadedType = new ralronia_ImExport_RALRONIA_downloadedTypeList("ralronia_ImExport", "RALRONIA_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listRALRONIA_currentDownloadType = new ralronia_ImExport_RALRONIA_currentDownloadTypeList("ralronia_ImExport", "RALRONIA_currentDownload","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listObjectTable_downloadedType = new ralronia_ImExport_ObjectTable_downloadedTypeList("ralronia_ImExport", "ObjectTable_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listParameters1Type = new ralronia_ImExport_Parameters1TypeList("ralronia_ImExport", "Parameters","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listComObjects1Type = new ralronia_ImExport_ComObjects1TypeList("ralronia_ImExport", "ComObjects","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listGroups1Type = new ralronia_ImExport_Groups1TypeList("ralronia_ImExport", "Groups","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
-			_listSettingsType = new ralronia_ImExport_SettingsTypeList("ralronia_ImExport", "Settings","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.optional, this, 1, 1);
+			_listRALRONIAType = new ralronia_ImExport_RALRONIATypeList("ralronia_ImExport", "RALRONIA","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuRequired, this, 1, 1);
+			_listRALRONIA_downloadedType = new ralronia_ImExport_RALRONIA_downloadedTypeList("ralronia_ImExport", "RALRONIA_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listRALRONIA_currentDownloadType = new ralronia_ImExport_RALRONIA_currentDownloadTypeList("ralronia_ImExport", "RALRONIA_currentDownload","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listObjectTable_downloadedType = new ralronia_ImExport_ObjectTable_downloadedTypeList("ralronia_ImExport", "ObjectTable_downloaded","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listParameters1Type = new ralronia_ImExport_Parameters1TypeList("ralronia_ImExport", "Parameters","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listComObjects1Type = new ralronia_ImExport_ComObjects1TypeList("ralronia_ImExport", "ComObjects","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listGroups1Type = new ralronia_ImExport_Groups1TypeList("ralronia_ImExport", "Groups","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
+			_listSettingsType = new ralronia_ImExport_SettingsTypeList("ralronia_ImExport", "Settings","http://www.siemens.com/knx/ImExportSchema.xsd", "",XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new System.Collections.Generic.List<ListBase>(8);
 			_alElementList.Add(_listRALRONIAType);
 			_alElementList.Add(_listRALRONIA_downloadedType);

@@ -22,16 +22,16 @@ namespace RALRONIA.ImportExportSchema
         
         public DevType0DownloadDateTypeAttributeList(ElementBase parent): base(parent)
         {
-            // Each declaration binds a prefix under the reserved xmlns namespace and is marked
-            // Required. The same four prefixes must stay identical across all attribute lists so
+            // Each declaration binds a prefix under the reserved xmlns namespace and is
+            // optional. The same four prefixes must stay identical across all attribute lists so
             // the written document uses one consistent set.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The attribute is named "Value" with a capital V. The element-level "value" attribute
             // created in the element constructors is a separate member.
-            _attrValue = new XmlAttribDateTime(parent, "Value", "", XmlElementUsage.Required, "xs:date");
+            _attrValue = new XmlAttribDateTime(parent, "Value", "", XmlElementUsage.xuRequired, "xs:date");
 
             // The list puts the value attribute first and the four namespace declarations after
             // it. The other attribute lists keep the same order.
@@ -173,13 +173,13 @@ namespace RALRONIA.ImportExportSchema
         
         public DevType0DownloadTimeTypeAttributeList(ElementBase parent): base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Typed as a string with xs:time as the schema type name, so the time text passes
             // through without conversion to a DateTime.
-            _attrValue = new XmlAttribString(parent, "Value", "", XmlElementUsage.Required, "xs:time");
+            _attrValue = new XmlAttribString(parent, "Value", "", XmlElementUsage.xuRequired, "xs:time");
 
             ListOfAttributes = new List <XmlAttribBase>(1);
 
@@ -299,13 +299,13 @@ namespace RALRONIA.ImportExportSchema
         
         public DevType0EcgBrightnessControlTypeAttributeList(ElementBase parent): base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The schema type string "n141:BinaryInformationValue" relies on the n141 prefix
             // declared at line 242.
-            _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.Required, "n141:BinaryInformationValue");
+            _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.xuRequired, "n141:BinaryInformationValue");
 
             ListOfAttributes = new List <XmlAttribBase>(1);
 
@@ -421,12 +421,12 @@ namespace RALRONIA.ImportExportSchema
         
         public DevType0EcgEnabledTypeAttributeList(ElementBase parent): base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Relies on the n141 prefix declared at line 352 for its schema type name.
-            _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.Required, "n141:BinaryInformationValue");
+            _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.xuRequired, "n141:BinaryInformationValue");
 
             ListOfAttributes = new List <XmlAttribBase>(1);
 
@@ -546,8 +546,8 @@ namespace RALRONIA.ImportExportSchema
         {
             // Both child lists are given this element as their parent, so the entries they create
             // are attached beneath it.
-            _listDevType0EcgEnabledType = new n141_DevType0EcgEnabledTypeList("n141", "DevType0EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
-            _listDevType0EcgBrightnessControlType = new n141_DevType0EcgBrightnessControlTypeList("n141", "DevType0EcgBrightnessControl", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
+            _listDevType0EcgEnabledType = new n141_DevType0EcgEnabledTypeList("n141", "DevType0EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
+            _listDevType0EcgBrightnessControlType = new n141_DevType0EcgBrightnessControlTypeList("n141", "DevType0EcgBrightnessControl", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
 
             // The child lists are registered enabled first, then brightness control. Both
             // constructors must keep this same order.
@@ -561,8 +561,8 @@ namespace RALRONIA.ImportExportSchema
             // Only the list-driven constructor sets _value, matching the pattern of the leaf
             // elements.
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listDevType0EcgEnabledType = new n141_DevType0EcgEnabledTypeList("n141", "DevType0EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
-            _listDevType0EcgBrightnessControlType = new n141_DevType0EcgBrightnessControlTypeList("n141", "DevType0EcgBrightnessControl", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
+            _listDevType0EcgEnabledType = new n141_DevType0EcgEnabledTypeList("n141", "DevType0EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
+            _listDevType0EcgBrightnessControlType = new n141_DevType0EcgBrightnessControlTypeList("n141", "DevType0EcgBrightnessControl", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
 
             _alElementList = new List <ListBase> (2);
             _alElementList.Add(_listDevType0EcgEnabledType);
@@ -653,9 +653,9 @@ namespace RALRONIA.ImportExportSchema
         {
             // Time is created before date, and both come before the entry list. The registration
             // order at lines 555 to 557 follows the same sequence.
-            _listDevType0DownloadTimeType = new n141_DevType0DownloadTimeTypeList("n141", "DevType0DownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
-            _listDevType0DownloadDateType = new n141_DevType0DownloadDateTypeList("n141", "DevType0DownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
-            _listDevType0EcgType = new n141_DevType0EcgTypeList("n141", "DevType0Ecg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
+            _listDevType0DownloadTimeType = new n141_DevType0DownloadTimeTypeList("n141", "DevType0DownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
+            _listDevType0DownloadDateType = new n141_DevType0DownloadDateTypeList("n141", "DevType0DownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
+            _listDevType0EcgType = new n141_DevType0EcgTypeList("n141", "DevType0Ecg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
 
             // Capacity 3 matches the three child lists added below. Both constructors register
             // them in the same order.
@@ -669,9 +669,9 @@ namespace RALRONIA.ImportExportSchema
         {
             // Set only in the list-driven constructor, like the other element types.
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listDevType0DownloadTimeType = new n141_DevType0DownloadTimeTypeList("n141", "DevType0DownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
-            _listDevType0DownloadDateType = new n141_DevType0DownloadDateTypeList("n141", "DevType0DownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
-            _listDevType0EcgType = new n141_DevType0EcgTypeList("n141", "DevType0Ecg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);  
+            _listDevType0DownloadTimeType = new n141_DevType0DownloadTimeTypeList("n141", "DevType0DownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
+            _listDevType0DownloadDateType = new n141_DevType0DownloadDateTypeList("n141", "DevType0DownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
+            _listDevType0EcgType = new n141_DevType0EcgTypeList("n141", "DevType0Ecg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);  
 
             _alElementList = new List <ListBase> (3);
             _alElementList.Add(_listDevType0DownloadTimeType);

@@ -38,22 +38,22 @@ namespace RALRONIA.ImportExportSchema
 			// Each child list is built with minOccurs 1 and maxOccurs 1 for the list itself, while
 			// the element info inside the list allows 0 to 1 occurrences, so every setting may be
 			// absent from the file.
-			this._listDevType8EcgEnabledType = new n141_DevType8EcgEnabledTypeList("n141", "DevType8EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgMinColourTemperatureType = new n141_DevType8EcgMinColourTemperatureTypeList("n141", "DevType8EcgMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgMaxColourTemperatureType = new n141_DevType8EcgMaxColourTemperatureTypeList("n141", "DevType8EcgMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgTimeDimmType = new n141_DevType8EcgTimeDimmTypeList("n141", "DevType8EcgTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgTimeSetValueType = new n141_DevType8EcgTimeSetValueTypeList("n141", "DevType8EcgTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgStartupModeType = new n141_DevType8EcgStartupModeTypeList("n141", "DevType8EcgStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgStartupValueType = new n141_DevType8EcgStartupValueTypeList("n141", "DevType8EcgStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgStartupValueNightType = new n141_DevType8EcgStartupValueNightTypeList("n141", "DevType8EcgStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgEmergencyValueModeType = new n141_DevType8EcgEmergencyValueModeTypeList("n141", "DevType8EcgEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgEmergencyValueType = new n141_DevType8EcgEmergencyValueTypeList("n141", "DevType8EcgEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgBehaviourVoltageOffType = new n141_DevType8EcgBehaviourVoltageOffTypeList("n141", "DevType8EcgBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgValueVoltageOffType = new n141_DevType8EcgValueVoltageOffTypeList("n141", "DevType8EcgValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgBehaviourVoltageOnType = new n141_DevType8EcgBehaviourVoltageOnTypeList("n141", "DevType8EcgBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgValueVoltageOnType = new n141_DevType8EcgValueVoltageOnTypeList("n141", "DevType8EcgValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgBehaviourEmergencyOffType = new n141_DevType8EcgBehaviourEmergencyOffTypeList("n141", "DevType8EcgBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgValueEmergencyOffType = new n141_DevType8EcgValueEmergencyOffTypeList("n141", "DevType8EcgValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			this._listDevType8EcgEnabledType = new n141_DevType8EcgEnabledTypeList("n141", "DevType8EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgMinColourTemperatureType = new n141_DevType8EcgMinColourTemperatureTypeList("n141", "DevType8EcgMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgMaxColourTemperatureType = new n141_DevType8EcgMaxColourTemperatureTypeList("n141", "DevType8EcgMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgTimeDimmType = new n141_DevType8EcgTimeDimmTypeList("n141", "DevType8EcgTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgTimeSetValueType = new n141_DevType8EcgTimeSetValueTypeList("n141", "DevType8EcgTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgStartupModeType = new n141_DevType8EcgStartupModeTypeList("n141", "DevType8EcgStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgStartupValueType = new n141_DevType8EcgStartupValueTypeList("n141", "DevType8EcgStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgStartupValueNightType = new n141_DevType8EcgStartupValueNightTypeList("n141", "DevType8EcgStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgEmergencyValueModeType = new n141_DevType8EcgEmergencyValueModeTypeList("n141", "DevType8EcgEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgEmergencyValueType = new n141_DevType8EcgEmergencyValueTypeList("n141", "DevType8EcgEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgBehaviourVoltageOffType = new n141_DevType8EcgBehaviourVoltageOffTypeList("n141", "DevType8EcgBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgValueVoltageOffType = new n141_DevType8EcgValueVoltageOffTypeList("n141", "DevType8EcgValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgBehaviourVoltageOnType = new n141_DevType8EcgBehaviourVoltageOnTypeList("n141", "DevType8EcgBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgValueVoltageOnType = new n141_DevType8EcgValueVoltageOnTypeList("n141", "DevType8EcgValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgBehaviourEmergencyOffType = new n141_DevType8EcgBehaviourEmergencyOffTypeList("n141", "DevType8EcgBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgValueEmergencyOffType = new n141_DevType8EcgValueEmergencyOffTypeList("n141", "DevType8EcgValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			// The order of adding the sixteen child lists here sets the order the base class walks
 			// them, so it should match the schema's element sequence; any new child list must be
 			// created above and added here, or it is never read or written.
@@ -87,22 +87,22 @@ namespace RALRONIA.ImportExportSchema
 			// parameterless constructor leaves _value as the base class set it, so Value may not
 			// be usable there.
 			this._value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			this._listDevType8EcgEnabledType = new n141_DevType8EcgEnabledTypeList("n141", "DevType8EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgMinColourTemperatureType = new n141_DevType8EcgMinColourTemperatureTypeList("n141", "DevType8EcgMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgMaxColourTemperatureType = new n141_DevType8EcgMaxColourTemperatureTypeList("n141", "DevType8EcgMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgTimeDimmType = new n141_DevType8EcgTimeDimmTypeList("n141", "DevType8EcgTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgTimeSetValueType = new n141_DevType8EcgTimeSetValueTypeList("n141", "DevType8EcgTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgStartupModeType = new n141_DevType8EcgStartupModeTypeList("n141", "DevType8EcgStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgStartupValueType = new n141_DevType8EcgStartupValueTypeList("n141", "DevType8EcgStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgStartupValueNightType = new n141_DevType8EcgStartupValueNightTypeList("n141", "DevType8EcgStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgEmergencyValueModeType = new n141_DevType8EcgEmergencyValueModeTypeList("n141", "DevType8EcgEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgEmergencyValueType = new n141_DevType8EcgEmergencyValueTypeList("n141", "DevType8EcgEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgBehaviourVoltageOffType = new n141_DevType8EcgBehaviourVoltageOffTypeList("n141", "DevType8EcgBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgValueVoltageOffType = new n141_DevType8EcgValueVoltageOffTypeList("n141", "DevType8EcgValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgBehaviourVoltageOnType = new n141_DevType8EcgBehaviourVoltageOnTypeList("n141", "DevType8EcgBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgValueVoltageOnType = new n141_DevType8EcgValueVoltageOnTypeList("n141", "DevType8EcgValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgBehaviourEmergencyOffType = new n141_DevType8EcgBehaviourEmergencyOffTypeList("n141", "DevType8EcgBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			this._listDevType8EcgValueEmergencyOffType = new n141_DevType8EcgValueEmergencyOffTypeList("n141", "DevType8EcgValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			this._listDevType8EcgEnabledType = new n141_DevType8EcgEnabledTypeList("n141", "DevType8EcgEnabled", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgMinColourTemperatureType = new n141_DevType8EcgMinColourTemperatureTypeList("n141", "DevType8EcgMinColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgMaxColourTemperatureType = new n141_DevType8EcgMaxColourTemperatureTypeList("n141", "DevType8EcgMaxColourTemperature", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgTimeDimmType = new n141_DevType8EcgTimeDimmTypeList("n141", "DevType8EcgTimeDimm", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgTimeSetValueType = new n141_DevType8EcgTimeSetValueTypeList("n141", "DevType8EcgTimeSetValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgStartupModeType = new n141_DevType8EcgStartupModeTypeList("n141", "DevType8EcgStartupMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgStartupValueType = new n141_DevType8EcgStartupValueTypeList("n141", "DevType8EcgStartupValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgStartupValueNightType = new n141_DevType8EcgStartupValueNightTypeList("n141", "DevType8EcgStartupValueNight", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgEmergencyValueModeType = new n141_DevType8EcgEmergencyValueModeTypeList("n141", "DevType8EcgEmergencyValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgEmergencyValueType = new n141_DevType8EcgEmergencyValueTypeList("n141", "DevType8EcgEmergencyValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgBehaviourVoltageOffType = new n141_DevType8EcgBehaviourVoltageOffTypeList("n141", "DevType8EcgBehaviourVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgValueVoltageOffType = new n141_DevType8EcgValueVoltageOffTypeList("n141", "DevType8EcgValueVoltageOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgBehaviourVoltageOnType = new n141_DevType8EcgBehaviourVoltageOnTypeList("n141", "DevType8EcgBehaviourVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgValueVoltageOnType = new n141_DevType8EcgValueVoltageOnTypeList("n141", "DevType8EcgValueVoltageOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgBehaviourEmergencyOffType = new n141_DevType8EcgBehaviourEmergencyOffTypeList("n141", "DevType8EcgBehaviourEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			this._listDevType8EcgValueEmergencyOffType = new n141_DevType8EcgValueEmergencyOffTypeList("n141", "DevType8EcgValueEmergencyOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			// Same sixteen child lists in the same order as the parameterless constructor; a
 			// change to one constructor must be repeated in the other or the two ways of building
 			// this element will disagree.
@@ -375,12 +375,12 @@ namespace RALRONIA.ImportExportSchema
 			// Each namespace declaration is an xmlns attribute in the XML namespace namespace,
 			// pairing a prefix with its URI so the prefixes ralronia_ImExport, ns1, n141 and aui
 			// resolve in the written file.
-			this._attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			this._attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			this._attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			this._attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			this._attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			this._attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			this._attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			this._attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Value is typed as xs:unsignedShort, so it holds whole numbers from 0 to 65535.
-			this._attrValue = new XmlAttribUnsignedShort( parent, "Value", "", XmlElementUsage.optional, "xs:unsignedShort");
+			this._attrValue = new XmlAttribUnsignedShort( parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
 			// The capacity of 1 is only a starting size; the list grows to hold the five
 			// attributes added below.
 			this.ListOfAttributes = new List<XmlAttribBase>(1);

@@ -23,31 +23,31 @@ namespace RALRONIA.ImportExportSchema
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", 
 				"http://www.siemens.com/knx/ImExportSchema.xsd", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrXmlnsns1 = new XmlAttribNamespaceString(
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "ns1", 
 				"http://www.siemens.com/knx/SimpleTypes", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrXmlnsn141 = new XmlAttribNamespaceString(
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "n141", 
 				"http://www.siemens.com/knx/RALRONIA_Parameters", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrXmlnsaui = new XmlAttribNamespaceString(
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "aui", 
 				"http://www.siemens.com/knx/ApplicationUpgradeInfo", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrValue = new XmlAttribUnsignedShort(
 				parent, 
 				"Value", 
 				"", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:unsignedShort");
 			// The capacity of 1 is only an initial size; the list grows to hold all five entries.
 			// Value is added first, ahead of the namespace declarations, so it comes first
@@ -175,12 +175,12 @@ namespace RALRONIA.ImportExportSchema
 		public EffectsStepType()
 			: base("n141", "EffectsStep", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.EffectsStepType)
 		{
-			_listEffectsStepNrType = new n141_EffectsStepNrTypeList("n141", "EffectsStepNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepEffectIndexType = new n141_EffectsStepEffectIndexTypeList("n141", "EffectsStepEffectIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepEffectChannelIndexType = new n141_EffectsStepEffectChannelIndexTypeList("n141", "EffectsStepEffectChannelIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepValueType = new n141_EffectsStepValueTypeList("n141", "EffectsStepValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepDimmTimeType = new n141_EffectsStepDimmTimeTypeList("n141", "EffectsStepDimmTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepDelayTimeType = new n141_EffectsStepDelayTimeTypeList("n141", "EffectsStepDelayTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
+			_listEffectsStepNrType = new n141_EffectsStepNrTypeList("n141", "EffectsStepNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepEffectIndexType = new n141_EffectsStepEffectIndexTypeList("n141", "EffectsStepEffectIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepEffectChannelIndexType = new n141_EffectsStepEffectChannelIndexTypeList("n141", "EffectsStepEffectChannelIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepValueType = new n141_EffectsStepValueTypeList("n141", "EffectsStepValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepDimmTimeType = new n141_EffectsStepDimmTimeTypeList("n141", "EffectsStepDimmTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepDelayTimeType = new n141_EffectsStepDelayTimeTypeList("n141", "EffectsStepDelayTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			// The order of _alElementList sets the order of the child elements that this element
 			// handles; keep it in step with the constructor below, which repeats the same
 			// sequence.
@@ -198,12 +198,12 @@ namespace RALRONIA.ImportExportSchema
 			// Unlike the parameterless constructor, this one also builds a text value for the
 			// element from the element info's default and usage.
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listEffectsStepNrType = new n141_EffectsStepNrTypeList("n141", "EffectsStepNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepEffectIndexType = new n141_EffectsStepEffectIndexTypeList("n141", "EffectsStepEffectIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepEffectChannelIndexType = new n141_EffectsStepEffectChannelIndexTypeList("n141", "EffectsStepEffectChannelIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepValueType = new n141_EffectsStepValueTypeList("n141", "EffectsStepValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepDimmTimeType = new n141_EffectsStepDimmTimeTypeList("n141", "EffectsStepDimmTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepDelayTimeType = new n141_EffectsStepDelayTimeTypeList("n141", "EffectsStepDelayTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
+			_listEffectsStepNrType = new n141_EffectsStepNrTypeList("n141", "EffectsStepNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepEffectIndexType = new n141_EffectsStepEffectIndexTypeList("n141", "EffectsStepEffectIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepEffectChannelIndexType = new n141_EffectsStepEffectChannelIndexTypeList("n141", "EffectsStepEffectChannelIndex", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepValueType = new n141_EffectsStepValueTypeList("n141", "EffectsStepValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepDimmTimeType = new n141_EffectsStepDimmTimeTypeList("n141", "EffectsStepDimmTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepDelayTimeType = new n141_EffectsStepDelayTimeTypeList("n141", "EffectsStepDelayTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new List<ListBase>(6);
 			_alElementList.Add(_listEffectsStepNrType);
 			_alElementList.Add(_listEffectsStepEffectIndexType);
@@ -321,31 +321,31 @@ namespace RALRONIA.ImportExportSchema
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", 
 				"http://www.siemens.com/knx/ImExportSchema.xsd", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrXmlnsns1 = new XmlAttribNamespaceString(
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "ns1", 
 				"http://www.siemens.com/knx/SimpleTypes", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrXmlnsn141 = new XmlAttribNamespaceString(
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "n141", 
 				"http://www.siemens.com/knx/RALRONIA_Parameters", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrXmlnsaui = new XmlAttribNamespaceString(
 				parent, 
 				"xmlns", "http://www.w3.org/2000/xmlns/", "aui", 
 				"http://www.siemens.com/knx/ApplicationUpgradeInfo", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:string");
 			_attrValue = new XmlAttribUnsignedShort(
 				parent, 
 				"Value", 
 				"", 
-				XmlElementUsage.OPTIONAL, 
+				XmlElementUsage.xuOptional, 
 				"xs:unsignedShort");
 			// Same attribute set and order as EffectsStepNrTypeAttributeList: the Value attribute
 			// first, followed by the four namespace declarations, all of them optional.
@@ -459,11 +459,11 @@ namespace RALRONIA.ImportExportSchema
 		public EffectsType()
 			: base("n141", "Effects", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.EffectsType)
 		{
-			_listEffectsDownloadTimeType = new n141_EffectsDownloadTimeTypeList("n141", "EffectsDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsDownloadDateType = new n141_EffectsDownloadDateTypeList("n141", "EffectsDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsEffectType = new n141_EffectsEffectTypeList("n141", "EffectsEffect", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsChannelType = new n141_EffectsChannelTypeList("n141", "EffectsChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepType = new n141_EffectsStepTypeList("n141", "EffectsStep", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
+			_listEffectsDownloadTimeType = new n141_EffectsDownloadTimeTypeList("n141", "EffectsDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsDownloadDateType = new n141_EffectsDownloadDateTypeList("n141", "EffectsDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsEffectType = new n141_EffectsEffectTypeList("n141", "EffectsEffect", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsChannelType = new n141_EffectsChannelTypeList("n141", "EffectsChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepType = new n141_EffectsStepTypeList("n141", "EffectsStep", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			// The five children are registered in this order: download time, download date,
 			// effect, channel, then steps. The second constructor must keep the same order.
 			_alElementList = new List<ListBase>(5);
@@ -479,11 +479,11 @@ namespace RALRONIA.ImportExportSchema
 			// Only the constructor used for list-created instances sets _value, as with the other
 			// element types in this file.
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listEffectsDownloadTimeType = new n141_EffectsDownloadTimeTypeList("n141", "EffectsDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsDownloadDateType = new n141_EffectsDownloadDateTypeList("n141", "EffectsDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsEffectType = new n141_EffectsEffectTypeList("n141", "EffectsEffect", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsChannelType = new n141_EffectsChannelTypeList("n141", "EffectsChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
-			_listEffectsStepType = new n141_EffectsStepTypeList("n141", "EffectsStep", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.OPTIONAL, this, 1, 1);
+			_listEffectsDownloadTimeType = new n141_EffectsDownloadTimeTypeList("n141", "EffectsDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsDownloadDateType = new n141_EffectsDownloadDateTypeList("n141", "EffectsDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsEffectType = new n141_EffectsEffectTypeList("n141", "EffectsEffect", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsChannelType = new n141_EffectsChannelTypeList("n141", "EffectsChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listEffectsStepType = new n141_EffectsStepTypeList("n141", "EffectsStep", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new List<ListBase>(5);
 			_alElementList.Add(_listEffectsDownloadTimeType);
 			_alElementList.Add(_listEffectsDownloadDateType);
@@ -580,7 +580,7 @@ namespace RALRONIA.ImportExportSchema
 			XmlLib.XmlElementUsage tUsage,
 			string sSchemaTypeString
 			)
-			: base(parent, sName, sDefaultValue, XmlType.xString, tUsage, sSchemaTypeString)
+			: base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// With an empty default both fields keep the enum's zero value, EMERG_TYPE_NO, so an
 			// attribute declared without a default still writes EMERG_TYPE_NO as its default text.
@@ -655,7 +655,7 @@ namespace RALRONIA.ImportExportSchema
 			XmlLib.XmlElementUsage tUsage,
 			string sSchemaTypeString
 			)
-			: base(parent, sName, sDefaultValue, XmlType.xString, tUsage, sSchemaTypeString)
+			: base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// An empty default leaves both fields at EMERG_VAL_MODE_VALUE, the first enum member.
 			if (sDefaultValue != "")

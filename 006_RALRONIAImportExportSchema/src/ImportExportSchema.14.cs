@@ -60,7 +60,7 @@ namespace RALRONIA.ImportExportSchema
    }
 
    /// <summary>
-   /// Attributes of FoundSensorsSensorActive: a required xs:boolean Value, plus four required xmlns
+   /// Attributes of FoundSensorsSensorActive: a required xs:boolean Value, plus four optional xmlns
    /// declarations that bind the prefixes ralronia_ImExport, ns1, n141 and aui.
    /// </summary>
    public class FoundSensorsSensorActiveTypeAttributeList : XmlLib.AttributeList
@@ -75,13 +75,13 @@ namespace RALRONIA.ImportExportSchema
          // Each namespace declaration lives in the xmlns namespace and pairs a prefix with a URI.
          // The n141 URI here must match the namespace that the element's default constructor
          // passes to its base.
-         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Required, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
          // Value has an empty namespace, so it is written unprefixed. As xs:boolean it takes true,
          // false, 1 or 0.
-         _attrValue = new XmlLib.XmlAttribBoolean(parent, "Value", "",  XmlLib.XmlElementUsage.Required, "xs:boolean");
+         _attrValue = new XmlLib.XmlAttribBoolean(parent, "Value", "",  XmlLib.XmlElementUsage.xuRequired, "xs:boolean");
 
          // The list is built afresh here. Value is added first, followed by the four declarations
          // in a fixed order, and this is the order in which the base list holds them.
@@ -133,7 +133,7 @@ namespace RALRONIA.ImportExportSchema
    public class  FoundSensorsSensorActiveType : CustomElementBase
    {
       // default ctor
-      public FoundSensorsSensorActiveType() : base("n141", "FoundSensorsSensorActive", "http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorActiveType)
+      public FoundSensorsSensorActiveType() : base("n141", "FoundSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorActiveType)
       {
          // The default constructor sets only the attribute list. Unlike the list-info constructor,
          // it assigns nothing to _value here.
@@ -220,7 +220,7 @@ namespace RALRONIA.ImportExportSchema
 
    /// <summary>
    /// Attributes of FoundSensorsSensorCompatibilityByte: a required unsigned-byte Value plus the
-   /// same four required xmlns declarations.
+   /// same four optional xmlns declarations.
    /// </summary>
    public class FoundSensorsSensorCompatibilityByteTypeAttributeList : XmlLib.AttributeList
    {
@@ -231,13 +231,13 @@ namespace RALRONIA.ImportExportSchema
       private XmlLib.XmlAttribUnsignedByte               _attrValue;
       public FoundSensorsSensorCompatibilityByteTypeAttributeList(XmlLib.ElementBase  parent) : base(parent)
       {
-         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Required, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
          // As xs:unsignedByte, Value ranges from 0 to 255. For example, 255 is accepted while 256
          // and -1 lie outside the type.
-         _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "",  XmlLib.XmlElementUsage.Required, "xs:unsignedByte");
+         _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "",  XmlLib.XmlElementUsage.xuRequired, "xs:unsignedByte");
 
          // Value comes first, then the four declarations, the same order as in the other attribute
          // lists.
@@ -288,7 +288,7 @@ namespace RALRONIA.ImportExportSchema
    public class  FoundSensorsSensorCompatibilityByteType : CustomElementBase
    {
       // default ctor
-      public FoundSensorsSensorCompatibilityByteType() : base("n141", "FoundSensorsSensorCompatibilityByte", "http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorCompatibilityByteType)
+      public FoundSensorsSensorCompatibilityByteType() : base("n141", "FoundSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorCompatibilityByteType)
       {
          // Only the attribute list is set here. _value is assigned only by the list-info
          // constructor.
@@ -369,7 +369,7 @@ namespace RALRONIA.ImportExportSchema
    }
 
    /// <summary>
-   /// Attributes of FoundSensorsSensorFwVersion: a required hex-binary Value plus the four required
+   /// Attributes of FoundSensorsSensorFwVersion: a required hex-binary Value plus the four optional
    /// xmlns declarations.
    /// </summary>
    public class FoundSensorsSensorFwVersionTypeAttributeList : XmlLib.AttributeList
@@ -381,13 +381,13 @@ namespace RALRONIA.ImportExportSchema
       private XmlLib.XmlAttribHexBinary               _attrValue;
       public FoundSensorsSensorFwVersionTypeAttributeList(XmlLib.ElementBase  parent) : base(parent)
       {
-         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Required, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
          // xs:hexBinary writes two hex digits per byte, so a 2-byte value takes 4 characters and
          // an odd digit count is not valid hexBinary.
-         _attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "",  XmlLib.XmlElementUsage.Required, "xs:hexBinary");
+         _attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "",  XmlLib.XmlElementUsage.xuRequired, "xs:hexBinary");
 
          // Value is added first, then the four declarations.
          ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>();
@@ -436,7 +436,7 @@ namespace RALRONIA.ImportExportSchema
    public class  FoundSensorsSensorFwVersionType : CustomElementBase
    {
       // default ctor
-      public FoundSensorsSensorFwVersionType() : base("n141", "FoundSensorsSensorFwVersion", "http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorFwVersionType)
+      public FoundSensorsSensorFwVersionType() : base("n141", "FoundSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorFwVersionType)
       {
          // Only the attribute list is set here. _value is assigned only by the list-info
          // constructor.
@@ -517,7 +517,7 @@ namespace RALRONIA.ImportExportSchema
    }
 
    /// <summary>
-   /// Attributes of FoundSensorsSensorGtin: a required hex-binary Value plus the four required
+   /// Attributes of FoundSensorsSensorGtin: a required hex-binary Value plus the four optional
    /// xmlns declarations.
    /// </summary>
    public class FoundSensorsSensorGtinTypeAttributeList : XmlLib.AttributeList
@@ -529,13 +529,13 @@ namespace RALRONIA.ImportExportSchema
       private XmlLib.XmlAttribHexBinary               _attrValue;
       public FoundSensorsSensorGtinTypeAttributeList(XmlLib.ElementBase  parent) : base(parent)
       {
-         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Required, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
          // Value is hex-binary, not a decimal string. Each byte is written as two hex digits, so
          // for example 7 bytes take 14 characters.
-         _attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "",  XmlLib.XmlElementUsage.Required, "xs:hexBinary");
+         _attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "",  XmlLib.XmlElementUsage.xuRequired, "xs:hexBinary");
 
          // Value is added first, then the four declarations.
          ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>();
@@ -584,7 +584,7 @@ namespace RALRONIA.ImportExportSchema
    public class  FoundSensorsSensorGtinType : CustomElementBase
    {
       // default ctor
-      public FoundSensorsSensorGtinType() : base("n141", "FoundSensorsSensorGtin", "http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorGtinType)
+      public FoundSensorsSensorGtinType() : base("n141", "FoundSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorGtinType)
       {
          // Only the attribute list is set here. _value is assigned only by the list-info
          // constructor.
@@ -666,7 +666,7 @@ namespace RALRONIA.ImportExportSchema
 
    /// <summary>
    /// Attributes of FoundSensorsSensorIdxInputDev: a required unsigned-byte Value plus the four
-   /// required xmlns declarations.
+   /// optional xmlns declarations.
    /// </summary>
    public class FoundSensorsSensorIdxInputDevTypeAttributeList : XmlLib.AttributeList
    {
@@ -677,12 +677,12 @@ namespace RALRONIA.ImportExportSchema
       private XmlLib.XmlAttribUnsignedByte               _attrValue;
       public FoundSensorsSensorIdxInputDevTypeAttributeList(XmlLib.ElementBase  parent) : base(parent)
       {
-         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Required, "xs:string");
-         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Required, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
          // As xs:unsignedByte, the index ranges from 0 to 255.
-         _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "",  XmlLib.XmlElementUsage.Required, "xs:unsignedByte");
+         _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "",  XmlLib.XmlElementUsage.xuRequired, "xs:unsignedByte");
 
          // Value is added first, then the four declarations.
          ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>();
@@ -731,7 +731,7 @@ namespace RALRONIA.ImportExportSchema
    public class  FoundSensorsSensorIdxInputDevType : CustomElementBase
    {
       // default ctor
-      public FoundSensorsSensorIdxInputDevType() : base("n141", "FoundSensorsSensorIdxInputDev", "http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorIdxInputDevType)
+      public FoundSensorsSensorIdxInputDevType() : base("n141", "FoundSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.FoundSensorsSensorIdxInputDevType)
       {
          // Only the attribute list is set here. _value is assigned only by the list-info
          // constructor.

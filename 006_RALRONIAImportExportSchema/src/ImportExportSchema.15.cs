@@ -78,13 +78,13 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Declares the prefixes ralronia_ImExport, ns1, n141 and aui on the parent element so
 			// the written file binds each one to its schema namespace.
-			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 			// The random address is held as an xs:hexBinary attribute named Value, which has no
 			// namespace.
-			_attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:hexBinary");
+			_attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:hexBinary");
 			// The capacity of 1 is only the initial size; the list grows to the five entries added
 			// below.
 			ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1); /*listcapacity*/
@@ -195,7 +195,7 @@ namespace RALRONIA.ImportExportSchema
 		{ 
 			get 
 			{
-				return _value;
+				return (XmlLib.XmlAttribString)_value;
 			} 
 		}
 		
@@ -288,13 +288,13 @@ namespace RALRONIA.ImportExportSchema
 		/*Attribute Constructor; generated from file FoundSensorsSensorSerialTypeAttributeList.tmpl, method xAttributeList for SchemaType: FoundSensorsSensorSerialType*/
 		public FoundSensorsSensorSerialTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 			// The serial number is held as an xs:hexBinary attribute named Value, which has no
 			// namespace.
-			_attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:hexBinary");
+			_attrValue = new XmlLib.XmlAttribHexBinary(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:hexBinary");
 			ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1); /*listcapacity*/
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -398,7 +398,7 @@ namespace RALRONIA.ImportExportSchema
 		{ 
 			get 
 			{
-				return _value;
+				return (XmlLib.XmlAttribString)_value;
 			} 
 		}
 		
@@ -490,13 +490,13 @@ namespace RALRONIA.ImportExportSchema
 		/*Attribute Constructor; generated from file FoundSensorsSensorShortAddressTypeAttributeList.tmpl, method xAttributeList for SchemaType: FoundSensorsSensorShortAddressType*/
 		public FoundSensorsSensorShortAddressTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
-			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 			// The short address is held as an xs:unsignedByte attribute, so only values 0 to 255
 			// fit the declared type.
-			_attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlLib.XmlElementUsage.NO_USAGE_INFO, "xs:unsignedByte");
+			_attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:unsignedByte");
 			ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1); /*listcapacity*/
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -601,7 +601,7 @@ namespace RALRONIA.ImportExportSchema
 		{ 
 			get 
 			{
-				return _value;
+				return (XmlLib.XmlAttribString)_value;
 			} 
 		}
 		
@@ -699,14 +699,14 @@ namespace RALRONIA.ImportExportSchema
 		{ 
 			// Each child list is created with minOccurs 1 and maxOccurs 1, so every sensor element
 			// carries exactly one of each of its eight values.
-			_listFoundSensorsSensorActiveType = new n141_FoundSensorsSensorActiveTypeList("n141", "FoundSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorShortAddressType = new n141_FoundSensorsSensorShortAddressTypeList("n141", "FoundSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorRndType = new n141_FoundSensorsSensorRndTypeList("n141", "FoundSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorGtinType = new n141_FoundSensorsSensorGtinTypeList("n141", "FoundSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorFwVersionType = new n141_FoundSensorsSensorFwVersionTypeList("n141", "FoundSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorSerialType = new n141_FoundSensorsSensorSerialTypeList("n141", "FoundSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorIdxInputDevType = new n141_FoundSensorsSensorIdxInputDevTypeList("n141", "FoundSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorCompatibilityByteType = new n141_FoundSensorsSensorCompatibilityByteTypeList("n141", "FoundSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
+			_listFoundSensorsSensorActiveType = new n141_FoundSensorsSensorActiveTypeList("n141", "FoundSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorShortAddressType = new n141_FoundSensorsSensorShortAddressTypeList("n141", "FoundSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorRndType = new n141_FoundSensorsSensorRndTypeList("n141", "FoundSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorGtinType = new n141_FoundSensorsSensorGtinTypeList("n141", "FoundSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorFwVersionType = new n141_FoundSensorsSensorFwVersionTypeList("n141", "FoundSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorSerialType = new n141_FoundSensorsSensorSerialTypeList("n141", "FoundSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorIdxInputDevType = new n141_FoundSensorsSensorIdxInputDevTypeList("n141", "FoundSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorCompatibilityByteType = new n141_FoundSensorsSensorCompatibilityByteTypeList("n141", "FoundSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
 			// Insertion order of the eight child lists mirrors the schema sequence: active flag,
 			// short address, random address, GTIN, firmware version, serial, input-device index,
 			// compatibility byte. Keep this order in step with the schema, because reordering or
@@ -728,14 +728,14 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Only this constructor assigns _value; the parameterless one leaves it unset.
 			_value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue,elementInfos.XmlElementUsage, "");
-			_listFoundSensorsSensorActiveType = new n141_FoundSensorsSensorActiveTypeList("n141", "FoundSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorShortAddressType = new n141_FoundSensorsSensorShortAddressTypeList("n141", "FoundSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorRndType = new n141_FoundSensorsSensorRndTypeList("n141", "FoundSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorGtinType = new n141_FoundSensorsSensorGtinTypeList("n141", "FoundSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorFwVersionType = new n141_FoundSensorsSensorFwVersionTypeList("n141", "FoundSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorSerialType = new n141_FoundSensorsSensorSerialTypeList("n141", "FoundSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorIdxInputDevType = new n141_FoundSensorsSensorIdxInputDevTypeList("n141", "FoundSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
-			_listFoundSensorsSensorCompatibilityByteType = new n141_FoundSensorsSensorCompatibilityByteTypeList("n141", "FoundSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.NO_USAGE_INFO,this, 1, 1);
+			_listFoundSensorsSensorActiveType = new n141_FoundSensorsSensorActiveTypeList("n141", "FoundSensorsSensorActive", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorShortAddressType = new n141_FoundSensorsSensorShortAddressTypeList("n141", "FoundSensorsSensorShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorRndType = new n141_FoundSensorsSensorRndTypeList("n141", "FoundSensorsSensorRnd", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorGtinType = new n141_FoundSensorsSensorGtinTypeList("n141", "FoundSensorsSensorGtin", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorFwVersionType = new n141_FoundSensorsSensorFwVersionTypeList("n141", "FoundSensorsSensorFwVersion", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorSerialType = new n141_FoundSensorsSensorSerialTypeList("n141", "FoundSensorsSensorSerial", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorIdxInputDevType = new n141_FoundSensorsSensorIdxInputDevTypeList("n141", "FoundSensorsSensorIdxInputDev", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
+			_listFoundSensorsSensorCompatibilityByteType = new n141_FoundSensorsSensorCompatibilityByteTypeList("n141", "FoundSensorsSensorCompatibilityByte", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional,this, 1, 1);
 			// Must list the same eight child lists in the same order as the parameterless
 			// constructor, so a sensor built from list element infos matches one built directly.
 			_alElementList = new System.Collections.Generic.List<XmlLib.ListBase>(8); /*listcapacity*/
@@ -853,7 +853,7 @@ namespace RALRONIA.ImportExportSchema
 		{ 
 			get 
 			{
-				return _value;
+				return (XmlLib.XmlAttribString)_value;
 			} 
 		}
 	

@@ -20,13 +20,13 @@ namespace RALRONIA.ImportExportSchema
       {
         // Each declaration binds a prefix under the reserved xmlns namespace, so every element of
         // this type can carry its own prefix bindings. All four are optional.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // Unlike the sibling settings, which use an unsigned byte, this Value is typed by the
         // enumeration for the emergency value mode. It is optional and has no namespace.
-        _attrValue = new XmlAttribn141_EmergencyValueModeEnum  (parent, "Value", "", XmlElementUsage.Optional, "n141:EmergencyValueMode");
+        _attrValue = new XmlAttribn141_EmergencyValueModeEnum  (parent, "Value", "", XmlElementUsage.xuOptional, "n141:EmergencyValueMode");
         ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
         // Value goes in first, ahead of the four namespace declarations. Each setter below swaps
         // only the field, not this list entry, so a replaced attribute is not seen through
@@ -161,12 +161,12 @@ namespace RALRONIA.ImportExportSchema
         
       public GenericEcgEcgEmergencyValueTypeAttributeList (XmlLib.ElementBase parent):base(parent)
       {
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // Value is an optional unsigned byte, which limits it to 0 through 255.
-        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
         ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
         // Value goes in first, ahead of the namespace declarations. The setters replace only the
         // field, not the entry held here.
@@ -294,12 +294,12 @@ namespace RALRONIA.ImportExportSchema
         
       public GenericEcgEcgGroupAddressTypeAttributeList (XmlLib.ElementBase parent):base(parent)
       {
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // Value is an optional unsigned byte, which limits it to 0 through 255.
-        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
         ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
         // Value goes in first, ahead of the namespace declarations. The setters replace only the
         // field, not the entry held here.
@@ -427,12 +427,12 @@ namespace RALRONIA.ImportExportSchema
         
       public GenericEcgEcgIgnitionTimeTypeAttributeList (XmlLib.ElementBase parent):base(parent)
       {
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // Value is an optional unsigned byte, which limits it to 0 through 255.
-        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
         ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
         // Value goes in first, ahead of the namespace declarations. The setters replace only the
         // field, not the entry held here.
@@ -560,12 +560,12 @@ namespace RALRONIA.ImportExportSchema
         
       public GenericEcgEcgMaxValueTypeAttributeList (XmlLib.ElementBase parent):base(parent)
       {
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString  (parent, "xmlns", @"http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // Value is an optional unsigned byte, which limits it to 0 through 255.
-        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+        _attrValue = new XmlAttribUnsignedByte  (parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
         ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
         // Value goes in first, ahead of the namespace declarations. The setters replace only the
         // field, not the entry held here.

@@ -15,13 +15,13 @@ namespace RALRONIA.ImportExportSchema {
         /// belongs to a single element.
         /// </summary>
         public GenericEcgEcgTimeSetValueTypeAttributeList(XmlLib.ElementBase parent):base(parent) {
-            this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, "xs:string");
-            this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, "xs:string");
-            this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, "xs:string");
-            this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, "xs:string");
+            this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // Value is an xs:unsignedShort, so it only holds 0 to 65535; a larger or negative
             // number does not fit this attribute type.
-            this._attrValue = new XmlLib.XmlAttribUnsignedShort(parent, "Value", "", XmlLib.XmlElementUsage.Optional, "xs:unsignedShort");
+            this._attrValue = new XmlLib.XmlAttribUnsignedShort(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:unsignedShort");
             this.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>();
             // Value is registered ahead of the four xmlns declarations, so this list order is the
             // order the attributes are kept in; keep it matched with the time-switch attribute
@@ -165,11 +165,11 @@ namespace RALRONIA.ImportExportSchema {
         private XmlLib.XmlAttribNamespaceString _attrXmlnsaui;
         private XmlLib.XmlAttribUnsignedShort _attrValue;
         public GenericEcgEcgTimeSwitchTypeAttributeList(XmlLib.ElementBase parent):base(parent) {
-            this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, "xs:string");
-            this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, "xs:string");
-            this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, "xs:string");
-            this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, "xs:string");
-            this._attrValue = new XmlLib.XmlAttribUnsignedShort(parent, "Value", "", XmlLib.XmlElementUsage.Optional, "xs:unsignedShort");
+            this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrValue = new XmlLib.XmlAttribUnsignedShort(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:unsignedShort");
             this.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>();
             this.ListOfAttributes.Add(_attrValue);
             this.ListOfAttributes.Add(_attrXmlnsralronia_ImExport);

@@ -22,12 +22,12 @@ namespace RALRONIA.ImportExportSchema
         {
             // Each namespace declaration is bound to the xmlns namespace URI. Its prefix comes
             // from the fourth argument and its target URI from the fifth. All four are optional.
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
             // Value has no namespace. It is typed xs:unsignedShort, which allows 0 through 65535.
-            _attrValue = new XmlLib.XmlAttribUnsignedShort(parent, @"Value", @"", XmlLib.XmlElementUsage.XsdOptional, @"xs:unsignedShort");
+            _attrValue = new XmlLib.XmlAttribUnsignedShort(parent, @"Value", @"", XmlLib.XmlElementUsage.xuOptional, @"xs:unsignedShort");
 
             // The initial capacity of 1 is only a starting size. The List grows as the five
             // attributes are added.
@@ -179,12 +179,12 @@ namespace RALRONIA.ImportExportSchema
         public GroupGroupOnTime2TypeAttributeList(XmlLib.ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
             // Typed xs:unsignedShort, so the range is 0 through 65535.
-            _attrValue = new XmlLib.XmlAttribUnsignedShort(parent, @"Value", @"", XmlLib.XmlElementUsage.XsdOptional, @"xs:unsignedShort");
+            _attrValue = new XmlLib.XmlAttribUnsignedShort(parent, @"Value", @"", XmlLib.XmlElementUsage.xuOptional, @"xs:unsignedShort");
 
             this.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             // Value is kept at index 0, ahead of the namespace declarations.
@@ -313,13 +313,13 @@ namespace RALRONIA.ImportExportSchema
         public GroupGroupStartupModeTypeAttributeList(XmlLib.ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
             // Value is typed n141:StartupMode through XmlAttribn141_StartupModeEnum. Its allowed
             // values come from that enum type, not from a numeric range.
-            _attrValue = new XmlAttribn141_StartupModeEnum(parent, @"Value", @"", XmlLib.XmlElementUsage.XsdOptional, @"n141:StartupMode");
+            _attrValue = new XmlAttribn141_StartupModeEnum(parent, @"Value", @"", XmlLib.XmlElementUsage.xuOptional, @"n141:StartupMode");
 
             this.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             // Value comes first in the list, before the xmlns declarations.
@@ -444,12 +444,12 @@ namespace RALRONIA.ImportExportSchema
         public GroupGroupStartupValueNightTypeAttributeList(XmlLib.ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
             // Typed xs:unsignedByte, so the range is 0 through 255.
-            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, @"Value", @"", XmlLib.XmlElementUsage.XsdOptional, @"xs:unsignedByte");
+            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, @"Value", @"", XmlLib.XmlElementUsage.xuOptional, @"xs:unsignedByte");
 
             this.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             // Value is placed at index 0, before the namespace declarations.
@@ -575,12 +575,12 @@ namespace RALRONIA.ImportExportSchema
         public GroupGroupStartupValueTypeAttributeList(XmlLib.ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.XsdOptional, @"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, @"xmlns", @"http://www.w3.org/2000/xmlns/", @"aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
             // Typed xs:unsignedByte, so the range is 0 through 255.
-            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, @"Value", @"", XmlLib.XmlElementUsage.XsdOptional, @"xs:unsignedByte");
+            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, @"Value", @"", XmlLib.XmlElementUsage.xuOptional, @"xs:unsignedByte");
 
             this.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             // Value stays at index 0, ahead of the namespace declarations.

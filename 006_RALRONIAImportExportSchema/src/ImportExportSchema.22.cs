@@ -22,13 +22,13 @@ namespace RALRONIA.ImportExportSchema
         public MinergyRegionNameTypeAttributeList(XmlLib.ElementBase parent): base(parent)
         {
               
-              this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              // Value has an empty default and usage xmlMof, the same usage every declaration here
+              this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              // Value has an empty default and usage xuOptional, the same usage every declaration here
               // gets.
-              this._attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.xmlMof, "xs:string");
+              this._attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
     
               // Value is added before the namespace declarations, so it comes first in
               // ListOfAttributes. Keep that order when adding attributes here or in the sibling
@@ -178,13 +178,13 @@ namespace RALRONIA.ImportExportSchema
         public MinergyRegionNrTypeAttributeList(XmlLib.ElementBase parent): base(parent)
         {
               
-              this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xmlMof, "xs:string");
+              this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
               // The empty default still has to be a valid unsignedByte once a real value is
               // written.
-              this._attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlLib.XmlElementUsage.xmlMof, "xs:unsignedByte");
+              this._attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:unsignedByte");
     
               this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
               // Value comes first here too, matching the other Minergy attribute lists.
@@ -320,10 +320,10 @@ namespace RALRONIA.ImportExportSchema
         {
              // Both constructors build the child lists with identical arguments. Change them
              // together, or user-built and parsed objects will differ.
-             this._listMinergyRegionNrType = new n141_MinergyRegionNrTypeList("n141", "MinergyRegionNr", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionNameType = new n141_MinergyRegionNameTypeList("n141", "MinergyRegionName", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionDelayType = new n141_MinergyRegionDelayTypeList("n141", "MinergyRegionDelay", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionDelayAfterOnType = new n141_MinergyRegionDelayAfterOnTypeList("n141", "MinergyRegionDelayAfterOn", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
+             this._listMinergyRegionNrType = new n141_MinergyRegionNrTypeList("n141", "MinergyRegionNr", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionNameType = new n141_MinergyRegionNameTypeList("n141", "MinergyRegionName", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionDelayType = new n141_MinergyRegionDelayTypeList("n141", "MinergyRegionDelay", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionDelayAfterOnType = new n141_MinergyRegionDelayAfterOnTypeList("n141", "MinergyRegionDelayAfterOn", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
     
     
              // Children are stored in the order number, name, delay, delay after on. Both
@@ -340,10 +340,10 @@ namespace RALRONIA.ImportExportSchema
             // The parser constructor sets _value before the child lists; the user constructor
             // never assigns it.
             this._value = new XmlLib.XmlAttribString(this,"value",elementInfos.DefaultValue, elementInfos.XmlElementUsage , "");
-             this._listMinergyRegionNrType = new n141_MinergyRegionNrTypeList("n141", "MinergyRegionNr", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionNameType = new n141_MinergyRegionNameTypeList("n141", "MinergyRegionName", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionDelayType = new n141_MinergyRegionDelayTypeList("n141", "MinergyRegionDelay", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionDelayAfterOnType = new n141_MinergyRegionDelayAfterOnTypeList("n141", "MinergyRegionDelayAfterOn", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
+             this._listMinergyRegionNrType = new n141_MinergyRegionNrTypeList("n141", "MinergyRegionNr", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionNameType = new n141_MinergyRegionNameTypeList("n141", "MinergyRegionName", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionDelayType = new n141_MinergyRegionDelayTypeList("n141", "MinergyRegionDelay", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionDelayAfterOnType = new n141_MinergyRegionDelayAfterOnTypeList("n141", "MinergyRegionDelayAfterOn", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
     
     
              this._alElementList = new List<XmlLib.ListBase>(4);
@@ -466,11 +466,11 @@ namespace RALRONIA.ImportExportSchema
         public MinergyType(): base("n141","Minergy", "http://www.siemens.com/knx/RALRONIA_Parameters",ClassNameEnumeration.MinergyType)
         {
              // The five lists mirror the parser constructor below, argument for argument.
-             this._listMinergyDownloadTimeType = new n141_MinergyDownloadTimeTypeList("n141", "MinergyDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyDownloadDateType = new n141_MinergyDownloadDateTypeList("n141", "MinergyDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionType = new n141_MinergyRegionTypeList("n141", "MinergyRegion", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyEcgType = new n141_MinergyEcgTypeList("n141", "MinergyEcg", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyGroupType = new n141_MinergyGroupTypeList("n141", "MinergyGroup", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
+             this._listMinergyDownloadTimeType = new n141_MinergyDownloadTimeTypeList("n141", "MinergyDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyDownloadDateType = new n141_MinergyDownloadDateTypeList("n141", "MinergyDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionType = new n141_MinergyRegionTypeList("n141", "MinergyRegion", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyEcgType = new n141_MinergyEcgTypeList("n141", "MinergyEcg", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyGroupType = new n141_MinergyGroupTypeList("n141", "MinergyGroup", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
     
     
              // Child order is time, date, region, ballast, group. Keep both constructors in step.
@@ -486,11 +486,11 @@ namespace RALRONIA.ImportExportSchema
         {
             // Only the parser constructor assigns _value, from the parsed element info.
             this._value = new XmlLib.XmlAttribString(this,"value",elementInfos.DefaultValue, elementInfos.XmlElementUsage , "");
-             this._listMinergyDownloadTimeType = new n141_MinergyDownloadTimeTypeList("n141", "MinergyDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyDownloadDateType = new n141_MinergyDownloadDateTypeList("n141", "MinergyDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyRegionType = new n141_MinergyRegionTypeList("n141", "MinergyRegion", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyEcgType = new n141_MinergyEcgTypeList("n141", "MinergyEcg", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
-             this._listMinergyGroupType = new n141_MinergyGroupTypeList("n141", "MinergyGroup", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
+             this._listMinergyDownloadTimeType = new n141_MinergyDownloadTimeTypeList("n141", "MinergyDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyDownloadDateType = new n141_MinergyDownloadDateTypeList("n141", "MinergyDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyRegionType = new n141_MinergyRegionTypeList("n141", "MinergyRegion", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyEcgType = new n141_MinergyEcgTypeList("n141", "MinergyEcg", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
+             this._listMinergyGroupType = new n141_MinergyGroupTypeList("n141", "MinergyGroup", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
     
     
              this._alElementList = new List<XmlLib.ListBase>(5);
@@ -626,18 +626,18 @@ namespace RALRONIA.ImportExportSchema
               // Default namespace declaration: empty prefix, with the ImExport schema URI passed
               // as the namespace and "xmlns" as the name. Its argument order differs from the
               // prefixed declarations below it.
-              this._attrxmlns = new XmlLib.XmlAttribNamespaceString(parent, "", "http://www.siemens.com/knx/ImExportSchema.xsd", "xmlns", "", XmlLib.XmlElementUsage.xmlMof, "xs:string");
+              this._attrxmlns = new XmlLib.XmlAttribNamespaceString(parent, "", "http://www.siemens.com/knx/ImExportSchema.xsd", "xmlns", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
               // The fields are declared in the order xsi, xsd, but xsd is built and added first.
               // Only the insertion order into ListOfAttributes matters.
-              this._attrxsd = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrxsi = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlLib.XmlElementUsage.xmlMof, "xs:string");
+              this._attrxsd = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsd", "http://www.w3.org/2001/XMLSchema", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrxsi = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlLib.XmlElementUsage.xuOptional, "xs:string");
               // schemaLocation is in the xsi namespace, so the xsi declaration must stay in the
               // list alongside it.
-              this._attrSchemaLocation = new XmlLib.XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "schemaLocation", "http://www.siemens.com/knx/RALRONIA_Parameters C:\\Daten\\_Projekte\\DALI\\ng\\src\\RALRONIA\\ETS\\Plugin\\Common\\Parameters.xsd", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xmlMof, "xs:string");
-              this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xmlMof, "xs:string");
+              this._attrSchemaLocation = new XmlLib.XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance", "schemaLocation", "http://www.siemens.com/knx/RALRONIA_Parameters C:\\Daten\\_Projekte\\DALI\\ng\\src\\RALRONIA\\ETS\\Plugin\\Common\\Parameters.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+              this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
     
               // Capacity 8 matches the eight attributes added below. The root has no Value
               // attribute.
@@ -716,7 +716,7 @@ namespace RALRONIA.ImportExportSchema
             // The user constructor creates attributes and the Blob list but leaves _value
             // unassigned.
             this._attributeList = new RALRONIAAttributeList(this);
-             this._listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
+             this._listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
     
     
              // A single child list, so _alElementList holds only the Blob list.
@@ -730,7 +730,7 @@ namespace RALRONIA.ImportExportSchema
             // Only the root value is typed as n141:RALRONIA_Type. The other elements pass an empty
             // type name.
             this._value = new XmlLib.XmlAttribString(this,"value",elementInfos.DefaultValue, elementInfos.XmlElementUsage , "n141:RALRONIA_Type");
-             this._listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xmlMof,this, 1,1);
+             this._listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters","",XmlLib.XmlElementUsage.xuOptional,this, 1,1);
     
     
              this._alElementList = new List<XmlLib.ListBase>(1);

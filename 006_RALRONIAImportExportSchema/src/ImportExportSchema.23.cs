@@ -62,7 +62,7 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// This Blob child lives in the import/export namespace, whereas the downloaded and
 			// RALRONIA elements put their Blob in the RALRONIA_Parameters namespace.
-			_listBlobType = new n141_BlobTypeList("ralronia_ImExport", "Blob", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Required, this, 1, 1);
+			_listBlobType = new n141_BlobTypeList("ralronia_ImExport", "Blob", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listBlobType);
 		}
@@ -71,7 +71,7 @@ namespace RALRONIA.ImportExportSchema
 				base(elementInfos, ClassNameEnumeration.RALRONIA_currentDownloadType)
 		{
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listBlobType = new n141_BlobTypeList("ralronia_ImExport", "Blob", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Required, this, 1, 1);
+			_listBlobType = new n141_BlobTypeList("ralronia_ImExport", "Blob", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listBlobType);
 		}
@@ -151,7 +151,7 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Unlike RALRONIA_currentDownloadType, this Blob child is bound to the n141 prefix and
 			// the RALRONIA_Parameters namespace, not to the import/export namespace.
-			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listBlobType);
 		}
@@ -162,7 +162,7 @@ namespace RALRONIA.ImportExportSchema
 			// The schema type string names the n141 type, so the n141 prefix has to be declared
 			// wherever this element is written.
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "n141:RALRONIA_Type");
-			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listBlobType);
 		}
@@ -238,7 +238,7 @@ namespace RALRONIA.ImportExportSchema
 		public RALRONIAType() : 
 				base("ralronia_ImExport", "RALRONIA", "http://www.siemens.com/knx/ImExportSchema.xsd", ClassNameEnumeration.RALRONIAType)
 		{
-			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listBlobType);
 		}
@@ -247,7 +247,7 @@ namespace RALRONIA.ImportExportSchema
 				base(elementInfos, ClassNameEnumeration.RALRONIAType)
 		{
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "n141:RALRONIA_Type");
-			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listBlobType = new n141_BlobTypeList("n141", "Blob", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listBlobType);
 		}
@@ -321,15 +321,14 @@ namespace RALRONIA.ImportExportSchema
 		public ObjectTable_downloadedTypeAttributeList(ElementBase parent) : 
 				base(parent)
 		{
-			// Each xmlns declaration is required, so the prefixes used by nested elements (n141,
-			// aui, ns1) are always declared on this element.
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string");
+			// Each xmlns declaration is optional, so a file that leaves one out still loads.
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The checksum is optional and unsigned 16-bit (0..65535). Its empty default means it
 			// is left unset unless the device supplies it.
-			_attrCrcFromDevice = new XmlAttribUnsignedShort(parent, "CrcFromDevice", "", XmlElementUsage.Optional, "xs:unsignedShort");
+			_attrCrcFromDevice = new XmlAttribUnsignedShort(parent, "CrcFromDevice", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
 			// The list starts with capacity 1 and grows to five entries. CrcFromDevice is added
 			// first, so it comes before the namespace declarations in the list.
 			base.ListOfAttributes = new List<XmlAttribBase>(1);
@@ -416,7 +415,7 @@ namespace RALRONIA.ImportExportSchema
 			_attributeList = new ObjectTable_downloadedTypeAttributeList(this);
 			// The child list is marked Optional, yet the list itself is built with minOccurs 1.
 			// The actual entry count is enforced by ObjectTableData1TypeList's own 1..max bounds.
-			_listObjectTableData1Type = new ralronia_ImExport_ObjectTableData1TypeList("ralronia_ImExport", "ObjectTableData", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Optional, this, 1, 1);
+			_listObjectTableData1Type = new ralronia_ImExport_ObjectTableData1TypeList("ralronia_ImExport", "ObjectTableData", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listObjectTableData1Type);
 		}
@@ -426,7 +425,7 @@ namespace RALRONIA.ImportExportSchema
 		{
 			_attributeList = new ObjectTable_downloadedTypeAttributeList(this);
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listObjectTableData1Type = new ralronia_ImExport_ObjectTableData1TypeList("ralronia_ImExport", "ObjectTableData", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Optional, this, 1, 1);
+			_listObjectTableData1Type = new ralronia_ImExport_ObjectTableData1TypeList("ralronia_ImExport", "ObjectTableData", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listObjectTableData1Type);
 		}
@@ -674,7 +673,7 @@ namespace RALRONIA.ImportExportSchema
 		}
 
 		public XmlAttribn141_OnOffPossibleDimmEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : 
-				base(parent, sName, sDefaultValue, XmlType.ENUM, tUsage, sSchemaTypeString)
+				base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// With an empty default both fields keep the first enum member, so DefaultValue
 			// reports ONOFF_POSS_DIMM_NO even though no default was given.
@@ -779,7 +778,7 @@ namespace RALRONIA.ImportExportSchema
 		}
 
 		public XmlAttribn141_OnOffPossibleSetValueEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : 
-				base(parent, sName, sDefaultValue, XmlType.ENUM, tUsage, sSchemaTypeString)
+				base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// With an empty default both fields keep the first enum member, so DefaultValue
 			// reports ONOFF_POSS_VAL_NO even though no default was given.
@@ -882,7 +881,7 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Exactly one aui Parameter child is required, in the ApplicationUpgradeInfo
 			// namespace.
-			_listParameterType = new aui_ParameterTypeList("aui", "Parameter", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Required, this, 1, 1);
+			_listParameterType = new aui_ParameterTypeList("aui", "Parameter", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listParameterType);
 		}
@@ -893,7 +892,7 @@ namespace RALRONIA.ImportExportSchema
 			// The schema type string uses the aui prefix, which resolves through the declarations
 			// on the enclosing object table element.
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "aui:ParametersType");
-			_listParameterType = new aui_ParameterTypeList("aui", "Parameter", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Required, this, 1, 1);
+			_listParameterType = new aui_ParameterTypeList("aui", "Parameter", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(_listParameterType);
 		}

@@ -57,7 +57,7 @@ namespace RALRONIA.ImportExportSchema
         {
             // The info allows 0 to int.MaxValue Parameter elements regardless of the minOccurs and
             // maxOccurs handed to the base constructor.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ParameterType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ParameterType), sDefaultValue, elementUsage, 0, int.MaxValue);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ParameterType, sPrefix, sElementName, sNamespaceURI, typeof(ParameterType), sDefaultValue, elementUsage, 0, int.MaxValue);
             AddElementInfo(_listElementInfo);
 
         }
@@ -118,79 +118,79 @@ namespace RALRONIA.ImportExportSchema
         : base(parent)
         {
                 // The four xmlns declarations are repeated in every attribute list of this file
-                // with identical prefixes and URIs, and each is marked Required.
+                // with identical prefixes and URIs, and each is optional.
                 _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ralronia_ImExport", 
                                                "http://www.siemens.com/knx/ImExportSchema.xsd", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsns1 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ns1", 
                                                "http://www.siemens.com/knx/SimpleTypes", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsn141 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "n141", 
                                                "http://www.siemens.com/knx/RALRONIA_Parameters", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsaui = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "aui", 
                                                "http://www.siemens.com/knx/ApplicationUpgradeInfo", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrIsActive = new XmlAttribBoolean(parent, 
                                                "IsActive", 
                                                "", 
-                                               XmlElementUsage.Optional,
+                                               XmlElementUsage.xuOptional,
                                                "xs:boolean"); // Schema Type
                 // Defaults to "true" with Default usage, so an omitted IsDefault reads as true.
                 _attrIsDefault = new XmlAttribBoolean(parent, 
                                                "IsDefault", 
                                                "true", 
-                                               XmlElementUsage.Default,
+                                               XmlElementUsage.xuOptionalWithDefaultValue,
                                                "xs:boolean"); // Schema Type
                 // Defaults to "false" with Default usage, so an omitted PatchAlways reads as
                 // false.
                 _attrPatchAlways = new XmlAttribBoolean(parent, 
                                                "PatchAlways", 
                                                "false", 
-                                               XmlElementUsage.Default,
+                                               XmlElementUsage.xuOptionalWithDefaultValue,
                                                "xs:boolean"); // Schema Type
                 _attrParameterRefId = new XmlAttribString(parent, 
                                                "ParameterRefId", 
                                                "", 
-                                               XmlElementUsage.Optional,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrValue = new XmlAttribString(parent, 
                                                "Value", 
                                                "", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuRequired,
                                                "xs:string"); // Schema Type
                 // DisplayOrder is a signed xs:int while SetOrder below is xs:unsignedInt, so only
                 // DisplayOrder accepts negative values.
                 _attrDisplayOrder = new XmlAttribInteger(parent, 
                                                "DisplayOrder", 
                                                "", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuRequired,
                                                "xs:int"); // Schema Type
                 _attrSetOrder = new XmlAttribUnsignedInt(parent, 
                                                "SetOrder", 
                                                "", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuRequired,
                                                "xs:unsignedInt"); // Schema Type
                 _attrParameterInstanceId = new XmlAttribString(parent, 
                                                "ParameterInstanceId", 
                                                "", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuRequired,
                                                "xs:string"); // Schema Type
 
             // The capacity of 8 is only an initial size; the list holds twelve entries and grows
@@ -330,7 +330,7 @@ namespace RALRONIA.ImportExportSchema
         /// </summary>
         public ParameterTypeAttributeList Attributes
         {
-            get { return _attributeList as RALRONIA.ImportExportSchema.ParameterTypeAttributeList; }
+            get { return _attributeList as ParameterTypeAttributeList; }
             set { _attributeList = value; }
         }
         #endregion Element
@@ -416,7 +416,7 @@ namespace RALRONIA.ImportExportSchema
         // constructors
 
         public XmlAttribn141_PresenceActionEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-        : base(parent, sName, sDefaultValue, XmlType.XmlString, tUsage, sSchemaTypeString)
+        : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 	    {
 	        // With an empty default both fields keep the enum's zero value, PA_NO_ACTION, so
 	        // ConvertDefaultValueToString then yields "PA_NO_ACTION" rather than an empty string.
@@ -481,7 +481,7 @@ namespace RALRONIA.ImportExportSchema
         {
             // The element info caps this list at 0 to 2 entries, independent of the minOccurs and
             // maxOccurs passed to the base.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelActionDetectedAType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelActionDetectedAType), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelActionDetectedAType, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelActionDetectedAType), sDefaultValue, elementUsage, 0, 2);
             AddElementInfo(_listElementInfo);
 
         }
@@ -535,35 +535,35 @@ namespace RALRONIA.ImportExportSchema
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ralronia_ImExport", 
                                                "http://www.siemens.com/knx/ImExportSchema.xsd", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsns1 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ns1", 
                                                "http://www.siemens.com/knx/SimpleTypes", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsn141 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "n141", 
                                                "http://www.siemens.com/knx/RALRONIA_Parameters", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsaui = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "aui", 
                                                "http://www.siemens.com/knx/ApplicationUpgradeInfo", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 // Value is parsed through the enum wrapper, so any text outside the eight action
                 // names reads back as PA_NO_ACTION.
                 _attrValue = new XmlAttribn141_PresenceActionEnum(parent, 
                                                "Value", 
                                                "", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuRequired,
                                                "n141:PresenceAction"); // Schema Type
             // The capacity of 1 is only an initial size; the list grows to hold all five entries,
             // with Value first and the namespace declarations after it.
@@ -649,7 +649,7 @@ namespace RALRONIA.ImportExportSchema
 
         public PresenceChannelActionDetectedATypeAttributeList Attributes
         {
-            get { return _attributeList as RALRONIA.ImportExportSchema.PresenceChannelActionDetectedATypeAttributeList; }
+            get { return _attributeList as PresenceChannelActionDetectedATypeAttributeList; }
             set { _attributeList = value; }
         }
         #endregion Element
@@ -665,7 +665,7 @@ namespace RALRONIA.ImportExportSchema
         {
             // The element info caps this list at 0 to 2 entries, independent of the minOccurs and
             // maxOccurs passed to the base.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelActionNotDetectedCType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelActionNotDetectedCType), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelActionNotDetectedCType, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelActionNotDetectedCType), sDefaultValue, elementUsage, 0, 2);
             AddElementInfo(_listElementInfo);
 
         }
@@ -719,35 +719,35 @@ namespace RALRONIA.ImportExportSchema
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ralronia_ImExport", 
                                                "http://www.siemens.com/knx/ImExportSchema.xsd", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsns1 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ns1", 
                                                "http://www.siemens.com/knx/SimpleTypes", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsn141 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "n141", 
                                                "http://www.siemens.com/knx/RALRONIA_Parameters", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsaui = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "aui", 
                                                "http://www.siemens.com/knx/ApplicationUpgradeInfo", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 // Value is parsed through the enum wrapper, so any text outside the eight action
                 // names reads back as PA_NO_ACTION.
                 _attrValue = new XmlAttribn141_PresenceActionEnum(parent, 
                                                "Value", 
                                                "", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuRequired,
                                                "n141:PresenceAction"); // Schema Type
             // The capacity of 1 is only an initial size; the list grows to hold all five entries,
             // with Value first and the namespace declarations after it.
@@ -833,7 +833,7 @@ namespace RALRONIA.ImportExportSchema
 
         public PresenceChannelActionNotDetectedCTypeAttributeList Attributes
         {
-            get { return _attributeList as RALRONIA.ImportExportSchema.PresenceChannelActionNotDetectedCTypeAttributeList; }
+            get { return _attributeList as PresenceChannelActionNotDetectedCTypeAttributeList; }
             set { _attributeList = value; }
         }
         #endregion Element
@@ -849,7 +849,7 @@ namespace RALRONIA.ImportExportSchema
         {
             // The element info caps this list at 0 to 2 entries, independent of the minOccurs and
             // maxOccurs passed to the base.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelBrightnessLimitType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelBrightnessLimitType), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelBrightnessLimitType, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelBrightnessLimitType), sDefaultValue, elementUsage, 0, 2);
             AddElementInfo(_listElementInfo);
 
         }
@@ -903,34 +903,34 @@ namespace RALRONIA.ImportExportSchema
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ralronia_ImExport", 
                                                "http://www.siemens.com/knx/ImExportSchema.xsd", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsns1 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "ns1", 
                                                "http://www.siemens.com/knx/SimpleTypes", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsn141 = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "n141", 
                                                "http://www.siemens.com/knx/RALRONIA_Parameters", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 _attrXmlnsaui = new XmlAttribNamespaceString(parent, 
                                                "xmlns", 
                                                "http://www.w3.org/2000/xmlns/", 
                                                "aui", 
                                                "http://www.siemens.com/knx/ApplicationUpgradeInfo", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuOptional,
                                                "xs:string"); // Schema Type
                 // xs:unsignedShort limits the brightness limit to 0 through 65535.
                 _attrValue = new XmlAttribUnsignedShort(parent, 
                                                "Value", 
                                                "", 
-                                               XmlElementUsage.Required,
+                                               XmlElementUsage.xuRequired,
                                                "xs:unsignedShort"); // Schema Type
             // The capacity of 1 is only an initial size; the list grows to hold all five entries,
             // with Value first and the namespace declarations after it.
@@ -1015,7 +1015,7 @@ namespace RALRONIA.ImportExportSchema
 
         public PresenceChannelBrightnessLimitTypeAttributeList Attributes
         {
-            get { return _attributeList as RALRONIA.ImportExportSchema.PresenceChannelBrightnessLimitTypeAttributeList; }
+            get { return _attributeList as PresenceChannelBrightnessLimitTypeAttributeList; }
             set { _attributeList = value; }
         }
         #endregion Element

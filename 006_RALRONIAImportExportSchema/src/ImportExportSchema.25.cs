@@ -74,38 +74,38 @@ namespace RALRONIA.ImportExportSchema
             : base(parent)
         {
             // The four xmlns attributes declare the prefixes the element and its typed Value can
-            // use; each starts UNINITIALISED, like Value.
+            // use; each has xuOptional usage, like Value.
             _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ralronia_ImExport", // local namespace
                 "http://www.siemens.com/knx/ImExportSchema.xsd", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ns1", // local namespace
                 "http://www.siemens.com/knx/SimpleTypes", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "n141", // local namespace
                 "http://www.siemens.com/knx/RALRONIA_Parameters", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsaui = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "aui", // local namespace
                 "http://www.siemens.com/knx/ApplicationUpgradeInfo", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
-            // Value starts with an empty default and UNINITIALISED usage, so a fresh element holds
+            // Value starts with an empty default and xuOptional usage, so a fresh element holds
             // no number until one is assigned or read; the schema type limits it to the unsigned
             // 16-bit range, 0 to 65535.
             _attrValue = new XmlAttribUnsignedShort(parent,
                 "Value", // name
                 "", // default value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:unsignedShort");
             // The capacity of 1 is only a starting size; the list grows to hold all five entries.
             ListOfAttributes = new List<XmlAttribBase>(1);
@@ -279,32 +279,32 @@ namespace RALRONIA.ImportExportSchema
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ralronia_ImExport", // local namespace
                 "http://www.siemens.com/knx/ImExportSchema.xsd", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ns1", // local namespace
                 "http://www.siemens.com/knx/SimpleTypes", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "n141", // local namespace
                 "http://www.siemens.com/knx/RALRONIA_Parameters", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsaui = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "aui", // local namespace
                 "http://www.siemens.com/knx/ApplicationUpgradeInfo", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             // The Value here is an enumeration attribute typed n141:PresenceAction rather than a
-            // number; it starts empty and UNINITIALISED like the namespace declarations.
+            // number; it starts empty and xuOptional like the namespace declarations.
             _attrValue = new XmlAttribn141_PresenceActionEnum(parent,
                 "Value", // name
                 "", // default value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "n141:PresenceAction");
             // The list starts with a capacity of 1 and grows to five entries; Value is kept first,
             // as in the other attribute lists.
@@ -472,32 +472,32 @@ namespace RALRONIA.ImportExportSchema
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ralronia_ImExport", // local namespace
                 "http://www.siemens.com/knx/ImExportSchema.xsd", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ns1", // local namespace
                 "http://www.siemens.com/knx/SimpleTypes", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "n141", // local namespace
                 "http://www.siemens.com/knx/RALRONIA_Parameters", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsaui = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "aui", // local namespace
                 "http://www.siemens.com/knx/ApplicationUpgradeInfo", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             // Value is typed as an unsigned byte, so the schema allows 0 to 255; it starts with an
-            // empty default and UNINITIALISED usage.
+            // empty default and xuOptional usage.
             _attrValue = new XmlAttribUnsignedByte(parent,
                 "Value", // name
                 "", // default value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:unsignedByte");
             // Grows past the initial capacity of 1 to five entries, with Value first.
             ListOfAttributes = new List<XmlAttribBase>(1);
@@ -660,32 +660,32 @@ namespace RALRONIA.ImportExportSchema
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ralronia_ImExport", // local namespace
                 "http://www.siemens.com/knx/ImExportSchema.xsd", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ns1", // local namespace
                 "http://www.siemens.com/knx/SimpleTypes", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "n141", // local namespace
                 "http://www.siemens.com/knx/RALRONIA_Parameters", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsaui = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "aui", // local namespace
                 "http://www.siemens.com/knx/ApplicationUpgradeInfo", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             // Same unsigned 16-bit range, 0 to 65535, as the other delay Value; starts empty and
-            // UNINITIALISED.
+            // xuOptional.
             _attrValue = new XmlAttribUnsignedShort(parent,
                 "Value", // name
                 "", // default value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:unsignedShort");
             // Five entries follow despite the initial capacity of 1; Value stays first.
             ListOfAttributes = new List<XmlAttribBase>(1);
@@ -846,32 +846,32 @@ namespace RALRONIA.ImportExportSchema
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ralronia_ImExport", // local namespace
                 "http://www.siemens.com/knx/ImExportSchema.xsd", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "ns1", // local namespace
                 "http://www.siemens.com/knx/SimpleTypes", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "n141", // local namespace
                 "http://www.siemens.com/knx/RALRONIA_Parameters", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             _attrXmlnsaui = new XmlAttribNamespaceString(parent,
                 "xmlns", "http://www.w3.org/2000/xmlns/", // type namespace
                 "aui", // local namespace
                 "http://www.siemens.com/knx/ApplicationUpgradeInfo", // namespace value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "xs:string");
             // Value is an enumeration attribute typed n141:BinaryInformationValue, starting empty
-            // and UNINITIALISED.
+            // and xuOptional.
             _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent,
                 "Value", // name
                 "", // default value
-                XmlElementUsage.UNINITIALISED,
+                XmlElementUsage.xuOptional,
                 "n141:BinaryInformationValue");
             // Grows from capacity 1 to five entries; Value first, namespace declarations after.
             ListOfAttributes = new List<XmlAttribBase>(1);

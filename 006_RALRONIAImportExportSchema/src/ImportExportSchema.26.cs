@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using RALRONIA.Definition.SimpleTypes;
 using XmlLib;
 
 
@@ -101,11 +100,11 @@ public class RtcDownloadTimeTypeAttributeList : AttributeList
 
     public RtcDownloadTimeTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
     {
-        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.Optional, @"xs:time");
+        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, @"xs:time");
         // The initial capacity of 1 is only a hint, and the list grows to hold all five entries.
         // Value is added first, so it comes before the namespace declarations wherever this list
         // is walked in order.
@@ -325,13 +324,13 @@ public class RtcEastLenghtTypeAttributeList : AttributeList
 
     public RtcEastLenghtTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
     {
-        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, @"xs:string");
+        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
         // Declared as XmlAttribShort with type xs:short. The element's own _value below stays a
         // string.
-        this._attrValue = new XmlLib.XmlAttribShort(parent, "Value", "", XmlLib.XmlElementUsage.Optional, @"xs:short");
+        this._attrValue = new XmlLib.XmlAttribShort(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, @"xs:short");
         // Value comes first, then the four namespace declarations, in the same order as the other
         // attribute lists.
         this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
@@ -531,11 +530,11 @@ public class RtcLocationTypeAttributeList : AttributeList
 
     public RtcLocationTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
     {
-        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.Optional, @"xs:string");
+        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
         this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
         this.ListOfAttributes.Add(this._attrValue);
         this.ListOfAttributes.Add(this._attrXmlnsralronia_ImExport);
@@ -730,11 +729,11 @@ public class RtcNorthWidthTypeAttributeList : AttributeList
 
     public RtcNorthWidthTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
     {
-        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrValue = new XmlLib.XmlAttribShort(parent, "Value", "", XmlLib.XmlElementUsage.Optional, @"xs:short");
+        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrValue = new XmlLib.XmlAttribShort(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, @"xs:short");
         this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
         this.ListOfAttributes.Add(this._attrValue);
         this.ListOfAttributes.Add(this._attrXmlnsralronia_ImExport);
@@ -929,11 +928,11 @@ public class RtcOffsetSummerTimeTypeAttributeList : AttributeList
 
     public RtcOffsetSummerTimeTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
     {
-        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, @"xs:string");
-        this._attrValue = new XmlLib.XmlAttribShort(parent, "Value", "", XmlLib.XmlElementUsage.Optional, @"xs:short");
+        this._attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, @"xs:string");
+        this._attrValue = new XmlLib.XmlAttribShort(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, @"xs:short");
         this.ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
         this.ListOfAttributes.Add(this._attrValue);
         this.ListOfAttributes.Add(this._attrXmlnsralronia_ImExport);

@@ -14,8 +14,8 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Both child lists are optional and limited to one entry each, so a plugin info
 			// element holds at most one overwrite and one scene block.
-			_listScenePluginInfoOverwriteType = new n141_ScenePluginInfoOverwriteTypeList("n141", "ScenePluginInfoOverwrite", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listScenePluginInfoSceneType = new n141_ScenePluginInfoSceneTypeList("n141", "ScenePluginInfoScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+			_listScenePluginInfoOverwriteType = new n141_ScenePluginInfoOverwriteTypeList("n141", "ScenePluginInfoOverwrite", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listScenePluginInfoSceneType = new n141_ScenePluginInfoSceneTypeList("n141", "ScenePluginInfoScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			// Capacity matches the two child lists. Their order here sets the order the framework
 			// handles them in.
 			_alElementList = new List<ListBase>(2);
@@ -29,8 +29,8 @@ namespace RALRONIA.ImportExportSchema
 			// Only the list-driven constructor creates the text value. With the parameterless
 			// constructor, Value depends on whatever the base class sets for _value.
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "" );
-			_listScenePluginInfoOverwriteType = new n141_ScenePluginInfoOverwriteTypeList("n141", "ScenePluginInfoOverwrite", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-			_listScenePluginInfoSceneType = new n141_ScenePluginInfoSceneTypeList("n141", "ScenePluginInfoScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+			_listScenePluginInfoOverwriteType = new n141_ScenePluginInfoOverwriteTypeList("n141", "ScenePluginInfoOverwrite", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listScenePluginInfoSceneType = new n141_ScenePluginInfoSceneTypeList("n141", "ScenePluginInfoScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new List<ListBase>(2);
 			_alElementList.Add(_listScenePluginInfoOverwriteType);
 			_alElementList.Add(_listScenePluginInfoSceneType);
@@ -150,13 +150,13 @@ namespace RALRONIA.ImportExportSchema
 			// The four xmlns attributes declare the prefixes used in the file, all optional.
 			// Changing a URI here breaks matching against elements that use the same URI in their
 			// constructors.
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Typed as a date attribute with schema type xs:date, so the value carries a date and
 			// no time of day. The time is kept in ScenesDownloadTimeType.
-			_attrValue = new XmlAttribDateTime(parent, "Value", "", XmlElementUsage.Optional, "xs:date");
+			_attrValue = new XmlAttribDateTime(parent, "Value", "", XmlElementUsage.xuOptional, "xs:date");
 			// Sized for one entry, but five are added, so the list grows once. The value attribute
 			// goes first and the four namespace declarations follow it.
 			ListOfAttributes = new List<XmlAttribBase>(1);
@@ -311,13 +311,13 @@ namespace RALRONIA.ImportExportSchema
 		#region Construct and Initialize attributes
 		public ScenesDownloadTimeTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Unlike the date, the time is kept as a plain string tagged xs:time, so its format is
 			// not checked by a typed attribute here.
-			_attrValue = new XmlAttribString(parent, "Value", "", XmlElementUsage.Optional, "xs:time");
+			_attrValue = new XmlAttribString(parent, "Value", "", XmlElementUsage.xuOptional, "xs:time");
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -458,13 +458,13 @@ namespace RALRONIA.ImportExportSchema
 		#region Construct and Initialize attributes
 		public ScenesSceneFadeTimeTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The fade time is limited to the values of the n141 DaliFadeTime enumeration type
 			// rather than free text or a number.
-			_attrValue = new XmlAttribn141_DaliFadeTimeEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:DaliFadeTime");
+			_attrValue = new XmlAttribn141_DaliFadeTimeEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:DaliFadeTime");
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -601,13 +601,13 @@ namespace RALRONIA.ImportExportSchema
 		#region Construct and Initialize attributes
 		public ScenesSceneSceneNumberTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Stored as xs:unsignedByte, so a scene number must fit in 0 to 255. The list of
 			// scenes itself holds at most sixteen entries.
-			_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+			_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);

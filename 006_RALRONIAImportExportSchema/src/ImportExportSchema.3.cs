@@ -19,13 +19,13 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Each namespace attribute binds a prefix under the reserved xmlns namespace URI. All
 			// four are optional, so a file may omit them when the prefixes are declared higher up.
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Value is typed xs:unsignedByte, so valid content lies in 0 to 255. The empty string
 			// passed here is its namespace, so the attribute is unqualified.
-			_attrValue = new XmlAttribUnsignedByte((ElementBase) parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+			_attrValue = new XmlAttribUnsignedByte((ElementBase) parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 			// The capacity of 1 is only an initial size. The list grows to hold all five entries
 			// that follow.
 			ListOfAttributes = new List<XmlAttribBase>(1);
@@ -213,13 +213,13 @@ namespace RALRONIA.ImportExportSchema
 
 		public BrightnessChannelNameTypeAttributeList(ElementBase parent) : base(parent) 
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Value is a plain string, so no range applies beyond what the schema type xs:string
 			// allows.
-			_attrValue = new XmlAttribString((ElementBase) parent, "Value", "", XmlElementUsage.Optional, "xs:string");
+			_attrValue = new XmlAttribString((ElementBase) parent, "Value", "", XmlElementUsage.xuOptional, "xs:string");
 			// Only an initial capacity. Five entries are added, with Value first.
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add((XmlAttribBase) _attrValue);
@@ -358,11 +358,11 @@ namespace RALRONIA.ImportExportSchema
 
 		public BrightnessChannelRelDiffTypeAttributeList(ElementBase parent) : base(parent) 
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
-			_attrValue = new XmlAttribUnsignedByte((ElementBase) parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+			_attrValue = new XmlAttribUnsignedByte((ElementBase) parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 			// Initial capacity only. Value goes first, then the four optional prefix declarations.
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add((XmlAttribBase) _attrValue);
@@ -500,13 +500,13 @@ namespace RALRONIA.ImportExportSchema
 
 		public BrightnessChannelSendOnChangeEnableTypeAttributeList(ElementBase parent) : base(parent) 
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The schema type name is qualified with n141, so it resolves through the n141 prefix
 			// declared in this same list.
-			_attrValue = new XmlAttribn141_BinaryInformationValueEnum((ElementBase) parent, "Value", "", XmlElementUsage.Optional, "n141:BinaryInformationValue");
+			_attrValue = new XmlAttribn141_BinaryInformationValueEnum((ElementBase) parent, "Value", "", XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
 			// Capacity 1 is a starting size. All five attributes are stored.
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add((XmlAttribBase) _attrValue);
@@ -646,11 +646,11 @@ namespace RALRONIA.ImportExportSchema
 
 		public BrightnessChannelSensorNrTypeAttributeList(ElementBase parent) : base(parent) 
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
-			_attrValue = new XmlAttribUnsignedByte((ElementBase) parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString((ElementBase) parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+			_attrValue = new XmlAttribUnsignedByte((ElementBase) parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 			// Starting capacity only. Value comes first, then the namespace declarations.
 			ListOfAttributes = new List<XmlAttribBase>(1);
 			ListOfAttributes.Add((XmlAttribBase) _attrValue);

@@ -10,7 +10,7 @@ namespace RALRONIA.ImportExportSchema
     /// on export. Each entry casts to ConnectedEcgsEcgActiveType, because that type is registered
     /// as the element info below.
     /// </summary>
-    public class n141_ConnectedEcgsEcgActiveTypeList : XmlLib.CustomListBase
+    public class n141_ConnectedEcgsEcgActiveTypeList : CustomListBase
     {
 		private readonly CustomListElementInfos _listElementInfo;
         /// <summary>
@@ -23,7 +23,7 @@ namespace RALRONIA.ImportExportSchema
             // objects the base creates by element name come out as ConnectedEcgsEcgActiveType.
             // Changing the typeof argument without the enumeration value would break the casts in
             // this class.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgActiveType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgActiveType, sPrefix, sElementName, sNamespaceURI, typeof(ConnectedEcgsEcgActiveType), sDefaultValue, elementUsage, 0, 1);
             base.AddElementInfo(_listElementInfo);
         }
 
@@ -31,11 +31,11 @@ namespace RALRONIA.ImportExportSchema
         /// This reads position 0 with no emptiness check, so callers should make sure the list
         /// holds at least one entry first.
         /// </summary>
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType First
+        public ConnectedEcgsEcgActiveType First
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)(_list[0]);
+                return (ConnectedEcgsEcgActiveType)(_list[0]);
             }
         }
 
@@ -43,11 +43,11 @@ namespace RALRONIA.ImportExportSchema
         /// The index is passed straight to the underlying list. An out-of-range index fails there
         /// and is not clamped here.
         /// </summary>
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType this[int i]
+        public ConnectedEcgsEcgActiveType this[int i]
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)(_list[i]);
+                return (ConnectedEcgsEcgActiveType)(_list[i]);
             }
         }
 
@@ -56,10 +56,10 @@ namespace RALRONIA.ImportExportSchema
         /// AddNewObject is used here, unlike NewConstructor below, so keep the two distinct when
         /// callers rely on whether the element joins this list.
         /// </summary>
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType AddNewConnectedEcgsEcgActive()
+        public ConnectedEcgsEcgActiveType AddNewConnectedEcgsEcgActive()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)base.AddNewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgActiveType obj=(ConnectedEcgsEcgActiveType)base.AddNewObject(_listElementInfo.ElementName);
             return obj;
         }
 
@@ -67,10 +67,10 @@ namespace RALRONIA.ImportExportSchema
         /// Creates the element through the base NewObject rather than AddNewObject. The cast
         /// assumes the base builds the type registered in the element info.
         /// </summary>
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType NewConnectedEcgsEcgActive()
+        public ConnectedEcgsEcgActiveType NewConnectedEcgsEcgActive()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveType)base.NewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgActiveType obj=(ConnectedEcgsEcgActiveType)base.NewObject(_listElementInfo.ElementName);
             return obj;
         }
     }
@@ -91,13 +91,13 @@ namespace RALRONIA.ImportExportSchema
 			// Each namespace declaration lives in the reserved xmlns namespace, and the prefix is
 			// its local name. All four are optional, so an exported element may omit them when an
 			// ancestor already declares the prefix.
-			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Value is typed xs:boolean, so only schema Boolean text is valid here. It has an
 			// empty namespace, so it is written unprefixed.
-			_attrValue=new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.optional, "xs:boolean");
+			_attrValue=new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.xuOptional, "xs:boolean");
 			ListOfAttributes=new List<XmlAttribBase>(1);
 			// Value goes into the list first, ahead of the namespace declarations. Any code that
 			// walks ListOfAttributes in order sees it before them.
@@ -138,7 +138,7 @@ namespace RALRONIA.ImportExportSchema
     /// Element class for n141:ConnectedEcgsEcgActive. The prefix, local name and namespace passed
     /// to the base must match the n141 declaration in the attribute list.
     /// </summary>
-    public class ConnectedEcgsEcgActiveType : XmlLib.CustomElementBase
+    public class ConnectedEcgsEcgActiveType : CustomElementBase
     {
         public ConnectedEcgsEcgActiveType() : base("n141", "ConnectedEcgsEcgActive", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgActiveType)
         {
@@ -164,12 +164,12 @@ namespace RALRONIA.ImportExportSchema
         {
             get { return (XmlLib.XmlAttribString)_value; }
         }
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveTypeAttributeList Attributes
+        public ConnectedEcgsEcgActiveTypeAttributeList Attributes
         {
             // The cast assumes the setter below was only ever given a
             // ConnectedEcgsEcgActiveTypeAttributeList. Any other AttributeList makes this getter
             // throw.
-            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgActiveTypeAttributeList)_attributeList;}
+            get{return (ConnectedEcgsEcgActiveTypeAttributeList)_attributeList;}
             set{_attributeList=value;}
         }
     }
@@ -178,42 +178,42 @@ namespace RALRONIA.ImportExportSchema
     /// Typed list of ConnectedEcgsEcgCin elements. It follows the same pattern as the active-flag
     /// list, with the same fixed 0 to 1 bounds in the element info.
     /// </summary>
-    public class n141_ConnectedEcgsEcgCinTypeList : XmlLib.CustomListBase
+    public class n141_ConnectedEcgsEcgCinTypeList : CustomListBase
     {
 		private readonly CustomListElementInfos _listElementInfo;
         public n141_ConnectedEcgsEcgCinTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgCinType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgCinType, sPrefix, sElementName, sNamespaceURI, typeof(ConnectedEcgsEcgCinType), sDefaultValue, elementUsage, 0, 1);
             base.AddElementInfo(_listElementInfo);
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType First
+        public ConnectedEcgsEcgCinType First
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)(_list[0]);
+                return (ConnectedEcgsEcgCinType)(_list[0]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType this[int i]
+        public ConnectedEcgsEcgCinType this[int i]
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)(_list[i]);
+                return (ConnectedEcgsEcgCinType)(_list[i]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType AddNewConnectedEcgsEcgCin()
+        public ConnectedEcgsEcgCinType AddNewConnectedEcgsEcgCin()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)base.AddNewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgCinType obj=(ConnectedEcgsEcgCinType)base.AddNewObject(_listElementInfo.ElementName);
             return obj;
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType NewConnectedEcgsEcgCin()
+        public ConnectedEcgsEcgCinType NewConnectedEcgsEcgCin()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinType)base.NewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgCinType obj=(ConnectedEcgsEcgCinType)base.NewObject(_listElementInfo.ElementName);
             return obj;
         }
     }
@@ -230,13 +230,13 @@ namespace RALRONIA.ImportExportSchema
 		private XmlLib.XmlAttribHexBinary _attrValue;
         public ConnectedEcgsEcgCinTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{ 
-			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Typed xs:hexBinary, so the attribute text must be an even number of hexadecimal
 			// digits. For example, "0A1F" holds two bytes.
-			_attrValue=new XmlAttribHexBinary(parent, "Value", "", XmlElementUsage.optional, "xs:hexBinary");
+			_attrValue=new XmlAttribHexBinary(parent, "Value", "", XmlElementUsage.xuOptional, "xs:hexBinary");
 			ListOfAttributes=new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -275,7 +275,7 @@ namespace RALRONIA.ImportExportSchema
     /// Element class for n141:ConnectedEcgsEcgCin. The text value and the hex Value attribute are
     /// held separately.
     /// </summary>
-    public class ConnectedEcgsEcgCinType : XmlLib.CustomElementBase
+    public class ConnectedEcgsEcgCinType : CustomElementBase
     {
         public ConnectedEcgsEcgCinType() : base("n141", "ConnectedEcgsEcgCin", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgCinType)
         {
@@ -296,9 +296,9 @@ namespace RALRONIA.ImportExportSchema
         {
             get { return (XmlLib.XmlAttribString)_value; }
         }
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinTypeAttributeList Attributes
+        public ConnectedEcgsEcgCinTypeAttributeList Attributes
         {
-            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgCinTypeAttributeList)_attributeList;}
+            get{return (ConnectedEcgsEcgCinTypeAttributeList)_attributeList;}
             set{_attributeList=value;}
         }
     }
@@ -307,42 +307,42 @@ namespace RALRONIA.ImportExportSchema
     /// Typed list of ConnectedEcgsEcgColourTempPhysCoolest elements, one per ballast entry at most
     /// by its element info bounds.
     /// </summary>
-    public class n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList : XmlLib.CustomListBase
+    public class n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList : CustomListBase
     {
 		private readonly CustomListElementInfos _listElementInfo;
         public n141_ConnectedEcgsEcgColourTempPhysCoolestTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysCoolestType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysCoolestType, sPrefix, sElementName, sNamespaceURI, typeof(ConnectedEcgsEcgColourTempPhysCoolestType), sDefaultValue, elementUsage, 0, 1);
             base.AddElementInfo(_listElementInfo);
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType First
+        public ConnectedEcgsEcgColourTempPhysCoolestType First
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)(_list[0]);
+                return (ConnectedEcgsEcgColourTempPhysCoolestType)(_list[0]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType this[int i]
+        public ConnectedEcgsEcgColourTempPhysCoolestType this[int i]
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)(_list[i]);
+                return (ConnectedEcgsEcgColourTempPhysCoolestType)(_list[i]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType AddNewConnectedEcgsEcgColourTempPhysCoolest()
+        public ConnectedEcgsEcgColourTempPhysCoolestType AddNewConnectedEcgsEcgColourTempPhysCoolest()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)base.AddNewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgColourTempPhysCoolestType obj=(ConnectedEcgsEcgColourTempPhysCoolestType)base.AddNewObject(_listElementInfo.ElementName);
             return obj;
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType NewConnectedEcgsEcgColourTempPhysCoolest()
+        public ConnectedEcgsEcgColourTempPhysCoolestType NewConnectedEcgsEcgColourTempPhysCoolest()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestType)base.NewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgColourTempPhysCoolestType obj=(ConnectedEcgsEcgColourTempPhysCoolestType)base.NewObject(_listElementInfo.ElementName);
             return obj;
         }
     }
@@ -356,13 +356,13 @@ namespace RALRONIA.ImportExportSchema
 		private XmlLib.XmlAttribUnsignedShort _attrValue;
         public ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{ 
-			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Typed xs:unsignedShort, so the coolest colour temperature must lie in 0 to 65535. A
 			// value such as 6500 fits, but 70000 is out of range for the schema.
-			_attrValue=new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedShort");
+			_attrValue=new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
 			ListOfAttributes=new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -401,7 +401,7 @@ namespace RALRONIA.ImportExportSchema
     /// Element class for n141:ConnectedEcgsEcgColourTempPhysCoolest. The numeric setting lives in
     /// Attributes.Value, not in the string Value property.
     /// </summary>
-    public class ConnectedEcgsEcgColourTempPhysCoolestType : XmlLib.CustomElementBase
+    public class ConnectedEcgsEcgColourTempPhysCoolestType : CustomElementBase
     {
         public ConnectedEcgsEcgColourTempPhysCoolestType() : base("n141", "ConnectedEcgsEcgColourTempPhysCoolest", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysCoolestType)
         {
@@ -418,9 +418,9 @@ namespace RALRONIA.ImportExportSchema
         {
             get { return (XmlLib.XmlAttribString)_value; }
         }
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList Attributes
+        public ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList Attributes
         {
-            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList)_attributeList;}
+            get{return (ConnectedEcgsEcgColourTempPhysCoolestTypeAttributeList)_attributeList;}
             set{_attributeList=value;}
         }
     }
@@ -428,42 +428,42 @@ namespace RALRONIA.ImportExportSchema
     /// <summary>
     /// Typed list of ConnectedEcgsEcgColourTempPhysWarmest elements, mirroring the coolest list.
     /// </summary>
-    public class n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList : XmlLib.CustomListBase
+    public class n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList : CustomListBase
     {
 		private readonly CustomListElementInfos _listElementInfo;
         public n141_ConnectedEcgsEcgColourTempPhysWarmestTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysWarmestType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysWarmestType, sPrefix, sElementName, sNamespaceURI, typeof(ConnectedEcgsEcgColourTempPhysWarmestType), sDefaultValue, elementUsage, 0, 1);
             base.AddElementInfo(_listElementInfo);
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType First
+        public ConnectedEcgsEcgColourTempPhysWarmestType First
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)(_list[0]);
+                return (ConnectedEcgsEcgColourTempPhysWarmestType)(_list[0]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType this[int i]
+        public ConnectedEcgsEcgColourTempPhysWarmestType this[int i]
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)(_list[i]);
+                return (ConnectedEcgsEcgColourTempPhysWarmestType)(_list[i]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType AddNewConnectedEcgsEcgColourTempPhysWarmest()
+        public ConnectedEcgsEcgColourTempPhysWarmestType AddNewConnectedEcgsEcgColourTempPhysWarmest()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)base.AddNewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgColourTempPhysWarmestType obj=(ConnectedEcgsEcgColourTempPhysWarmestType)base.AddNewObject(_listElementInfo.ElementName);
             return obj;
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType NewConnectedEcgsEcgColourTempPhysWarmest()
+        public ConnectedEcgsEcgColourTempPhysWarmestType NewConnectedEcgsEcgColourTempPhysWarmest()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestType)base.NewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgColourTempPhysWarmestType obj=(ConnectedEcgsEcgColourTempPhysWarmestType)base.NewObject(_listElementInfo.ElementName);
             return obj;
         }
     }
@@ -477,13 +477,13 @@ namespace RALRONIA.ImportExportSchema
 		private XmlLib.XmlAttribUnsignedShort _attrValue;
         public ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{ 
-			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The warmest colour temperature uses the same xs:unsignedShort range of 0 to 65535 as
 			// the coolest one. Neither class checks how the two values relate to each other.
-			_attrValue=new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedShort");
+			_attrValue=new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
 			ListOfAttributes=new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -522,7 +522,7 @@ namespace RALRONIA.ImportExportSchema
     /// Element class for n141:ConnectedEcgsEcgColourTempPhysWarmest. The same split between the
     /// text value and the typed attribute applies.
     /// </summary>
-    public class ConnectedEcgsEcgColourTempPhysWarmestType : XmlLib.CustomElementBase
+    public class ConnectedEcgsEcgColourTempPhysWarmestType : CustomElementBase
     {
         public ConnectedEcgsEcgColourTempPhysWarmestType() : base("n141", "ConnectedEcgsEcgColourTempPhysWarmest", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ConnectedEcgsEcgColourTempPhysWarmestType)
         {
@@ -539,9 +539,9 @@ namespace RALRONIA.ImportExportSchema
         {
             get { return (XmlLib.XmlAttribString)_value; }
         }
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList Attributes
+        public ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList Attributes
         {
-            get{return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList)_attributeList;}
+            get{return (ConnectedEcgsEcgColourTempPhysWarmestTypeAttributeList)_attributeList;}
             set{_attributeList=value;}
         }
     }
@@ -550,42 +550,42 @@ namespace RALRONIA.ImportExportSchema
     /// Typed list of ConnectedEcgsEcgColourTypeFeatures elements, with element info bounds of 0 to
     /// 1.
     /// </summary>
-    public class n141_ConnectedEcgsEcgColourTypeFeaturesTypeList : XmlLib.CustomListBase
+    public class n141_ConnectedEcgsEcgColourTypeFeaturesTypeList : CustomListBase
     {
 		private readonly CustomListElementInfos _listElementInfo;
         public n141_ConnectedEcgsEcgColourTypeFeaturesTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTypeFeaturesType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsEcgColourTypeFeaturesType, sPrefix, sElementName, sNamespaceURI, typeof(ConnectedEcgsEcgColourTypeFeaturesType), sDefaultValue, elementUsage, 0, 1);
             base.AddElementInfo(_listElementInfo);
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType First
+        public ConnectedEcgsEcgColourTypeFeaturesType First
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)(_list[0]);
+                return (ConnectedEcgsEcgColourTypeFeaturesType)(_list[0]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType this[int i]
+        public ConnectedEcgsEcgColourTypeFeaturesType this[int i]
         {
             get
             {
-                return (RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)(_list[i]);
+                return (ConnectedEcgsEcgColourTypeFeaturesType)(_list[i]);
             }
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType AddNewConnectedEcgsEcgColourTypeFeatures()
+        public ConnectedEcgsEcgColourTypeFeaturesType AddNewConnectedEcgsEcgColourTypeFeatures()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)base.AddNewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgColourTypeFeaturesType obj=(ConnectedEcgsEcgColourTypeFeaturesType)base.AddNewObject(_listElementInfo.ElementName);
             return obj;
         }
 
-        public RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType NewConnectedEcgsEcgColourTypeFeatures()
+        public ConnectedEcgsEcgColourTypeFeaturesType NewConnectedEcgsEcgColourTypeFeatures()
         {
             
-            RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType obj=(RALRONIA.ImportExportSchema.ConnectedEcgsEcgColourTypeFeaturesType)base.NewObject(_listElementInfo.ElementName);
+            ConnectedEcgsEcgColourTypeFeaturesType obj=(ConnectedEcgsEcgColourTypeFeaturesType)base.NewObject(_listElementInfo.ElementName);
             return obj;
         }
     }
@@ -602,13 +602,13 @@ namespace RALRONIA.ImportExportSchema
 		private XmlLib.XmlAttribUnsignedByte _attrValue;
         public ConnectedEcgsEcgColourTypeFeaturesTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
 		{ 
-			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui=new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Typed xs:unsignedByte, so the value must lie in 0 to 255. For example, flags with
 			// bits 0 and 2 set are written as 5.
-			_attrValue=new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+			_attrValue=new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 			ListOfAttributes=new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);

@@ -19,7 +19,7 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// ConnectedSensors element...
 			//--------------------
-			_listConnectedSensorsSensorType = new n141_ConnectedSensorsSensorTypeList("n141", "ConnectedSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "",  XmlElementUsage.optional, this, 1, 1);
+			_listConnectedSensorsSensorType = new n141_ConnectedSensorsSensorTypeList("n141", "ConnectedSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "",  XmlElementUsage.xuOptional, this, 1, 1);
 			// The capacity of 1 matches the single child list this element holds.
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(this._listConnectedSensorsSensorType);
@@ -36,7 +36,7 @@ namespace RALRONIA.ImportExportSchema
 			_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
 			// ConnectedSensors element...
 			//--------------------
-			_listConnectedSensorsSensorType = new n141_ConnectedSensorsSensorTypeList("n141", "ConnectedSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "",  XmlElementUsage.optional, this, 1, 1);
+			_listConnectedSensorsSensorType = new n141_ConnectedSensorsSensorTypeList("n141", "ConnectedSensorsSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "",  XmlElementUsage.xuOptional, this, 1, 1);
 			_alElementList = new List<ListBase>(1);
 			_alElementList.Add(this._listConnectedSensorsSensorType);
 		}
@@ -151,19 +151,19 @@ namespace RALRONIA.ImportExportSchema
 			// Each declaration puts a prefix under the reserved xmlns namespace defined by the XML
 			// Namespaces standard. All four are optional, so a connector can rely on declarations
 			// made on an ancestor element.
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",  XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes",  XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters",  XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo",  XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd",  XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes",  XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters",  XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo",  XmlElementUsage.xuOptional, "xs:string");
 			// Id is mandatory and defaults to an empty string. Writing without assigning it gives
 			// an empty Id.
-			_attrId = new XmlAttribString(parent, "Id", "",  XmlElementUsage.mandatory, "xs:string");
+			_attrId = new XmlAttribString(parent, "Id", "",  XmlElementUsage.xuRequired, "xs:string");
 			// GroupId is typed xs:IDREF, so in schema-valid XML its value must match an xs:ID
 			// declared elsewhere in the same document. It is mandatory and starts empty, so
 			// callers have to set it before writing.
-			_attrGroupId = new XmlAttribRefId(parent, "GroupId", "",  XmlElementUsage.mandatory, "xs:IDREF");
+			_attrGroupId = new XmlAttribRefId(parent, "GroupId", "",  XmlElementUsage.xuRequired, "xs:IDREF");
 			// Send is optional with a default of "false". A missing attribute reads as false.
-			_attrSend = new XmlAttribBoolean(parent, "Send", "false",  XmlElementUsage.optionalWithDefault, "xs:boolean");
+			_attrSend = new XmlAttribBoolean(parent, "Send", "false",  XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
 			// Attributes are kept in this order: the three data attributes first, then the four
 			// namespace declarations. The initial capacity of 3 only covers the data attributes,
 			// and the list grows to hold all seven.

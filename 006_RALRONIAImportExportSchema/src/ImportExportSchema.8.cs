@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlLib;
-using ExceptionBaseLib;
 
 
 namespace RALRONIA.ImportExportSchema
@@ -20,13 +19,13 @@ public class DaliDeviceEmergencyOffDelayTypeAttributeList : AttributeList
         // Each declaration is bound to the reserved xmlns namespace, as XML Namespaces requires
         // for a prefix declaration; the prefix and URI pairs must match the ones the element
         // constructors use, or the output will declare a prefix that the element does not carry.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // An empty default leaves Value unset; as an xs:unsignedShort it can hold 0 to 65535, so a
         // delay of 70000 does not fit.
-        _attrValue = new XmlAttribUnsignedShort ( parent, "Value", "", XmlElementUsage.optional, "xs:unsignedShort");
+        _attrValue = new XmlAttribUnsignedShort ( parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
 
         // The capacity of 1 is only a starting size; the list grows as the five attributes below
         // are added.
@@ -254,13 +253,13 @@ public class DaliDeviceHandModeTimeTypeAttributeList : AttributeList
     {
         // The same four prefix and URI pairs are declared for every element type in this file, so
         // a change to one pair has to be made in each attribute list.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // As an xs:unsignedByte, the hand-mode time can hold 0 to 255; an empty default leaves it
         // unset.
-        _attrValue = new XmlAttribUnsignedByte ( parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+        _attrValue = new XmlAttribUnsignedByte ( parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 
         // The capacity of 1 is only a starting size; the list grows as the five attributes are
         // added.
@@ -474,13 +473,13 @@ public class DaliDeviceLineEcgLineTestEnableTypeAttributeList : AttributeList
     {
         // These declarations repeat the pairs used by the other attribute lists in this file and
         // must stay in step with them.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // The value is restricted to the n141:BinaryInformationValue type through its enum
         // attribute class, rather than to a plain number or string.
-        _attrValue = new XmlAttribn141_BinaryInformationValueEnum ( parent, "Value", "", XmlElementUsage.optional, "n141:BinaryInformationValue");
+        _attrValue = new XmlAttribn141_BinaryInformationValueEnum ( parent, "Value", "", XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
 
         // The capacity of 1 is only a starting size; the list grows to hold all five attributes.
         base.ListOfAttributes = new List<XmlAttribBase>(1);
@@ -693,13 +692,13 @@ public class DaliDeviceLineFailureLimitEcgTypeAttributeList : AttributeList
     {
         // These declarations repeat the pairs used by the other attribute lists in this file and
         // must stay in step with them.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // As an xs:unsignedByte the failure limit can hold 0 to 255; an empty default leaves it
         // unset.
-        _attrValue = new XmlAttribUnsignedByte ( parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+        _attrValue = new XmlAttribUnsignedByte ( parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 
         // The capacity of 1 is only a starting size; the list grows to hold all five attributes.
         base.ListOfAttributes = new List<XmlAttribBase>(1);
@@ -912,12 +911,12 @@ public class DaliDeviceLineLineModeTypeAttributeList : AttributeList
     {
         // These declarations repeat the pairs used by the other attribute lists in this file and
         // must stay in step with them.
-        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+        _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsns1 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsn141 = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+        _attrXmlnsaui = new XmlAttribNamespaceString ( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
         // The value is restricted to the n141:LineMode type through its enum attribute class.
-        _attrValue = new XmlAttribn141_LineModeEnum ( parent, "Value", "", XmlElementUsage.optional, "n141:LineMode");
+        _attrValue = new XmlAttribn141_LineModeEnum ( parent, "Value", "", XmlElementUsage.xuOptional, "n141:LineMode");
 
         // The capacity of 1 is only a starting size; the list grows to hold all five attributes.
         base.ListOfAttributes = new List<XmlAttribBase>(1);

@@ -81,11 +81,11 @@ namespace RALRONIA.ImportExportSchema
 		{
 			//Always provide element info
 			// Always use defaultvalues, because sometimes referenced by hardcoding in read functions
-			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrValue = new XmlAttribn141_BinaryInformationValueEnum( parent, "Value", "", XmlLib.XmlElementUsage.optional, "n141:BinaryInformationValue" );
+			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrValue = new XmlAttribn141_BinaryInformationValueEnum( parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "n141:BinaryInformationValue" );
 			
 			//XmlLib.XmlAttribBoolean, XmlLib.XmlAttribByte, XmlLib.XmlAttribShort, XmlLib.XmlAttribInt, XmlLib.XmlAttribUInt, XmlLib.XmlAttribString, XmlLib.XmlAttribDouble, XmlLib.XmlAttribULong, XmlLib.XmlAttribLong, XmlLib.XmlAttribQName, XmlLib.XmlAttribToken are possible.
 			
@@ -141,7 +141,7 @@ namespace RALRONIA.ImportExportSchema
 	
 
 		#region contructor
-		public DaliDeviceVoltageRecoveryOptimiziationType() : base( "n141", "DaliDeviceVoltageRecoveryOptimiziation", "http://www.vendor.example/knx/RALRONIA_Parameters", ClassNameEnumeration.DaliDeviceVoltageRecoveryOptimiziationType  )
+		public DaliDeviceVoltageRecoveryOptimiziationType() : base( "n141", "DaliDeviceVoltageRecoveryOptimiziation", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.DaliDeviceVoltageRecoveryOptimiziationType  )
 		{
 			// The attribute list has to exist before the element is read or written, so both
 			// constructors create it.
@@ -237,7 +237,7 @@ namespace RALRONIA.ImportExportSchema
 
 	    public XmlAttribn141_DaliFadeTimeEnum( XmlLib.ElementBase parent, string sName, string sDefaultValue, XmlLib.XmlElementUsage tUsage, string sSchemaTypeString )
 			//Always call base class constructor
-			: base( parent, sName, sDefaultValue, XmlLib.XmlType.Enumeration, tUsage, sSchemaTypeString )
+			: base( parent, sName, sDefaultValue, XmlLib.XmlType.xtEnumeration, tUsage, sSchemaTypeString )
 		{
 			//Always make sure default value is converted to enum...
 			if( sDefaultValue != "" ) {
@@ -351,7 +351,7 @@ namespace RALRONIA.ImportExportSchema
 
 	    public XmlAttribn141_DaliStateEnum( XmlLib.ElementBase parent, string sName, string sDefaultValue, XmlLib.XmlElementUsage tUsage, string sSchemaTypeString )
 			//Always call base class constructor
-			: base( parent, sName, sDefaultValue, XmlLib.XmlType.Enumeration, tUsage, sSchemaTypeString )
+			: base( parent, sName, sDefaultValue, XmlLib.XmlType.xtEnumeration, tUsage, sSchemaTypeString )
 		{
 			//Always make sure default value is converted to enum...
 			if( sDefaultValue != "" ) {
@@ -461,7 +461,7 @@ namespace RALRONIA.ImportExportSchema
 		// Implement simple element type as attribute with xml schema name "value"
 
 		#region contructor
-		public DatapointTypeType() : base( "aui", "DatapointType", "http://www.vendor.example/knx/ApplicationUpgradeInfo", ClassNameEnumeration.DatapointTypeType  )
+		public DatapointTypeType() : base( "aui", "DatapointType", "http://www.siemens.com/knx/ApplicationUpgradeInfo", ClassNameEnumeration.DatapointTypeType  )
 		{}
 
 		/// <summary>
@@ -549,11 +549,11 @@ namespace RALRONIA.ImportExportSchema
 		protected aui_DeviceTypeList			_listDeviceType;	
 
 		#region contructor
-		public DevicesType() : base( "aui", "Devices", "http://www.vendor.example/knx/ApplicationUpgradeInfo", ClassNameEnumeration.DevicesType  )
+		public DevicesType() : base( "aui", "Devices", "http://www.siemens.com/knx/ApplicationUpgradeInfo", ClassNameEnumeration.DevicesType  )
 		{		
 			// Inside Devices, the Device child list is required. The occurrence range of Device
 			// itself comes from aui_DeviceTypeList (1..unbounded), not from the 1, 1 passed here.
-			_listDeviceType = new aui_DeviceTypeList( "aui", "Device", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.required, this, 1, 1 );
+			_listDeviceType = new aui_DeviceTypeList( "aui", "Device", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1 );
 			// Add element list to DevicesType element info list
 			_alElementList = new List<XmlLib.ListBase > ( 1 ); //Always add element list
 			// Children are read and written only for lists registered in _alElementList. A child
@@ -570,7 +570,7 @@ namespace RALRONIA.ImportExportSchema
 			// backupvarible for overriding default settings in Set functions of replaced by referenced element definitions
 			_value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "" ); /// simple value as attribute
 			
-			_listDeviceType = new aui_DeviceTypeList( "aui", "Device", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.required, this, 1, 1 );
+			_listDeviceType = new aui_DeviceTypeList( "aui", "Device", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1 );
 			// Add element list to DevicesType element info list
 			_alElementList = new List<XmlLib.ListBase > ( 1 ); //Always add element list
 			_alElementList.Add(_listDeviceType);//Always add if element or attribute list
@@ -684,22 +684,22 @@ namespace RALRONIA.ImportExportSchema
 		{
 			//Always provide element info
 			// Always use defaultvalues, because sometimes referenced by hardcoding in read functions
-			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(     parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 			// EtsId, Name and Description are required and default to empty. All other device
 			// attributes are optional.
-			_attrEtsId = new XmlLib.XmlAttribString(     parent, "EtsId", "", XmlLib.XmlElementUsage.required, "xs:string");
-			_attrName = new XmlLib.XmlAttribString(     parent, "Name", "", XmlLib.XmlElementUsage.required, "xs:string");
-			_attrDescription = new XmlLib.XmlAttribString(     parent, "Description", "", XmlLib.XmlElementUsage.required, "xs:string");
-			_attrCompletionStatus = new XmlLib.XmlAttribString(     parent, "CompletionStatus", "", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrBuildingId = new XmlLib.XmlAttribString(     parent, "BuildingId", "", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrTradeId = new XmlLib.XmlAttribString(     parent, "TradeId", "", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrManufacturerId = new XmlLib.XmlAttribString(     parent, "ManufacturerId", "", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrAppNumber = new XmlLib.XmlAttribString(     parent, "AppNumber", "", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrAppVersion = new XmlLib.XmlAttribString(     parent, "AppVersion", "", XmlLib.XmlElementUsage.optional, "xs:string");
-			_attrFingerprint = new XmlLib.XmlAttribString(     parent, "Fingerprint", "", XmlLib.XmlElementUsage.optional, "xs:string"); 
+			_attrEtsId = new XmlLib.XmlAttribString(     parent, "EtsId", "", XmlLib.XmlElementUsage.xuRequired, "xs:string");
+			_attrName = new XmlLib.XmlAttribString(     parent, "Name", "", XmlLib.XmlElementUsage.xuRequired, "xs:string");
+			_attrDescription = new XmlLib.XmlAttribString(     parent, "Description", "", XmlLib.XmlElementUsage.xuRequired, "xs:string");
+			_attrCompletionStatus = new XmlLib.XmlAttribString(     parent, "CompletionStatus", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrBuildingId = new XmlLib.XmlAttribString(     parent, "BuildingId", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrTradeId = new XmlLib.XmlAttribString(     parent, "TradeId", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrManufacturerId = new XmlLib.XmlAttribString(     parent, "ManufacturerId", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrAppNumber = new XmlLib.XmlAttribString(     parent, "AppNumber", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrAppVersion = new XmlLib.XmlAttribString(     parent, "AppVersion", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+			_attrFingerprint = new XmlLib.XmlAttribString(     parent, "Fingerprint", "", XmlLib.XmlElementUsage.xuOptional, "xs:string"); 
 			
 			//XmlLib.XmlAttribBoolean, XmlLib.XmlAttribByte, XmlLib.XmlAttribShort, XmlLib.XmlAttribInt, XmlLib.XmlAttribUInt, XmlLib.XmlAttribString, XmlLib.XmlAttribDouble, XmlLib.XmlAttribULong, XmlLib.XmlAttribLong, XmlLib.XmlAttribQName, XmlLib.XmlAttribToken are possible.
 			
@@ -822,15 +822,15 @@ namespace RALRONIA.ImportExportSchema
 		protected aui_ComObjectsTypeList			_listComObjectsType;	
 
 		#region contructor
-		public DeviceType() : base( "aui", "Device", "http://www.vendor.example/knx/ApplicationUpgradeInfo", ClassNameEnumeration.DeviceType  )
+		public DeviceType() : base( "aui", "Device", "http://www.siemens.com/knx/ApplicationUpgradeInfo", ClassNameEnumeration.DeviceType  )
 		{
 			_attributeList = new DeviceTypeAttributeList(this); //Always add attribute list
 			
 			// IndividualAddress is optional, while Parameters and ComObjects are required. All
 			// three are limited to one occurrence each.
-			_listIndividualAddressType = new aui_IndividualAddressTypeList( "aui", "IndividualAddress", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.optional, this, 1, 1 );				
-			_listParametersType = new aui_ParametersTypeList( "aui", "Parameters", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.required, this, 1, 1 );				
-			_listComObjectsType = new aui_ComObjectsTypeList( "aui", "ComObjects", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.required, this, 1, 1 );
+			_listIndividualAddressType = new aui_IndividualAddressTypeList( "aui", "IndividualAddress", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1 );				
+			_listParametersType = new aui_ParametersTypeList( "aui", "Parameters", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1 );				
+			_listComObjectsType = new aui_ComObjectsTypeList( "aui", "ComObjects", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1 );
 			// Add element list to DeviceType element info list
 			_alElementList = new List<XmlLib.ListBase > ( 3 ); //Always add element list
 			// The order of registration is assumed to be the order of the child elements in the
@@ -850,9 +850,9 @@ namespace RALRONIA.ImportExportSchema
 			// backupvarible for overriding default settings in Set functions of replaced by referenced element definitions
 			_value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "" ); /// simple value as attribute
 			
-			_listIndividualAddressType = new aui_IndividualAddressTypeList( "aui", "IndividualAddress", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.optional, this, 1, 1 );				
-			_listParametersType = new aui_ParametersTypeList( "aui", "Parameters", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.required, this, 1, 1 );				
-			_listComObjectsType = new aui_ComObjectsTypeList( "aui", "ComObjects", "http://www.vendor.example/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.required, this, 1, 1 );
+			_listIndividualAddressType = new aui_IndividualAddressTypeList( "aui", "IndividualAddress", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1 );				
+			_listParametersType = new aui_ParametersTypeList( "aui", "Parameters", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1 );				
+			_listComObjectsType = new aui_ComObjectsTypeList( "aui", "ComObjects", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlLib.XmlElementUsage.xuRequired, this, 1, 1 );
 			// Add element list to DeviceType element info list
 			_alElementList = new List<XmlLib.ListBase > ( 3 ); //Always add element list
 			_alElementList.Add(_listIndividualAddressType);

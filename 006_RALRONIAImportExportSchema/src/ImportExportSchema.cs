@@ -75,7 +75,7 @@ namespace RALRONIA.ImportExportSchema
       /// current value.
       /// </summary>
       public XmlAttribn141_BinaryInputActionParaEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-         : base(parent, sName, sDefaultValue, XmlType.ENUMERATED, tUsage, sSchemaTypeString)
+         : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
       {
          if (sDefaultValue != "")
          {
@@ -168,7 +168,7 @@ namespace RALRONIA.ImportExportSchema
       /// With an empty default, both fields stay at ACKBEHAV_DEFAULT, the zero member.
       /// </summary>
       public XmlAttribn141_AckBehaviorEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-         : base(parent, sName, sDefaultValue, XmlType.ENUMERATED, tUsage, sSchemaTypeString)
+         : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
       {
          if (sDefaultValue != "")
          {
@@ -260,7 +260,7 @@ namespace RALRONIA.ImportExportSchema
       /// An empty default leaves BI_FALSE in both fields.
       /// </summary>
       public XmlAttribn141_BinaryInformationValueEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-         : base(parent, sName, sDefaultValue, XmlType.ENUMERATED, tUsage, sSchemaTypeString)
+         : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
       {
          if (sDefaultValue != "")
          {
@@ -348,7 +348,7 @@ namespace RALRONIA.ImportExportSchema
       /// An empty default leaves BEHAV_AFT_DOWNLOAD_BEFORE in both fields.
       /// </summary>
       public XmlAttribn141_BehaviourAfterDownloadEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-         : base(parent, sName, sDefaultValue, XmlType.ENUMERATED, tUsage, sSchemaTypeString)
+         : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
       {
          if (sDefaultValue != "")
          {
@@ -450,12 +450,12 @@ namespace RALRONIA.ImportExportSchema
       public BinaryInputChannelChannelNrTypeAttributeList(ElementBase parent) : base(parent)
       {
          // Namespace
-         _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
          // xs:unsignedByte limits Value to 0..255. It has no default and is optional.
-         _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.OPTIONAL, "xs:unsignedByte");
+         _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
          // The initial capacity of 1 is only a starting size; the list grows to hold all five
          // entries.
          ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
@@ -595,12 +595,12 @@ namespace RALRONIA.ImportExportSchema
       public BinaryInputChannelChannelTypeAttributeList(ElementBase parent) : base(parent)
       {
          // Namespace
-         _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
          // xs:unsignedByte restricts Value to 0..255.
-         _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.OPTIONAL, "xs:unsignedByte");
+         _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
          // Capacity 1 is only a starting size, and Value comes first in the list.
          ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
          ListOfAttributes.Add(_attrValue);
@@ -733,13 +733,13 @@ namespace RALRONIA.ImportExportSchema
       public BinaryInputChannelConnectedIndexTypeAttributeList(ElementBase parent) : base(parent)
       {
          // Namespace
-         _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-         _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+         _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+         _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
          // xs:unsignedShort allows 0..65535, so an index above 255 is valid here but would not fit
          // the channel Value attributes.
-         _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.OPTIONAL, "xs:unsignedShort");
+         _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
          // Capacity 1 is only a starting size, and Value is placed first in the list.
          ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
          ListOfAttributes.Add(_attrValue);

@@ -23,14 +23,14 @@ namespace RALRONIA.ImportExportSchema {
             // schema URI. The prefixes ralronia_ImExport, ns1, n141 and aui must match those used
             // by the element constructors and by the schema types; renaming one here without the
             // others breaks the prefix-to-URI binding.
-            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // Value is kept as a string attribute typed xs:time, so the text is stored as given
             // rather than as a parsed time. All five attributes are OPTIONAL with an empty
             // default.
-            this._attrValue = new global::XmlLib.XmlAttribString(parent, "Value", "", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:time");
+            this._attrValue = new global::XmlLib.XmlAttribString(parent, "Value", "", global::XmlLib.XmlElementUsage.xuOptional, "xs:time");
 			// The initial capacity is only a hint; the list grows as the five attributes below are
 			// added, so the count of entries does not depend on this number.
 			this.ListOfAttributes = new global::System.Collections.Generic.List<global::XmlLib.XmlAttribBase>(1);
@@ -208,12 +208,12 @@ namespace RALRONIA.ImportExportSchema {
         /// <remarks/>
         public TimeSwitchFastRetraceLimitTypeAttributeList(global::XmlLib.ElementBase parent) : 
                 base(parent) {
-            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // The fast retrace limit is typed xs:unsignedByte, so valid values run from 0 to 255.
-            this._attrValue = new global::XmlLib.XmlAttribUnsignedByte(parent, "Value", "", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:unsignedByte");
+            this._attrValue = new global::XmlLib.XmlAttribUnsignedByte(parent, "Value", "", global::XmlLib.XmlElementUsage.xuOptional, "xs:unsignedByte");
 			this.ListOfAttributes = new global::System.Collections.Generic.List<global::XmlLib.XmlAttribBase>(1);
 			// As in the other attribute lists, Value comes first and the four namespace
 			// declarations follow in a fixed order.
@@ -372,12 +372,12 @@ namespace RALRONIA.ImportExportSchema {
         /// <remarks/>
         public TimeSwitchLimitResetTimeTypeAttributeList(global::XmlLib.ElementBase parent) : 
                 base(parent) {
-            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // The limit reset time is typed xs:unsignedShort, so valid values run from 0 to 65535.
-            this._attrValue = new global::XmlLib.XmlAttribUnsignedShort(parent, "Value", "", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:unsignedShort");
+            this._attrValue = new global::XmlLib.XmlAttribUnsignedShort(parent, "Value", "", global::XmlLib.XmlElementUsage.xuOptional, "xs:unsignedShort");
 			this.ListOfAttributes = new global::System.Collections.Generic.List<global::XmlLib.XmlAttribBase>(1);
 			this.ListOfAttributes.Add((global::XmlLib.XmlAttribBase)this._attrValue);
 			this.ListOfAttributes.Add((global::XmlLib.XmlAttribBase)this._attrXmlnsralronia_ImExport);
@@ -534,14 +534,14 @@ namespace RALRONIA.ImportExportSchema {
         /// <remarks/>
         public TimeSwitchRetraceRecoveryTypeAttributeList(global::XmlLib.ElementBase parent) : 
                 base(parent) {
-            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            this._attrXmlnsralronia_ImExport = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsns1 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsn141 = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            this._attrXmlnsaui = new global::XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", global::XmlLib.XmlElementUsage.xuOptional, "xs:string");
             // The recovery mode uses the enumeration attribute bound to the schema type
             // n141:RetraceRecovery, so its allowed values come from that type, not from a numeric
             // range.
-            this._attrValue = new XmlAttribn141_RetraceRecoveryEnum(parent, "Value", "", global::XmlLib.XmlElementUsage.OPTIONAL, "n141:RetraceRecovery");
+            this._attrValue = new XmlAttribn141_RetraceRecoveryEnum(parent, "Value", "", global::XmlLib.XmlElementUsage.xuOptional, "n141:RetraceRecovery");
 			this.ListOfAttributes = new global::System.Collections.Generic.List<global::XmlLib.XmlAttribBase>(1);
 			this.ListOfAttributes.Add((global::XmlLib.XmlAttribBase)this._attrValue);
 			this.ListOfAttributes.Add((global::XmlLib.XmlAttribBase)this._attrXmlnsralronia_ImExport);

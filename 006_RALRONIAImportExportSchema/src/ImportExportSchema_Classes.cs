@@ -24,24 +24,24 @@ namespace RALRONIA.ImportExportSchema
       _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",
       "http://www.siemens.com/knx/ImExportSchema.xsd",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",
       "http://www.siemens.com/knx/SimpleTypes",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",
       "http://www.siemens.com/knx/RALRONIA_Parameters",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",
       "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       // The prefix in "n141:BinaryInformationValue" only resolves through the n141 declaration
       // built just above. Changing that prefix or URI in one place means changing it in both.
       _attrValue = new XmlAttribn141_BinaryInformationValueEnum(
       parent, "Value", "",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "n141:BinaryInformationValue");
+      XmlLib.XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
 
           // The list is created with capacity 1 but receives five entries; it simply grows. Value
           // is added first, ahead of the namespace declarations, so anything that walks
@@ -187,10 +187,10 @@ namespace RALRONIA.ImportExportSchema
     public n141_DevType8EcgMaxColourTemperatureTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs)
       : base(parent, minOccurs, maxOccurs)
     {
-      _listElementInfo = new RALRONIA.ImportExportSchema.CustomListElementInfos(
+      _listElementInfo = new CustomListElementInfos(
         ClassNameEnumeration.DevType8EcgMaxColourTemperatureType,
         sPrefix, sElementName, sNamespaceURI,
-        typeof(RALRONIA.ImportExportSchema.DevType8EcgMaxColourTemperatureType),
+        typeof(DevType8EcgMaxColourTemperatureType),
         sDefaultValue, elementUsage, 0, 1);
       // Registering the info ties ElementName to the concrete type, so the base creators below can
       // make DevType8EcgMaxColourTemperatureType instances by name.
@@ -257,24 +257,24 @@ namespace RALRONIA.ImportExportSchema
       _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",
       "http://www.siemens.com/knx/ImExportSchema.xsd",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",
       "http://www.siemens.com/knx/SimpleTypes",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",
       "http://www.siemens.com/knx/RALRONIA_Parameters",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",
       "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       // The empty third argument is the default value, so no default Value is supplied here. Only
       // a value given on import or set later fills it.
       _attrValue = new XmlLib.XmlAttribUnsignedShort(
       parent, "Value", "",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:unsignedShort");
+      XmlLib.XmlElementUsage.xuOptional, "xs:unsignedShort");
 
           base.ListOfAttributes =
       new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
@@ -399,10 +399,10 @@ namespace RALRONIA.ImportExportSchema
     {
       // The 0 and 1 occurrence limits are fixed here regardless of the minOccurs and maxOccurs
       // passed to the constructor.
-      _listElementInfo = new RALRONIA.ImportExportSchema.CustomListElementInfos(
+      _listElementInfo = new CustomListElementInfos(
         ClassNameEnumeration.DevType8EcgMinColourTemperatureType,
         sPrefix, sElementName, sNamespaceURI,
-        typeof(RALRONIA.ImportExportSchema.DevType8EcgMinColourTemperatureType),
+        typeof(DevType8EcgMinColourTemperatureType),
         sDefaultValue, elementUsage, 0, 1);
       AddElementInfo(_listElementInfo);
     }
@@ -456,22 +456,22 @@ namespace RALRONIA.ImportExportSchema
       _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",
       "http://www.siemens.com/knx/ImExportSchema.xsd",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",
       "http://www.siemens.com/knx/SimpleTypes",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",
       "http://www.siemens.com/knx/RALRONIA_Parameters",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",
       "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrValue = new XmlLib.XmlAttribUnsignedShort(
       parent, "Value", "",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:unsignedShort");
+      XmlLib.XmlElementUsage.xuOptional, "xs:unsignedShort");
 
           // Value is added first, then the namespace declarations, matching every other attribute
           // list in this file.
@@ -591,10 +591,10 @@ namespace RALRONIA.ImportExportSchema
     public n141_DevType8EcgStartupModeTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs)
       : base(parent, minOccurs, maxOccurs)
     {
-      _listElementInfo = new RALRONIA.ImportExportSchema.CustomListElementInfos(
+      _listElementInfo = new CustomListElementInfos(
         ClassNameEnumeration.DevType8EcgStartupModeType,
         sPrefix, sElementName, sNamespaceURI,
-        typeof(RALRONIA.ImportExportSchema.DevType8EcgStartupModeType),
+        typeof(DevType8EcgStartupModeType),
         sDefaultValue, elementUsage, 0, 1);
       AddElementInfo(_listElementInfo);
     }
@@ -647,23 +647,23 @@ namespace RALRONIA.ImportExportSchema
       _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",
       "http://www.siemens.com/knx/ImExportSchema.xsd",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",
       "http://www.siemens.com/knx/SimpleTypes",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",
       "http://www.siemens.com/knx/RALRONIA_Parameters",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",
       "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       // "n141:StartupMode" depends on the n141 prefix declared just above.
       _attrValue = new XmlAttribn141_StartupModeEnum(
       parent, "Value", "",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "n141:StartupMode");
+      XmlLib.XmlElementUsage.xuOptional, "n141:StartupMode");
 
           base.ListOfAttributes =
       new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
@@ -786,10 +786,10 @@ namespace RALRONIA.ImportExportSchema
     {
       // The occurrence limits are fixed at 0 and 1, independent of the constructor's minOccurs and
       // maxOccurs.
-      _listElementInfo = new RALRONIA.ImportExportSchema.CustomListElementInfos(
+      _listElementInfo = new CustomListElementInfos(
         ClassNameEnumeration.DevType8EcgStartupValueNightType,
         sPrefix, sElementName, sNamespaceURI,
-        typeof(RALRONIA.ImportExportSchema.DevType8EcgStartupValueNightType),
+        typeof(DevType8EcgStartupValueNightType),
         sDefaultValue, elementUsage, 0, 1);
       AddElementInfo(_listElementInfo);
     }
@@ -843,22 +843,22 @@ namespace RALRONIA.ImportExportSchema
       _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",
       "http://www.siemens.com/knx/ImExportSchema.xsd",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",
       "http://www.siemens.com/knx/SimpleTypes",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",
       "http://www.siemens.com/knx/RALRONIA_Parameters",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(
       parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",
       "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:string");
+      XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrValue = new XmlLib.XmlAttribUnsignedShort(
       parent, "Value", "",
-      XmlLib.XmlElementUsage.XmlOptionalAttribute, "xs:unsignedShort");
+      XmlLib.XmlElementUsage.xuOptional, "xs:unsignedShort");
 
           base.ListOfAttributes =
       new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
@@ -978,10 +978,10 @@ namespace RALRONIA.ImportExportSchema
     {
       // This list registers DevType8EcgStartupValueType with fixed 0 and 1 occurrence limits, like
       // the other lists in this file.
-      _listElementInfo = new RALRONIA.ImportExportSchema.CustomListElementInfos(
+      _listElementInfo = new CustomListElementInfos(
         ClassNameEnumeration.DevType8EcgStartupValueType,
         sPrefix, sElementName, sNamespaceURI,
-        typeof(RALRONIA.ImportExportSchema.DevType8EcgStartupValueType),
+        typeof(DevType8EcgStartupValueType),
         sDefaultValue, elementUsage, 0, 1);
       AddElementInfo(_listElementInfo);
     }

@@ -52,12 +52,12 @@ public class GroupGroupValueAfter1TypeAttributeList : AttributeList
 	public GroupGroupValueAfter1TypeAttributeList(ElementBase parent)
 	: base(parent)
 	{
-		_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+		_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 		// Value is typed as xs:unsignedByte, so it must stay within 0 to 255.
-		_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+		_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 		// The starting capacity of 1 is only a hint. The list grows to hold all five attributes.
 		ListOfAttributes = new List<XmlAttribBase>(1);
 		// Value is added before the namespace declarations. Keep this order if anything depends on
@@ -146,11 +146,11 @@ public class GroupGroupWarnBeforeOffTypeAttributeList : AttributeList
 	public GroupGroupWarnBeforeOffTypeAttributeList(ElementBase parent)
 	: base(parent)
 	{
-		_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
-		_attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:BinaryInformationValue");
+		_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+		_attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
 		ListOfAttributes = new List<XmlAttribBase>(1);
 		ListOfAttributes.Add(_attrValue);
 		ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -223,7 +223,7 @@ public class Groups1Type : CustomElementBase
 	{
 		// The child Group list requires exactly one Group, because minOccurs and maxOccurs are
 		// both 1.
-		_listGroup1Type = new aui_Group1TypeList("aui", "Group", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Optional, this, 1, 1);
+		_listGroup1Type = new aui_Group1TypeList("aui", "Group", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuOptional, this, 1, 1);
 		// The base class walks _alElementList to reach the child lists, so every child list must
 		// be added to it.
 		_alElementList = new List<ListBase>(1);
@@ -234,7 +234,7 @@ public class Groups1Type : CustomElementBase
 	{
 		// In this constructor the text value is typed as aui:GroupsType.
 		_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "aui:GroupsType");
-		_listGroup1Type = new aui_Group1TypeList("aui", "Group", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Optional, this, 1, 1);
+		_listGroup1Type = new aui_Group1TypeList("aui", "Group", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuOptional, this, 1, 1);
 		_alElementList = new List<ListBase>(1);
 		_alElementList.Add(_listGroup1Type);
 	}
@@ -331,7 +331,7 @@ public class GroupType : CustomElementBase
 	{
 		// The GroupGroup child list has minOccurs and maxOccurs of 1, so each Group holds one
 		// GroupGroup.
-		_listGroupGroupType = new n141_GroupGroupTypeList("n141", "GroupGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+		_listGroupGroupType = new n141_GroupGroupTypeList("n141", "GroupGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 		// The child list must be registered here or the base cannot reach it.
 		_alElementList = new List<ListBase>(1);
 		_alElementList.Add(_listGroupGroupType);
@@ -342,7 +342,7 @@ public class GroupType : CustomElementBase
 		// The text value is created before the child list. The two are independent, so the order
 		// does not matter.
 		_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-		_listGroupGroupType = new n141_GroupGroupTypeList("n141", "GroupGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+		_listGroupGroupType = new n141_GroupGroupTypeList("n141", "GroupGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 		_alElementList = new List<ListBase>(1);
 		_alElementList.Add(_listGroupGroupType);
 	}
@@ -390,12 +390,12 @@ public class GuiTypeAttributeList : AttributeList
 	public GuiTypeAttributeList(ElementBase parent)
 	: base(parent)
 	{
-		_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-		_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+		_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+		_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 		// LastUsedLanguage is a plain xs:string. The schema type places no limit on its content.
-		_attrLastUsedLanguage = new XmlAttribString(parent, "LastUsedLanguage", "", XmlElementUsage.Optional, "xs:string");
+		_attrLastUsedLanguage = new XmlAttribString(parent, "LastUsedLanguage", "", XmlElementUsage.xuOptional, "xs:string");
 		ListOfAttributes = new List<XmlAttribBase>(1);
 		// LastUsedLanguage goes first, ahead of the namespace declarations, matching the other
 		// attribute lists.

@@ -92,13 +92,13 @@ namespace RALRONIA.ImportExportSchema
         {
             // Each xmlns entry binds a prefix to its namespace URI within the W3C xmlns namespace.
             // The prefixes must match the ones used in element names, such as n141.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional,"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional,"xs:string");
             // Value uses an empty namespace because an unprefixed attribute belongs to no
             // namespace.
-            _attrValue = new XmlAttribn141_EffectChannelTypesEnum(parent,"Value","",XmlElementUsage.optional,"n141:EffectChannelTypes");
+            _attrValue = new XmlAttribn141_EffectChannelTypesEnum(parent,"Value","",XmlElementUsage.xuOptional,"n141:EffectChannelTypes");
 
             // The capacity of 1 is only an initial size, and the list grows to hold all five
             // attributes. Value is added first, so it is the first attribute in the list.
@@ -193,7 +193,7 @@ namespace RALRONIA.ImportExportSchema
         {
             get
             {
-                return _value;
+                return (XmlAttribString)_value;
             }
         } 
 
@@ -286,12 +286,12 @@ namespace RALRONIA.ImportExportSchema
         public EffectsChannelNameTypeAttributeList(ElementBase parent)
             :base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional,"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional,"xs:string");
             // Value is a free string with no enumeration. Any text round-trips unchanged.
-            _attrValue = new XmlAttribString(parent,"Value","",XmlElementUsage.optional,"xs:string");
+            _attrValue = new XmlAttribString(parent,"Value","",XmlElementUsage.xuOptional,"xs:string");
 
             ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);            
             ListOfAttributes.Add(_attrValue);
@@ -380,7 +380,7 @@ namespace RALRONIA.ImportExportSchema
         {
             get
             {
-                return _value;
+                return (XmlAttribString)_value;
             }
         } 
 
@@ -468,13 +468,13 @@ namespace RALRONIA.ImportExportSchema
         public EffectsChannelNrTypeAttributeList(ElementBase parent)
             :base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional,"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional,"xs:string");
             // The value is stored through XmlAttribUnsignedByte. Text outside the byte range falls
             // to that class's conversion rules.
-            _attrValue = new XmlAttribUnsignedByte(parent,"Value","",XmlElementUsage.optional,"xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte(parent,"Value","",XmlElementUsage.xuOptional,"xs:unsignedByte");
 
             ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);            
             ListOfAttributes.Add(_attrValue);
@@ -563,7 +563,7 @@ namespace RALRONIA.ImportExportSchema
         {
             get
             {
-                return _value;
+                return (XmlAttribString)_value;
             }
         } 
 
@@ -661,7 +661,7 @@ namespace RALRONIA.ImportExportSchema
                                                       "EffectsChannelNr",
                                                       "http://www.siemens.com/knx/RALRONIA_Parameters",
                                                       "", 
-                                                      XmlElementUsage.optional,
+                                                      XmlElementUsage.xuOptional,
                                                       this,
                                                       1, 1);
             _listEffectsChannelNameType = new n141_EffectsChannelNameTypeList ( 
@@ -669,7 +669,7 @@ namespace RALRONIA.ImportExportSchema
                                                       "EffectsChannelName",
                                                       "http://www.siemens.com/knx/RALRONIA_Parameters",
                                                       "", 
-                                                      XmlElementUsage.optional,
+                                                      XmlElementUsage.xuOptional,
                                                       this,
                                                       1, 1);
             _listEffectsChannelEffectChannelTypeType = new n141_EffectsChannelEffectChannelTypeTypeList ( 
@@ -677,7 +677,7 @@ namespace RALRONIA.ImportExportSchema
                                                       "EffectsChannelEffectChannelType",
                                                       "http://www.siemens.com/knx/RALRONIA_Parameters",
                                                       "", 
-                                                      XmlElementUsage.optional,
+                                                      XmlElementUsage.xuOptional,
                                                       this,
                                                       1, 1);
 
@@ -703,7 +703,7 @@ namespace RALRONIA.ImportExportSchema
                                                       "EffectsChannelNr",
                                                       "http://www.siemens.com/knx/RALRONIA_Parameters",
                                                       "", 
-                                                      XmlElementUsage.optional,
+                                                      XmlElementUsage.xuOptional,
                                                       this,
                                                       1, 1);
             _listEffectsChannelNameType = new n141_EffectsChannelNameTypeList ( 
@@ -711,7 +711,7 @@ namespace RALRONIA.ImportExportSchema
                                                       "EffectsChannelName",
                                                       "http://www.siemens.com/knx/RALRONIA_Parameters",
                                                       "", 
-                                                      XmlElementUsage.optional,
+                                                      XmlElementUsage.xuOptional,
                                                       this,
                                                       1, 1);
             _listEffectsChannelEffectChannelTypeType = new n141_EffectsChannelEffectChannelTypeTypeList ( 
@@ -719,7 +719,7 @@ namespace RALRONIA.ImportExportSchema
                                                       "EffectsChannelEffectChannelType",
                                                       "http://www.siemens.com/knx/RALRONIA_Parameters",
                                                       "", 
-                                                      XmlElementUsage.optional,
+                                                      XmlElementUsage.xuOptional,
                                                       this,
                                                       1, 1);
 
@@ -783,7 +783,7 @@ namespace RALRONIA.ImportExportSchema
         {
             get
             {
-                return _value;
+                return (XmlAttribString)_value;
             }
         } 
     }
@@ -859,13 +859,13 @@ namespace RALRONIA.ImportExportSchema
         public EffectsDownloadDateTypeAttributeList(ElementBase parent)
             :base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional,"xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional,"xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional,"xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional,"xs:string");
             // The schema type string "xs:date" is what gets written for the type. The date-time
             // attribute class handles parsing and formatting.
-            _attrValue = new XmlAttribDateTime(parent,"Value","",XmlElementUsage.optional,"xs:date");
+            _attrValue = new XmlAttribDateTime(parent,"Value","",XmlElementUsage.xuOptional,"xs:date");
 
             ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);            
             ListOfAttributes.Add(_attrValue);
@@ -954,7 +954,7 @@ namespace RALRONIA.ImportExportSchema
         {
             get
             {
-                return _value;
+                return (XmlAttribString)_value;
             }
         } 
 

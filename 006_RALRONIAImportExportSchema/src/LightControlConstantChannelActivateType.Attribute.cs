@@ -18,13 +18,13 @@ namespace RALRONIA.ImportExportSchema
         public LightControlConstantChannelActivateTypeAttributeList(ElementBase parent) : base(parent) {
             // Each declaration binds a prefix under the xmlns namespace to a schema URI; all are
             // optional, so an element without them still builds.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Value has an empty namespace, so it is written unprefixed, and it only holds values
             // of the BinaryInformationValue enumeration.
-            _attrValue = new XmlAttribn141_BinaryInformationValueEnum((XmlLib.ElementBase)parent, "Value", "", XmlElementUsage.optional, "n141:BinaryInformationValue");
+            _attrValue = new XmlAttribn141_BinaryInformationValueEnum((XmlLib.ElementBase)parent, "Value", "", XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
             // The capacity of 1 is only a starting size; the list grows to hold all five entries.
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value is added first, ahead of the namespace declarations, so anything walking

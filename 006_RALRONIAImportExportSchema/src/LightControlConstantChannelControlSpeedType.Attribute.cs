@@ -20,13 +20,13 @@ namespace RALRONIA.ImportExportSchema
         /// optional.
         /// </summary>
         public LightControlConstantChannelControlSpeedTypeAttributeList(ElementBase parent) : base(parent) {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString((XmlLib.ElementBase)parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Value is xs:unsignedByte, so only 0 to 255 fit; it is unprefixed because its
             // namespace is empty.
-            _attrValue = new XmlAttribUnsignedByte((XmlLib.ElementBase)parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte((XmlLib.ElementBase)parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value goes first in ListOfAttributes, ahead of the declarations; the capacity of 1
             // just grows.

@@ -34,7 +34,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "ralronia_ImExport",
                                                         "http://www.siemens.com/knx/ImExportSchema.xsd",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Declares the ns1 prefix for the shared simple types.
@@ -43,7 +43,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "ns1",
                                                         "http://www.siemens.com/knx/SimpleTypes",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Declares the n141 prefix that the element itself is written with, so it has to match
@@ -53,7 +53,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "n141",
                                                         "http://www.siemens.com/knx/RALRONIA_Parameters",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Declares the aui prefix.
@@ -62,7 +62,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "aui",
                                                         "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Value is stored as a plain string and tagged xs:time. The string is not parsed here,
@@ -70,7 +70,7 @@ namespace RALRONIA.ImportExportSchema
             _attrValue = new XmlLib.XmlAttribString( parent, 
                                                         "Value",
                                                         "",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:time");
             #endregion
 

@@ -45,7 +45,7 @@ namespace RALRONIA.ImportExportSchema
                                                      "LightControlConstantDownloadTime",
                                                      "http://www.siemens.com/knx/RALRONIA_Parameters", 
                                                      "", 
-                                                     XmlLib.XmlElementUsage.Optional, 
+                                                     XmlLib.XmlElementUsage.xuOptional, 
                                                      this,
                                                      1,
                                                      1);
@@ -54,7 +54,7 @@ namespace RALRONIA.ImportExportSchema
                                                      "LightControlConstantDownloadDate",
                                                      "http://www.siemens.com/knx/RALRONIA_Parameters", 
                                                      "", 
-                                                     XmlLib.XmlElementUsage.Optional, 
+                                                     XmlLib.XmlElementUsage.xuOptional, 
                                                      this,
                                                      1,
                                                      1);
@@ -63,7 +63,7 @@ namespace RALRONIA.ImportExportSchema
                                                      "LightControlConstantChannel",
                                                      "http://www.siemens.com/knx/RALRONIA_Parameters", 
                                                      "", 
-                                                     XmlLib.XmlElementUsage.Optional, 
+                                                     XmlLib.XmlElementUsage.xuOptional, 
                                                      this,
                                                      1,
                                                      1);
@@ -110,7 +110,7 @@ namespace RALRONIA.ImportExportSchema
                                                      "LightControlConstantDownloadTime",
                                                      "http://www.siemens.com/knx/RALRONIA_Parameters", 
                                                      "", 
-                                                     XmlLib.XmlElementUsage.Optional, 
+                                                     XmlLib.XmlElementUsage.xuOptional, 
                                                      this,
                                                      1,
                                                      1);
@@ -119,7 +119,7 @@ namespace RALRONIA.ImportExportSchema
                                                      "LightControlConstantDownloadDate",
                                                      "http://www.siemens.com/knx/RALRONIA_Parameters", 
                                                      "", 
-                                                     XmlLib.XmlElementUsage.Optional, 
+                                                     XmlLib.XmlElementUsage.xuOptional, 
                                                      this,
                                                      1,
                                                      1);
@@ -128,7 +128,7 @@ namespace RALRONIA.ImportExportSchema
                                                      "LightControlConstantChannel",
                                                      "http://www.siemens.com/knx/RALRONIA_Parameters", 
                                                      "", 
-                                                     XmlLib.XmlElementUsage.Optional, 
+                                                     XmlLib.XmlElementUsage.xuOptional, 
                                                      this,
                                                      1,
                                                      1);
@@ -153,7 +153,7 @@ namespace RALRONIA.ImportExportSchema
         /// <summary>
         /// N141_LightControlConstantDownloadTimeType : LightControlConstantDownloadTimeType | 
         /// </summary>
-        public RALRONIA.ImportExportSchema.LightControlConstantDownloadTimeType AddNewLightControlConstantDownloadTime()
+        public LightControlConstantDownloadTimeType AddNewLightControlConstantDownloadTime()
         {
             // Appends to the child list. Adding a second entry goes beyond the maxOccurs of 1.
             return _listLightControlConstantDownloadTimeType.AddNewLightControlConstantDownloadTime();
@@ -162,7 +162,7 @@ namespace RALRONIA.ImportExportSchema
         /// <summary>
         /// N141_LightControlConstantDownloadDateType : LightControlConstantDownloadDateType | 
         /// </summary>
-        public RALRONIA.ImportExportSchema.LightControlConstantDownloadDateType AddNewLightControlConstantDownloadDate()
+        public LightControlConstantDownloadDateType AddNewLightControlConstantDownloadDate()
         {
             return _listLightControlConstantDownloadDateType.AddNewLightControlConstantDownloadDate();
         }
@@ -170,7 +170,7 @@ namespace RALRONIA.ImportExportSchema
         /// <summary>
         /// N141_LightControlConstantChannelType : LightControlConstantChannelType | 
         /// </summary>
-        public RALRONIA.ImportExportSchema.LightControlConstantChannelType AddNewLightControlConstantChannel()
+        public LightControlConstantChannelType AddNewLightControlConstantChannel()
         {
             return _listLightControlConstantChannelType.AddNewLightControlConstantChannel();
         }

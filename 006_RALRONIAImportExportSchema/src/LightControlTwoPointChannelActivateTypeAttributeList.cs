@@ -33,7 +33,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "ralronia_ImExport",
                                                         "http://www.siemens.com/knx/ImExportSchema.xsd",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Declares the ns1 prefix.
@@ -42,7 +42,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "ns1",
                                                         "http://www.siemens.com/knx/SimpleTypes",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Declares the n141 prefix. It must match the element's namespace URI.
@@ -51,7 +51,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "n141",
                                                         "http://www.siemens.com/knx/RALRONIA_Parameters",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Declares the aui prefix.
@@ -60,7 +60,7 @@ namespace RALRONIA.ImportExportSchema
                                                         "http://www.w3.org/2000/xmlns/",
                                                         "aui",
                                                         "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "xs:string");
 
             // Value goes through XmlAttribn141_BinaryInformationValueEnum. An empty default keeps
@@ -68,7 +68,7 @@ namespace RALRONIA.ImportExportSchema
             _attrValue = new XmlAttribn141_BinaryInformationValueEnum( parent, 
                                                         "Value",
                                                         "",
-                                                        XmlLib.XmlElementUsage.Optional,
+                                                        XmlLib.XmlElementUsage.xuOptional,
                                                         "n141:BinaryInformationValue");
             #endregion
 

@@ -26,7 +26,7 @@ namespace RALRONIA.ImportExportSchema
             _attributeList = new LightControlTwoPointChannelDelayOffTypeAttributeList(this);
             // The element text uses the lowercase name "value" and takes its default and usage
             // from the list entry, apart from the capitalised "Value" attribute.
-            _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage);
+            _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
         }
         #endregion
 

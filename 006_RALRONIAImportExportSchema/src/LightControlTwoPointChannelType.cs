@@ -37,14 +37,14 @@ namespace RALRONIA.ImportExportSchema
       {
          // Every child list is built with minOccurs 1 and maxOccurs 1, and each one is marked
          // optional. The element info that every list class creates for itself carries 0 and 1.
-         this._listLightControlTwoPointChannelNameType = new n141_LightControlTwoPointChannelNameTypeList("n141", "LightControlTwoPointChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelActivateType = new n141_LightControlTwoPointChannelActivateTypeList("n141", "LightControlTwoPointChannelActivate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelSetValueModeType = new n141_LightControlTwoPointChannelSetValueModeTypeList("n141", "LightControlTwoPointChannelSetValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelValueOnType = new n141_LightControlTwoPointChannelValueOnTypeList("n141", "LightControlTwoPointChannelValueOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelDelayOnType = new n141_LightControlTwoPointChannelDelayOnTypeList("n141", "LightControlTwoPointChannelDelayOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelValueOffType = new n141_LightControlTwoPointChannelValueOffTypeList("n141", "LightControlTwoPointChannelValueOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelDelayOffType = new n141_LightControlTwoPointChannelDelayOffTypeList("n141", "LightControlTwoPointChannelDelayOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelScenesType = new n141_LightControlTwoPointChannelScenesTypeList("n141", "LightControlTwoPointChannelScenes", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+         this._listLightControlTwoPointChannelNameType = new n141_LightControlTwoPointChannelNameTypeList("n141", "LightControlTwoPointChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelActivateType = new n141_LightControlTwoPointChannelActivateTypeList("n141", "LightControlTwoPointChannelActivate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelSetValueModeType = new n141_LightControlTwoPointChannelSetValueModeTypeList("n141", "LightControlTwoPointChannelSetValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelValueOnType = new n141_LightControlTwoPointChannelValueOnTypeList("n141", "LightControlTwoPointChannelValueOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelDelayOnType = new n141_LightControlTwoPointChannelDelayOnTypeList("n141", "LightControlTwoPointChannelDelayOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelValueOffType = new n141_LightControlTwoPointChannelValueOffTypeList("n141", "LightControlTwoPointChannelValueOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelDelayOffType = new n141_LightControlTwoPointChannelDelayOffTypeList("n141", "LightControlTwoPointChannelDelayOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelScenesType = new n141_LightControlTwoPointChannelScenesTypeList("n141", "LightControlTwoPointChannelScenes", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
          // Capacity 8 matches the eight child lists added below.
          this._alElementList = new List<ListBase>(8);
          // The order of these Add calls sets the order of the child lists in _alElementList. Keep
@@ -71,14 +71,14 @@ namespace RALRONIA.ImportExportSchema
          // parameterless form, _value is not assigned here, so Value returns whatever the base
          // class left in it.
          this._value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-         this._listLightControlTwoPointChannelNameType = new n141_LightControlTwoPointChannelNameTypeList("n141", "LightControlTwoPointChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelActivateType = new n141_LightControlTwoPointChannelActivateTypeList("n141", "LightControlTwoPointChannelActivate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelSetValueModeType = new n141_LightControlTwoPointChannelSetValueModeTypeList("n141", "LightControlTwoPointChannelSetValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelValueOnType = new n141_LightControlTwoPointChannelValueOnTypeList("n141", "LightControlTwoPointChannelValueOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelDelayOnType = new n141_LightControlTwoPointChannelDelayOnTypeList("n141", "LightControlTwoPointChannelDelayOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelValueOffType = new n141_LightControlTwoPointChannelValueOffTypeList("n141", "LightControlTwoPointChannelValueOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelDelayOffType = new n141_LightControlTwoPointChannelDelayOffTypeList("n141", "LightControlTwoPointChannelDelayOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-         this._listLightControlTwoPointChannelScenesType = new n141_LightControlTwoPointChannelScenesTypeList("n141", "LightControlTwoPointChannelScenes", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+         this._listLightControlTwoPointChannelNameType = new n141_LightControlTwoPointChannelNameTypeList("n141", "LightControlTwoPointChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelActivateType = new n141_LightControlTwoPointChannelActivateTypeList("n141", "LightControlTwoPointChannelActivate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelSetValueModeType = new n141_LightControlTwoPointChannelSetValueModeTypeList("n141", "LightControlTwoPointChannelSetValueMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelValueOnType = new n141_LightControlTwoPointChannelValueOnTypeList("n141", "LightControlTwoPointChannelValueOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelDelayOnType = new n141_LightControlTwoPointChannelDelayOnTypeList("n141", "LightControlTwoPointChannelDelayOn", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelValueOffType = new n141_LightControlTwoPointChannelValueOffTypeList("n141", "LightControlTwoPointChannelValueOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelDelayOffType = new n141_LightControlTwoPointChannelDelayOffTypeList("n141", "LightControlTwoPointChannelDelayOff", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+         this._listLightControlTwoPointChannelScenesType = new n141_LightControlTwoPointChannelScenesTypeList("n141", "LightControlTwoPointChannelScenes", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
          // This must mirror the parameterless constructor exactly. A child list added in only one
          // of the two constructors would appear for one creation path and not the other.
          this._alElementList = new List<ListBase>(8);

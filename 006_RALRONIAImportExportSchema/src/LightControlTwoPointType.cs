@@ -21,9 +21,9 @@ namespace RALRONIA.ImportExportSchema
         /// occurrence, with minimum and maximum both 1.
         /// </summary>
         public LightControlTwoPointType() : base("n141", "LightControlTwoPoint", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.LightControlTwoPointType) {
-            _listLightControlTwoPointDownloadTimeType = new n141_LightControlTwoPointDownloadTimeTypeList("n141", "LightControlTwoPointDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.OPTIONAL, this, 1, 1);
-            _listLightControlTwoPointDownloadDateType = new n141_LightControlTwoPointDownloadDateTypeList("n141", "LightControlTwoPointDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.OPTIONAL, this, 1, 1);
-            _listLightControlTwoPointChannelType = new n141_LightControlTwoPointChannelTypeList("n141", "LightControlTwoPointChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.OPTIONAL, this, 1, 1);
+            _listLightControlTwoPointDownloadTimeType = new n141_LightControlTwoPointDownloadTimeTypeList("n141", "LightControlTwoPointDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+            _listLightControlTwoPointDownloadDateType = new n141_LightControlTwoPointDownloadDateTypeList("n141", "LightControlTwoPointDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+            _listLightControlTwoPointChannelType = new n141_LightControlTwoPointChannelTypeList("n141", "LightControlTwoPointChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
             // The order of _alElementList sets the order in which child elements are handled:
             // time, then date, then channel. Keep this order in step with the schema sequence.
             _alElementList = new System.Collections.Generic.List<XmlLib.ListBase>(3);
@@ -38,9 +38,9 @@ namespace RALRONIA.ImportExportSchema
         /// </summary>
         public LightControlTwoPointType(ListElementInfos elementInfos) : base(elementInfos, ClassNameEnumeration.LightControlTwoPointType) {
             this._value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listLightControlTwoPointDownloadTimeType = new n141_LightControlTwoPointDownloadTimeTypeList("n141", "LightControlTwoPointDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.OPTIONAL, this, 1, 1);
-            _listLightControlTwoPointDownloadDateType = new n141_LightControlTwoPointDownloadDateTypeList("n141", "LightControlTwoPointDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.OPTIONAL, this, 1, 1);
-            _listLightControlTwoPointChannelType = new n141_LightControlTwoPointChannelTypeList("n141", "LightControlTwoPointChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.OPTIONAL, this, 1, 1);
+            _listLightControlTwoPointDownloadTimeType = new n141_LightControlTwoPointDownloadTimeTypeList("n141", "LightControlTwoPointDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+            _listLightControlTwoPointDownloadDateType = new n141_LightControlTwoPointDownloadDateTypeList("n141", "LightControlTwoPointDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
+            _listLightControlTwoPointChannelType = new n141_LightControlTwoPointChannelTypeList("n141", "LightControlTwoPointChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "",XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new System.Collections.Generic.List<XmlLib.ListBase>(3);
             _alElementList.Add(_listLightControlTwoPointDownloadTimeType);
             _alElementList.Add(_listLightControlTwoPointDownloadDateType);

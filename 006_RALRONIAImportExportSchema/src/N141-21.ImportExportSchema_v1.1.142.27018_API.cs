@@ -23,10 +23,10 @@ namespace RALRONIA.ImportExportSchema {
 		{
 			// Each of the four children is created as a required list that allows exactly one
 			// occurrence, set by the 1 and 1 limits.
-			_listScenesSceneSceneNumberType = new n141_ScenesSceneSceneNumberTypeList( "n141", "ScenesSceneSceneNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneFadeTimeType = new n141_ScenesSceneFadeTimeTypeList( "n141", "ScenesSceneFadeTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneValueType = new n141_ScenesSceneValueTypeList( "n141", "ScenesSceneValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneValueGroupType = new n141_ScenesSceneValueGroupTypeList( "n141", "ScenesSceneValueGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listScenesSceneSceneNumberType = new n141_ScenesSceneSceneNumberTypeList( "n141", "ScenesSceneSceneNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneFadeTimeType = new n141_ScenesSceneFadeTimeTypeList( "n141", "ScenesSceneFadeTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneValueType = new n141_ScenesSceneValueTypeList( "n141", "ScenesSceneValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneValueGroupType = new n141_ScenesSceneValueGroupTypeList( "n141", "ScenesSceneValueGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			// The four child lists are added in the order number, fade time, value, group value.
 			// The list-element constructor uses the same order, so both ways of building a scene
 			// keep it.
@@ -47,10 +47,10 @@ namespace RALRONIA.ImportExportSchema {
 			// the parameterless constructor leaves _value as the base sets it, so Value may return
 			// null there.
 			_value = new XmlAttribString( this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listScenesSceneSceneNumberType = new n141_ScenesSceneSceneNumberTypeList( "n141", "ScenesSceneSceneNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneFadeTimeType = new n141_ScenesSceneFadeTimeTypeList( "n141", "ScenesSceneFadeTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneValueType = new n141_ScenesSceneValueTypeList( "n141", "ScenesSceneValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneValueGroupType = new n141_ScenesSceneValueGroupTypeList( "n141", "ScenesSceneValueGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listScenesSceneSceneNumberType = new n141_ScenesSceneSceneNumberTypeList( "n141", "ScenesSceneSceneNumber", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneFadeTimeType = new n141_ScenesSceneFadeTimeTypeList( "n141", "ScenesSceneFadeTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneValueType = new n141_ScenesSceneValueTypeList( "n141", "ScenesSceneValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneValueGroupType = new n141_ScenesSceneValueGroupTypeList( "n141", "ScenesSceneValueGroup", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new System.Collections.Generic.List<ListBase>(4);
 			_alElementList.Add(_listScenesSceneSceneNumberType);
 			_alElementList.Add(_listScenesSceneFadeTimeType);
@@ -182,7 +182,7 @@ namespace RALRONIA.ImportExportSchema {
 	
 	#region type: ScenesSceneValueGroupTypeAttributeList
 	/// <summary>
-	/// Attributes of a scene group value: the hexBinary Value plus four required xmlns declarations
+	/// Attributes of a scene group value: the hexBinary Value plus four optional xmlns declarations
 	/// binding the prefixes used in this schema.
 	/// </summary>
 	public class ScenesSceneValueGroupTypeAttributeList : AttributeList {
@@ -197,12 +197,12 @@ namespace RALRONIA.ImportExportSchema {
 		#region Constructors
 		public ScenesSceneValueGroupTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string" );
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string" );
 			// Value is required and typed xs:hexBinary, with an empty default.
-			_attrValue = new XmlAttribHexBinary( parent, "Value", "", XmlElementUsage.Required, "xs:hexBinary" );
+			_attrValue = new XmlAttribHexBinary( parent, "Value", "", XmlElementUsage.xuRequired, "xs:hexBinary" );
 			ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);
 			// Value is added first, ahead of the four namespace declarations. Keep this order the
 			// same in every attribute list.
@@ -361,11 +361,11 @@ namespace RALRONIA.ImportExportSchema {
 		#region Constructors
 		public ScenesSceneValueTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string" );
-			_attrValue = new XmlAttribHexBinary( parent, "Value", "", XmlElementUsage.Required, "xs:hexBinary" );
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string" );
+			_attrValue = new XmlAttribHexBinary( parent, "Value", "", XmlElementUsage.xuRequired, "xs:hexBinary" );
 			ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -521,9 +521,9 @@ namespace RALRONIA.ImportExportSchema {
 				base("n141", "Scenes", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.ScenesType)
 		{
 			// All three children are required and limited to exactly one occurrence.
-			_listScenesDownloadTimeType = new n141_ScenesDownloadTimeTypeList( "n141", "ScenesDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesDownloadDateType = new n141_ScenesDownloadDateTypeList( "n141", "ScenesDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneType = new n141_ScenesSceneTypeList( "n141", "ScenesScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listScenesDownloadTimeType = new n141_ScenesDownloadTimeTypeList( "n141", "ScenesDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesDownloadDateType = new n141_ScenesDownloadDateTypeList( "n141", "ScenesDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneType = new n141_ScenesSceneTypeList( "n141", "ScenesScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			// The order is time, date, scene, and the list-element constructor repeats it.
 			_alElementList = new System.Collections.Generic.List<ListBase>(3);
 			_alElementList.Add(_listScenesDownloadTimeType);
@@ -539,9 +539,9 @@ namespace RALRONIA.ImportExportSchema {
 		{
 			// Only this constructor creates the value holder read by Value.
 			_value = new XmlAttribString( this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-			_listScenesDownloadTimeType = new n141_ScenesDownloadTimeTypeList( "n141", "ScenesDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesDownloadDateType = new n141_ScenesDownloadDateTypeList( "n141", "ScenesDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
-			_listScenesSceneType = new n141_ScenesSceneTypeList( "n141", "ScenesScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Required, this, 1, 1);
+			_listScenesDownloadTimeType = new n141_ScenesDownloadTimeTypeList( "n141", "ScenesDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesDownloadDateType = new n141_ScenesDownloadDateTypeList( "n141", "ScenesDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listScenesSceneType = new n141_ScenesSceneTypeList( "n141", "ScenesScene", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			_alElementList = new System.Collections.Generic.List<ListBase>(3);
 			_alElementList.Add(_listScenesDownloadTimeType);
 			_alElementList.Add(_listScenesDownloadDateType);
@@ -661,13 +661,13 @@ namespace RALRONIA.ImportExportSchema {
 		#region Constructors
 		public SensorListSensorIdTypeAttributeList(ElementBase parent) : base(parent)
 		{
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Required, "xs:string" );
-			_attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Required, "xs:string" );
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsns1 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsn141 = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string" );
+			_attrXmlnsaui = new XmlAttribNamespaceString( parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string" );
 			// This Value is required with an empty default, and is declared as string rather than
 			// hexBinary.
-			_attrValue = new XmlAttribString( parent, "Value", "", XmlElementUsage.Required, "xs:string" );
+			_attrValue = new XmlAttribString( parent, "Value", "", XmlElementUsage.xuRequired, "xs:string" );
 			ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
 			ListOfAttributes.Add(_attrXmlnsralronia_ImExport);

@@ -68,12 +68,12 @@ namespace RALRONIA.ImportExportSchema
         public PresenceChannelSensorNrTypeAttributeList(ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.example/knx/ImExportSchema.xsd", XmlElementUsage.Mandatory, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.example/knx/SimpleTypes", XmlElementUsage.Mandatory, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.example/knx/RALRONIA_Parameters", XmlElementUsage.Mandatory, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.example/knx/ApplicationUpgradeInfo", XmlElementUsage.Mandatory, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Value is held as an XML unsigned byte, so it ranges from 0 to 255.
-            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Mandatory, "xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuRequired, "xs:unsignedByte");
 
             // The capacity of 1 is only a starting size; the list grows to hold all five
             // attributes.
@@ -132,7 +132,7 @@ namespace RALRONIA.ImportExportSchema
     {
         #region Constructors
         public PresenceChannelSensorNrType()
-            : base("n141", "PresenceChannelSensorNr", "http://www.siemens.example/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelSensorNrType)
+            : base("n141", "PresenceChannelSensorNr", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelSensorNrType)
         {
             _attributeList = new PresenceChannelSensorNrTypeAttributeList(this);
         }

@@ -62,12 +62,12 @@ namespace RALRONIA.ImportExportSchema
         public PresenceChannelShortAddressTypeAttributeList(ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.example/knx/ImExportSchema.xsd", XmlElementUsage.Mandatory, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.example/knx/SimpleTypes", XmlElementUsage.Mandatory, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.example/knx/RALRONIA_Parameters", XmlElementUsage.Mandatory, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.example/knx/ApplicationUpgradeInfo", XmlElementUsage.Mandatory, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The short address Value is an unsigned byte, from 0 to 255, and is mandatory.
-            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Mandatory, "xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuRequired, "xs:unsignedByte");
 
             // The initial capacity of 1 is only a size hint; the list grows as the five attributes
             // are added.
@@ -125,7 +125,7 @@ namespace RALRONIA.ImportExportSchema
     {
         #region Constructors
         public PresenceChannelShortAddressType()
-            : base("n141", "PresenceChannelShortAddress", "http://www.siemens.example/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelShortAddressType)
+            : base("n141", "PresenceChannelShortAddress", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelShortAddressType)
         {
             _attributeList = new PresenceChannelShortAddressTypeAttributeList(this);
         }

@@ -11,7 +11,7 @@ namespace RALRONIA.ImportExportSchema
   /// Element n141:PresenceChannelValueB in the RALRONIA_Parameters namespace, with its attribute
   /// list.
   /// </summary>
-  public class PresenceChannelValueBType : XmlLib.CustomElementBase
+  public class PresenceChannelValueBType : CustomElementBase
   {
     #region Constructors
   	
@@ -19,7 +19,7 @@ namespace RALRONIA.ImportExportSchema
     /// Standalone constructor with a fixed prefix, name and namespace. It does not assign _value.
     /// </summary>
     public PresenceChannelValueBType()
-    : base("n141","PresenceChannelValueB","http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.PresenceChannelValueBType)
+    : base("n141","PresenceChannelValueB","http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelValueBType)
     {
 			// Instantiate attribute list and element list
       this._attributeList = new PresenceChannelValueBTypeAttributeList(this);
@@ -48,7 +48,7 @@ namespace RALRONIA.ImportExportSchema
     /// </summary>
     public XmlLib.XmlAttribString Value
     {
-      get { return _value; }
+      get { return (XmlAttribString)_value; }
     }
 
     #endregion

@@ -11,7 +11,7 @@ namespace RALRONIA.ImportExportSchema
   /// Element n141:PresenceChannelValueC in the RALRONIA_Parameters namespace, with its attribute
   /// list.
   /// </summary>
-  public class PresenceChannelValueCType : XmlLib.CustomElementBase
+  public class PresenceChannelValueCType : CustomElementBase
   {
     #region Constructors
   	
@@ -19,7 +19,7 @@ namespace RALRONIA.ImportExportSchema
     /// Standalone constructor with a fixed prefix, name and namespace. It does not assign _value.
     /// </summary>
     public PresenceChannelValueCType()
-    : base("n141","PresenceChannelValueC","http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.PresenceChannelValueCType)
+    : base("n141","PresenceChannelValueC","http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelValueCType)
     {
 			// Instantiate attribute list and element list
       this._attributeList = new PresenceChannelValueCTypeAttributeList(this);
@@ -48,7 +48,7 @@ namespace RALRONIA.ImportExportSchema
     /// </summary>
     public XmlLib.XmlAttribString Value
     {
-      get { return _value; }
+      get { return (XmlAttribString)_value; }
     }
 
     #endregion

@@ -11,7 +11,7 @@ namespace RALRONIA.ImportExportSchema
   /// Element n141:PresenceDownloadDate in the RALRONIA_Parameters namespace, with its attribute
   /// list.
   /// </summary>
-  public class PresenceDownloadDateType : XmlLib.CustomElementBase
+  public class PresenceDownloadDateType : CustomElementBase
   {
     #region Constructors
   	
@@ -19,7 +19,7 @@ namespace RALRONIA.ImportExportSchema
     /// Standalone constructor with a fixed prefix, name and namespace. It does not assign _value.
     /// </summary>
     public PresenceDownloadDateType()
-    : base("n141","PresenceDownloadDate","http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.PresenceDownloadDateType)
+    : base("n141","PresenceDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceDownloadDateType)
     {
 			// Instantiate attribute list and element list
       this._attributeList = new PresenceDownloadDateTypeAttributeList(this);
@@ -48,7 +48,7 @@ namespace RALRONIA.ImportExportSchema
     /// </summary>
     public XmlLib.XmlAttribString Value
     {
-      get { return _value; }
+      get { return (XmlAttribString)_value; }
     }
 
     #endregion

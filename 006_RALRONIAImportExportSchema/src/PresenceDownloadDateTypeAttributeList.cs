@@ -28,18 +28,18 @@ namespace RALRONIA.ImportExportSchema
 					
       // Instantiate attribute objects.
       _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                                            "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.Optional, "xs:string");
+                                            "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
       // Prefixes are declared in the W3C xmlns namespace, so each one is written as an
       // xmlns:prefix declaration.
       _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                                            "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.Optional, "xs:string");
+                                            "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                                            "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.Optional, "xs:string");
+                                            "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
       _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                                            "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.Optional, "xs:string");
+                                            "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
       // Unlike the channel values, Value here is an XmlAttribDateTime typed xs:date, which carries
       // a date with no time part. The empty default presets nothing.
-      _attrValue = new XmlLib.XmlAttribDateTime(parent, "Value", "", XmlLib.XmlElementUsage.Optional, "xs:date");
+      _attrValue = new XmlLib.XmlAttribDateTime(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:date");
 			
 			
       // Init internal list with all instantiated attribute objects 

@@ -50,13 +50,13 @@ namespace RALRONIA.ImportExportSchema
         {
             // All four namespace declarations are optional. The n141 declaration binds the prefix
             // that the element constructors below use.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.xuOptional, "xs:string");
             // Value is xs:unsignedByte, so it must be a whole number from 0 to 255. For example,
             // 255 is valid and 256 is not.
-            _attrValue                 = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+            _attrValue                 = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
             // The capacity of 1 is only a starting size. The list grows as the five attributes are
             // added.
             ListOfAttributes = new List<XmlAttribBase>(1);
@@ -152,12 +152,12 @@ namespace RALRONIA.ImportExportSchema
 
         public FoundEcgsEcgMinPhysDimmValueTypeAttributeList(ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.xuOptional, "xs:string");
             // Value is xs:unsignedByte, so it must be a whole number from 0 to 255.
-            _attrValue                 = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+            _attrValue                 = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
             ListOfAttributes = new List<XmlAttribBase>(1);
             ListOfAttributes.Add(_attrValue);
             ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -240,14 +240,14 @@ namespace RALRONIA.ImportExportSchema
 
         public FoundEcgsEcgRndTypeAttributeList(ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.xuOptional, "xs:string");
             // This Value is xs:hexBinary, unlike the other three fields, which are unsigned bytes.
             // It is written as two hex digits per byte, so "0A1B2C" holds 3 bytes and an odd
             // number of digits is not valid hexBinary.
-            _attrValue                 = new XmlAttribHexBinary(parent, "Value", "", XmlElementUsage.optional, "xs:hexBinary");
+            _attrValue                 = new XmlAttribHexBinary(parent, "Value", "", XmlElementUsage.xuOptional, "xs:hexBinary");
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value is added before the namespace declarations, as in the other attribute lists.
             ListOfAttributes.Add(_attrValue);
@@ -327,12 +327,12 @@ namespace RALRONIA.ImportExportSchema
 
         public FoundEcgsEcgShortAddressTypeAttributeList(ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.optional, "xs:string");
-            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport",  @"http://www.siemens.com/knx/ImExportSchema.xsd"         , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1",              @"http://www.siemens.com/knx/SimpleTypes"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141",              @"http://www.siemens.com/knx/RALRONIA_Parameters"               , XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui              = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui",              @"http://www.siemens.com/knx/ApplicationUpgradeInfo"    , XmlElementUsage.xuOptional, "xs:string");
             // Value is xs:unsignedByte, so it must be a whole number from 0 to 255.
-            _attrValue                 = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+            _attrValue                 = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
             ListOfAttributes = new List<XmlAttribBase>(1);
             ListOfAttributes.Add(_attrValue);
             ListOfAttributes.Add(_attrXmlnsralronia_ImExport);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlLib;
-using ImportExportSchema;
 namespace RALRONIA.ImportExportSchema
 {
     #region Element presenceDownloadTimeType (PresenceDownloadTimeType) Definition
@@ -22,13 +21,13 @@ namespace RALRONIA.ImportExportSchema
             public PresenceDownloadTimeTypeAttributeList (ElementBase parent)
                 : base(parent)
             {
-                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
                 // Value is typed as xs:time in the schema but held as a plain string, so no time
                 // format is enforced here.
-                _attrValue = new XmlAttribString (parent, "Value", "", XmlElementUsage.Optional, "xs:time");
+                _attrValue = new XmlAttribString (parent, "Value", "", XmlElementUsage.xuOptional, "xs:time");
                 // The capacity of 1 is only an initial size; the list grows to hold all five
                 // attributes added below.
                 base.ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
@@ -191,11 +190,11 @@ namespace RALRONIA.ImportExportSchema
                 // Each child list is created with minOccurs and maxOccurs of 1, so a Presence
                 // holds exactly one download time, one download date and one channel.
                 _listPresenceDownloadTimeType = new n141_PresenceDownloadTimeTypeList ("n141", "PresenceDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters",
-                    "", XmlElementUsage.Optional, this, 1, 1);
+                    "", XmlElementUsage.xuOptional, this, 1, 1);
                 _listPresenceDownloadDateType = new n141_PresenceDownloadDateTypeList ("n141", "PresenceDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters",
-                    "", XmlElementUsage.Optional, this, 1, 1);
+                    "", XmlElementUsage.xuOptional, this, 1, 1);
                 _listPresenceChannelType = new n141_PresenceChannelTypeList ("n141", "PresenceChannel", "http://www.siemens.com/knx/RALRONIA_Parameters",
-                    "", XmlElementUsage.Optional, this, 1, 1);
+                    "", XmlElementUsage.xuOptional, this, 1, 1);
                 // The child lists are added in the order time, date, channel; this order is the
                 // sequence in which the children are kept in the element list.
                 _alElementList = new System.Collections.Generic.List<XmlLib.ListBase>(3);
@@ -214,11 +213,11 @@ namespace RALRONIA.ImportExportSchema
                 // These three lists repeat the parameterless constructor; a change to the child
                 // element names, bounds or order must be made in both constructors.
                 _listPresenceDownloadTimeType = new n141_PresenceDownloadTimeTypeList ("n141", "PresenceDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters",
-					 "", XmlElementUsage.Optional, this, 1, 1);
+					 "", XmlElementUsage.xuOptional, this, 1, 1);
                 _listPresenceDownloadDateType = new n141_PresenceDownloadDateTypeList ("n141", "PresenceDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters",
-					 "", XmlElementUsage.Optional, this, 1, 1);
+					 "", XmlElementUsage.xuOptional, this, 1, 1);
                 _listPresenceChannelType = new n141_PresenceChannelTypeList ("n141", "PresenceChannel", "http://www.siemens.com/knx/RALRONIA_Parameters",
-					 "", XmlElementUsage.Optional, this, 1, 1);
+					 "", XmlElementUsage.xuOptional, this, 1, 1);
                 _alElementList = new System.Collections.Generic.List<XmlLib.ListBase>(3);
                 _alElementList.Add(_listPresenceDownloadTimeType);
                 _alElementList.Add(_listPresenceDownloadDateType);
@@ -357,7 +356,7 @@ public class XmlAttribn141_RetraceModeEnum : XmlAttribBase
     #region Constructor
     
     public XmlAttribn141_RetraceModeEnum (ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-        :base (parent, sName, sDefaultValue, XmlType.Enumeration, tUsage, sSchemaTypeString)
+        :base (parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
     {
         // With an empty default, both fields keep the enum's zero value, so the default and the
         // starting value are RETRACE_MODE_NO.
@@ -490,7 +489,7 @@ public class XmlAttribn141_RetraceRecoveryEnum : XmlAttribBase
     #region Constructor
     
     public XmlAttribn141_RetraceRecoveryEnum (ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-        :base (parent, sName, sDefaultValue, XmlType.Enumeration, tUsage, sSchemaTypeString)
+        :base (parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
     {
         // With an empty default, both fields keep the enum's zero value, so the default and the
         // starting value are RETRACE_RECOVERY_ALL.
@@ -618,12 +617,12 @@ public class XmlAttribn141_RetraceRecoveryEnum : XmlAttribBase
             public RtcCosPhiTypeAttributeList (ElementBase parent)
                 : base(parent)
             {
-                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
                 // Value is held as a float, matching the xs:float schema type.
-                _attrValue = new XmlAttribFloat (parent, "Value", "", XmlElementUsage.Optional, "xs:float");
+                _attrValue = new XmlAttribFloat (parent, "Value", "", XmlElementUsage.xuOptional, "xs:float");
                 // The capacity of 1 is only an initial size; the list grows to hold all five
                 // attributes added below.
                 base.ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
@@ -778,12 +777,12 @@ public class XmlAttribn141_RetraceRecoveryEnum : XmlAttribBase
             public RtcCountryTypeAttributeList (ElementBase parent)
                 : base(parent)
             {
-                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
                 // Value is held as a plain string, matching the xs:string schema type.
-                _attrValue = new XmlAttribString (parent, "Value", "", XmlElementUsage.Optional, "xs:string");
+                _attrValue = new XmlAttribString (parent, "Value", "", XmlElementUsage.xuOptional, "xs:string");
                 // The capacity of 1 is only an initial size; the list grows to hold all five
                 // attributes added below.
                 base.ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);
@@ -938,12 +937,12 @@ public class XmlAttribn141_RetraceRecoveryEnum : XmlAttribBase
             public RtcDownloadDateTypeAttributeList (ElementBase parent)
                 : base(parent)
             {
-                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsns1 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsn141 = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+                _attrXmlnsaui = new XmlAttribNamespaceString (parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
                 // Value is held as a date-time attribute, matching the xs:date schema type.
-                _attrValue = new XmlAttribDateTime (parent, "Value", "", XmlElementUsage.Optional, "xs:date");
+                _attrValue = new XmlAttribDateTime (parent, "Value", "", XmlElementUsage.xuOptional, "xs:date");
                 // The capacity of 1 is only an initial size; the list grows to hold all five
                 // attributes added below.
                 base.ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase> (1);

@@ -18,9 +18,9 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// Each child list is optional and is created with minOccurs and maxOccurs of 1, with
 			// an empty default value.
-			_listDaliDeviceLineFailureLimitEcgType	= new n141_DaliDeviceLineFailureLimitEcgTypeList("n141", "DaliDeviceLineFailureLimitEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			_listDaliDeviceLineLineModeType	= new n141_DaliDeviceLineLineModeTypeList("n141", "DaliDeviceLineLineMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			_listDaliDeviceLineEcgLineTestEnableType	= new n141_DaliDeviceLineEcgLineTestEnableTypeList("n141", "DaliDeviceLineEcgLineTestEnable", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDaliDeviceLineFailureLimitEcgType	= new n141_DaliDeviceLineFailureLimitEcgTypeList("n141", "DaliDeviceLineFailureLimitEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listDaliDeviceLineLineModeType	= new n141_DaliDeviceLineLineModeTypeList("n141", "DaliDeviceLineLineMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listDaliDeviceLineEcgLineTestEnableType	= new n141_DaliDeviceLineEcgLineTestEnableTypeList("n141", "DaliDeviceLineEcgLineTestEnable", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
 			// The three child lists are added in this order, which is the order the base class
 			// sees them in _alElementList. Capacity 3 matches the three lists.
@@ -40,9 +40,9 @@ namespace RALRONIA.ImportExportSchema
 
 			// The child lists are set up the same way in both constructors, so a line element has
 			// the same children whichever constructor builds it.
-			_listDaliDeviceLineFailureLimitEcgType	= new n141_DaliDeviceLineFailureLimitEcgTypeList("n141", "DaliDeviceLineFailureLimitEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			_listDaliDeviceLineLineModeType	= new n141_DaliDeviceLineLineModeTypeList("n141", "DaliDeviceLineLineMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-			_listDaliDeviceLineEcgLineTestEnableType	= new n141_DaliDeviceLineEcgLineTestEnableTypeList("n141", "DaliDeviceLineEcgLineTestEnable", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+			_listDaliDeviceLineFailureLimitEcgType	= new n141_DaliDeviceLineFailureLimitEcgTypeList("n141", "DaliDeviceLineFailureLimitEcg", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listDaliDeviceLineLineModeType	= new n141_DaliDeviceLineLineModeTypeList("n141", "DaliDeviceLineLineMode", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+			_listDaliDeviceLineEcgLineTestEnableType	= new n141_DaliDeviceLineEcgLineTestEnableTypeList("n141", "DaliDeviceLineEcgLineTestEnable", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
 			_alElementList = new List<ListBase>(3);
 			_alElementList.Add(_listDaliDeviceLineFailureLimitEcgType);
@@ -185,13 +185,13 @@ namespace RALRONIA.ImportExportSchema
 			// Each xmlns attribute binds a prefix to its namespace URI, so an exported element can
 			// declare the ralronia_ImExport, ns1, n141 and aui prefixes itself. All four are
 			// optional.
-			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The value is typed as xs:unsignedShort, so it holds 0 to 65535, while the long-press
 			// options below use xs:unsignedByte with 0 to 255.
-			_attrValue	= new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedShort");
+			_attrValue	= new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
 
 			// Value is added first and the four namespace declarations after it, so the attribute
 			// list keeps that order; the capacity of 1 only sizes the list at the start and the
@@ -370,12 +370,12 @@ namespace RALRONIA.ImportExportSchema
 		public DaliDeviceLongPressDimmTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Here the value is a byte, from 0 to 255.
-			_attrValue	= new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+			_attrValue	= new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 
 			// Value comes first, then the namespaces, the same as in the reset time list.
 			ListOfAttributes	= new List<XmlAttribBase>(1);
@@ -542,12 +542,12 @@ namespace RALRONIA.ImportExportSchema
 		public DaliDeviceLongPressJalTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Byte value, 0 to 255, the same as the dimming option.
-			_attrValue	= new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+			_attrValue	= new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 
 			ListOfAttributes	= new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);
@@ -713,12 +713,12 @@ namespace RALRONIA.ImportExportSchema
 		public DaliDeviceLongPressSceneTypeAttributeList(ElementBase parent)
 			: base(parent)
 		{
-			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+			_attrXmlnsralronia_ImExport	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui	= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// Byte value, 0 to 255.
-			_attrValue	= new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+			_attrValue	= new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 
 			ListOfAttributes	= new List<XmlAttribBase>(1);
 			ListOfAttributes.Add(_attrValue);

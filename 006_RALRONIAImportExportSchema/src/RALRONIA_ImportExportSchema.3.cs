@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using XmlLib;
-using ImportExportSchema;
-using SimpleTypes;
 
 namespace RALRONIA.ImportExportSchema
 {
@@ -25,14 +23,14 @@ namespace RALRONIA.ImportExportSchema
             // Each declaration is bound to the reserved xmlns namespace, so it is written out as
             // an xmlns:prefix declaration. Because it is optional, it can be left out when an
             // enclosing element already declares the prefix.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The lower-case "value" in the element constructors names the element's text content.
             // This capitalised "Value" is a separate XML attribute, so the two must not be merged
             // or renamed to match.
-            _attrValue = new XmlAttribn141_ValueBehaviourEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:ValueBehaviour");
+            _attrValue = new XmlAttribn141_ValueBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ValueBehaviour");
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value is added ahead of the namespace declarations, so any code that walks
             // ListOfAttributes meets it first. Keep this order in step with the other attribute
@@ -140,11 +138,11 @@ namespace RALRONIA.ImportExportSchema
         public DevType8EcgBehaviourVoltageOffTypeAttributeList(ElementBase parent)
         : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
-            _attrValue = new XmlAttribn141_ValueBehaviourEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:ValueBehaviour");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+            _attrValue = new XmlAttribn141_ValueBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ValueBehaviour");
             ListOfAttributes = new List<XmlAttribBase>(1);
             // Value comes first, before the namespace declarations, matching the other lists in
             // this file.
@@ -228,11 +226,11 @@ namespace RALRONIA.ImportExportSchema
         public DevType8EcgBehaviourVoltageOnTypeAttributeList(ElementBase parent)
         : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
-            _attrValue = new XmlAttribn141_ValueBehaviourEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:ValueBehaviour");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+            _attrValue = new XmlAttribn141_ValueBehaviourEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:ValueBehaviour");
             ListOfAttributes = new List<XmlAttribBase>(1);
             ListOfAttributes.Add(_attrValue);
             ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -310,13 +308,13 @@ namespace RALRONIA.ImportExportSchema
         public DevType8EcgEmergencyValueModeTypeAttributeList(ElementBase parent)
         : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The schema type name is n141:EmergencyValueMode. It must stay matched to the
             // attribute class used here.
-            _attrValue = new XmlAttribn141_EmergencyValueModeEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:EmergencyValueMode");
+            _attrValue = new XmlAttribn141_EmergencyValueModeEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:EmergencyValueMode");
             ListOfAttributes = new List<XmlAttribBase>(1);
             ListOfAttributes.Add(_attrValue);
             ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -393,13 +391,13 @@ namespace RALRONIA.ImportExportSchema
         public DevType8EcgEmergencyValueTypeAttributeList(ElementBase parent)
         : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Value is an xs:unsignedShort, so it accepts only whole numbers from 0 to 65535. A
             // value such as 70000 or -1 is outside the type.
-            _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedShort");
+            _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
             ListOfAttributes = new List<XmlAttribBase>(1);
             ListOfAttributes.Add(_attrValue);
             ListOfAttributes.Add(_attrXmlnsralronia_ImExport);

@@ -17,7 +17,7 @@ namespace RALRONIA.ImportExportSchema
             // The info ties the element name to the concrete type. The AddNew and New methods look
             // the type up by ElementName, so the typeof here must match the casts below. Any other
             // type makes those casts throw InvalidCastException.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelFollowUpTime1Type, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelFollowUpTime1Type), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelFollowUpTime1Type, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelFollowUpTime1Type), sDefaultValue, elementUsage, 0, 2);
             // Registers the info with the base list. Without it, the base has no entry for this
             // element name.
             base.AddElementInfo(_listElementInfo);
@@ -54,13 +54,13 @@ namespace RALRONIA.ImportExportSchema
         {
             // Each declaration binds a prefix in the xmlns namespace and is optional, so an
             // element can leave it out when an ancestor already declares the prefix.
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Value is the attribute "Value" typed xs:unsignedShort, so the legal range is 0 to
             // 65535. It is optional and has an empty default.
-            _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.OPTIONAL, "xs:unsignedShort");
+            _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
             // A fresh list per instance, so elements never share attribute objects.
             ListOfAttributes = new List<XmlAttribBase>();
             // Value is added ahead of the declarations. An attribute created above but not added
@@ -84,7 +84,7 @@ namespace RALRONIA.ImportExportSchema
     /// (attribute "Value"), which is a different object from the Value property (text holder
     /// "value").
     /// </summary>
-    public class PresenceChannelFollowUpTime1Type : RALRONIA.ImportExportSchema.CustomElementBase
+    public class PresenceChannelFollowUpTime1Type : CustomElementBase
     {
         /// <summary>
         /// Used when the element is built directly. Prefix, name and namespace are fixed here, and
@@ -131,7 +131,7 @@ namespace RALRONIA.ImportExportSchema
         {
             // The typeof must match the casts in First, the indexer and the AddNew and New
             // methods.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelFollowUpTime2Type, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelFollowUpTime2Type), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelFollowUpTime2Type, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelFollowUpTime2Type), sDefaultValue, elementUsage, 0, 2);
             base.AddElementInfo(_listElementInfo);
         }
         /// <summary>
@@ -158,12 +158,12 @@ namespace RALRONIA.ImportExportSchema
         public PresenceChannelFollowUpTime2TypeAttributeList(ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // xs:unsignedShort, so the value range is 0 to 65535.
-            _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.OPTIONAL, "xs:unsignedShort");
+            _attrValue = new XmlAttribUnsignedShort(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedShort");
             ListOfAttributes = new List<XmlAttribBase>();
             // Value comes first, then the four optional namespace declarations.
             ListOfAttributes.Add(_attrValue); ListOfAttributes.Add(_attrXmlnsralronia_ImExport); ListOfAttributes.Add(_attrXmlnsns1); ListOfAttributes.Add(_attrXmlnsn141); ListOfAttributes.Add(_attrXmlnsaui);
@@ -180,7 +180,7 @@ namespace RALRONIA.ImportExportSchema
     /// The n141 PresenceChannelFollowUpTime2 element. The "Value" attribute and the "value" text
     /// are separate.
     /// </summary>
-    public class PresenceChannelFollowUpTime2Type : RALRONIA.ImportExportSchema.CustomElementBase
+    public class PresenceChannelFollowUpTime2Type : CustomElementBase
     {
         public PresenceChannelFollowUpTime2Type()
             : base("n141", "PresenceChannelFollowUpTime2", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelFollowUpTime2Type)
@@ -213,7 +213,7 @@ namespace RALRONIA.ImportExportSchema
             : base(parent, minOccurs, maxOccurs)
         {
             // The typeof must match the casts below.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelFollowUpTimeModeType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelFollowUpTimeModeType), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelFollowUpTimeModeType, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelFollowUpTimeModeType), sDefaultValue, elementUsage, 0, 2);
             base.AddElementInfo(_listElementInfo);
         }
         /// <summary>
@@ -241,13 +241,13 @@ namespace RALRONIA.ImportExportSchema
         public PresenceChannelFollowUpTimeModeTypeAttributeList(ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Typed as n141:FollowUpTimeMode, so the allowed values are those of that enumeration
             // rather than free text.
-            _attrValue = new XmlAttribn141_FollowUpTimeModeEnum(parent, "Value", "", XmlElementUsage.OPTIONAL, "n141:FollowUpTimeMode");
+            _attrValue = new XmlAttribn141_FollowUpTimeModeEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:FollowUpTimeMode");
             ListOfAttributes = new List<XmlAttribBase>();
             ListOfAttributes.Add(_attrValue); ListOfAttributes.Add(_attrXmlnsralronia_ImExport); ListOfAttributes.Add(_attrXmlnsns1); ListOfAttributes.Add(_attrXmlnsn141); ListOfAttributes.Add(_attrXmlnsaui);
         }
@@ -265,7 +265,7 @@ namespace RALRONIA.ImportExportSchema
     /// <summary>
     /// The n141 PresenceChannelFollowUpTimeMode element. The mode is kept in Attributes.Value.
     /// </summary>
-    public class PresenceChannelFollowUpTimeModeType : RALRONIA.ImportExportSchema.CustomElementBase
+    public class PresenceChannelFollowUpTimeModeType : CustomElementBase
     {
         public PresenceChannelFollowUpTimeModeType()
             : base("n141", "PresenceChannelFollowUpTimeMode", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelFollowUpTimeModeType)
@@ -299,7 +299,7 @@ namespace RALRONIA.ImportExportSchema
             : base(parent, minOccurs, maxOccurs)
         {
             // The typeof must match the casts below.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelIntervalPresenceType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelIntervalPresenceType), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelIntervalPresenceType, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelIntervalPresenceType), sDefaultValue, elementUsage, 0, 2);
             base.AddElementInfo(_listElementInfo);
         }
         /// <summary>
@@ -327,13 +327,13 @@ namespace RALRONIA.ImportExportSchema
         public PresenceChannelIntervalPresenceTypeAttributeList(ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // xs:unsignedByte, so the value range is 0 to 255. A number such as 300 that fits the
             // follow-up times does not fit here.
-            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.OPTIONAL, "xs:unsignedByte");
+            _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
             ListOfAttributes = new List<XmlAttribBase>();
             ListOfAttributes.Add(_attrValue); ListOfAttributes.Add(_attrXmlnsralronia_ImExport); ListOfAttributes.Add(_attrXmlnsns1); ListOfAttributes.Add(_attrXmlnsn141); ListOfAttributes.Add(_attrXmlnsaui);
         }
@@ -352,7 +352,7 @@ namespace RALRONIA.ImportExportSchema
     /// <summary>
     /// The n141 PresenceChannelIntervalPresence element.
     /// </summary>
-    public class PresenceChannelIntervalPresenceType : RALRONIA.ImportExportSchema.CustomElementBase
+    public class PresenceChannelIntervalPresenceType : CustomElementBase
     {
         public PresenceChannelIntervalPresenceType()
             : base("n141", "PresenceChannelIntervalPresence", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelIntervalPresenceType)
@@ -385,7 +385,7 @@ namespace RALRONIA.ImportExportSchema
             : base(parent, minOccurs, maxOccurs)
         {
             // The typeof must match the casts below.
-            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelIsSlaveType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.PresenceChannelIsSlaveType), sDefaultValue, elementUsage, 0, 2);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelIsSlaveType, sPrefix, sElementName, sNamespaceURI, typeof(PresenceChannelIsSlaveType), sDefaultValue, elementUsage, 0, 2);
             base.AddElementInfo(_listElementInfo);
         }
         /// <summary>
@@ -413,12 +413,12 @@ namespace RALRONIA.ImportExportSchema
         public PresenceChannelIsSlaveTypeAttributeList(ElementBase parent)
             : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Typed as n141:BinaryInformationValue, so only that enumeration's values are valid.
-            _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.OPTIONAL, "n141:BinaryInformationValue");
+            _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
             ListOfAttributes = new List<XmlAttribBase>();
             ListOfAttributes.Add(_attrValue); ListOfAttributes.Add(_attrXmlnsralronia_ImExport); ListOfAttributes.Add(_attrXmlnsns1); ListOfAttributes.Add(_attrXmlnsn141); ListOfAttributes.Add(_attrXmlnsaui);
         }
@@ -433,7 +433,7 @@ namespace RALRONIA.ImportExportSchema
     /// <summary>
     /// The n141 PresenceChannelIsSlave element. The flag is kept in Attributes.Value.
     /// </summary>
-    public class PresenceChannelIsSlaveType : RALRONIA.ImportExportSchema.CustomElementBase
+    public class PresenceChannelIsSlaveType : CustomElementBase
     {
         public PresenceChannelIsSlaveType()
             : base("n141", "PresenceChannelIsSlave", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.PresenceChannelIsSlaveType)

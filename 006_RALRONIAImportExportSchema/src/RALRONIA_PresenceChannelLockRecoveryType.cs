@@ -42,12 +42,12 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// The four xmlns attributes declare the prefixes used by this element and its typed
 			// Value, so they must stay in step with the n141 and ns1 type names.
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.@default, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.@default, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.@default, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.@default, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The value is constrained to the n141:LockRecovery enumeration and starts empty.
-			_attrValue = new XmlAttribn141_LockRecoveryEnum(parent, "Value", "", XmlElementUsage.@default, "n141:LockRecovery");
+			_attrValue = new XmlAttribn141_LockRecoveryEnum(parent, "Value", "", XmlElementUsage.xuOptionalWithDefaultValue, "n141:LockRecovery");
 			// Replacing the list drops anything the base set, so only these five attributes are
 			// written.
 			ListOfAttributes = new List<XmlAttribBase>();

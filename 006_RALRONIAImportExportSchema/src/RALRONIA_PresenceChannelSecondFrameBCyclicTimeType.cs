@@ -42,13 +42,13 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// The element carries all four prefix declarations, so its namespaced names resolve on
 			// import.
-			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.@default, "xs:string");
-			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.@default, "xs:string");
-			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.@default, "xs:string");
-			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.@default, "xs:string");
+			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The cyclic time is an xs:unsignedByte, so valid values run from 0 to 255 and a value
 			// of 256 is out of range. It starts empty.
-			_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.@default, "xs:unsignedByte");
+			_attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptionalWithDefaultValue, "xs:unsignedByte");
 			// A fresh list replaces the base one, so exactly these five attributes are serialized.
 			ListOfAttributes = new List<XmlAttribBase>();
 			// Value comes first in attribute output order.

@@ -31,23 +31,23 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// initialize lists
 
-			_listRtcDownloadTimeType    	= new n141_RtcDownloadTimeTypeList("n141", "RtcDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
+			_listRtcDownloadTimeType    	= new n141_RtcDownloadTimeTypeList("n141", "RtcDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			// All children share the n141 prefix and the same namespace URI as the parent. A child
 			// created with another prefix or namespace would not match the element names that this
 			// schema class expects.
-			_listRtcDownloadDateType    	= new n141_RtcDownloadDateTypeList("n141", "RtcDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcRuleSummerTimeType  	= new n141_RtcRuleSummerTimeTypeList("n141", "RtcRuleSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcRuleWinterTimeType  	= new n141_RtcRuleWinterTimeTypeList("n141", "RtcRuleWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcOffsetSummerTimeType  = new n141_RtcOffsetSummerTimeTypeList("n141", "RtcOffsetSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcOffsetWinterTimeType  = new n141_RtcOffsetWinterTimeTypeList("n141", "RtcOffsetWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcEastLenghtType      	= new n141_RtcEastLenghtTypeList("n141", "RtcEastLenght", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcNorthWidthType      	= new n141_RtcNorthWidthTypeList("n141", "RtcNorthWidth", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcUse8ByteDateTimeType	= new n141_RtcUse8ByteDateTimeTypeList("n141", "RtcUse8ByteDateTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcCountryType         	= new n141_RtcCountryTypeList("n141", "RtcCountry", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcUseDefaultTimezoneType= new n141_RtcUseDefaultTimezoneTypeList("n141", "RtcUseDefaultTimezone", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcLocationType        	= new n141_RtcLocationTypeList("n141", "RtcLocation", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcSinPhiType          	= new n141_RtcSinPhiTypeList("n141", "RtcSinPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcCosPhiType          	= new n141_RtcCosPhiTypeList("n141", "RtcCosPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
+			_listRtcDownloadDateType    	= new n141_RtcDownloadDateTypeList("n141", "RtcDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcRuleSummerTimeType  	= new n141_RtcRuleSummerTimeTypeList("n141", "RtcRuleSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcRuleWinterTimeType  	= new n141_RtcRuleWinterTimeTypeList("n141", "RtcRuleWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcOffsetSummerTimeType  = new n141_RtcOffsetSummerTimeTypeList("n141", "RtcOffsetSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcOffsetWinterTimeType  = new n141_RtcOffsetWinterTimeTypeList("n141", "RtcOffsetWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcEastLenghtType      	= new n141_RtcEastLenghtTypeList("n141", "RtcEastLenght", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcNorthWidthType      	= new n141_RtcNorthWidthTypeList("n141", "RtcNorthWidth", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcUse8ByteDateTimeType	= new n141_RtcUse8ByteDateTimeTypeList("n141", "RtcUse8ByteDateTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcCountryType         	= new n141_RtcCountryTypeList("n141", "RtcCountry", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcUseDefaultTimezoneType= new n141_RtcUseDefaultTimezoneTypeList("n141", "RtcUseDefaultTimezone", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcLocationType        	= new n141_RtcLocationTypeList("n141", "RtcLocation", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcSinPhiType          	= new n141_RtcSinPhiTypeList("n141", "RtcSinPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcCosPhiType          	= new n141_RtcCosPhiTypeList("n141", "RtcCosPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 
 
 			// Create ElementList
@@ -81,22 +81,22 @@ namespace RALRONIA.ImportExportSchema
 			
 			// initialize lists
 
-			_listRtcDownloadTimeType    	= new n141_RtcDownloadTimeTypeList("n141", "RtcDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
+			_listRtcDownloadTimeType    	= new n141_RtcDownloadTimeTypeList("n141", "RtcDownloadTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 			// Apart from the assignment of _value above, this constructor repeats the
 			// parameterless one. Any change to a child list has to be made in both places.
-			_listRtcDownloadDateType    	= new n141_RtcDownloadDateTypeList("n141", "RtcDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcRuleSummerTimeType  	= new n141_RtcRuleSummerTimeTypeList("n141", "RtcRuleSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcRuleWinterTimeType  	= new n141_RtcRuleWinterTimeTypeList("n141", "RtcRuleWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcOffsetSummerTimeType  = new n141_RtcOffsetSummerTimeTypeList("n141", "RtcOffsetSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcOffsetWinterTimeType  = new n141_RtcOffsetWinterTimeTypeList("n141", "RtcOffsetWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcEastLenghtType      	= new n141_RtcEastLenghtTypeList("n141", "RtcEastLenght", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcNorthWidthType      	= new n141_RtcNorthWidthTypeList("n141", "RtcNorthWidth", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcUse8ByteDateTimeType	= new n141_RtcUse8ByteDateTimeTypeList("n141", "RtcUse8ByteDateTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcCountryType         	= new n141_RtcCountryTypeList("n141", "RtcCountry", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcUseDefaultTimezoneType= new n141_RtcUseDefaultTimezoneTypeList("n141", "RtcUseDefaultTimezone", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcLocationType        	= new n141_RtcLocationTypeList("n141", "RtcLocation", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcSinPhiType          	= new n141_RtcSinPhiTypeList("n141", "RtcSinPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
-			_listRtcCosPhiType          	= new n141_RtcCosPhiTypeList("n141", "RtcCosPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.required, this, 1, 1);
+			_listRtcDownloadDateType    	= new n141_RtcDownloadDateTypeList("n141", "RtcDownloadDate", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcRuleSummerTimeType  	= new n141_RtcRuleSummerTimeTypeList("n141", "RtcRuleSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcRuleWinterTimeType  	= new n141_RtcRuleWinterTimeTypeList("n141", "RtcRuleWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcOffsetSummerTimeType  = new n141_RtcOffsetSummerTimeTypeList("n141", "RtcOffsetSummerTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcOffsetWinterTimeType  = new n141_RtcOffsetWinterTimeTypeList("n141", "RtcOffsetWinterTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcEastLenghtType      	= new n141_RtcEastLenghtTypeList("n141", "RtcEastLenght", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcNorthWidthType      	= new n141_RtcNorthWidthTypeList("n141", "RtcNorthWidth", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcUse8ByteDateTimeType	= new n141_RtcUse8ByteDateTimeTypeList("n141", "RtcUse8ByteDateTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcCountryType         	= new n141_RtcCountryTypeList("n141", "RtcCountry", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcUseDefaultTimezoneType= new n141_RtcUseDefaultTimezoneTypeList("n141", "RtcUseDefaultTimezone", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcLocationType        	= new n141_RtcLocationTypeList("n141", "RtcLocation", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcSinPhiType          	= new n141_RtcSinPhiTypeList("n141", "RtcSinPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
+			_listRtcCosPhiType          	= new n141_RtcCosPhiTypeList("n141", "RtcCosPhi", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuRequired, this, 1, 1);
 
 
 			// Create ElementList
@@ -307,11 +307,11 @@ namespace RALRONIA.ImportExportSchema
 		public RtcUse8ByteDateTimeTypeAttributeList(ElementBase parent) :base(parent)
 		{
 			// Instantiate private attribute variables
-			_attrXmlnsralronia_ImExport= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.required,	"xs:string");
-			_attrXmlnsns1= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.required,	"xs:string");
-			_attrXmlnsn141= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.required,	"xs:string");
-			_attrXmlnsaui= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.required,	"xs:string");
-			_attrValue= new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.required, "n141:BinaryInformationValue");
+			_attrXmlnsralronia_ImExport= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional,	"xs:string");
+			_attrXmlnsns1= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional,	"xs:string");
+			_attrXmlnsn141= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional,	"xs:string");
+			_attrXmlnsaui= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional,	"xs:string");
+			_attrValue= new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.xuRequired, "n141:BinaryInformationValue");
 			// Init list of Attributes
 			ListOfAttributes  = new System.Collections.Generic.List<XmlAttribBase>(1);
 			// Value is added first, ahead of the namespace declarations. This list is the complete
@@ -441,11 +441,11 @@ namespace RALRONIA.ImportExportSchema
 		public RtcUseDefaultTimezoneTypeAttributeList(ElementBase parent) :base(parent)
 		{
 			// Instantiate private attribute variables
-			_attrXmlnsralronia_ImExport= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.required,	"xs:string");
-			_attrXmlnsns1= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.required,	"xs:string");
-			_attrXmlnsn141= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.required,	"xs:string");
-			_attrXmlnsaui= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.required,	"xs:string");
-			_attrValue= new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.required, "xs:boolean");
+			_attrXmlnsralronia_ImExport= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional,	"xs:string");
+			_attrXmlnsns1= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional,	"xs:string");
+			_attrXmlnsn141= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional,	"xs:string");
+			_attrXmlnsaui= new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional,	"xs:string");
+			_attrValue= new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.xuRequired, "xs:boolean");
 			// Init list of Attributes
 			ListOfAttributes  = new System.Collections.Generic.List<XmlAttribBase>(1);
 			// Value comes first, then the four namespace declarations. These are all the
@@ -575,7 +575,7 @@ namespace RALRONIA.ImportExportSchema
 			"SSV_OBJECT"
 		};
 
-		public XmlAttribn141_SaveSetValueEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.EnumType, tUsage, sSchemaTypeString)
+		public XmlAttribn141_SaveSetValueEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// An empty default skips the conversion, which would otherwise also give SSV_DIRECT,
 			// so both fields keep their zero value.
@@ -586,7 +586,7 @@ namespace RALRONIA.ImportExportSchema
 			    _eSaveSetValue = _eSaveSetValueDefault;
 			}
 			// This marks the attribute as an enum for the base class. The type is also passed as
-			// XmlType.EnumType in the base call.
+			// XmlType.xtEnumeration in the base call.
 			SetIsEnum();
 		}
 		

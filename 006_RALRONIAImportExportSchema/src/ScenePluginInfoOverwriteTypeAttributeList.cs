@@ -25,7 +25,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ralronia_ImExport",
                                              "http://www.siemens.com/knx/ImExportSchema.xsd",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsns1 =
                 new XmlAttribNamespaceString(parent,
@@ -33,7 +33,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ns1",
                                              "http://www.siemens.com/knx/SimpleTypes",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsn141 =
                 new XmlAttribNamespaceString(parent,
@@ -41,7 +41,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "n141",
                                              "http://www.siemens.com/knx/RALRONIA_Parameters",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsaui =
                 new XmlAttribNamespaceString(parent,
@@ -49,7 +49,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "aui",
                                              "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             // Value is optional and typed xs:boolean, so an absent attribute is allowed and only
             // boolean text fits the declared schema type.
@@ -57,7 +57,7 @@ namespace RALRONIA.ImportExportSchema
                 new XmlAttribBoolean(parent,
                                      "Value",                                     
                                      "",
-                                     XmlElementUsage.optional,
+                                     XmlElementUsage.xuOptional,
                                      "xs:boolean");
             // The capacity of 1 is only an initial size; the list grows to hold all five
             // attributes added below.

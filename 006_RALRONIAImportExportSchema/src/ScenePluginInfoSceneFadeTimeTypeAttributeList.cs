@@ -25,7 +25,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ralronia_ImExport",
                                              "http://www.siemens.com/knx/ImExportSchema.xsd",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsns1 =
                 new XmlAttribNamespaceString(parent,
@@ -33,7 +33,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ns1",
                                              "http://www.siemens.com/knx/SimpleTypes",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsn141 =
                 new XmlAttribNamespaceString(parent,
@@ -41,7 +41,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "n141",
                                              "http://www.siemens.com/knx/RALRONIA_Parameters",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsaui =
                 new XmlAttribNamespaceString(parent,
@@ -49,7 +49,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "aui",
                                              "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             // Value is optional, and a present value is read and written through the DaliFadeTime
             // enumeration type.
@@ -57,7 +57,7 @@ namespace RALRONIA.ImportExportSchema
                 new XmlAttribn141_DaliFadeTimeEnum(parent,
                                                    "Value",
                                                    "",
-                                                   XmlElementUsage.optional,
+                                                   XmlElementUsage.xuOptional,
                                                    "n141:DaliFadeTime");
             // The capacity of 1 is only a starting size; five attributes are added.
             ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);

@@ -25,7 +25,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ralronia_ImExport",
                                              "http://www.siemens.com/knx/ImExportSchema.xsd",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsns1 =
                 new XmlAttribNamespaceString(parent,
@@ -33,7 +33,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ns1",
                                              "http://www.siemens.com/knx/SimpleTypes",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsn141 =
                 new XmlAttribNamespaceString(parent,
@@ -41,7 +41,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "n141",
                                              "http://www.siemens.com/knx/RALRONIA_Parameters",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsaui =
                 new XmlAttribNamespaceString(parent,
@@ -49,7 +49,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "aui",
                                              "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             // Value is optional and unsigned-byte typed; text that is negative or above 255 does
             // not fit the declared type.
@@ -57,7 +57,7 @@ namespace RALRONIA.ImportExportSchema
                 new XmlAttribUnsignedByte(parent,
                                           "Value",                                          
                                           "",
-                                          XmlElementUsage.optional,
+                                          XmlElementUsage.xuOptional,
                                           "xs:unsignedByte");
             // The capacity 1 is only an initial size; the list grows to five.
             ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);

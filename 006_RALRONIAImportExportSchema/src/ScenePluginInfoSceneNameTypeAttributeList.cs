@@ -24,7 +24,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ralronia_ImExport",
                                              "http://www.siemens.com/knx/ImExportSchema.xsd",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsns1 =
                 new XmlAttribNamespaceString(parent,
@@ -32,7 +32,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "ns1",
                                              "http://www.siemens.com/knx/SimpleTypes",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsn141 =
                 new XmlAttribNamespaceString(parent,
@@ -40,7 +40,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "n141",
                                              "http://www.siemens.com/knx/RALRONIA_Parameters",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             _attrXmlnsaui =
                 new XmlAttribNamespaceString(parent,
@@ -48,7 +48,7 @@ namespace RALRONIA.ImportExportSchema
                                              "http://www.w3.org/2000/xmlns/",
                                              "aui",
                                              "http://www.siemens.com/knx/ApplicationUpgradeInfo",
-                                             XmlElementUsage.optional,
+                                             XmlElementUsage.xuOptional,
                                              "xs:string");
             // Value is free text with an empty default and optional usage, so an absent attribute
             // is allowed.
@@ -56,7 +56,7 @@ namespace RALRONIA.ImportExportSchema
                 new XmlAttribString(parent,
                                     "Value",
                                     "",
-                                    XmlElementUsage.optional,
+                                    XmlElementUsage.xuOptional,
                                     "xs:string");
             // The capacity 1 is only an initial size for five entries.
             ListOfAttributes = new System.Collections.Generic.List<XmlAttribBase>(1);

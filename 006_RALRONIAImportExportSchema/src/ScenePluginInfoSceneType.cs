@@ -26,21 +26,21 @@ namespace RALRONIA.ImportExportSchema
           "ScenePluginInfoSceneName",
           "http://www.siemens.com/knx/RALRONIA_Parameters",
           "",
-          XmlElementUsage.optional,
+          XmlElementUsage.xuOptional,
           this, 1, 1);
         _listScenePluginInfoSceneKnxSceneNumberType = new n141_ScenePluginInfoSceneKnxSceneNumberTypeList(
           "n141",
           "ScenePluginInfoSceneKnxSceneNumber",
           "http://www.siemens.com/knx/RALRONIA_Parameters",
           "",
-          XmlElementUsage.optional,
+          XmlElementUsage.xuOptional,
           this, 1, 1);
         _listScenePluginInfoSceneFadeTimeType = new n141_ScenePluginInfoSceneFadeTimeTypeList(
           "n141",
           "ScenePluginInfoSceneFadeTime",
           "http://www.siemens.com/knx/RALRONIA_Parameters",
           "",
-          XmlElementUsage.optional,
+          XmlElementUsage.xuOptional,
           this, 1, 1);
         // The order here is name, number, then fade time, and is the order the child lists are
         // registered in, which serialization is likely to follow; a reorder changes the child
@@ -66,21 +66,21 @@ namespace RALRONIA.ImportExportSchema
           "ScenePluginInfoSceneName",
           "http://www.siemens.com/knx/RALRONIA_Parameters",
           "",
-          XmlElementUsage.optional,
+          XmlElementUsage.xuOptional,
           this, 1, 1);
         _listScenePluginInfoSceneKnxSceneNumberType = new n141_ScenePluginInfoSceneKnxSceneNumberTypeList(
           "n141",
           "ScenePluginInfoSceneKnxSceneNumber",
           "http://www.siemens.com/knx/RALRONIA_Parameters",
           "",
-          XmlElementUsage.optional,
+          XmlElementUsage.xuOptional,
           this, 1, 1);
         _listScenePluginInfoSceneFadeTimeType = new n141_ScenePluginInfoSceneFadeTimeTypeList(
           "n141",
           "ScenePluginInfoSceneFadeTime",
           "http://www.siemens.com/knx/RALRONIA_Parameters",
           "",
-          XmlElementUsage.optional,
+          XmlElementUsage.xuOptional,
           this, 1, 1);
         _alElementList = new List<ListBase>(3);
         _alElementList.Add(this._listScenePluginInfoSceneNameType);

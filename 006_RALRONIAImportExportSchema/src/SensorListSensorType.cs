@@ -16,9 +16,9 @@ namespace RALRONIA.ImportExportSchema
         {
             // The element order in _alElementList fixes the child order Nr, Name, Id; keep both
             // constructors aligned.
-            _listSensorListSensorNrType = new n141_SensorListSensorNrTypeList("n141", "SensorListSensorNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-            _listSensorListSensorNameType = new n141_SensorListSensorNameTypeList("n141", "SensorListSensorName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-            _listSensorListSensorIdType = new n141_SensorListSensorIdTypeList("n141", "SensorListSensorId", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+            _listSensorListSensorNrType = new n141_SensorListSensorNrTypeList("n141", "SensorListSensorNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listSensorListSensorNameType = new n141_SensorListSensorNameTypeList("n141", "SensorListSensorName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listSensorListSensorIdType = new n141_SensorListSensorIdTypeList("n141", "SensorListSensorId", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
             // Capacity 3 matches the three child lists added below.
             _alElementList = new System.Collections.Generic.List<ListBase>(3);
             _alElementList.Add(_listSensorListSensorNrType);
@@ -35,9 +35,9 @@ namespace RALRONIA.ImportExportSchema
             // The default constructor leaves _value unset, so Value returns whatever the base
             // holds in that case.
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listSensorListSensorNrType = new n141_SensorListSensorNrTypeList("n141", "SensorListSensorNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-            _listSensorListSensorNameType = new n141_SensorListSensorNameTypeList("n141", "SensorListSensorName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
-            _listSensorListSensorIdType = new n141_SensorListSensorIdTypeList("n141", "SensorListSensorId", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+            _listSensorListSensorNrType = new n141_SensorListSensorNrTypeList("n141", "SensorListSensorNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listSensorListSensorNameType = new n141_SensorListSensorNameTypeList("n141", "SensorListSensorName", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listSensorListSensorIdType = new n141_SensorListSensorIdTypeList("n141", "SensorListSensorId", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new System.Collections.Generic.List<ListBase>(3);
             _alElementList.Add(_listSensorListSensorNrType);
             _alElementList.Add(_listSensorListSensorNameType);

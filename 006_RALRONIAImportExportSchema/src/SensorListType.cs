@@ -12,7 +12,7 @@ namespace RALRONIA.ImportExportSchema
         public SensorListType() : base("n141", "SensorList", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.SensorListType)
         {
             // Both constructors build the same child list; keep them in step when changing either.
-            _listSensorListSensorType = new n141_SensorListSensorTypeList("n141", "SensorListSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+            _listSensorListSensorType = new n141_SensorListSensorTypeList("n141", "SensorListSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new System.Collections.Generic.List<ListBase>(1);
             _alElementList.Add(_listSensorListSensorType);
         }
@@ -21,7 +21,7 @@ namespace RALRONIA.ImportExportSchema
         {
             // Only this constructor assigns _value, from the element infos' default and usage.
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listSensorListSensorType = new n141_SensorListSensorTypeList("n141", "SensorListSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+            _listSensorListSensorType = new n141_SensorListSensorTypeList("n141", "SensorListSensor", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new System.Collections.Generic.List<ListBase>(1);
             _alElementList.Add(_listSensorListSensorType);
         }

@@ -14,9 +14,9 @@ namespace RALRONIA.ImportExportSchema
         public SettingsType() : base("ralronia_ImExport", "Settings", "http://www.siemens.com/knx/ImExportSchema.xsd", ClassNameEnumeration.SettingsType)
         {
             // Export is the only mandatory child; Gui and Download are optional.
-            _listExportType = new ralronia_ImExport_ExportTypeList("ralronia_ImExport", "Export", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Mandatory, this, 1, 1);
-            _listGuiType = new ralronia_ImExport_GuiTypeList("ralronia_ImExport", "Gui", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Optional, this, 1, 1);
-            _listDownloadType = new ralronia_ImExport_DownloadTypeList("ralronia_ImExport", "Download", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Optional, this, 1, 1);
+            _listExportType = new ralronia_ImExport_ExportTypeList("ralronia_ImExport", "Export", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGuiType = new ralronia_ImExport_GuiTypeList("ralronia_ImExport", "Gui", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listDownloadType = new ralronia_ImExport_DownloadTypeList("ralronia_ImExport", "Download", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuOptional, this, 1, 1);
             // The order Export, Gui, Download in _alElementList is the child order; keep both
             // constructors the same.
             _alElementList = new System.Collections.Generic.List<ListBase>(3);
@@ -31,9 +31,9 @@ namespace RALRONIA.ImportExportSchema
         public SettingsType(ListElementInfos elementInfos) : base(elementInfos, ClassNameEnumeration.SettingsType)
         {
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listExportType = new ralronia_ImExport_ExportTypeList("ralronia_ImExport", "Export", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Mandatory, this, 1, 1);
-            _listGuiType = new ralronia_ImExport_GuiTypeList("ralronia_ImExport", "Gui", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Optional, this, 1, 1);
-            _listDownloadType = new ralronia_ImExport_DownloadTypeList("ralronia_ImExport", "Download", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.Optional, this, 1, 1);
+            _listExportType = new ralronia_ImExport_ExportTypeList("ralronia_ImExport", "Export", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuRequired, this, 1, 1);
+            _listGuiType = new ralronia_ImExport_GuiTypeList("ralronia_ImExport", "Gui", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuOptional, this, 1, 1);
+            _listDownloadType = new ralronia_ImExport_DownloadTypeList("ralronia_ImExport", "Download", "http://www.siemens.com/knx/ImExportSchema.xsd", "", XmlElementUsage.xuOptional, this, 1, 1);
             _alElementList = new System.Collections.Generic.List<ListBase>(3);
             _alElementList.Add(_listExportType);
             _alElementList.Add(_listGuiType);

@@ -25,11 +25,11 @@ namespace RALRONIA.ImportExportSchema
             // Each child is created with minOccurs 1 and maxOccurs 1, so every action should carry
             // exactly one of each. The "index" comments give each child's position in
             // _alElementList.
-            _listTimeSwitchActionNrType = new n141_TimeSwitchActionNrTypeList("n141", "TimeSwitchActionNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 0
-            _listTimeSwitchActionChannelType = new n141_TimeSwitchActionChannelTypeList("n141", "TimeSwitchActionChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 1
-            _listTimeSwitchActionValueType = new n141_TimeSwitchActionValueTypeList("n141", "TimeSwitchActionValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 2
-            _listTimeSwitchActionTimeType = new n141_TimeSwitchActionTimeTypeList("n141", "TimeSwitchActionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 3
-            _listTimeSwitchActionDescriptionType = new n141_TimeSwitchActionDescriptionTypeList("n141", "TimeSwitchActionDescription", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 4
+            _listTimeSwitchActionNrType = new n141_TimeSwitchActionNrTypeList("n141", "TimeSwitchActionNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 0
+            _listTimeSwitchActionChannelType = new n141_TimeSwitchActionChannelTypeList("n141", "TimeSwitchActionChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 1
+            _listTimeSwitchActionValueType = new n141_TimeSwitchActionValueTypeList("n141", "TimeSwitchActionValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 2
+            _listTimeSwitchActionTimeType = new n141_TimeSwitchActionTimeTypeList("n141", "TimeSwitchActionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 3
+            _listTimeSwitchActionDescriptionType = new n141_TimeSwitchActionDescriptionTypeList("n141", "TimeSwitchActionDescription", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 4
             // The order in which lists are added here sets the child element order. It must match
             // the index comments and the schema sequence.
             _alElementList = new System.Collections.Generic.List<ListBase>(5);
@@ -50,11 +50,11 @@ namespace RALRONIA.ImportExportSchema
         {
             // The text value takes its default and usage from the list's element info.
             _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listTimeSwitchActionNrType = new n141_TimeSwitchActionNrTypeList("n141", "TimeSwitchActionNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 0
-            _listTimeSwitchActionChannelType = new n141_TimeSwitchActionChannelTypeList("n141", "TimeSwitchActionChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 1
-            _listTimeSwitchActionValueType = new n141_TimeSwitchActionValueTypeList("n141", "TimeSwitchActionValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 2
-            _listTimeSwitchActionTimeType = new n141_TimeSwitchActionTimeTypeList("n141", "TimeSwitchActionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 3
-            _listTimeSwitchActionDescriptionType = new n141_TimeSwitchActionDescriptionTypeList("n141", "TimeSwitchActionDescription", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.XmlElementUsage_Optional, this, 1, 1); // index 4
+            _listTimeSwitchActionNrType = new n141_TimeSwitchActionNrTypeList("n141", "TimeSwitchActionNr", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 0
+            _listTimeSwitchActionChannelType = new n141_TimeSwitchActionChannelTypeList("n141", "TimeSwitchActionChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 1
+            _listTimeSwitchActionValueType = new n141_TimeSwitchActionValueTypeList("n141", "TimeSwitchActionValue", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 2
+            _listTimeSwitchActionTimeType = new n141_TimeSwitchActionTimeTypeList("n141", "TimeSwitchActionTime", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 3
+            _listTimeSwitchActionDescriptionType = new n141_TimeSwitchActionDescriptionTypeList("n141", "TimeSwitchActionDescription", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1); // index 4
             // This repeats the ordered registration from the parameterless constructor. Both
             // constructors must be kept in step.
             _alElementList = new System.Collections.Generic.List<ListBase>(5);

@@ -38,13 +38,13 @@ namespace RALRONIA.ImportExportSchema
     {
       // Keep these bindings identical across all entry types. The "n141" binding is also what
       // resolves the "n141:RetraceMode" type name of Value.
-      _attrXmlnsralronia_ImExport  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.none, "xs:string");
-      _attrXmlnsns1  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.none, "xs:string");
-      _attrXmlnsn141  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.none, "xs:string");
-      _attrXmlnsaui  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.none, "xs:string");
+      _attrXmlnsralronia_ImExport  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", @"http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsns1  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", @"http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsn141  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", @"http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsaui  = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", @"http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
       // The schema type is named with the n141 prefix, so it depends on the n141 declaration above
       // being present.
-      _attrValue  = new XmlAttribn141_RetraceModeEnum(parent, "Value", string.Empty, XmlElementUsage.none, "n141:RetraceMode");
+      _attrValue  = new XmlAttribn141_RetraceModeEnum(parent, "Value", string.Empty, XmlElementUsage.xuOptional, "n141:RetraceMode");
       // Value first, then the declarations, matching the other entry types.
       ListOfAttributes = new List<XmlAttribBase>(1);
       ListOfAttributes.Add(_attrValue);

@@ -22,10 +22,10 @@ namespace RALRONIA.ImportExportSchema
     {
       // Children are declared in the n141 namespace with empty defaults and no usage flag. They
       // must match the prefix and URI declared in each child's attributes.
-      _listTimeSwitchChannelNrType = new n141_TimeSwitchChannelNrTypeList("n141", "TimeSwitchChannelNr", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
-      _listTimeSwitchChannelNameType = new n141_TimeSwitchChannelNameTypeList("n141", "TimeSwitchChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
-      _listTimeSwitchChannelFunctionType = new n141_TimeSwitchChannelFunctionTypeList("n141", "TimeSwitchChannelFunction", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
-      _listTimeSwitchChannelRetraceModeType = new n141_TimeSwitchChannelRetraceModeTypeList("n141", "TimeSwitchChannelRetraceMode", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
+      _listTimeSwitchChannelNrType = new n141_TimeSwitchChannelNrTypeList("n141", "TimeSwitchChannelNr", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelNameType = new n141_TimeSwitchChannelNameTypeList("n141", "TimeSwitchChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelFunctionType = new n141_TimeSwitchChannelFunctionTypeList("n141", "TimeSwitchChannelFunction", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelRetraceModeType = new n141_TimeSwitchChannelRetraceModeTypeList("n141", "TimeSwitchChannelRetraceMode", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
       // The element list order decides the sequence in which the children are handled: number,
       // name, function, retrace mode. Both constructors must keep the same order.
       _alElementList = new List<ListBase>(4);
@@ -44,10 +44,10 @@ namespace RALRONIA.ImportExportSchema
       _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, @"");
       // The parsing path builds the same four lists with the same bounds, so parsed and new
       // channels have an identical structure.
-      _listTimeSwitchChannelNrType = new n141_TimeSwitchChannelNrTypeList("n141", "TimeSwitchChannelNr", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
-      _listTimeSwitchChannelNameType = new n141_TimeSwitchChannelNameTypeList("n141", "TimeSwitchChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
-      _listTimeSwitchChannelFunctionType = new n141_TimeSwitchChannelFunctionTypeList("n141", "TimeSwitchChannelFunction", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
-      _listTimeSwitchChannelRetraceModeType = new n141_TimeSwitchChannelRetraceModeTypeList("n141", "TimeSwitchChannelRetraceMode", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.none, this, 1, 1);
+      _listTimeSwitchChannelNrType = new n141_TimeSwitchChannelNrTypeList("n141", "TimeSwitchChannelNr", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelNameType = new n141_TimeSwitchChannelNameTypeList("n141", "TimeSwitchChannelName", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelFunctionType = new n141_TimeSwitchChannelFunctionTypeList("n141", "TimeSwitchChannelFunction", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelRetraceModeType = new n141_TimeSwitchChannelRetraceModeTypeList("n141", "TimeSwitchChannelRetraceMode", "http://www.siemens.com/knx/RALRONIA_Parameters", string.Empty, XmlElementUsage.xuOptional, this, 1, 1);
       // The same order as in the default constructor. Changing one without the other makes parsed
       // and new channels differ.
       _alElementList = new List<ListBase>(4);

@@ -30,13 +30,13 @@ namespace RALRONIA.ImportExportSchema
     public TimeSwitchType()
     : base("n141", @"TimeSwitch", @"http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.TimeSwitchType)
     {
-      _listTimeSwitchDownloadTimeType = new n141_TimeSwitchDownloadTimeTypeList("n141", @"TimeSwitchDownloadTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchDownloadDateType = new n141_TimeSwitchDownloadDateTypeList("n141", @"TimeSwitchDownloadDate", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchRetraceRecoveryType = new n141_TimeSwitchRetraceRecoveryTypeList("n141", @"TimeSwitchRetraceRecovery", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchFastRetraceLimitType = new n141_TimeSwitchFastRetraceLimitTypeList("n141", @"TimeSwitchFastRetraceLimit", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchLimitResetTimeType = new n141_TimeSwitchLimitResetTimeTypeList("n141", @"TimeSwitchLimitResetTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchChannelType = new n141_TimeSwitchChannelTypeList("n141", @"TimeSwitchChannel", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchActionType = new n141_TimeSwitchActionTypeList("n141", @"TimeSwitchAction", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
+      _listTimeSwitchDownloadTimeType = new n141_TimeSwitchDownloadTimeTypeList("n141", @"TimeSwitchDownloadTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchDownloadDateType = new n141_TimeSwitchDownloadDateTypeList("n141", @"TimeSwitchDownloadDate", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchRetraceRecoveryType = new n141_TimeSwitchRetraceRecoveryTypeList("n141", @"TimeSwitchRetraceRecovery", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchFastRetraceLimitType = new n141_TimeSwitchFastRetraceLimitTypeList("n141", @"TimeSwitchFastRetraceLimit", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchLimitResetTimeType = new n141_TimeSwitchLimitResetTimeTypeList("n141", @"TimeSwitchLimitResetTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelType = new n141_TimeSwitchChannelTypeList("n141", @"TimeSwitchChannel", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchActionType = new n141_TimeSwitchActionTypeList("n141", @"TimeSwitchAction", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
       // The order of _alElementList is the order the base class walks the children, so it should
       // match the schema sequence. The capacity of 7 equals the number of lists added below.
       _alElementList = new List<XmlLib.ListBase>(7);
@@ -59,13 +59,13 @@ namespace RALRONIA.ImportExportSchema
       // Only this constructor sets _value, so Value returns null on an instance built with the
       // parameterless constructor.
       _value = new XmlLib.XmlAttribString(this, @"value", elementInfos.DefaultValue,elementInfos.XmlElementUsage, "");
-      _listTimeSwitchDownloadTimeType = new n141_TimeSwitchDownloadTimeTypeList("n141", @"TimeSwitchDownloadTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchDownloadDateType = new n141_TimeSwitchDownloadDateTypeList("n141", @"TimeSwitchDownloadDate", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchRetraceRecoveryType = new n141_TimeSwitchRetraceRecoveryTypeList("n141", @"TimeSwitchRetraceRecovery", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchFastRetraceLimitType = new n141_TimeSwitchFastRetraceLimitTypeList("n141", @"TimeSwitchFastRetraceLimit", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchLimitResetTimeType = new n141_TimeSwitchLimitResetTimeTypeList("n141", @"TimeSwitchLimitResetTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchChannelType = new n141_TimeSwitchChannelTypeList("n141", @"TimeSwitchChannel", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
-      _listTimeSwitchActionType = new n141_TimeSwitchActionTypeList("n141", @"TimeSwitchAction", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.XEU_NORMAL, this, 1, 1);
+      _listTimeSwitchDownloadTimeType = new n141_TimeSwitchDownloadTimeTypeList("n141", @"TimeSwitchDownloadTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchDownloadDateType = new n141_TimeSwitchDownloadDateTypeList("n141", @"TimeSwitchDownloadDate", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchRetraceRecoveryType = new n141_TimeSwitchRetraceRecoveryTypeList("n141", @"TimeSwitchRetraceRecovery", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchFastRetraceLimitType = new n141_TimeSwitchFastRetraceLimitTypeList("n141", @"TimeSwitchFastRetraceLimit", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchLimitResetTimeType = new n141_TimeSwitchLimitResetTimeTypeList("n141", @"TimeSwitchLimitResetTime", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchChannelType = new n141_TimeSwitchChannelTypeList("n141", @"TimeSwitchChannel", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
+      _listTimeSwitchActionType = new n141_TimeSwitchActionTypeList("n141", @"TimeSwitchAction", @"http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
       // The same seven lists in the same order as the parameterless constructor, so both ways of
       // building this element read and write alike.
       _alElementList = new List<XmlLib.ListBase>(7);

@@ -50,7 +50,7 @@ namespace RALRONIA.ImportExportSchema
 		}
 
 		public XmlAttribaui_Enable_tEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-			: base(parent, sName, sDefaultValue, XmlType.Enum, tUsage, sSchemaTypeString)
+			: base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// With an empty default both fields keep the enum's zero member, Enabled.
 			if (sDefaultValue != "")

@@ -42,7 +42,7 @@ namespace RALRONIA.ImportExportSchema
         }
 
         public XmlAttribn141_BinaryInputCyclicFunctionEnum(ElementBase parent, String sName, String sDefaultValue, XmlElementUsage tUsage, String sSchemaTypeString)
-            : base(parent, sName, sDefaultValue, XmlType.XmlCustomType, tUsage, sSchemaTypeString)
+            : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
             // With an empty default both fields keep the enum's zero value, BICF_NO, so
             // DefaultValue still reports BICF_NO.

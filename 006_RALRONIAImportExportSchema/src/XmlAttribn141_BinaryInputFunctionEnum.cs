@@ -49,7 +49,7 @@ namespace RALRONIA.ImportExportSchema
         }
 
         public XmlAttribn141_BinaryInputFunctionEnum(ElementBase parent, String sName, String sDefaultValue, XmlElementUsage tUsage, String sSchemaTypeString)
-            : base(parent, sName, sDefaultValue, XmlType.XmlCustomType, tUsage, sSchemaTypeString)
+            : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
             // With an empty default both fields keep the enum's zero value, BIF_1_STATE.
             if (sDefaultValue != "")

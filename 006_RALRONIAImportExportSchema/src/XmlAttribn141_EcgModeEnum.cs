@@ -1,5 +1,4 @@
 using XmlLib;
-using XmlLib.SimpleTypes;
 
 namespace RALRONIA.ImportExportSchema
 {
@@ -61,7 +60,7 @@ namespace RALRONIA.ImportExportSchema
 
 		#region Constructors
 		public XmlAttribn141_EcgModeEnum(XmlLib.ElementBase parent, string sName, string sDefaultValue, XmlLib.XmlElementUsage tUsage, string sSchemaTypeString):
-			base(parent, sName, sDefaultValue, XmlType.uniqueIdentifierEnum, tUsage, sSchemaTypeString )
+			base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString )
 		{
 			// With an empty default, both fields keep the enum's zero value, ECG_MODE_NORMAL.
 			if (sDefaultValue != "")

@@ -1,5 +1,4 @@
 using XmlLib;
-using XmlLib.SimpleTypes;
 
 namespace RALRONIA.ImportExportSchema
 {
@@ -67,7 +66,7 @@ namespace RALRONIA.ImportExportSchema
 
 		#region Constructors
 		public XmlAttribn141_EffectChannelTypesEnum(XmlLib.ElementBase parent, string sName, string sDefaultValue, XmlLib.XmlElementUsage tUsage, string sSchemaTypeString):
-			base(parent, sName, sDefaultValue, XmlType.uniqueIdentifierEnum, tUsage, sSchemaTypeString )
+			base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString )
 		{
 			// With an empty default, both fields keep the enum's zero value, EFFECT_CH_TYPE_ONOFF.
 			if (sDefaultValue != "")

@@ -76,7 +76,7 @@ namespace RALRONIA.ImportExportSchema
 		}
 
 		public XmlAttribn141_FadeTimeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-			: base(parent, sName, sDefaultValue, XmlType.Enum, tUsage, sSchemaTypeString)
+			: base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// With an empty default, the default and the current value stay at FADE_TIME_JUMP.
 			if (sDefaultValue != "")

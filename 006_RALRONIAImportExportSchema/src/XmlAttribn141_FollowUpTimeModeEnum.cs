@@ -49,7 +49,7 @@ namespace RALRONIA.ImportExportSchema
 		}
 
 		public XmlAttribn141_FollowUpTimeModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-			: base(parent, sName, sDefaultValue, XmlType.Enum, tUsage, sSchemaTypeString)
+			: base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
 		{
 			// An empty default leaves both fields at FOLUP_TIME_MODE_1.
 			if (sDefaultValue != "")

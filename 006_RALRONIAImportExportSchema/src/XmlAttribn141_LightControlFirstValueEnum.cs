@@ -85,7 +85,7 @@ namespace RALRONIA.ImportExportSchema
         : base( parent,
                 sName, 
                 sDefaultValue,
-                XmlLib.XmlType.Enum, 
+                XmlLib.XmlType.xtEnumeration, 
                 tUsage, 
                 sSchemaTypeString )
         {

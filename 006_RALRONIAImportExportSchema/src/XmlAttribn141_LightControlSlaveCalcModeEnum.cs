@@ -78,7 +78,7 @@ namespace RALRONIA.ImportExportSchema
         : base( parent,
                 sName, 
                 sDefaultValue,
-                XmlLib.XmlType.Enum, 
+                XmlLib.XmlType.xtEnumeration, 
                 tUsage, 
                 sSchemaTypeString )
         {

@@ -34,7 +34,7 @@ namespace RALRONIA.ImportExportSchema
         private readonly string[] LineModeString = { "LINEMODE_OFF", "LINEMODE_NORMAL", "LINEMODE_BROADCAST" };
 
         public XmlAttribn141_LineModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-            : base(parent, sName, sDefaultValue, XmlType.ENUM, tUsage, sSchemaTypeString) {
+            : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString) {
             // With an empty default, both the value and the default stay at ordinal 0, which is
             // LINEMODE_OFF.
             if (sDefaultValue != "") {

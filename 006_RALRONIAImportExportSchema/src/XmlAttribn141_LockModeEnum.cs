@@ -32,7 +32,7 @@ namespace RALRONIA.ImportExportSchema
         private readonly string[] LockModeString = { "LOCK_MODE_NO", "LOCK_MODE_YES_0", "LOCK_MODE_YES_1" };
 
         public XmlAttribn141_LockModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-            : base(parent, sName, sDefaultValue, XmlType.ENUM, tUsage, sSchemaTypeString) {
+            : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString) {
             // An empty default leaves both fields at LOCK_MODE_NO, which is ordinal 0.
             if (sDefaultValue != "") {
                 _eLockModeDefault = ConvertToEnum(sDefaultValue);

@@ -33,7 +33,7 @@ namespace RALRONIA.ImportExportSchema
         private readonly string[] LockRecoveryString = { "LOCK_REC_OFF", "LOCK_REC_ON", "LOCK_REC_BEFORE", "LOCK_REC_BUS" };
 
         public XmlAttribn141_LockRecoveryEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString)
-            : base(parent, sName, sDefaultValue, XmlType.ENUM, tUsage, sSchemaTypeString) {
+            : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString) {
             // An empty default keeps both fields at LOCK_REC_OFF, which is ordinal 0.
             if (sDefaultValue != "") {
                 _eLockRecoveryDefault = ConvertToEnum(sDefaultValue);

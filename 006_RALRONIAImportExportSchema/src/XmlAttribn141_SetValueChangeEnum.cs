@@ -59,7 +59,7 @@ namespace RALRONIA.ImportExportSchema
             "SVCH_1_2"
 };
 
-        public XmlAttribn141_SetValueChangeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.StringEnumeration, tUsage, sSchemaTypeString)
+        public XmlAttribn141_SetValueChangeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
             // With an empty default, default and value keep the enum's zero value, SVCH_1_64.
             if (sDefaultValue != "")

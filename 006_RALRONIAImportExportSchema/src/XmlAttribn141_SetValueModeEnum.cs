@@ -50,7 +50,7 @@ namespace RALRONIA.ImportExportSchema
             "SVMODE_PARA_OBJECT"
 };
 
-        public XmlAttribn141_SetValueModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.StringEnumeration, tUsage, sSchemaTypeString)
+        public XmlAttribn141_SetValueModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
             // An empty default leaves both fields at SVMODE_ONLYPARA, the zero value.
             if (sDefaultValue != "")

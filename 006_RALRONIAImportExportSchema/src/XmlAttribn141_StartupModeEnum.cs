@@ -58,7 +58,7 @@ namespace RALRONIA.ImportExportSchema
             "STARTUP_MODE_DAY_NIGHT_VALUE"
 };
 
-        public XmlAttribn141_StartupModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.StringEnumeration, tUsage, sSchemaTypeString)
+        public XmlAttribn141_StartupModeEnum(ElementBase parent, string sName, string sDefaultValue, XmlElementUsage tUsage, string sSchemaTypeString) : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
             // An empty default leaves default and value at STARTUP_MODE_VALUE, the zero value.
             if (sDefaultValue != "")

@@ -62,7 +62,7 @@ namespace RALRONIA.ImportExportSchema
     };
 
     public XmlAttribn141_ValueAfterBurninEnum(XmlLib.ElementBase parent, string sName, string sDefaultValue, XmlLib.XmlElementUsage tUsage, string sSchemaTypeString) :
-      base(parent, sName, sDefaultValue, XmlLib.XmlType.XT_ENUM, tUsage, sSchemaTypeString)
+      base(parent, sName, sDefaultValue, XmlLib.XmlType.xtEnumeration, tUsage, sSchemaTypeString)
     {
       // With an empty default, both fields keep the enum's zero value, VAB_BEFORE.
       if(sDefaultValue!="")

@@ -22,25 +22,25 @@ namespace RALRONIA.ImportExportSchema
 		{
 			// The empty prefix makes this the default namespace declaration for unprefixed names.
 			_attrxmlns = new XmlAttribNamespaceString(parent, "", "http://www.siemens.com/knx/ImExportSchema.xsd",
-				"xmlns", "", XmlElementUsage.XsdOptional, "xs:string");
+				"xmlns", "", XmlElementUsage.xuOptional, "xs:string");
 			_attrxsd = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"xsd", "http://www.w3.org/2001/XMLSchema", XmlElementUsage.XsdOptional, "xs:string");
+				"xsd", "http://www.w3.org/2001/XMLSchema", XmlElementUsage.xuOptional, "xs:string");
 			_attrxsi = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlElementUsage.XsdOptional, "xs:string");
+				"xsi", "http://www.w3.org/2001/XMLSchema-instance", XmlElementUsage.xuOptional, "xs:string");
 			// The value is a namespace and a schema file path separated by a space, as
 			// xsi:schemaLocation requires.
 			_attrSchemaLocation = new XmlAttribNamespaceString(parent, "xsi", "http://www.w3.org/2001/XMLSchema-instance",
 				"schemaLocation",
 				"http://www.siemens.com/knx/ApplicationUpgradeInfo C:\\Daten\\_Projekte\\DALI\\ng\\src\\RALRONIA\\ETS\\Plugin\\ImportExportSchema\\Schema\\ApplicationUpgradeInfo.xsd",
-				XmlElementUsage.XsdOptional, "xs:string");
+				XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.XsdOptional, "xs:string");
+				"ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.XsdOptional, "xs:string");
+				"ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.XsdOptional, "xs:string");
+				"n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.XsdOptional, "xs:string");
+				"aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 
 			// Attributes are read and written in the order of this list, so the default xmlns
 			// declaration comes first.
@@ -123,8 +123,8 @@ public class ExportInfo : CustomElementBase
 	{
 		_attributeList = new ExportInfoAttributeList(this);
 
-		_listDevicesType = new aui_DevicesTypeList("aui", "Devices", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Required, this, 1, 1);
-		_listGroupsType = new aui_GroupsTypeList("aui", "Groups", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Required, this, 1, 1);
+		_listDevicesType = new aui_DevicesTypeList("aui", "Devices", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuRequired, this, 1, 1);
+		_listGroupsType = new aui_GroupsTypeList("aui", "Groups", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuRequired, this, 1, 1);
 
 		// Child lists are serialized in this order, Devices before Groups.
 		_alElementList = new List<ListBase>(2);
@@ -143,8 +143,8 @@ public class ExportInfo : CustomElementBase
 
 		_value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
 
-		_listDevicesType = new aui_DevicesTypeList("aui", "Devices", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Required, this, 1, 1);
-		_listGroupsType = new aui_GroupsTypeList("aui", "Groups", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.Required, this, 1, 1);
+		_listDevicesType = new aui_DevicesTypeList("aui", "Devices", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuRequired, this, 1, 1);
+		_listGroupsType = new aui_GroupsTypeList("aui", "Groups", "http://www.siemens.com/knx/ApplicationUpgradeInfo", "", XmlElementUsage.xuRequired, this, 1, 1);
 
 		_alElementList = new List<ListBase>(2);
 		_alElementList.Add(_listDevicesType);

@@ -22,7 +22,7 @@ namespace RALRONIA.ImportExportSchema
             {
                 // The container asks for exactly one occurrence, with min and max both 1, while
                 // the inner element info still allows 0 to 64.
-                _listMinergyEcgAsignmentType = new n141_MinergyEcgAsignmentTypeList("n141", "MinergyEcgAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+                _listMinergyEcgAsignmentType = new n141_MinergyEcgAsignmentTypeList("n141", "MinergyEcgAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
                 _alElementList = new List<ListBase>(1);
                 _alElementList.Add(_listMinergyEcgAsignmentType);
             }
@@ -37,7 +37,7 @@ namespace RALRONIA.ImportExportSchema
                 _value = new XmlAttribString(this, @"value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, @"");
                     // This must stay identical to the child-list setup in the parameterless
                     // constructor.
-                    _listMinergyEcgAsignmentType = new n141_MinergyEcgAsignmentTypeList("n141", "MinergyEcgAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+                    _listMinergyEcgAsignmentType = new n141_MinergyEcgAsignmentTypeList("n141", "MinergyEcgAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
                     _alElementList = new List<ListBase>(1);
                     _alElementList.Add(_listMinergyEcgAsignmentType);
             }

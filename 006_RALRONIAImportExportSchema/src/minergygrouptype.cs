@@ -21,7 +21,7 @@ namespace RALRONIA.ImportExportSchema
             {
                 // The container requests exactly one assignment, and the element info caps it at
                 // 1.
-                _listMinergyGroupAsignmentType = new n141_MinergyGroupAsignmentTypeList("n141", "MinergyGroupAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+                _listMinergyGroupAsignmentType = new n141_MinergyGroupAsignmentTypeList("n141", "MinergyGroupAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
                 _alElementList = new List<ListBase>(1);
                 _alElementList.Add(_listMinergyGroupAsignmentType);
             }
@@ -33,7 +33,7 @@ namespace RALRONIA.ImportExportSchema
                 base (elementInfos, ClassNameEnumeration.MinergyGroupType)
             {
                 _value = new XmlAttribString(this, @"value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, @"");
-                    _listMinergyGroupAsignmentType = new n141_MinergyGroupAsignmentTypeList("n141", "MinergyGroupAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.Optional, this, 1, 1);
+                    _listMinergyGroupAsignmentType = new n141_MinergyGroupAsignmentTypeList("n141", "MinergyGroupAsignment", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
                     _alElementList = new List<ListBase>(1);
                     _alElementList.Add(_listMinergyGroupAsignmentType);
             }

@@ -16,7 +16,7 @@ namespace RALRONIA.ImportExportSchema
 		/// <param name="sElementName">       XML name</param>
 		/// <param name="sNamespaceURI">      XML namespace URI</param>
 		/// <param name="sDefaultValue">      default value</param>
-		/// <param name="elementUsage">      XmlLib.XmlElementUsage.required or XmlLib.XmlElementUsage.optional</param>
+		/// <param name="elementUsage">      XmlLib.XmlElementUsage.xuRequired or XmlLib.XmlElementUsage.xuOptional</param>
 		public n141_DaliDeviceSchedulerCycleTimeTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue,
 			XmlLib.XmlElementUsage elementUsage, XmlLib.ElementBase parent, int minOccurs, int maxOccurs) : base(parent, minOccurs, maxOccurs) {
 			// This registers DaliDeviceSchedulerCycleTimeType for sElementName, which the casts

@@ -17,44 +17,44 @@ public class n141_DevType8groupGroupEmergencyValueModeTypeList : CustomListBase
     {
         // The schema bounds passed here are fixed at 0 and 1, whatever minOccurs and maxOccurs the
         // constructor received for the list itself.
-        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupEmergencyValueModeType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType), sDefaultValue, elementUsage, 0, 1);
+        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupEmergencyValueModeType, sPrefix, sElementName, sNamespaceURI, typeof(DevType8groupGroupEmergencyValueModeType), sDefaultValue, elementUsage, 0, 1);
         base.AddElementInfo(_listElementInfo);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType First
+    public DevType8groupGroupEmergencyValueModeType First
     {
         get
         {
             // Throws when the list is empty, so check the count before reading the first member.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType)_list[0];   // the first member of the list
+            return (DevType8groupGroupEmergencyValueModeType)_list[0];   // the first member of the list
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType this[int i]
+    public DevType8groupGroupEmergencyValueModeType this[int i]
     {
         get
         {
             // The cast assumes every member was created from this list's element info; a member of
             // another type would throw InvalidCastException.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType)_list[i];
+            return (DevType8groupGroupEmergencyValueModeType)_list[i];
         }
     }
 
     // add a member to the list
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType AddNewDevType8groupGroupEmergencyValueMode()
+    public DevType8groupGroupEmergencyValueModeType AddNewDevType8groupGroupEmergencyValueMode()
     {
         // The name passed is the one given at construction, so the base list must find the element
         // info registered in the constructor.
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType)AddNewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupEmergencyValueModeType)AddNewObject(_listElementInfo.ElementName);
     }
 
     /// <summary>
     /// Unlike AddNew, this name implies creation without appending; callers must not assume the
     /// list grows.
     /// </summary>
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType NewDevType8groupGroupEmergencyValueMode()
+    public DevType8groupGroupEmergencyValueModeType NewDevType8groupGroupEmergencyValueMode()
     {
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueModeType)NewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupEmergencyValueModeType)NewObject(_listElementInfo.ElementName);
     }
 }
 }

@@ -17,38 +17,38 @@ public class n141_DevType8groupGroupEmergencyValueTypeList : CustomListBase
     {
         // Occurrence bounds for the member are fixed at 0 and 1, independent of the list's own
         // minOccurs and maxOccurs.
-        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupEmergencyValueType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType), sDefaultValue, elementUsage, 0, 1);
+        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupEmergencyValueType, sPrefix, sElementName, sNamespaceURI, typeof(DevType8groupGroupEmergencyValueType), sDefaultValue, elementUsage, 0, 1);
         base.AddElementInfo(_listElementInfo);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType First
+    public DevType8groupGroupEmergencyValueType First
     {
         get
         {
             // Throws on an empty list; there is no guard here.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType)_list[0];   // the first member of the list
+            return (DevType8groupGroupEmergencyValueType)_list[0];   // the first member of the list
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType this[int i]
+    public DevType8groupGroupEmergencyValueType this[int i]
     {
         get
         {
             // The cast fails if a member of another type was placed in the list.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType)_list[i];
+            return (DevType8groupGroupEmergencyValueType)_list[i];
         }
     }
 
     // add a member to the list
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType AddNewDevType8groupGroupEmergencyValue()
+    public DevType8groupGroupEmergencyValueType AddNewDevType8groupGroupEmergencyValue()
     {
         // Creates the member through the base list by the registered element name and appends it.
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType)AddNewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupEmergencyValueType)AddNewObject(_listElementInfo.ElementName);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType NewDevType8groupGroupEmergencyValue()
+    public DevType8groupGroupEmergencyValueType NewDevType8groupGroupEmergencyValue()
     {
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupEmergencyValueType)NewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupEmergencyValueType)NewObject(_listElementInfo.ElementName);
     }
 }
 }

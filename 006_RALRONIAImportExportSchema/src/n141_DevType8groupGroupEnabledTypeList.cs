@@ -15,39 +15,39 @@ public class n141_DevType8groupGroupEnabledTypeList : CustomListBase
         : base(parent, minOccurs, maxOccurs)
     {
         // The member's occurrence bounds are hard-coded to 0 and 1.
-        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupEnabledType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType), sDefaultValue, elementUsage, 0, 1);
+        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupEnabledType, sPrefix, sElementName, sNamespaceURI, typeof(DevType8groupGroupEnabledType), sDefaultValue, elementUsage, 0, 1);
         base.AddElementInfo(_listElementInfo);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType First
+    public DevType8groupGroupEnabledType First
     {
         get
         {
             // An empty list throws here instead of returning null.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType)_list[0];   // the first member of the list
+            return (DevType8groupGroupEnabledType)_list[0];   // the first member of the list
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType this[int i]
+    public DevType8groupGroupEnabledType this[int i]
     {
         get
         {
             // Index checks and the cast both depend on the base list's contents being of this
             // type.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType)_list[i];
+            return (DevType8groupGroupEnabledType)_list[i];
         }
     }
 
     // add a member to the list
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType AddNewDevType8groupGroupEnabled()
+    public DevType8groupGroupEnabledType AddNewDevType8groupGroupEnabled()
     {
         // The new member is appended and also returned, so the caller can fill in its attributes.
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType)AddNewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupEnabledType)AddNewObject(_listElementInfo.ElementName);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType NewDevType8groupGroupEnabled()
+    public DevType8groupGroupEnabledType NewDevType8groupGroupEnabled()
     {
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupEnabledType)NewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupEnabledType)NewObject(_listElementInfo.ElementName);
     }
 }
 }

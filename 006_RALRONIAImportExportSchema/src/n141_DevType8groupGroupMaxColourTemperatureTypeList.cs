@@ -16,40 +16,40 @@ public class n141_DevType8groupGroupMaxColourTemperatureTypeList : CustomListBas
     {
         // The occurrence bounds of 0 and 1 are for the member element, not for this list's
         // parameters.
-        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupMaxColourTemperatureType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType), sDefaultValue, elementUsage, 0, 1);
+        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupMaxColourTemperatureType, sPrefix, sElementName, sNamespaceURI, typeof(DevType8groupGroupMaxColourTemperatureType), sDefaultValue, elementUsage, 0, 1);
         base.AddElementInfo(_listElementInfo);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType First
+    public DevType8groupGroupMaxColourTemperatureType First
     {
         get
         {
             // Indexing the first member throws ArgumentOutOfRangeException when the list is empty.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType)_list[0];   // the first member of the list
+            return (DevType8groupGroupMaxColourTemperatureType)_list[0];   // the first member of the list
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType this[int i]
+    public DevType8groupGroupMaxColourTemperatureType this[int i]
     {
         get
         {
             // Throws on an out-of-range index or on a member of the wrong type.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType)_list[i];
+            return (DevType8groupGroupMaxColourTemperatureType)_list[i];
         }
     }
 
     // add a member to the list
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType AddNewDevType8groupGroupMaxColourTemperature()
+    public DevType8groupGroupMaxColourTemperatureType AddNewDevType8groupGroupMaxColourTemperature()
     {
         // The name lookup depends on the element info registered in the constructor.
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType)AddNewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupMaxColourTemperatureType)AddNewObject(_listElementInfo.ElementName);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType NewDevType8groupGroupMaxColourTemperature()
+    public DevType8groupGroupMaxColourTemperatureType NewDevType8groupGroupMaxColourTemperature()
     {
         // Creates a member by element name through the base list; the caller should not assume it
         // is appended.
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupMaxColourTemperatureType)NewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupMaxColourTemperatureType)NewObject(_listElementInfo.ElementName);
     }
 }
 }

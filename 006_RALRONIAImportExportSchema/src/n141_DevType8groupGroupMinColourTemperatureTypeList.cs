@@ -16,39 +16,39 @@ public class n141_DevType8groupGroupMinColourTemperatureTypeList : CustomListBas
     {
         // The member bounds are fixed at 0 and 1, separate from the minOccurs and maxOccurs passed
         // in.
-        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupMinColourTemperatureType, sPrefix, sElementName, sNamespaceURI, typeof(RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType), sDefaultValue, elementUsage, 0, 1);
+        _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.DevType8groupGroupMinColourTemperatureType, sPrefix, sElementName, sNamespaceURI, typeof(DevType8groupGroupMinColourTemperatureType), sDefaultValue, elementUsage, 0, 1);
         base.AddElementInfo(_listElementInfo);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType First
+    public DevType8groupGroupMinColourTemperatureType First
     {
         get
         {
             // Throws on an empty list; check the count first.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType)_list[0];   // the first member of the list
+            return (DevType8groupGroupMinColourTemperatureType)_list[0];   // the first member of the list
         }
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType this[int i]
+    public DevType8groupGroupMinColourTemperatureType this[int i]
     {
         get
         {
             // Throws if the index is out of range or a member has a different type.
-            return (RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType)_list[i];
+            return (DevType8groupGroupMinColourTemperatureType)_list[i];
         }
     }
 
     // add a member to the list
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType AddNewDevType8groupGroupMinColourTemperature()
+    public DevType8groupGroupMinColourTemperatureType AddNewDevType8groupGroupMinColourTemperature()
     {
         // Appends a new member created by the name registered with the base list.
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType)AddNewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupMinColourTemperatureType)AddNewObject(_listElementInfo.ElementName);
     }
 
-    public RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType NewDevType8groupGroupMinColourTemperature()
+    public DevType8groupGroupMinColourTemperatureType NewDevType8groupGroupMinColourTemperature()
     {
         // Creates a member without the Add prefix, so callers should not assume it joins the list.
-        return (RALRONIA.ImportExportSchema.DevType8groupGroupMinColourTemperatureType)NewObject(_listElementInfo.ElementName);
+        return (DevType8groupGroupMinColourTemperatureType)NewObject(_listElementInfo.ElementName);
     }
 }
 }

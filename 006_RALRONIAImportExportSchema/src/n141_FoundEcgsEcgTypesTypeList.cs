@@ -23,7 +23,7 @@ namespace RALRONIA.ImportExportSchema
                     sPrefix, 
                     sElementName, 
                     sNamespaceURI, 
-                    typeof(RALRONIA.ImportExportSchema.FoundEcgsEcgTypesType), 
+                    typeof(FoundEcgsEcgTypesType), 
                     sDefaultValue, 
                     elementUsage, 
                     0, 

@@ -23,7 +23,7 @@ namespace RALRONIA.ImportExportSchema
                     sPrefix, 
                     sElementName, 
                     sNamespaceURI, 
-                    typeof(RALRONIA.ImportExportSchema.FoundEcgsType), 
+                    typeof(FoundEcgsType), 
                     sDefaultValue, 
                     elementUsage, 
                     0, 

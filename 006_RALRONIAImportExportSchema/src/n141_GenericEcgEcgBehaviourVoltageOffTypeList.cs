@@ -2,11 +2,7 @@ using System.Xml.Schema;
 
 using XmlLib;
 
-using RALRONIA.NS_Helper.LibraryElements;
 
-using NS_CreateHost;
-using RALRONIA.NS_Helper;
-using RALRONIA.NS_Helper.ApplicationBuilding;
 
 #pragma warning disable 1591
 

@@ -1,5 +1,5 @@
 namespace RALRONIA.ImportExportSchema {
-    using ImportExportSchema=RALRONIA.ImportExportSchema;
+    using ImportExportSchema=global::RALRONIA.ImportExportSchema;
     
     
     /// <summary>

@@ -30,11 +30,11 @@ namespace RALRONIA.ImportExportSchema
             // Each namespace declaration is an optional xmlns attribute whose prefix and URI are
             // fixed here. A document that binds these prefixes to other URIs will not match these
             // declarations.
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
-            _attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+            _attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlElementUsage.xuOptional, "xs:string");
             // The capacity of 1 is only a starting size. The list grows to hold all five
             // attributes added below.
             base.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
@@ -119,7 +119,7 @@ namespace RALRONIA.ImportExportSchema
         /// </summary>
         public XmlLib.XmlAttribString Value
         {
-           get {return _value;}
+           get {return (XmlAttribString)_value;}
         }
 
         /// <summary>
@@ -221,11 +221,11 @@ namespace RALRONIA.ImportExportSchema
         {
             // These prefixes and URIs must stay identical across the attribute lists in this
             // namespace, so that every element declares the same bindings.
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
-            _attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+            _attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlElementUsage.xuOptional, "xs:string");
             base.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             // Value is added first here as well, which keeps the attribute order the same as in
             // the other lists.
@@ -297,7 +297,7 @@ namespace RALRONIA.ImportExportSchema
 		#region properties
         public XmlLib.XmlAttribString Value
         {
-           get {return _value;}
+           get {return (XmlAttribString)_value;}
         }
 
         public GroupGroupNameTypeAttributeList Attributes
@@ -373,13 +373,13 @@ namespace RALRONIA.ImportExportSchema
         #region constructors
         public GroupGroupNrTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The empty string is passed as the default, and the schema type is xs:unsignedByte,
             // not xs:string.
-            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.Optional, "xs:unsignedByte");
+            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
             base.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             base.ListOfAttributes.Add(_attrValue);
             base.ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -453,7 +453,7 @@ namespace RALRONIA.ImportExportSchema
         /// </summary>
         public XmlLib.XmlAttribString Value
         {
-           get {return _value;}
+           get {return (XmlAttribString)_value;}
         }
 
         public GroupGroupNrTypeAttributeList Attributes
@@ -528,13 +528,13 @@ namespace RALRONIA.ImportExportSchema
         #region constructors
         public GroupGroupOnOffPossibleDimmTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The type name "n141:OnOffPossibleDimm" depends on the n141 prefix, which is declared
             // a few lines above.
-            _attrValue = new XmlAttribn141_OnOffPossibleDimmEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:OnOffPossibleDimm");
+            _attrValue = new XmlAttribn141_OnOffPossibleDimmEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:OnOffPossibleDimm");
             base.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             base.ListOfAttributes.Add(_attrValue);
             base.ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -602,7 +602,7 @@ namespace RALRONIA.ImportExportSchema
 		#region properties
         public XmlLib.XmlAttribString Value
         {
-           get {return _value;}
+           get {return (XmlAttribString)_value;}
         }
 
         public GroupGroupOnOffPossibleDimmTypeAttributeList Attributes
@@ -676,12 +676,12 @@ namespace RALRONIA.ImportExportSchema
         #region constructors
         public GroupGroupOnOffPossibleSetValueTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.Optional, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.Optional, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // The schema type name uses the n141 prefix that is declared on this same element.
-            _attrValue = new XmlAttribn141_OnOffPossibleSetValueEnum(parent, "Value", "", XmlElementUsage.Optional, "n141:OnOffPossibleSetValue");
+            _attrValue = new XmlAttribn141_OnOffPossibleSetValueEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:OnOffPossibleSetValue");
             base.ListOfAttributes = new System.Collections.Generic.List<XmlLib.XmlAttribBase>(1);
             base.ListOfAttributes.Add(_attrValue);
             base.ListOfAttributes.Add(_attrXmlnsralronia_ImExport);
@@ -747,7 +747,7 @@ namespace RALRONIA.ImportExportSchema
 		#region properties
         public XmlLib.XmlAttribString Value
         {
-           get {return _value;}
+           get {return (XmlAttribString)_value;}
         }
 
         public GroupGroupOnOffPossibleSetValueTypeAttributeList Attributes

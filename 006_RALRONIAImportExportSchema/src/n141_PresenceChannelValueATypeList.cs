@@ -13,7 +13,7 @@ namespace RALRONIA.ImportExportSchema
   /// </summary>
   public class n141_PresenceChannelValueATypeList : CustomListBase
   {
-    private readonly XmlLib.CustomListElementInfos _listElementInfo = null;
+    private readonly CustomListElementInfos _listElementInfo = null;
 
 		
   	
@@ -27,7 +27,7 @@ namespace RALRONIA.ImportExportSchema
   	{
 			// Resolve internal class name to component type.
 			// More than one Xml Element Name can be resolved to one class.
-			_listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.PresenceChannelValueAType, sPrefix, sElementName,
+			_listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelValueAType, sPrefix, sElementName,
 																											sNamespaceURI, typeof(PresenceChannelValueAType), sDefaultValue,
 																											elementUsage, 0, 2);
 			// The element info is registered with fixed bounds 0 and 2. The minOccurs and

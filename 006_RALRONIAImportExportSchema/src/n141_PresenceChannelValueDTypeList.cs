@@ -12,7 +12,7 @@ namespace RALRONIA.ImportExportSchema
   /// </summary>
   public class n141_PresenceChannelValueDTypeList : CustomListBase
   {
-    private readonly XmlLib.CustomListElementInfos _listElementInfo = null;
+    private readonly CustomListElementInfos _listElementInfo = null;
 
 		
   	
@@ -26,7 +26,7 @@ namespace RALRONIA.ImportExportSchema
   	{
 			// Resolve internal class name to component type.
 			// More than one Xml Element Name can be resolved to one class.
-			_listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.PresenceChannelValueDType, sPrefix, sElementName,
+			_listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceChannelValueDType, sPrefix, sElementName,
 																											sNamespaceURI, typeof(PresenceChannelValueDType), sDefaultValue,
 																											elementUsage, 0, 2);
 			// The element info is registered with fixed bounds 0 and 2. The minOccurs and

@@ -12,7 +12,7 @@ namespace RALRONIA.ImportExportSchema
   /// </summary>
   public class n141_PresenceDownloadDateTypeList : CustomListBase
   {
-    private readonly XmlLib.CustomListElementInfos _listElementInfo = null;
+    private readonly CustomListElementInfos _listElementInfo = null;
 
 		
   	
@@ -26,7 +26,7 @@ namespace RALRONIA.ImportExportSchema
   	{
 			// Resolve internal class name to component type.
 			// More than one Xml Element Name can be resolved to one class.
-			_listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.PresenceDownloadDateType, sPrefix, sElementName,
+			_listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceDownloadDateType, sPrefix, sElementName,
 																											sNamespaceURI, typeof(PresenceDownloadDateType), sDefaultValue,
 																											elementUsage, 0, 1);
 			// Unlike the channel value lists, the element info bounds here are fixed at 0 and 1.

@@ -12,7 +12,7 @@ namespace RALRONIA.ImportExportSchema
   /// </summary>
   public class n141_PresenceDownloadTimeTypeList : CustomListBase
   {
-    private readonly XmlLib.CustomListElementInfos _listElementInfo = null;
+    private readonly CustomListElementInfos _listElementInfo = null;
 
 		
   	
@@ -26,7 +26,7 @@ namespace RALRONIA.ImportExportSchema
   	{
 			// Resolve internal class name to component type.
 			// More than one Xml Element Name can be resolved to one class.
-			_listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.PresenceDownloadTimeType, sPrefix, sElementName,
+			_listElementInfo = new CustomListElementInfos(ClassNameEnumeration.PresenceDownloadTimeType, sPrefix, sElementName,
 																											sNamespaceURI, typeof(PresenceDownloadTimeType), sDefaultValue,
 																											elementUsage, 0, 1);
 			// The element info bounds are fixed at 0 and 1. The minOccurs and maxOccurs parameters

@@ -21,19 +21,19 @@ namespace RALRONIA.ImportExportSchema
         public ExportTypeAttributeList(ElementBase parent) : base(parent)
         {
             _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.XsdOptional, "xs:string");
+                "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
             _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.XsdOptional, "xs:string");
+                "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
             _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.XsdOptional, "xs:string");
+                "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
             _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-                "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.XsdOptional, "xs:string");
+                "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
             // Ask defaults to true and IsActive to false; both are required by the schema.
-            _attrAsk = new XmlAttribBoolean(parent, "Ask", "true", XmlElementUsage.XsdRequired, "xs:boolean");
-            _attrIsActive = new XmlAttribBoolean(parent, "IsActive", "false", XmlElementUsage.XsdRequired, "xs:boolean");
+            _attrAsk = new XmlAttribBoolean(parent, "Ask", "true", XmlElementUsage.xuRequired, "xs:boolean");
+            _attrIsActive = new XmlAttribBoolean(parent, "IsActive", "false", XmlElementUsage.xuRequired, "xs:boolean");
             // Path is typed xs:anyURI but is held as a plain string, so its form is never checked
             // here.
-            _attrPath = new XmlAttribString(parent, "Path", "", XmlElementUsage.XsdOptional, "xs:anyURI");
+            _attrPath = new XmlAttribString(parent, "Path", "", XmlElementUsage.xuOptional, "xs:anyURI");
 
             // The initial capacity of 3 is only a hint; the list still grows to hold all seven
             // entries.

@@ -18,15 +18,15 @@ namespace RALRONIA.ImportExportSchema
 		public FoundEcgsEcgActiveTypeAttributeList(ElementBase parent) : base(parent)
 		{
 			_attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.XsdOptional, "xs:string");
+				"ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.XsdOptional, "xs:string");
+				"ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.XsdOptional, "xs:string");
+				"n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
 			_attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/",
-				"aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.XsdOptional, "xs:string");
+				"aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
 			// The empty default leaves the flag unset until it is read or assigned.
-			_attrValue = new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.XsdOptional, "xs:boolean");
+			_attrValue = new XmlAttribBoolean(parent, "Value", "", XmlElementUsage.xuOptional, "xs:boolean");
 
 			// Capacity 1 is only a hint; five entries are added after it.
 			ListOfAttributes = new List<XmlAttribBase>(1);

@@ -82,15 +82,15 @@ namespace RALRONIA.ImportExportSchema
       : base(parent)
     {
       // Attribute instances
-      _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
+      _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
       // These four xmlns declarations are optional. They bind the ns1, n141 and aui prefixes used
       // by this schema family, so the element can be written with its prefixes resolved.
-      _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
+      _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
       // Value is optional and typed as xs:unsignedByte, so the range is 0 to 255. The empty
       // default means no value is set unless one is assigned.
-      _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.optional, "xs:unsignedByte");
+      _attrValue = new XmlAttribUnsignedByte(parent, "Value", "", XmlElementUsage.xuOptional, "xs:unsignedByte");
 
 
      // AttributeInfos
@@ -257,11 +257,11 @@ namespace RALRONIA.ImportExportSchema
       : base(parent)
     {
       // Attribute instances
-      _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
-      _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.optional, "n141:BinaryInformationValue");
+      _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+      _attrValue = new XmlAttribn141_BinaryInformationValueEnum(parent, "Value", "", XmlElementUsage.xuOptional, "n141:BinaryInformationValue");
 
 
      // AttributeInfos
@@ -413,9 +413,9 @@ namespace RALRONIA.ImportExportSchema
 
       // Each child list is built with minOccurs 1 and maxOccurs 1, so exactly one of each child is
       // expected in a complete record.
-      _listGenericEcgDownloadTimeType = new n141_GenericEcgDownloadTimeTypeList("n141", "GenericEcgDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-      _listGenericEcgDownloadDateType = new n141_GenericEcgDownloadDateTypeList("n141", "GenericEcgDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-      _listGenericEcgEcgType = new n141_GenericEcgEcgTypeList("n141", "GenericEcgEcg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+      _listGenericEcgDownloadTimeType = new n141_GenericEcgDownloadTimeTypeList("n141", "GenericEcgDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+      _listGenericEcgDownloadDateType = new n141_GenericEcgDownloadDateTypeList("n141", "GenericEcgDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+      _listGenericEcgEcgType = new n141_GenericEcgEcgTypeList("n141", "GenericEcgEcg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
       // The child lists are registered in the order time, date, gear. Code that walks
       // _alElementList visits them in this order, so keep both constructors in step when
@@ -435,9 +435,9 @@ namespace RALRONIA.ImportExportSchema
       : base(elementInfos, ClassNameEnumeration.GenericEcgType)
     {
       _value = new XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-      _listGenericEcgDownloadTimeType = new n141_GenericEcgDownloadTimeTypeList("n141", "GenericEcgDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-      _listGenericEcgDownloadDateType = new n141_GenericEcgDownloadDateTypeList("n141", "GenericEcgDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
-      _listGenericEcgEcgType = new n141_GenericEcgEcgTypeList("n141", "GenericEcgEcg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.optional, this, 1, 1);
+      _listGenericEcgDownloadTimeType = new n141_GenericEcgDownloadTimeTypeList("n141", "GenericEcgDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+      _listGenericEcgDownloadDateType = new n141_GenericEcgDownloadDateTypeList("n141", "GenericEcgDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
+      _listGenericEcgEcgType = new n141_GenericEcgEcgTypeList("n141", "GenericEcgEcg","http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlElementUsage.xuOptional, this, 1, 1);
 
       _alElementList = new List<ListBase>(3);
       _alElementList.Add(_listGenericEcgDownloadTimeType);
@@ -569,22 +569,22 @@ namespace RALRONIA.ImportExportSchema
       : base(parent)
     {
       // Attribute instances
-      _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.optional, "xs:string");
-      _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.optional, "xs:string");
-      _attrGroupId = new XmlAttribId(parent, "GroupId", "", XmlElementUsage.required, "xs:ID");
+      _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsns1 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsn141 = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlElementUsage.xuOptional, "xs:string");
+      _attrXmlnsaui = new XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlElementUsage.xuOptional, "xs:string");
+      _attrGroupId = new XmlAttribId(parent, "GroupId", "", XmlElementUsage.xuRequired, "xs:ID");
       // Address is required and typed xs:unsignedShort, so the range is 0 to 65535.
-      _attrAddress = new XmlAttribUnsignedShort(parent, "Address", "", XmlElementUsage.required, "xs:unsignedShort");
+      _attrAddress = new XmlAttribUnsignedShort(parent, "Address", "", XmlElementUsage.xuRequired, "xs:unsignedShort");
       // Central, Global and Unfiltered use xmlDefault with "false". An absent attribute is read as
       // false, not as unset.
-      _attrCentral = new XmlAttribBoolean(parent, "Central", "false", XmlElementUsage.xmlDefault, "xs:boolean");
-      _attrGlobal = new XmlAttribBoolean(parent, "Global", "false", XmlElementUsage.xmlDefault, "xs:boolean");
-      _attrUnfiltered = new XmlAttribBoolean(parent, "Unfiltered", "false", XmlElementUsage.xmlDefault, "xs:boolean");
-      _attrComment = new XmlAttribString(parent, "Comment", "", XmlElementUsage.optional, "xs:string");
-      _attrDescription = new XmlAttribString(parent, "Description", "", XmlElementUsage.optional, "xs:string");
-      _attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.optional, "xs:string");
-      _attrObjectSize = new XmlAttribString(parent, "ObjectSize", "", XmlElementUsage.optional, "xs:string");
+      _attrCentral = new XmlAttribBoolean(parent, "Central", "false", XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
+      _attrGlobal = new XmlAttribBoolean(parent, "Global", "false", XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
+      _attrUnfiltered = new XmlAttribBoolean(parent, "Unfiltered", "false", XmlElementUsage.xuOptionalWithDefaultValue, "xs:boolean");
+      _attrComment = new XmlAttribString(parent, "Comment", "", XmlElementUsage.xuOptional, "xs:string");
+      _attrDescription = new XmlAttribString(parent, "Description", "", XmlElementUsage.xuOptional, "xs:string");
+      _attrName = new XmlAttribString(parent, "Name", "", XmlElementUsage.xuOptional, "xs:string");
+      _attrObjectSize = new XmlAttribString(parent, "ObjectSize", "", XmlElementUsage.xuOptional, "xs:string");
 
 
      // AttributeInfos

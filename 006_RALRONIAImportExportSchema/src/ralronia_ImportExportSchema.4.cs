@@ -8,14 +8,14 @@ namespace RALRONIA.ImportExportSchema
     /// Typed list wrapper that creates and casts SystemParameters0SystemConfig elements. The
     /// element info passed to the base links the element name to the concrete type.
     /// </summary>
-    public class n141_SystemParameters0SystemConfigTypeList : XmlLib.CustomListBase
+    public class n141_SystemParameters0SystemConfigTypeList : CustomListBase
     {
-        private readonly XmlLib.CustomListElementInfos _listElementInfo;
+        private readonly CustomListElementInfos _listElementInfo;
         public n141_SystemParameters0SystemConfigTypeList(String sPrefix, String sElementName, String sNamespaceURI, String sDefaultValue, XmlElementUsage elementUsage, XmlLib.ElementBase parent, Int32 minOccurs, Int32 maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
             // The last two arguments, 0 and 1, are fixed here and are independent of the minOccurs
             // and maxOccurs given to the base constructor.
-            _listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.SystemParameters0SystemConfigType, sPrefix, sElementName, sNamespaceURI, typeof(SystemParameters0SystemConfigType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.SystemParameters0SystemConfigType, sPrefix, sElementName, sNamespaceURI, typeof(SystemParameters0SystemConfigType), sDefaultValue, elementUsage, 0, 1);
             AddElementInfo(_listElementInfo);
         }
         public SystemParameters0SystemConfigType First
@@ -73,15 +73,15 @@ namespace RALRONIA.ImportExportSchema
         /// </summary>
         public SystemParameters0SystemConfigTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 
 
             // Empty default, so the enum attribute starts at its zero member, as its constructor
             // does for an empty default.
-            _attrValue = new XmlAttribn141_AckBehaviorEnum(parent, "Value", "", XmlLib.XmlElementUsage.OPTIONAL, "n141:AckBehavior");
+            _attrValue = new XmlAttribn141_AckBehaviorEnum(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "n141:AckBehavior");
 
             // The capacity is only an initial size. The list grows as the five attributes are
             // added.
@@ -136,10 +136,10 @@ namespace RALRONIA.ImportExportSchema
     public class SystemParameters0SystemConfigType : CustomElementBase
     {
 
-        public SystemParameters0SystemConfigType() : base("n141", "SystemParameters0SystemConfig", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.SystemParameters0SystemConfigType)
+        public SystemParameters0SystemConfigType() : base("n141", "SystemParameters0SystemConfig", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.SystemParameters0SystemConfigType)
         {
 
-            _attributeList = new RALRONIA.ImportExportSchema.SystemParameters0SystemConfigTypeAttributeList(this);
+            _attributeList = new SystemParameters0SystemConfigTypeAttributeList(this);
         }
 
         /// <summary>
@@ -148,10 +148,10 @@ namespace RALRONIA.ImportExportSchema
         /// Value returns the cast of whatever the base class holds in _value.
         /// </summary>
         public SystemParameters0SystemConfigType(ListElementInfos elementInfos)
-            : base(elementInfos, XmlLib.ClassNameEnumeration.SystemParameters0SystemConfigType)
+            : base(elementInfos, ClassNameEnumeration.SystemParameters0SystemConfigType)
         {
 
-            _attributeList = new RALRONIA.ImportExportSchema.SystemParameters0SystemConfigTypeAttributeList(this);
+            _attributeList = new SystemParameters0SystemConfigTypeAttributeList(this);
             // The element's text content is named "value" in lower case, separate from the "Value"
             // attribute in the attribute list.
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
@@ -162,22 +162,22 @@ namespace RALRONIA.ImportExportSchema
             get { return (XmlLib.XmlAttribString)_value; }
         }
 
-        public RALRONIA.ImportExportSchema.SystemParameters0SystemConfigTypeAttributeList Attributes
+        public SystemParameters0SystemConfigTypeAttributeList Attributes
         {
             set { _attributeList = value; }
-            get { return (RALRONIA.ImportExportSchema.SystemParameters0SystemConfigTypeAttributeList)_attributeList; }
+            get { return (SystemParameters0SystemConfigTypeAttributeList)_attributeList; }
         }
     }
 
     /// <summary>
     /// Typed list wrapper for SystemParameters0 elements.
     /// </summary>
-    public class n141_SystemParameters0TypeList : XmlLib.CustomListBase
+    public class n141_SystemParameters0TypeList : CustomListBase
     {
-        private readonly XmlLib.CustomListElementInfos _listElementInfo;
+        private readonly CustomListElementInfos _listElementInfo;
         public n141_SystemParameters0TypeList(String sPrefix, String sElementName, String sNamespaceURI, String sDefaultValue, XmlElementUsage elementUsage, XmlLib.ElementBase parent, Int32 minOccurs, Int32 maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.SystemParameters0Type, sPrefix, sElementName, sNamespaceURI, typeof(SystemParameters0Type), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.SystemParameters0Type, sPrefix, sElementName, sNamespaceURI, typeof(SystemParameters0Type), sDefaultValue, elementUsage, 0, 1);
             AddElementInfo(_listElementInfo);
         }
         public SystemParameters0Type First
@@ -213,11 +213,11 @@ namespace RALRONIA.ImportExportSchema
 
         protected n141_SystemParameters0SystemConfigTypeList _listSystemParameters0SystemConfigType;
 
-        public SystemParameters0Type() : base("n141", "SystemParameters0", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.SystemParameters0Type)
+        public SystemParameters0Type() : base("n141", "SystemParameters0", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.SystemParameters0Type)
         {
             // The child SystemConfig list is built with minOccurs 1 and maxOccurs 1, so one
             // SystemParameters0SystemConfig child is expected per SystemParameters0 element.
-            _listSystemParameters0SystemConfigType = new RALRONIA.ImportExportSchema.n141_SystemParameters0SystemConfigTypeList("n141", "SystemParameters0SystemConfig", "http://www.vendor.example/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.OPTIONAL, this, 1, 1);
+            _listSystemParameters0SystemConfigType = new n141_SystemParameters0SystemConfigTypeList("n141", "SystemParameters0SystemConfig", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
 
             _alElementList = new List<XmlLib.ListBase>(1);
 
@@ -231,10 +231,10 @@ namespace RALRONIA.ImportExportSchema
         /// as the parameterless constructor so both paths give the same children.
         /// </summary>
         public SystemParameters0Type(ListElementInfos elementInfos)
-            : base(elementInfos, XmlLib.ClassNameEnumeration.SystemParameters0Type)
+            : base(elementInfos, ClassNameEnumeration.SystemParameters0Type)
         {
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
-            _listSystemParameters0SystemConfigType = new RALRONIA.ImportExportSchema.n141_SystemParameters0SystemConfigTypeList("n141", "SystemParameters0SystemConfig", "http://www.vendor.example/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.OPTIONAL, this, 1, 1);
+            _listSystemParameters0SystemConfigType = new n141_SystemParameters0SystemConfigTypeList("n141", "SystemParameters0SystemConfig", "http://www.siemens.com/knx/RALRONIA_Parameters", "", XmlLib.XmlElementUsage.xuOptional, this, 1, 1);
 
             _alElementList = new List<XmlLib.ListBase>(1);
 
@@ -317,7 +317,7 @@ namespace RALRONIA.ImportExportSchema
 
 
         public XmlAttribn141_TakeValueBehaviourEnum(ElementBase parent, String sName, String sDefaultValue, XmlElementUsage tUsage, String sSchemaTypeString)
-            : base(parent, sName, sDefaultValue, XmlType.ENUM, tUsage, sSchemaTypeString)
+            : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
 
             // With an empty default, neither field is assigned here, so both stay at the enum's
@@ -378,12 +378,12 @@ namespace RALRONIA.ImportExportSchema
     /// <summary>
     /// Typed list wrapper for TimeSwitchActionChannel elements.
     /// </summary>
-    public class n141_TimeSwitchActionChannelTypeList : XmlLib.CustomListBase
+    public class n141_TimeSwitchActionChannelTypeList : CustomListBase
     {
-        private readonly XmlLib.CustomListElementInfos _listElementInfo;
+        private readonly CustomListElementInfos _listElementInfo;
         public n141_TimeSwitchActionChannelTypeList(String sPrefix, String sElementName, String sNamespaceURI, String sDefaultValue, XmlElementUsage elementUsage, XmlLib.ElementBase parent, Int32 minOccurs, Int32 maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.TimeSwitchActionChannelType, sPrefix, sElementName, sNamespaceURI, typeof(TimeSwitchActionChannelType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.TimeSwitchActionChannelType, sPrefix, sElementName, sNamespaceURI, typeof(TimeSwitchActionChannelType), sDefaultValue, elementUsage, 0, 1);
             AddElementInfo(_listElementInfo);
         }
         public TimeSwitchActionChannelType First
@@ -430,13 +430,13 @@ namespace RALRONIA.ImportExportSchema
         /// </summary>
         public TimeSwitchActionChannelTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 
 
-            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlLib.XmlElementUsage.OPTIONAL, "xs:unsignedByte");
+            _attrValue = new XmlLib.XmlAttribUnsignedByte(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:unsignedByte");
 
             ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
 
@@ -490,17 +490,17 @@ namespace RALRONIA.ImportExportSchema
     public class TimeSwitchActionChannelType : CustomElementBase
     {
 
-        public TimeSwitchActionChannelType() : base("n141", "TimeSwitchActionChannel", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.TimeSwitchActionChannelType)
+        public TimeSwitchActionChannelType() : base("n141", "TimeSwitchActionChannel", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.TimeSwitchActionChannelType)
         {
 
-            _attributeList = new RALRONIA.ImportExportSchema.TimeSwitchActionChannelTypeAttributeList(this);
+            _attributeList = new TimeSwitchActionChannelTypeAttributeList(this);
         }
 
         public TimeSwitchActionChannelType(ListElementInfos elementInfos)
-            : base(elementInfos, XmlLib.ClassNameEnumeration.TimeSwitchActionChannelType)
+            : base(elementInfos, ClassNameEnumeration.TimeSwitchActionChannelType)
         {
 
-            _attributeList = new RALRONIA.ImportExportSchema.TimeSwitchActionChannelTypeAttributeList(this);
+            _attributeList = new TimeSwitchActionChannelTypeAttributeList(this);
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
         }
 
@@ -509,22 +509,22 @@ namespace RALRONIA.ImportExportSchema
             get { return (XmlLib.XmlAttribString)_value; }
         }
 
-        public RALRONIA.ImportExportSchema.TimeSwitchActionChannelTypeAttributeList Attributes
+        public TimeSwitchActionChannelTypeAttributeList Attributes
         {
             set { _attributeList = value; }
-            get { return (RALRONIA.ImportExportSchema.TimeSwitchActionChannelTypeAttributeList)_attributeList; }
+            get { return (TimeSwitchActionChannelTypeAttributeList)_attributeList; }
         }
     }
 
     /// <summary>
     /// Typed list wrapper for TimeSwitchActionDescription elements.
     /// </summary>
-    public class n141_TimeSwitchActionDescriptionTypeList : XmlLib.CustomListBase
+    public class n141_TimeSwitchActionDescriptionTypeList : CustomListBase
     {
-        private readonly XmlLib.CustomListElementInfos _listElementInfo;
+        private readonly CustomListElementInfos _listElementInfo;
         public n141_TimeSwitchActionDescriptionTypeList(String sPrefix, String sElementName, String sNamespaceURI, String sDefaultValue, XmlElementUsage elementUsage, XmlLib.ElementBase parent, Int32 minOccurs, Int32 maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.TimeSwitchActionDescriptionType, sPrefix, sElementName, sNamespaceURI, typeof(TimeSwitchActionDescriptionType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.TimeSwitchActionDescriptionType, sPrefix, sElementName, sNamespaceURI, typeof(TimeSwitchActionDescriptionType), sDefaultValue, elementUsage, 0, 1);
             AddElementInfo(_listElementInfo);
         }
         public TimeSwitchActionDescriptionType First
@@ -571,13 +571,13 @@ namespace RALRONIA.ImportExportSchema
         /// </summary>
         public TimeSwitchActionDescriptionTypeAttributeList(XmlLib.ElementBase parent) : base(parent)
         {
-            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.vendor.example/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.vendor.example/knx/SimpleTypes", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
-            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.vendor.example/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            _attrXmlnsralronia_ImExport = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ralronia_ImExport", "http://www.siemens.com/knx/ImExportSchema.xsd", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsns1 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "ns1", "http://www.siemens.com/knx/SimpleTypes", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsn141 = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "n141", "http://www.siemens.com/knx/RALRONIA_Parameters", XmlLib.XmlElementUsage.xuOptional, "xs:string");
+            _attrXmlnsaui = new XmlLib.XmlAttribNamespaceString(parent, "xmlns", "http://www.w3.org/2000/xmlns/", "aui", "http://www.siemens.com/knx/ApplicationUpgradeInfo", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 
 
-            _attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.OPTIONAL, "xs:string");
+            _attrValue = new XmlLib.XmlAttribString(parent, "Value", "", XmlLib.XmlElementUsage.xuOptional, "xs:string");
 
             ListOfAttributes = new List<XmlLib.XmlAttribBase>(1);
 
@@ -631,17 +631,17 @@ namespace RALRONIA.ImportExportSchema
     public class TimeSwitchActionDescriptionType : CustomElementBase
     {
 
-        public TimeSwitchActionDescriptionType() : base("n141", "TimeSwitchActionDescription", "http://www.vendor.example/knx/RALRONIA_Parameters", XmlLib.ClassNameEnumeration.TimeSwitchActionDescriptionType)
+        public TimeSwitchActionDescriptionType() : base("n141", "TimeSwitchActionDescription", "http://www.siemens.com/knx/RALRONIA_Parameters", ClassNameEnumeration.TimeSwitchActionDescriptionType)
         {
 
-            _attributeList = new RALRONIA.ImportExportSchema.TimeSwitchActionDescriptionTypeAttributeList(this);
+            _attributeList = new TimeSwitchActionDescriptionTypeAttributeList(this);
         }
 
         public TimeSwitchActionDescriptionType(ListElementInfos elementInfos)
-            : base(elementInfos, XmlLib.ClassNameEnumeration.TimeSwitchActionDescriptionType)
+            : base(elementInfos, ClassNameEnumeration.TimeSwitchActionDescriptionType)
         {
 
-            _attributeList = new RALRONIA.ImportExportSchema.TimeSwitchActionDescriptionTypeAttributeList(this);
+            _attributeList = new TimeSwitchActionDescriptionTypeAttributeList(this);
             _value = new XmlLib.XmlAttribString(this, "value", elementInfos.DefaultValue, elementInfos.XmlElementUsage, "");
         }
 
@@ -650,10 +650,10 @@ namespace RALRONIA.ImportExportSchema
             get { return (XmlLib.XmlAttribString)_value; }
         }
 
-        public RALRONIA.ImportExportSchema.TimeSwitchActionDescriptionTypeAttributeList Attributes
+        public TimeSwitchActionDescriptionTypeAttributeList Attributes
         {
             set { _attributeList = value; }
-            get { return (RALRONIA.ImportExportSchema.TimeSwitchActionDescriptionTypeAttributeList)_attributeList; }
+            get { return (TimeSwitchActionDescriptionTypeAttributeList)_attributeList; }
         }
     }
 
@@ -715,7 +715,7 @@ namespace RALRONIA.ImportExportSchema
 
 
         public XmlAttribn141_TimeSwitchActionFunctionEnum(ElementBase parent, String sName, String sDefaultValue, XmlElementUsage tUsage, String sSchemaTypeString)
-            : base(parent, sName, sDefaultValue, XmlType.ENUM, tUsage, sSchemaTypeString)
+            : base(parent, sName, sDefaultValue, XmlType.xtEnumeration, tUsage, sSchemaTypeString)
         {
 
             // An empty default leaves both fields at TIME_SWITCH_SWITCH, the zero member.
@@ -769,12 +769,12 @@ namespace RALRONIA.ImportExportSchema
     /// <summary>
     /// Typed list wrapper for TimeSwitchActionNr elements.
     /// </summary>
-    public class n141_TimeSwitchActionNrTypeList : XmlLib.CustomListBase
+    public class n141_TimeSwitchActionNrTypeList : CustomListBase
     {
-        private readonly XmlLib.CustomListElementInfos _listElementInfo;
+        private readonly CustomListElementInfos _listElementInfo;
         public n141_TimeSwitchActionNrTypeList(String sPrefix, String sElementName, String sNamespaceURI, String sDefaultValue, XmlElementUsage elementUsage, XmlLib.ElementBase parent, Int32 minOccurs, Int32 maxOccurs) : base(parent, minOccurs, maxOccurs)
         {
-            _listElementInfo = new XmlLib.CustomListElementInfos(XmlLib.ClassNameEnumeration.TimeSwitchActionNrType, sPrefix, sElementName, sNamespaceURI, typeof(TimeSwitchActionNrType), sDefaultValue, elementUsage, 0, 1);
+            _listElementInfo = new CustomListElementInfos(ClassNameEnumeration.TimeSwitchActionNrType, sPrefix, sElementName, sNamespaceURI, typeof(TimeSwitchActionNrType), sDefaultValue, elementUsage, 0, 1);
             AddElementInfo(_listElementInfo);
         }
         public TimeSwitchActionNrType First

@@ -19,9 +19,9 @@ namespace RALRONIA
             {
                 // Each child list is bounded to 1..1 and marked Required, so every Brightness
                 // element must hold one of each child.
-                _listBrightnessDownloadTimeType = new n141_BrightnessDownloadTimeTypeList("n141","BrightnessDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.Required,this,1,1);
-                _listBrightnessDownloadDateType = new n141_BrightnessDownloadDateTypeList("n141","BrightnessDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.Required,this,1,1);
-                _listBrightnessChannelType = new n141_BrightnessChannelTypeList("n141","BrightnessChannel","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.Required,this,1,1);
+                _listBrightnessDownloadTimeType = new n141_BrightnessDownloadTimeTypeList("n141","BrightnessDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.xuRequired,this,1,1);
+                _listBrightnessDownloadDateType = new n141_BrightnessDownloadDateTypeList("n141","BrightnessDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.xuRequired,this,1,1);
+                _listBrightnessChannelType = new n141_BrightnessChannelTypeList("n141","BrightnessChannel","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.xuRequired,this,1,1);
                 // The order of _alElementList is taken to be the child element order, so it must
                 // stay time, date, channel to match the schema sequence.
                 _alElementList = new List<ListBase>(3);
@@ -38,9 +38,9 @@ namespace RALRONIA
                 _value = new XmlAttribString(this,"value",elementInfos.DefaultValue,elementInfos.XmlElementUsage,"");
                 // The child lists are built the same way as in the parameterless constructor; keep
                 // the two in step when the schema changes.
-                _listBrightnessDownloadTimeType = new n141_BrightnessDownloadTimeTypeList("n141","BrightnessDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.Required,this,1,1);
-                _listBrightnessDownloadDateType = new n141_BrightnessDownloadDateTypeList("n141","BrightnessDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.Required,this,1,1);
-                _listBrightnessChannelType = new n141_BrightnessChannelTypeList("n141","BrightnessChannel","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.Required,this,1,1);
+                _listBrightnessDownloadTimeType = new n141_BrightnessDownloadTimeTypeList("n141","BrightnessDownloadTime","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.xuRequired,this,1,1);
+                _listBrightnessDownloadDateType = new n141_BrightnessDownloadDateTypeList("n141","BrightnessDownloadDate","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.xuRequired,this,1,1);
+                _listBrightnessChannelType = new n141_BrightnessChannelTypeList("n141","BrightnessChannel","http://www.siemens.com/knx/RALRONIA_Parameters","",XmlElementUsage.xuRequired,this,1,1);
                 _alElementList = new List<ListBase>(3);
                 _alElementList.Add(_listBrightnessDownloadTimeType);
                 _alElementList.Add(_listBrightnessDownloadDateType);

@@ -19,8 +19,8 @@ namespace RALRONIA
                 // _attributeList is assigned before the child lists, so the namespace declarations
                 // exist before any children are created.
                 _attributeList = new ComObjectTypeAttributeList(this);
-                _listDatapointTypeType = new aui_DatapointTypeTypeList("aui","DatapointType","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.Required,this,1,1);
-                _listConnectorType = new aui_ConnectorTypeList("aui","Connector","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.Required,this,1,1);
+                _listDatapointTypeType = new aui_DatapointTypeTypeList("aui","DatapointType","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.xuRequired,this,1,1);
+                _listConnectorType = new aui_ConnectorTypeList("aui","Connector","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.xuRequired,this,1,1);
                 // The list order, DatapointType then Connector, is taken to be the schema child
                 // order.
                 _alElementList = new List<ListBase>(2);
@@ -34,8 +34,8 @@ namespace RALRONIA
             {
                 _attributeList = new ComObjectTypeAttributeList(this);
                 _value = new XmlAttribString(this,"value",elementInfos.DefaultValue,elementInfos.XmlElementUsage,"");
-                _listDatapointTypeType = new aui_DatapointTypeTypeList("aui","DatapointType","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.Required,this,1,1);
-                _listConnectorType = new aui_ConnectorTypeList("aui","Connector","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.Required,this,1,1);
+                _listDatapointTypeType = new aui_DatapointTypeTypeList("aui","DatapointType","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.xuRequired,this,1,1);
+                _listConnectorType = new aui_ConnectorTypeList("aui","Connector","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.xuRequired,this,1,1);
                 _alElementList = new List<ListBase>(2);
                 _alElementList.Add(_listDatapointTypeType);
                 _alElementList.Add(_listConnectorType);

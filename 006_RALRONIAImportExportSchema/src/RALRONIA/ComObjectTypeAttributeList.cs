@@ -37,28 +37,28 @@ namespace RALRONIA
 
                 // These declarations go under the reserved xmlns namespace; the prefix names the
                 // binding and the URI is the bound namespace.
-                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.Required,"xs:string");
-                _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.Required,"xs:string");
-                _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.Required,"xs:string");
-                _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.Required,"xs:string");
+                _attrXmlnsralronia_ImExport = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ralronia_ImExport","http://www.siemens.com/knx/ImExportSchema.xsd",XmlElementUsage.xuOptional,"xs:string");
+                _attrXmlnsns1 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","ns1","http://www.siemens.com/knx/SimpleTypes",XmlElementUsage.xuOptional,"xs:string");
+                _attrXmlnsn141 = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","n141","http://www.siemens.com/knx/RALRONIA_Parameters",XmlElementUsage.xuOptional,"xs:string");
+                _attrXmlnsaui = new XmlAttribNamespaceString(parent,"xmlns","http://www.w3.org/2000/xmlns/","aui","http://www.siemens.com/knx/ApplicationUpgradeInfo",XmlElementUsage.xuOptional,"xs:string");
                 // IsActive and RefId use RequiredUserAttribute, while the other attributes are
                 // plain Required.
-                _attrIsActive = new XmlAttribBoolean(parent,"IsActive","",XmlElementUsage.RequiredUserAttribute,"xs:boolean");
-                _attrNumber = new XmlAttribUnsignedInt(parent,"Number","",XmlElementUsage.Required,"xs:unsignedInt");
-                _attrRefId = new XmlAttribString(parent,"RefId","",XmlElementUsage.RequiredUserAttribute,"xs:string");
-                _attrText = new XmlAttribString(parent,"Text","",XmlElementUsage.Required,"xs:string");
-                _attrFunctionText = new XmlAttribString(parent,"FunctionText","",XmlElementUsage.Required,"xs:string");
-                _attrDescription = new XmlAttribString(parent,"Description","",XmlElementUsage.Required,"xs:string");
+                _attrIsActive = new XmlAttribBoolean(parent,"IsActive","",XmlElementUsage.xuRequired,"xs:boolean");
+                _attrNumber = new XmlAttribUnsignedInt(parent,"Number","",XmlElementUsage.xuRequired,"xs:unsignedInt");
+                _attrRefId = new XmlAttribString(parent,"RefId","",XmlElementUsage.xuRequired,"xs:string");
+                _attrText = new XmlAttribString(parent,"Text","",XmlElementUsage.xuRequired,"xs:string");
+                _attrFunctionText = new XmlAttribString(parent,"FunctionText","",XmlElementUsage.xuRequired,"xs:string");
+                _attrDescription = new XmlAttribString(parent,"Description","",XmlElementUsage.xuRequired,"xs:string");
                 // Priority is stored as a plain string, so XmlAttribaui_ComObjectPriority_tEnum
                 // does not check its values.
-                _attrPriority = new XmlAttribString(parent,"Priority","",XmlElementUsage.Required,"xs:string");
-                _attrReadFlag = new XmlAttribBoolean(parent,"ReadFlag","",XmlElementUsage.Required,"xs:boolean");
-                _attrWriteFlag = new XmlAttribBoolean(parent,"WriteFlag","",XmlElementUsage.Required,"xs:boolean");
-                _attrCommunicationFlag = new XmlAttribBoolean(parent,"CommunicationFlag","",XmlElementUsage.Required,"xs:boolean");
-                _attrTransmitFlag = new XmlAttribBoolean(parent,"TransmitFlag","",XmlElementUsage.Required,"xs:boolean");
-                _attrUpdateFlag = new XmlAttribBoolean(parent,"UpdateFlag","",XmlElementUsage.Required,"xs:boolean");
-                _attrReadOnInitFlag = new XmlAttribBoolean(parent,"ReadOnInitFlag","",XmlElementUsage.Required,"xs:boolean");
-                _attrId = new XmlAttribString(parent,"Id","",XmlElementUsage.Required,"xs:string");
+                _attrPriority = new XmlAttribString(parent,"Priority","",XmlElementUsage.xuRequired,"xs:string");
+                _attrReadFlag = new XmlAttribBoolean(parent,"ReadFlag","",XmlElementUsage.xuRequired,"xs:boolean");
+                _attrWriteFlag = new XmlAttribBoolean(parent,"WriteFlag","",XmlElementUsage.xuRequired,"xs:boolean");
+                _attrCommunicationFlag = new XmlAttribBoolean(parent,"CommunicationFlag","",XmlElementUsage.xuRequired,"xs:boolean");
+                _attrTransmitFlag = new XmlAttribBoolean(parent,"TransmitFlag","",XmlElementUsage.xuRequired,"xs:boolean");
+                _attrUpdateFlag = new XmlAttribBoolean(parent,"UpdateFlag","",XmlElementUsage.xuRequired,"xs:boolean");
+                _attrReadOnInitFlag = new XmlAttribBoolean(parent,"ReadOnInitFlag","",XmlElementUsage.xuRequired,"xs:boolean");
+                _attrId = new XmlAttribString(parent,"Id","",XmlElementUsage.xuRequired,"xs:string");
 
                 // The capacity of 14 counts only the data attributes; the four namespace
                 // attributes make 18 in total, and the list simply grows.

@@ -17,7 +17,7 @@ namespace RALRONIA
             {
                 // This list is created with a 1..1 limit, while its element info allows 0 to
                 // Int32.MaxValue entries.
-                _listComObjectType = new aui_ComObjectTypeList("aui","ComObject","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.Required,this,1,1);
+                _listComObjectType = new aui_ComObjectTypeList("aui","ComObject","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.xuRequired,this,1,1);
                 _alElementList = new List<ListBase>(1);
                 _alElementList.Add(_listComObjectType);
             }
@@ -26,7 +26,7 @@ namespace RALRONIA
                 // The schema type string "aui:ComObjectsType" differs from the element's own
                 // namespace prefix.
                 _value = new XmlAttribString(this,"value",elementInfos.DefaultValue,elementInfos.XmlElementUsage,"aui:ComObjectsType");
-                _listComObjectType = new aui_ComObjectTypeList("aui","ComObject","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.Required,this,1,1);
+                _listComObjectType = new aui_ComObjectTypeList("aui","ComObject","http://www.siemens.com/knx/ApplicationUpgradeInfo","",XmlElementUsage.xuRequired,this,1,1);
                 _alElementList = new List<ListBase>(1);
                 _alElementList.Add(_listComObjectType);
             }

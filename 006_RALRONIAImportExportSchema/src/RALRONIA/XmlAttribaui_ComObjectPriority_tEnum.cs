@@ -52,7 +52,7 @@ namespace RALRONIA
                 return ComObjectPriority_tEnumeration.Low;
             }
             public XmlAttribaui_ComObjectPriority_tEnum(ElementBase parent,string sName,string sDefaultValue,XmlElementUsage tUsage,string sSchemaTypeString)
-                :base(parent,sName,sDefaultValue,XmlType.EnumString,tUsage,sSchemaTypeString)
+                :base(parent,sName,sDefaultValue,XmlType.xtEnumeration,tUsage,sSchemaTypeString)
             {
                 // With an empty default, both fields keep the zero value Low, which is the same
                 // result as a failed match.

@@ -58,7 +58,7 @@ namespace RALRONIA
                 return ComObjectBehaviourEnumeration.COM_OBJ_BAHAV_NA;
             }
             public XmlAttribn141_ComObjectBehaviourEnum(ElementBase parent,string sName,string sDefaultValue,XmlElementUsage tUsage,string sSchemaTypeString)
-                :base(parent,sName,sDefaultValue,XmlType.EnumString,tUsage,sSchemaTypeString)
+                :base(parent,sName,sDefaultValue,XmlType.xtEnumeration,tUsage,sSchemaTypeString)
             {
                 // With an empty default, both fields keep the enum's zero value, COM_OBJ_BAHAV_NA.
                 if (sDefaultValue!="")
