@@ -19,7 +19,7 @@ namespace DaliCommon.DaliLogic
             memoryWrite.Attributes.PropertyId.Value = propId;
             memoryWrite.Attributes.StartAddr.Value = startAddress;
             // The value is stored as a byte array in the readable hex-binary attribute.
-            memoryWrite.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.ByteArray;
+            memoryWrite.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.HexBinary;
             memoryWrite.Attributes.Value.Value = data;
 
             return memoryWrite;
@@ -32,7 +32,7 @@ namespace DaliCommon.DaliLogic
         {
             var memoryWrite = new MemoryWriteType();
             memoryWrite.Attributes.StartAddr.Value = startAddress;
-            memoryWrite.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.ByteArray;
+            memoryWrite.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.HexBinary;
             memoryWrite.Attributes.Value.Value = data;
 
             return memoryWrite;
@@ -48,7 +48,7 @@ namespace DaliCommon.DaliLogic
             funcPropCmd.Attributes.ObjectIndex.Value = odx;
             funcPropCmd.Attributes.PropertyId.Value = propId;
             funcPropCmd.Attributes.ResultContainerRef.Value = varname;
-            funcPropCmd.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.ByteArray;
+            funcPropCmd.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.HexBinary;
             funcPropCmd.Attributes.Value.Value = data;
 
             // If varname is already registered, the command is returned without adding a second
@@ -77,7 +77,7 @@ namespace DaliCommon.DaliLogic
             funcPropRead.Attributes.ObjectIndex.Value = odx;
             funcPropRead.Attributes.PropertyId.Value = propId;
             funcPropRead.Attributes.ResultContainerRef.Value = varname;
-            funcPropRead.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.ByteArray;
+            funcPropRead.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.HexBinary;
             funcPropRead.Attributes.Value.Value = new byte[1];
 
             foreach (ResultContainerType rc in r.ResultContainer.ElementList)
@@ -109,7 +109,7 @@ namespace DaliCommon.DaliLogic
             propWrite.Attributes.PropertyId.Value = propId;
             propWrite.Attributes.StartIndex.Value = startIdx;
             propWrite.Attributes.NumberOfElements.Value = noe;
-            propWrite.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.ByteArray;
+            propWrite.Attributes.Value.TypeOfUnion = XmlLib.XmlAttribReadableHexBinary.UnionType.HexBinary;
             propWrite.Attributes.Value.Value = data;
             propWrite.Verify = verifyMode;
 
@@ -183,7 +183,7 @@ namespace DaliCommon.DaliLogic
         }
 
         /// <summary>
-        /// fillMode true selects FillMode1, false FillMode0. fillByte defaults to 0xFF and is set
+        /// fillMode true selects Fill, false None. fillByte defaults to 0xFF and is set
         /// in both cases.
         /// </summary>
         public static LsmAllocRelDataSegType AddLsmAllocRelSeg(byte odx, ushort size, bool fillMode, byte fillByte = 0xFF)
@@ -191,7 +191,7 @@ namespace DaliCommon.DaliLogic
             var lsmAllocRelDataSeg = new LsmAllocRelDataSegType();
             lsmAllocRelDataSeg.Attributes.StateMachineNr.Value = odx;
             lsmAllocRelDataSeg.Attributes.MemSize.Value = size;
-            lsmAllocRelDataSeg.Attributes.FillMode.Value = fillMode ? XmlAttribFillModeEnum.FillModeEnumeration.FillMode1 : XmlAttribFillModeEnum.FillModeEnumeration.FillMode0;
+            lsmAllocRelDataSeg.Attributes.FillMode.Value = fillMode ? XmlAttribFillModeEnum.FillModeEnumeration.Fill : XmlAttribFillModeEnum.FillModeEnumeration.None;
             lsmAllocRelDataSeg.Attributes.FillByte.Value = fillByte;
 
             return lsmAllocRelDataSeg;
