@@ -322,6 +322,13 @@ namespace Parameters
             get { return _nr; }
             set { _nr = value; }
         }
+        /// <summary>
+        /// The Nr of a slot that is not in use.
+        /// </summary>
+        public static class NrKeyValue
+        {
+            public const byte None = 0;
+        }
         
         private string _name = "";
         public string Name

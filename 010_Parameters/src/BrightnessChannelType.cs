@@ -14,6 +14,13 @@ namespace Parameters
 		public string Name                   { get { return _name;                   } set { _name                   = value; } }
 
 		public byte SensorNr { get { return _sensorNr; } set { _sensorNr = value; } }
+		/// <summary>
+		/// The SensorNr of a slot that is not in use.
+		/// </summary>
+		public static class SensorNrKeyValue
+		{
+			public const byte None = 0;
+		}
 
 		public byte ChannelNr { get { return _channelNr; } set { _channelNr = value; } }
 
@@ -230,9 +237,9 @@ namespace Parameters
 		/// <summary>
 		/// Both enable flags start as Disabled.
 		/// </summary>
-		private ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _cyclicEnable = new ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.Disabled);
+		private ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _cyclicEnable = new ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BI_DISABLE);
 		private ParameterGen.Common.Types.UShort _cyclicTime = new ParameterGen.Common.Types.UShort(0x003c);
-		private ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _sendOnChangeEnable = new ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.Disabled);
+		private ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _sendOnChangeEnable = new ParameterGen.Common.Types.BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BI_DISABLE);
 		private ParameterGen.Common.Types.UShort _absDiff = new ParameterGen.Common.Types.UShort(0x0032);
 		private ParameterGen.Common.Types.Byte _relDiff = new ParameterGen.Common.Types.Byte(0x0a);
 		#endregion

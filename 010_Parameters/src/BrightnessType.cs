@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using ParameterGen.Common.Image;
 using ParameterGen.Common.Types;
-using ParameterGen.Common.Variants;
 
 using RALRONIA.ImportExportSchema;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ParameterGen.Common.Image;
 using ParameterGen.Common.Types;
-using ParameterGen.Common.Variants;
 namespace Parameters
 {
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using RALRONIA;
+using ImportExportSchema = RALRONIA.ImportExportSchema;
 using ParameterGen.Common.Image;
 using ParameterGen.Common.Types;
 using Byte = ParameterGen.Common.Types.Byte;
@@ -29,11 +29,10 @@ namespace Parameters
 		private Date          _downloadDate                        = new Date(1990, 1, 1);       // Prop ID 0x34, Size 3
 		private Byte          _bootDelay                           = new Byte(0);     // Prop ID 0x64, Size 1
 		/// <summary>
-		/// Several binary settings start as BI_INVALID rather than on or off. A device that never
-		/// loads XML downloads that state for them.
+		/// Several binary settings start disabled.
 		/// </summary>
 		private BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.
-			BinaryInformationValueEnumeration> _voltageRecoveryOptimiziation        = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_INVALID);     // Prop ID 0x65, Size 1
+			BinaryInformationValueEnumeration> _voltageRecoveryOptimiziation        = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_DISABLE);     // Prop ID 0x65, Size 1
 		/// <summary>
 		/// The behaviour after a partial download defaults to BEHAV_AFT_DOWNLOAD_BEFORE, while the
 		/// full-download variant further down defaults to BEHAV_AFT_DOWNLOAD_ON.
@@ -42,7 +41,7 @@ namespace Parameters
 			BehaviourAfterDownloadEnumeration> _behaviourAfterDownload              = new Enum<BehaviourAfterDownload, ImportExportSchema.XmlAttribn141_BehaviourAfterDownloadEnum.
 			BehaviourAfterDownloadEnumeration>(Parameters.BehaviourAfterDownload.BEHAV_AFT_DOWNLOAD_BEFORE);     // Prop ID 0x66, Size 1
 		private BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.
-			BinaryInformationValueEnumeration> _confStandAloneEnable                = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_INVALID);     // Prop ID 0x67, Size 1
+			BinaryInformationValueEnumeration> _confStandAloneEnable                = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_DISABLE);     // Prop ID 0x67, Size 1
 		private Byte          _handModeTime                        = new Byte(0);     // Prop ID 0x68, Size 1
 		/// <summary>
 		/// The burn-in time is the only single-byte time here with a non-zero default, 100.
@@ -50,8 +49,7 @@ namespace Parameters
 		private Byte          _burnInTime                          = new Byte(100);     // Prop ID 0x69, Size 1
 		private UShort        _emergencyOffDelay                   = new UShort(0);     // Prop ID 0x6E, Size 2
 		/// <summary>
-		/// Night mode activation defaults to BI_OFF, not BI_INVALID like most other binary
-		/// settings.
+		/// Night mode activation defaults to BI_OFF.
 		/// </summary>
 		private BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.
 			BinaryInformationValueEnumeration> _nightModeActivation                 = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF);     // Prop ID 0x6F, Size 1
@@ -113,7 +111,7 @@ namespace Parameters
 			ComObjectBehaviourEnumeration>   _comObjEffectState                   = new Enum<ComObjectBehaviour, ImportExportSchema.XmlAttribn141_ComObjectBehaviourEnum.ComObjectBehaviourEnumeration>(ComObjectBehaviour.COM_OBJ_BAHAV_NA);       // Prop ID 0xA9, Size 1
 		private UShort        _storageCountThreshold               = new UShort(100);     // Prop ID 0xA5, Size 2
 		private BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.
-			BinaryInformationValueEnumeration> _activateTestStorage                 = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_INVALID);     // Prop ID 0xA8, Size 1
+			BinaryInformationValueEnumeration> _activateTestStorage                 = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_DISABLE);     // Prop ID 0xA8, Size 1
 		/// <summary>
 		/// These three bytes carry no Prop ID, and GetPropertyImage does not include them.
 		/// </summary>
@@ -140,9 +138,9 @@ namespace Parameters
 		private UShort        _schedulerCycleTime                  = new UShort(10000);     // Prop ID 0xF4, Size 2
 		private UShort        _transactionTimeout                  = new UShort(500);     // Prop ID 0xF5, Size 2
 		private BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.
-			BinaryInformationValueEnumeration> _nightModeImmidiateOn                = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_INVALID);     // Prop ID 0xF6, Size 1
+			BinaryInformationValueEnumeration> _nightModeImmidiateOn                = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF);     // Prop ID 0xF6, Size 1
 		private BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.
-			BinaryInformationValueEnumeration> _nightModeImmidiateOff               = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_INVALID);     // Prop ID 0xF7, Size 1
+			BinaryInformationValueEnumeration> _nightModeImmidiateOff               = new BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF);     // Prop ID 0xF7, Size 1
 		/// <summary>
 		/// The default for a full download is BEHAV_AFT_DOWNLOAD_ON, different from the
 		/// partial-download default above.

@@ -1,5 +1,4 @@
 using System;
-using ParameterGen.Common.Interfaces;
 using ParameterGen.Common.Types;
 using ImportExportSchema = RALRONIA.ImportExportSchema;
 
@@ -33,6 +32,13 @@ namespace Parameters
 			{
 				this._nr = value;
 			}
+		}
+		/// <summary>
+		/// The Nr of a slot that is not in use.
+		/// </summary>
+		public static class NrKeyValue
+		{
+			public const byte None = 0;
 		}
 		
 		public string Name

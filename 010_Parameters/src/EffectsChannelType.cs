@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using ParameterGen.Common.Types;
 using System.Windows.Forms;
-using StructGen;
 using RALRONIA.ImportExportSchema;
 using ParameterGen;
 
@@ -34,6 +33,13 @@ namespace Parameters
         {
             get { return _nr; }
             set { _nr = value; }
+        }
+        /// <summary>
+        /// The Nr of a slot that is not in use.
+        /// </summary>
+        public static class NrKeyValue
+        {
+            public const byte None = 0;
         }
 		public String Name
 		{

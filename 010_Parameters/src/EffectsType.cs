@@ -138,6 +138,10 @@ namespace Parameters {
                 new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(),
                 new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(),
                 new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(),
+                new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(),
+                new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(),
+                new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(),
+                new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(),
                 new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType(), new EffectsStepType()};
         
         public EffectsType(byte odx) {
@@ -186,8 +190,8 @@ namespace Parameters {
             }
         }
         
-        public virtual RALRONIA.ImportExportSchema.EffectsType GetXml() {
-            RALRONIA.ImportExportSchema.EffectsType data = new RALRONIA.ImportExportSchema.EffectsType();
+        public virtual global::RALRONIA.ImportExportSchema.EffectsType GetXml() {
+            global::RALRONIA.ImportExportSchema.EffectsType data = new global::RALRONIA.ImportExportSchema.EffectsType();
             data.AddNewEffectsDownloadTime().Attributes.Value.Value = _downloadTime.ValueXml;
             data.AddNewEffectsDownloadDate().Attributes.Value.Value = _downloadDate.ValueXml;
             System.Collections.IEnumerator enumerator = _effect.GetEnumerator();
@@ -210,7 +214,7 @@ namespace Parameters {
             return data;
         }
         
-        public virtual void SetXml(RALRONIA.ImportExportSchema.EffectsType data) {
+        public virtual void SetXml(global::RALRONIA.ImportExportSchema.EffectsType data) {
             try {
                 _downloadTime.ValueXml = data.EffectsDownloadTime[0].Attributes.Value.Value;
             }

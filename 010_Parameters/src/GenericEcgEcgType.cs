@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using ParameterGen.Common.Types;
 using System.Windows.Forms;
-using StructGen;
 using RALRONIA.ImportExportSchema;
 using ParameterGen;
 using Byte = ParameterGen.Common.Types.Byte;
@@ -79,7 +78,7 @@ namespace Parameters
         /// This default is 0x1A, the same as the default MinValue.
         /// </summary>
         private Byte _valueAfter1 = new Byte((byte)0x1A);
-        private BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _warnBeforeOff = new BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BIVALUE_VALUE1);
+        private BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _warnBeforeOff = new BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_ENABLE);
         private Byte _startupValueNight = new Byte((byte)0xFF);
         #endregion
 
@@ -106,6 +105,13 @@ namespace Parameters
         {
             get { return _nr; }
             set { _nr = value; }
+        }
+        /// <summary>
+        /// The Nr of a slot that is not in use.
+        /// </summary>
+        public static class NrKeyValue
+        {
+            public const byte None = 0;
         }
         public ByteList DevTypes
         {

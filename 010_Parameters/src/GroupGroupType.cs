@@ -58,6 +58,13 @@ namespace Parameters
                 _nr = value;
             }
         }
+        /// <summary>
+        /// The Nr of a slot that is not in use.
+        /// </summary>
+        public static class NrKeyValue
+        {
+            public const byte None = 0;
+        }
 
         private Byte _ignitionTime = new Byte(0);
         public Byte IgnitionTime
@@ -364,7 +371,7 @@ namespace Parameters
         /// Warning before switch-off starts disabled.
         /// </summary>
         private BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _warnBeforeOff
-            = new BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.disabled);
+            = new BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_DISABLE);
         public BinaryInformation<XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> WarnBeforeOff
         {
             get

@@ -22,7 +22,7 @@ namespace Parameters
 		/// that changes a returned object changes this channel. A setter replaces the object rather
 		/// than copying into it.
 		/// </summary>
-		private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>  _activate = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BIVEN_Off);
+		private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>  _activate = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BI_DISABLE);
 		private Enum<Parameters.SetValueMode, RALRONIA.ImportExportSchema.XmlAttribn141_SetValueModeEnum.SetValueModeEnumeration>  _setValueMode = new Enum<Parameters.SetValueMode, RALRONIA.ImportExportSchema.XmlAttribn141_SetValueModeEnum.SetValueModeEnumeration>(Parameters.SetValueMode.SVMODE_ONLYPARA);
 		/// <summary>
 		/// The default set value of 600 lies inside the default range of 400 to 1000 set on the
@@ -32,8 +32,8 @@ namespace Parameters
 		private Short  _setValueMin = new Short((short)400);
 		private Short  _setValueMax = new Short((short)1000);
 		private Enum<Parameters.SetValueChange, RALRONIA.ImportExportSchema.XmlAttribn141_SetValueChangeEnum.SetValueChangeEnumeration>  _setValueChange = new Enum<Parameters.SetValueChange, RALRONIA.ImportExportSchema.XmlAttribn141_SetValueChangeEnum.SetValueChangeEnumeration>(Parameters.SetValueChange.SVCH_1_8);
-		private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>  _offAtEq0 = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BIVEN_On);
-		private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>  _onAtGt0 = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BIVEN_On);
+		private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>  _offAtEq0 = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BI_ENABLE);
+		private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>  _onAtGt0 = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BI_ENABLE);
 		private Enum<Parameters.SaveSetValue, RALRONIA.ImportExportSchema.XmlAttribn141_SaveSetValueEnum.SaveSetValueEnumeration>  _saveSetValue = new Enum<Parameters.SaveSetValue, RALRONIA.ImportExportSchema.XmlAttribn141_SaveSetValueEnum.SaveSetValueEnumeration>(Parameters.SaveSetValue.SSV_DIRECT);
 		private Byte  _maxDiff = new Byte((byte)10);
 		private Byte  _controlSpeed = new Byte((byte)1);

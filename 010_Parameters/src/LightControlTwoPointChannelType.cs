@@ -15,7 +15,7 @@ namespace Parameters
     {
         #region Attributes
         private string _name = "";
-        private BinaryInformation<BinaryInformationValueEnumeration> _activate = new BinaryInformation<BinaryInformationValueEnumeration>(BinaryInformationValue.Nop);
+        private BinaryInformation<BinaryInformationValueEnumeration> _activate = new BinaryInformation<BinaryInformationValueEnumeration>(BinaryInformationValue.BI_DISABLE);
         private Enum<SetValueMode, SetValueModeEnumeration> _setValueMode = new Enum<SetValueMode, SetValueModeEnumeration>(Parameters.SetValueMode.SVMODE_ONLYPARA);
         private UShort _valueOn = new UShort(500);
         private Byte _delayOn = new Byte(10);

@@ -24,6 +24,13 @@ namespace Parameters
             get { return this._nr; }
             set { this._nr = value; }
         }
+        /// <summary>
+        /// The Nr of a slot that is not in use.
+        /// </summary>
+        public static class NrKeyValue
+        {
+            public const byte None = 0;
+        }
         public string Name {
             get { return this._name; }
             set { this._name = value; }

@@ -7,7 +7,7 @@ using ParameterGen.Common;
 using ParameterGen.Common.Types;
 using ParameterGen.Common.Image;
 
-using DaliFadeTime = ParameterGen.Common.Types.Enum<DaliDali.Generated.Common.Enums.DaliFadeTime, RALRONIA.ImportExportSchema.XmlAttribn141_DaliFadeTimeEnum.DaliFadeTimeEnumeration>;
+using DaliFadeTimeValue = ParameterGen.Common.Types.Enum<Parameters.DaliFadeTime, RALRONIA.ImportExportSchema.XmlAttribn141_DaliFadeTimeEnum.DaliFadeTimeEnumeration>;
 
 
 namespace Parameters
@@ -38,7 +38,7 @@ namespace Parameters
         private ParameterGen.Common.Types.Short _northWidth = new ParameterGen.Common.Types.Short(0);
 
         // parameters
-        private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _use8ByteDateTime = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.disabled);
+        private BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _use8ByteDateTime = new BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_DISABLE);
         private string _country = "other";
         private bool _useDefaultTimezone = true;
         private string _location = "other";
@@ -409,7 +409,7 @@ namespace Parameters
         /// 255 is the initial scene number until a value is set or imported.
         /// </summary>
         private byte _knxSceneNumber = 255;
-        private DaliFadeTime _fadeTime = new DaliFadeTime(DaliDali.Generated.Common.Enums.DaliFadeTime.DFT_0_7S);
+        private DaliFadeTimeValue _fadeTime = new DaliFadeTimeValue(DaliFadeTime.DFT_0_7S);
 
         #endregion members
 
@@ -427,7 +427,7 @@ namespace Parameters
             set { _knxSceneNumber = value; }
         }
 
-        public DaliFadeTime FadeTime
+        public DaliFadeTimeValue FadeTime
         {
             get { return _fadeTime; }
             set { _fadeTime = value; }
@@ -625,7 +625,7 @@ namespace Parameters
         /// 255 is the initial scene number, matching the default used for the plugin scene info.
         /// </summary>
         private ParameterGen.Common.Types.Byte _sceneNumber = new ParameterGen.Common.Types.Byte(255);
-        private DaliFadeTime _fadeTime = new DaliFadeTime(DaliDali.Generated.Common.Enums.DaliFadeTime.DFT_0_7S);
+        private DaliFadeTimeValue _fadeTime = new DaliFadeTimeValue(DaliFadeTime.DFT_0_7S);
         /// <summary>
         /// There are 64 per-output values and 16 group values, each 4 bytes initialised to zero.
         /// The counts set how many XML elements GetXml writes and SetXml reads.
@@ -643,7 +643,7 @@ namespace Parameters
             set { _sceneNumber = value; }
         }
 
-        public DaliFadeTime FadeTime
+        public DaliFadeTimeValue FadeTime
         {
             get { return _fadeTime; }
             set { _fadeTime = value; }

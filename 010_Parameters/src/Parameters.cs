@@ -1,6 +1,5 @@
 using System;
 using ParameterGen.Common.Image;
-using ParameterGen.Common.Range;
 using ParameterGen.Common.Types;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -35,10 +34,10 @@ namespace Parameters
         private ParameterGen.Common.Types.UShort _connectedIndex = new ParameterGen.Common.Types.UShort((ushort)65535);
         /// <summary>
         /// New channels default to BIF_1_DIMM, a BIA_BIT_TOGGLE first action, no second action, no
-        /// cyclic sending, and a lock value of un.
+        /// cyclic sending, and no lock object.
         /// </summary>
         private global::ParameterGen.Common.Types.Enum<BinaryInputFunction, RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInputFunctionEnum.BinaryInputFunctionEnumeration> _function = new global::ParameterGen.Common.Types.Enum<BinaryInputFunction, RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInputFunctionEnum.BinaryInputFunctionEnumeration>(BinaryInputFunction.BIF_1_DIMM);
-        private ParameterGen.Common.Types.BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _lockObject = new ParameterGen.Common.Types.BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.un);
+        private ParameterGen.Common.Types.BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration> _lockObject = new ParameterGen.Common.Types.BinaryInformation<RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(ParameterGen.Common.Types.BinaryInformationValue.BI_DISABLE);
         private global::ParameterGen.Common.Types.Enum<BinaryInputActionPara, RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInputActionParaEnum.BinaryInputActionParaEnumeration> _para1Enum = new global::ParameterGen.Common.Types.Enum<BinaryInputActionPara, RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInputActionParaEnum.BinaryInputActionParaEnumeration>(BinaryInputActionPara.BIA_BIT_TOGGLE);
         private global::ParameterGen.Common.Types.Enum<BinaryInputActionPara, RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInputActionParaEnum.BinaryInputActionParaEnumeration> _para2Enum = new global::ParameterGen.Common.Types.Enum<BinaryInputActionPara, RALRONIA.ImportExportSchema.XmlAttribn141_BinaryInputActionParaEnum.BinaryInputActionParaEnumeration>(BinaryInputActionPara.BIA_NO_ACTION);
         private ParameterGen.Common.Types.Byte _val1 = new ParameterGen.Common.Types.Byte((byte)255);
@@ -88,6 +87,13 @@ namespace Parameters
             }
 
         }		
+        /// <summary>
+        /// The ChannelNr of a slot that is not in use.
+        /// </summary>
+        public static class ChannelNrKeyValue
+        {
+            public const byte None = 0;
+        }
         public ParameterGen.Common.Types.Byte ShortAddress
         {
             get

@@ -28,18 +28,18 @@ namespace Parameters
         private ParameterGen.Common.Types.Byte _channel = new ParameterGen.Common.Types.Byte(255);
         // is there a sensor attached to a extension bus
         private IList<ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>>
-            _isSlave = new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>[2] { new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.Off),
-                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.Off)};
+            _isSlave = new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>[2] { new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF),
+                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF)};
 
         //mode of the lock-recovery
         private IList<ParameterGen.Common.Types.Enum<LockRecovery, ImportExportSchema.XmlAttribn141_LockRecoveryEnum.LockRecoveryEnumeration>>
             _lockRecovery = new ParameterGen.Common.Types.Enum<LockRecovery, ImportExportSchema.XmlAttribn141_LockRecoveryEnum.LockRecoveryEnumeration>[] 
-            { new ParameterGen.Common.Types.Enum<LockRecovery, ImportExportSchema.XmlAttribn141_LockRecoveryEnum.LockRecoveryEnumeration>(LockRecovery.LOCK_REC_OFF), new ParameterGen.Common.Types.Enum<LockRecovery, ImportExportSchema.XmlAttribn141_LockRecoveryEnum.LockRecoveryEnumeration>(LockRecovery.LOCK_REC_OFF)};
+            { new ParameterGen.Common.Types.Enum<LockRecovery, ImportExportSchema.XmlAttribn141_LockRecoveryEnum.LockRecoveryEnumeration>(Parameters.LockRecovery.LOCK_REC_OFF), new ParameterGen.Common.Types.Enum<LockRecovery, ImportExportSchema.XmlAttribn141_LockRecoveryEnum.LockRecoveryEnumeration>(Parameters.LockRecovery.LOCK_REC_OFF)};
 
         //mode of the lock function
         private IList<ParameterGen.Common.Types.Enum<LockMode, ImportExportSchema.XmlAttribn141_LockModeEnum.LockModeEnumeration>>
             _lockMode = new ParameterGen.Common.Types.Enum<LockMode, ImportExportSchema.XmlAttribn141_LockModeEnum.LockModeEnumeration>[]
-            { new ParameterGen.Common.Types.Enum<LockMode, ImportExportSchema.XmlAttribn141_LockModeEnum.LockModeEnumeration>(LockMode.LOCK_MODE_NO), new ParameterGen.Common.Types.Enum<LockMode, ImportExportSchema.XmlAttribn141_LockModeEnum.LockModeEnumeration>(LockMode.LOCK_MODE_NO)};
+            { new ParameterGen.Common.Types.Enum<LockMode, ImportExportSchema.XmlAttribn141_LockModeEnum.LockModeEnumeration>(Parameters.LockMode.LOCK_MODE_NO), new ParameterGen.Common.Types.Enum<LockMode, ImportExportSchema.XmlAttribn141_LockModeEnum.LockModeEnumeration>(Parameters.LockMode.LOCK_MODE_NO)};
         
         //brightness limit for sending frames
         private IList<ParameterGen.Common.Types.UShort> 
@@ -84,7 +84,7 @@ namespace Parameters
         //mode of the followup timer
         private IList<ParameterGen.Common.Types.Enum<FollowUpTimeMode, ImportExportSchema.XmlAttribn141_FollowUpTimeModeEnum.FollowUpTimeModeEnumeration>>
             _followUpTimeMode = new ParameterGen.Common.Types.Enum<FollowUpTimeMode, ImportExportSchema.XmlAttribn141_FollowUpTimeModeEnum.FollowUpTimeModeEnumeration>[]
-            { new ParameterGen.Common.Types.Enum<FollowUpTimeMode, ImportExportSchema.XmlAttribn141_FollowUpTimeModeEnum.FollowUpTimeModeEnumeration>(FollowUpTimeMode.FOLUP_TIME_MODE_1), new ParameterGen.Common.Types.Enum<FollowUpTimeMode, ImportExportSchema.XmlAttribn141_FollowUpTimeModeEnum.FollowUpTimeModeEnumeration>(FollowUpTimeMode.FOLUP_TIME_MODE_1)};
+            { new ParameterGen.Common.Types.Enum<FollowUpTimeMode, ImportExportSchema.XmlAttribn141_FollowUpTimeModeEnum.FollowUpTimeModeEnumeration>(Parameters.FollowUpTimeMode.FOLUP_TIME_MODE_1), new ParameterGen.Common.Types.Enum<FollowUpTimeMode, ImportExportSchema.XmlAttribn141_FollowUpTimeModeEnum.FollowUpTimeModeEnumeration>(Parameters.FollowUpTimeMode.FOLUP_TIME_MODE_1)};
 
         //duration of followup-timer in mode 1
         private IList<ParameterGen.Common.Types.UShort>
@@ -125,8 +125,8 @@ namespace Parameters
         //send the action which has to be executed when presence is not detected on recovery
         private IList<ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>>
             _sendCDOnRecovery = new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>[2] {
-                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.Off), 
-                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.Off)
+                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF), 
+                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF)
                 };
 
         //dead-time of the sensor
@@ -135,8 +135,8 @@ namespace Parameters
 
         //dead-time is valid also for slave
         private IList<ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>>
-            _deadTimeOnSlave = new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>[2] { new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.Off),
-                                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.Off)};
+            _deadTimeOnSlave = new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>[2] { new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF),
+                                    new ParameterGen.Common.Types.BinaryInformation<ImportExportSchema.XmlAttribn141_BinaryInformationValueEnum.BinaryInformationValueEnumeration>(BinaryInformationValue.BI_OFF)};
 
         #region Accessors
         
@@ -163,6 +163,13 @@ namespace Parameters
             {
                 _sensorNr = value;
             }
+        }
+        /// <summary>
+        /// The SensorNr of a slot that is not in use.
+        /// </summary>
+        public static class SensorNrKeyValue
+        {
+            public const byte None = 0;
         }
 
         /// <summary>
