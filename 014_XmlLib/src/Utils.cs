@@ -11,7 +11,7 @@ namespace XmlLib
   /// <summary>
   /// utility functions
   /// </summary>
-  public class Utils
+  public static class Utils
   {
     /// <summary>
     /// return the root element of a document with an unknown name
@@ -275,7 +275,7 @@ namespace XmlLib
     /// </summary>
     /// <param name="element"></param>
     /// <returns></returns>
-    public static String XmlLib2String(ElementBase element)
+    public static String XmlLib2String(this ElementBase element)
     {
       XmlDocument xd = new XmlDocument();
       // DocumentElement is null on a new document, so Save receives a null parent.
@@ -303,7 +303,7 @@ namespace XmlLib
       element.Load(xd.DocumentElement);
       return element;
     }
-    public static T String2XmlLib<T>(String xml) where T : ElementBase, new()
+    public static T String2XmlLib<T>(this String xml) where T : ElementBase, new()
     {
       return String2XmlLib<T>(xml, false);
     }

@@ -707,7 +707,7 @@ namespace DaliCommon.DaliLogic
         /// <param name="commandProp">The command property.</param>
         /// <param name="arguments">The arguments.</param>
         /// <returns></returns>
-        public static DeviceType CreateSendDaliCommands(PropertyInfo commandProp, DaliTelegramCommandArguments[] arguments)
+        public static DeviceType CreateSendDaliCommands(PropertyInfo commandProp, params DaliTelegramCommandArguments[] arguments)
         {
             var downloadSchema = new DeviceType();
 
@@ -760,7 +760,7 @@ namespace DaliCommon.DaliLogic
         /// </summary>
         /// <param name="resultSequence">The result sequence.</param>
         /// <returns></returns>
-        public static ResultContainerType GetDaliComandResultContainer(IDeviceType resultSequence)
+        public static ResultContainerType GetDaliComandResultContainer(this IDeviceType resultSequence)
         {
             return DownloadSchemeHelper.GetResultContainer(resultSequence, ResultContainerIds.CmdResult);
         }
@@ -821,7 +821,7 @@ namespace DaliCommon.DaliLogic
                              failureSequenceId, true);
         }
 
-        public static void AddResultContainer(ResultType result, string containerId, byte[] defaultValue = null)
+        public static void AddResultContainer(this ResultType result, string containerId, byte[] defaultValue = null)
         {
             var cont = result.AddNewResultContainer();
             cont.Attributes.Id.Value = containerId;
@@ -832,7 +832,7 @@ namespace DaliCommon.DaliLogic
             }
         }
 
-        public static void AddProgressText(IDownloadSequenceType sequence, string progressText)
+        public static void AddProgressText(this IDownloadSequenceType sequence, string progressText)
         {
             var progress = sequence.Choice.AddNewProgressText();
             progress.Value.Value = progressText;
@@ -844,13 +844,13 @@ namespace DaliCommon.DaliLogic
             progress.Value.Value = progressText;
         }
 
-        public static void SetReadPropertyArray(PropertyReadType propertyRead, PropertyInfo propertyInformation, string storageConntainer)
+        public static void SetReadPropertyArray(this PropertyReadType propertyRead, PropertyInfo propertyInformation, string storageConntainer)
         {
             // With no count given, the full number of elements of the property is read.
             SetReadPropertyArray(propertyRead, propertyInformation, propertyInformation.NoE, storageConntainer);
         }
 
-        public static void SetReadPropertyArray(PropertyReadType propertyRead, PropertyInfo propertyInformation, ushort count, string storageConntainer)
+        public static void SetReadPropertyArray(this PropertyReadType propertyRead, PropertyInfo propertyInformation, ushort count, string storageConntainer)
         {
             propertyRead.Attributes.ObjectIndex.Value = (ushort)propertyInformation.Odx;
             propertyRead.Attributes.PropertyId.Value = (ushort)propertyInformation.Pid;
@@ -862,7 +862,7 @@ namespace DaliCommon.DaliLogic
 
         }
 
-        public static void CheckResultCodes0(IDownloadSequenceType sequence,
+        public static void CheckResultCodes0(this IDownloadSequenceType sequence,
                                     string cmdResult,
                                     string failureSequenceId)
         {

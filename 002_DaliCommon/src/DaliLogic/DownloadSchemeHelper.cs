@@ -6,7 +6,7 @@ using System.ComponentModel;
 namespace DaliCommon.DaliLogic
 {
     [Localizable(true)]
-    public class DownloadSchemeHelper
+    public static class DownloadSchemeHelper
     {
         /// <summary>
         /// Write relative to the memory of the object at odx and property propId, starting at
@@ -202,7 +202,7 @@ namespace DaliCommon.DaliLogic
         /// Searches only the first Result of the device. If there is no Result or no container with
         /// that Id, null is returned. The first match wins.
         /// </summary>
-        public static ResultContainerType GetResultContainer(IDeviceType result, string name)
+        public static ResultContainerType GetResultContainer(this IDeviceType result, string name)
         {
             ResultContainerType returnValue = null;
             // The Count check runs before Result[0] is read on each pass, so an empty Result list

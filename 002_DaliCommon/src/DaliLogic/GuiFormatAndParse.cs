@@ -8,7 +8,7 @@ using Byte = ParameterGen.Common.Types.Byte;
 
 namespace DaliCommon.DaliLogic
 {
-    public class GuiFormatAndParse
+    public static class GuiFormatAndParse
     {
 
         public static string FormatShortAddress(Byte value)
@@ -75,7 +75,7 @@ namespace DaliCommon.DaliLogic
             return General.Format_DaliAddress_No;
         }
 
-        public static string FormatPercent(byte value1)
+        public static string FormatPercent(this byte value1)
         {
             // The value is a percentage from 0 to 100; it is divided by 100 because the "P" format
             // multiplies by 100.
@@ -89,7 +89,7 @@ namespace DaliCommon.DaliLogic
             return (byte)float.Parse(s.Replace(CultureInfo.CurrentUICulture.NumberFormat.PercentSymbol, null), NumberStyles.Any, CultureInfo.CurrentUICulture);
         }
 
-        public static string FormatK(UInt16 value1)
+        public static string FormatK(this UInt16 value1)
         {
             // In an English culture, 6500 becomes "6,500 K".
             return value1.ToString("##,##0 K", CultureInfo.CurrentUICulture);
@@ -115,7 +115,7 @@ namespace DaliCommon.DaliLogic
             return (byte)(dt.Second + dt.Minute * 60);
         }
 
-        public static DateTime UShort2DateTimeSec(UInt16 b)
+        public static DateTime UShort2DateTimeSec(this UInt16 b)
         {
             return new DateTime(b * TimeSpan.TicksPerSecond);
         }
@@ -126,7 +126,7 @@ namespace DaliCommon.DaliLogic
             return (UInt16)(dt.Second + dt.Minute * 60 + dt.Hour * 3600);
         }
 
-        public static DateTime UShort2DateTime100Ms(UInt16 b)
+        public static DateTime UShort2DateTime100Ms(this UInt16 b)
         {
             return new DateTime(b * TimeSpan.TicksPerMillisecond * 100);
         }
@@ -148,12 +148,12 @@ namespace DaliCommon.DaliLogic
             return dt.Ticks / TimeSpan.TicksPerSecond;
         }
 
-        public static TimeSpan Short2TimeSpanMin(Int16 b)
+        public static TimeSpan Short2TimeSpanMin(this Int16 b)
         {
             return new TimeSpan(b * TimeSpan.TicksPerMinute);
         }
 
-        public static Int16 TimeSpan2ShortMin(TimeSpan dt)
+        public static Int16 TimeSpan2ShortMin(this TimeSpan dt)
         {
             return (Int16)(dt.Ticks / TimeSpan.TicksPerMinute);
         }
@@ -167,7 +167,7 @@ namespace DaliCommon.DaliLogic
             return (byte)Math.Round(b * 255.0 / 100.0);
         }
 
-        public static byte ByteToPercent(byte b)
+        public static byte ByteToPercent(this byte b)
         {
             // 128 gives 50.2, which becomes 50, and 1 gives 0.4, which becomes 0, so nonzero raw
             // values can show as 0 %.
@@ -187,7 +187,7 @@ namespace DaliCommon.DaliLogic
         /// <summary>
         /// Big-endian, high byte first: { 0x12, 0x34 } gives 0x1234. Ushort2Ba is the inverse.
         /// </summary>
-        public static UInt16 Ba2Ushort(byte[] ba)
+        public static UInt16 Ba2Ushort(this byte[] ba)
         {
             return (UInt16)(ba[0] << 8 | ba[1]);
         }
@@ -197,7 +197,7 @@ namespace DaliCommon.DaliLogic
             return (UInt32)ba[0] << 24 | (UInt32)ba[1] << 16 | (UInt32)ba[2] << 8 | (UInt32)ba[3];
         }
 
-        public static byte[] Ushort2Ba(UInt16 u)
+        public static byte[] Ushort2Ba(this UInt16 u)
         {
             return new byte[] { (byte)(u >> 8), (byte)(u) };
         }

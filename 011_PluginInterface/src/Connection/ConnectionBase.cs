@@ -40,7 +40,7 @@ namespace PluginInterface.Connection
         private string StatusMessageKnxSimulator { get; set; }
 
         public ConnectionState ConnectionState { get { lock (this) { return _connectionOk; } } }
-        public bool ConnectionStateReady { get { lock (this) { return _connectionOk == ConnectionState.Idle || _connectionOk == ConnectionState.Connected || _connectionOk == ConnectionState.Working; } } }
+        public bool ConnectionStateReady { get { lock (this) { return _connectionOk == ConnectionState.ConnectionOk || _connectionOk == ConnectionState.Working; } } }
 
         public ConnectionBase()
         {
@@ -144,7 +144,7 @@ namespace PluginInterface.Connection
                 Transfer remoteService = (Transfer)Activator.GetObject(typeof(Transfer), RemoteKnxSimulatorUrl);
                 KnxSimCommand cmd = new KnxSimCommand
                 {
-                    Command = RemoteCommand.Connect,
+                    Command = RemoteCommand.GetKnxSimRemotingVersion,
                     CommandDataOrEmptyString = "",
                     RemoteComputerName = Environment.MachineName
                 };
@@ -179,7 +179,7 @@ namespace PluginInterface.Connection
                 Transfer remoteService = (Transfer)Activator.GetObject(typeof(Transfer), RemoteKnxSimulatorUrl);
                 KnxSimCommand cmd = new KnxSimCommand
                 {
-                    Command = RemoteCommand.Update,
+                    Command = RemoteCommand.DoDownload,
                     CommandDataOrEmptyString = xmlData,
                     RemoteComputerIp = LocalKnxSimulatorIp,
                     RemoteComputerListenPort = LocalKnxSimulatorPort.ToString(CultureInfo.InvariantCulture),
@@ -191,7 +191,7 @@ namespace PluginInterface.Connection
             {
                 HelperLogging.LogErrorString("SendKnxSimulatorDoUpdateCommand failed: " + ex.Message);
                 StatusMessageKnxSimulator = ex.Message;
-                return new KnxSimResponse { Result = CommandResult.CommandError, CurrentProgressMessage = ex.Message };
+                return new KnxSimResponse { Result = CommandResult.Error, CurrentProgressMessage = ex.Message };
             }
         }
 
@@ -203,7 +203,7 @@ namespace PluginInterface.Connection
                 Transfer remoteService = (Transfer)Activator.GetObject(typeof(Transfer), RemoteKnxSimulatorUrl);
                 KnxSimCommand cmd = new KnxSimCommand
                 {
-                    Command = RemoteCommand.Cancel,
+                    Command = RemoteCommand.CancelCommand,
                     CommandDataOrEmptyString = "",
                     RemoteComputerName = Environment.MachineName
                 };
@@ -221,7 +221,7 @@ namespace PluginInterface.Connection
             bool ret = false;
             lock(this)
             {
-                if(ConnectionState == ConnectionState.Idle || ConnectionState == ConnectionState.Connected)
+                if(ConnectionState == ConnectionState.ConnectionOk)
                 {
                     SafeSetConnectionState(ConnectionState.Working);
                     ret = true;

@@ -8,7 +8,7 @@ using PluginInterface.Plugin;
 
 namespace PluginInterface.Connection
 {
-    public class DefaultFactory : IFactory, IDisposable
+    public class DefaultFactory : Plugin.IFactory, IDisposable
     {
         private readonly bool _useSimulatorForDeviceCommunication;
         private Ets3Helper _ets3Helper;

@@ -77,11 +77,11 @@ namespace PluginInterface.Connection
                 {
                     Disconnect();
                 }
-                _base.SafeSetConnectionState(ConnectionState.Connected);
+                _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
             }
             catch (Exception)
             {
-                _base.SafeSetConnectionState(ConnectionState.ConnectFailed);
+                _base.SafeSetConnectionState(ConnectionState.Failed);
             }
         }
 
@@ -107,11 +107,11 @@ namespace PluginInterface.Connection
                     }
                 }
                 _helperLogging.LogInfoString("Connection to KNX-Simulator established!");
-                _base.SafeSetConnectionState(ConnectionState.Connected);
+                _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
             }
             catch (Exception)
             {
-                _base.SafeSetConnectionState(ConnectionState.ConnectFailed);
+                _base.SafeSetConnectionState(ConnectionState.Failed);
             }
         }
 
@@ -194,7 +194,7 @@ namespace PluginInterface.Connection
                 if (!_base.SafeSequenceInfoDequeue(ref _currentSequnceInfo))
                 {
                     _helperLogging.LogInfoString("DoSequenceDm: no more sequence to download");
-                    _base.SafeSetConnectionState(ConnectionState.Connected);
+                    _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                     return;
                 }
                 if(_currentSequnceInfo.DeviceSequence == null)
@@ -219,12 +219,12 @@ namespace PluginInterface.Connection
 
                     switch (response.Result)
                     {
-                        case CommandResult.Accepted:
+                        case CommandResult.Ok:
                             _currentSequnceInfo.Callback(_currentSequnceInfo.DeviceSequence);
-                            _base.SafeSetConnectionState(ConnectionState.Connected);
+                            _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                             NextSequence();
                             return;
-                        case CommandResult.Progress:
+                        case CommandResult.Working:
                             return;
                         default:
                             _helperLogging.LogErrorString(string.Format("Execution of Downloadsequence via KnxSimulator failed: {0}", response.CurrentProgressMessage));
@@ -241,48 +241,48 @@ namespace PluginInterface.Connection
                 _helperLogging.LogErrorString("Execution of Downloadsequence via KnxSimulator failed: " + ex.Message);
             }
             _currentSequnceInfo.Callback(_currentSequnceInfo.DeviceSequence);
-            _base.SafeSetConnectionState(ConnectionState.ConnectFailed);
+            _base.SafeSetConnectionState(ConnectionState.Failed);
         }
 
         private void OnKnxSimulatorProgressEvent(KnxSimResponse knxSimResponse)
         {
             switch (knxSimResponse.Result)
             {
-                case CommandResult.Accepted:
+                case CommandResult.Ok:
                     _helperLogging.LogInfoString(string.Format("Execution of Downloadsequence finished OK (callback = {0})", _currentSequnceInfo.Callback != null ? _currentSequnceInfo.Callback.Method.Name : "null"));
                     _base.WriteToFile(knxSimResponse.CurrentProgressMessage);
                     if (_currentSequnceInfo.Callback != null)
                     {
                         _currentSequnceInfo.Callback(_base.GetDeviceTypeFromString(knxSimResponse.CurrentProgressMessage));
                     }
-                    _base.SafeSetConnectionState(ConnectionState.Connected);
+                    _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                     NextSequence();
                     break;
 
-                case CommandResult.Progress:
+                case CommandResult.Working:
                     _base.SafeSetConnectionState(ConnectionState.Working);
                     _helperLogging.LogInfoString(string.Format("Execution of Downloadsequence running: {0}", knxSimResponse.CurrentProgressValue * 100 / knxSimResponse.MaxProgressValue));
                     break;
 
-                case CommandResult.CommandError:
+                case CommandResult.Error:
                     _helperLogging.LogInfoString(string.Format("Execution of Downloadsequence failed! (callback = {0}{1}{2})", (_currentSequnceInfo.Callback != null ? _currentSequnceInfo.Callback.Method.Name : "null"), Environment.NewLine, knxSimResponse.CurrentProgressMessage));
                     _base.WriteToFile(knxSimResponse.CurrentProgressMessage);
                     if (_currentSequnceInfo.Callback != null)
                     {
                         _currentSequnceInfo.Callback(_currentSequnceInfo.DeviceSequence);
                     }
-                    _base.SafeSetConnectionState(ConnectionState.ConnectFailed);
+                    _base.SafeSetConnectionState(ConnectionState.Failed);
                     NextSequence();
                     break;
 
-                case CommandResult.Aborted:
+                case CommandResult.Canceled:
                     _helperLogging.LogInfoString(string.Format("Execution of Downloadsequence canceled! (callback = {0})", _currentSequnceInfo.Callback != null ? _currentSequnceInfo.Callback.Method.Name : "null"));
                     _base.WriteToFile(knxSimResponse.CurrentProgressMessage);
                     if (_currentSequnceInfo.Callback != null)
                     {
                         _currentSequnceInfo.Callback(_currentSequnceInfo.DeviceSequence);
                     }
-                    _base.SafeSetConnectionState(ConnectionState.ConnectFailed);
+                    _base.SafeSetConnectionState(ConnectionState.Failed);
                     NextSequence();
                     break;
 

@@ -84,13 +84,13 @@ namespace PluginInterface.Connection
         {
             get
             {
-                // Reports IdleButJobsQueued when the base is idle but jobs are still waiting, so
-                // callers can tell the state apart from a truly empty idle state.
+                // Reports Working when the base is idle but jobs are still waiting, so callers can
+                // tell the state apart from a truly empty idle state.
                 lock (this)
                 {
-                    return _base.ConnectionState == ConnectionState.ConnectionStateIdle
+                    return _base.ConnectionState == ConnectionState.ConnectionOk
                                         && _base.SafeSequenceInfoQueue.Count > 0 
-                                            ? ConnectionState.ConnectionStateIdleButJobsQueued
+                                            ? ConnectionState.Working
                                             : _base.ConnectionState;
                 }
             }
@@ -120,7 +120,7 @@ namespace PluginInterface.Connection
 
                 try
                 {
-                    _base.SafeSetConnectionState(ConnectionState.ConnectionStateConnecting);
+                    _base.SafeSetConnectionState(ConnectionState.Connecting);
 
                     _helperLogging.LogInfoString(
                         $"Try to get the device management object for window=0x{_windowHandle.ToString("X")}, device={_base.Device.IndividualAddressText}, bcuKey=0x{_bcuKey:X}");
@@ -132,18 +132,18 @@ namespace PluginInterface.Connection
                     _dm.Connect();
 
                     _helperLogging.LogInfoString("Connection established!");
-                    _base.SafeSetConnectionState(ConnectionState.ConnectionStateIdle);
+                    _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                 }
                 catch (Exception ex)
                 {
                     _helperLogging.LogInfoString("Connection failed! - " + ex.Message);
-                    _base.SafeSetConnectionState(ConnectionState.ConnectionStateFailed);
+                    _base.SafeSetConnectionState(ConnectionState.Failed);
                 }
             }
         }
 
         /// <summary>
-        /// Only acts when the state is not Unconnected. Any exception is logged and turns the state
+        /// Only acts when the state is not Disconnected. Any exception is logged and turns the state
         /// into Failed instead of reaching the caller.
         /// </summary>
         public void Disconnect()
@@ -151,10 +151,10 @@ namespace PluginInterface.Connection
             try
             {
                 _helperLogging.LogInfoString("LifeConnection - Disconnect called...");
-                if (_base.ConnectionState != ConnectionState.ConnectionStateUnconnected)
+                if (_base.ConnectionState != ConnectionState.Disconnected)
                 {
                     _helperLogging.LogInfoString("Disconnecting...");
-                    _base.SafeSetConnectionState(ConnectionState.ConnectionStateDisconnecting);
+                    _base.SafeSetConnectionState(ConnectionState.Disconnecting);
                     // Waits for queued jobs to drain before tearing down the connection; if they
                     // do not drain in time, the pending jobs are thrown away without their
                     // callbacks being invoked.
@@ -165,14 +165,14 @@ namespace PluginInterface.Connection
                     _dm.Disconnect();
                     _dm.Dispose();
                     _dm = null;
-                    _base.SafeSetConnectionState(ConnectionState.ConnectionStateUnconnected);
+                    _base.SafeSetConnectionState(ConnectionState.Disconnected);
                     _helperLogging.LogInfoString("Disconnected...");
                 }
             }
             catch (Exception ex)
             {
                 _helperLogging.LogInfoString("Disconnect failed! - " + ex.Message);
-                _base.SafeSetConnectionState(ConnectionState.ConnectionStateFailed);
+                _base.SafeSetConnectionState(ConnectionState.Failed);
             }
         }
 
@@ -184,13 +184,13 @@ namespace PluginInterface.Connection
         public bool DoSequence(DeviceType deviceSequence, SequenceFinishedCallback callback)
         {
             _helperLogging.LogInfoString("DoSequence called...");
-            if (_base.ConnectionState == ConnectionState.ConnectionStateDisconnecting)
+            if (_base.ConnectionState == ConnectionState.Disconnecting)
             {
                 _helperLogging.LogInfoString("state is Disconnecting - no new sequence possible ");
                 return false;
             }
 
-            if (_base.ConnectionState == ConnectionState.ConnectionStateFailed)
+            if (_base.ConnectionState == ConnectionState.Failed)
             {
                 _helperLogging.LogInfoString("state is Failed - not connection automatically ");
                 return false;
@@ -270,7 +270,7 @@ namespace PluginInterface.Connection
                         break;
                     }
 
-                    if (_base.ConnectionState == ConnectionState.ConnectionStateFailed)
+                    if (_base.ConnectionState == ConnectionState.Failed)
                     {
                         _helperLogging.LogErrorString("Execution DoSequence is aborted (connection lost)");
                         DoSequnceInfo tmpInf = new DoSequnceInfo();
@@ -307,7 +307,7 @@ namespace PluginInterface.Connection
                         _helperLogging.LogInfoString("DoSequence: no more sequence to download");
                         // Another worker emptied the queue after this worker claimed the
                         // connection, so the Working state is released here.
-                        _base.SafeSetConnectionState(ConnectionState.ConnectionStateIdle);
+                        _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                         break;
                     }
                     // A job with a null sequence acts as a marker: its callback is called with
@@ -342,7 +342,7 @@ namespace PluginInterface.Connection
                     }
                     // Idle is only set back after the callback has returned, so a callback that
                     // queues a new job finds the connection still Working.
-                    _base.SafeSetConnectionState(ConnectionState.ConnectionStateIdle);
+                    _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                 }
                 catch (Exception ex)
                 {
@@ -366,13 +366,13 @@ namespace PluginInterface.Connection
                         // stops automatic reconnects); any other exception only marks the last job
                         // as failed and leaves the connection usable.
                         _base.SafeSetConnectionState(comEx.ErrorCode == -1073468661
-                                                         ? ConnectionState.ConnectionStateFailed
-                                                         : ConnectionState.ConnectionStateIdleButLastJobFailed);
+                                                         ? ConnectionState.Failed
+                                                         : ConnectionState.FailedConnected);
 
                     }
                     else
                     {
-                        _base.SafeSetConnectionState(ConnectionState.ConnectionStateIdleButLastJobFailed);
+                        _base.SafeSetConnectionState(ConnectionState.FailedConnected);
                     }
                     
                     if (inf.Callback != null)

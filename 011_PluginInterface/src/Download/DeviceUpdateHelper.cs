@@ -148,10 +148,10 @@ namespace PluginInterface.Download
                         case DeviceUpdateStateMachine.RunningEcgUpdate:
                             // Index 0 maps to line 1 and index 3 or more to line 4; flags are ORed
                             // in, so errors add up across polls and are never cleared here.
-                            ErrorForEachLine |= (i==2) ? DownloadStateMachineDeviceUpdateError.SensorOnLine3Error : ((i==1)?DownloadStateMachineDeviceUpdateError.SensorOnLine2Error:((i==0)?DownloadStateMachineDeviceUpdateError.ServiceOnLine1Error:DownloadStateMachineDeviceUpdateError.ServiceOnLine4Error));
+                            ErrorForEachLine |= (i==2) ? DownloadStateMachineDeviceUpdateError.EcgUpdate3 : ((i==1)?DownloadStateMachineDeviceUpdateError.EcgUpdate2:((i==0)?DownloadStateMachineDeviceUpdateError.EcgUpdate1:DownloadStateMachineDeviceUpdateError.EcgUpdate4));
                             break;
                         case DeviceUpdateStateMachine.RunningSensorUpdate:
-                            ErrorForEachLine |= (i==2) ? DownloadStateMachineDeviceUpdateError.SensorOnLine3Busy : ((i==1)?DownloadStateMachineDeviceUpdateError.SensorOnLine2Busy:((i==0)?DownloadStateMachineDeviceUpdateError.SensorOnLine1Busy:DownloadStateMachineDeviceUpdateError.SensorOnLine4Busy));
+                            ErrorForEachLine |= (i==2) ? DownloadStateMachineDeviceUpdateError.SensorUpdate3 : ((i==1)?DownloadStateMachineDeviceUpdateError.SensorUpdate2:((i==0)?DownloadStateMachineDeviceUpdateError.SensorUpdate1:DownloadStateMachineDeviceUpdateError.SensorUpdate4));
                             break;
                     }
                 }

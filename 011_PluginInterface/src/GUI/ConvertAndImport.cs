@@ -109,7 +109,7 @@ namespace PluginInterface.GUI
             try {
                 _loadConverter = (IConverterEx)Loader.LoadConverter();
                 _targetApplicationInfo = _loadConverter.CreateApplicationInfo(etsData.ApplicationProgramManufacturer, etsData.ApplicationProgramDeviceType, etsData.ApplicationProgramVersion);
-                _multiConversionTargetInfos = _loadConverter.SearchForMultiConversion(_targetApplicationInfo, ConversionType.XmlConversion);
+                _multiConversionTargetInfos = _loadConverter.SearchForMultiConversion(_targetApplicationInfo, ConversionType.ConversionForPlugInExport);
 
                 cbConversion.Properties.Items.Add(new GuiComboBoxItem<int>(ImExportTexts.ConvertAndImport_ConvertAndImport_Single, 0));
                 int i = 1;
@@ -218,7 +218,7 @@ namespace PluginInterface.GUI
                 try {
                     applicationInfo = _loadConverter.GetApplicationInfoFromFile(textBox.Text);
                     if (applicationInfo != null) {
-                        conversionTargetInfo = _loadConverter.FindBestConversion(applicationInfo, _targetApplicationInfo, ConversionType.XmlConversion);
+                        conversionTargetInfo = _loadConverter.FindBestConversion(applicationInfo, _targetApplicationInfo, ConversionType.ConversionForPlugInExport);
                         // A null conversion is only an error when the file's application differs
                         // from the device's. A file that already matches the target is imported
                         // without conversion.

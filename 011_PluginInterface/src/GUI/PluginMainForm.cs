@@ -18,6 +18,8 @@ namespace PluginInterface.GUI
 	using PluginInterface.GUI.Configuration;
 	using Printing;
 	using Tree;
+	using Pages.Ecg;
+	using Pages.Sensors;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -503,7 +505,7 @@ namespace PluginInterface.GUI
 				}
 				// Each line starts with the line test off, so a line with no configured ECG ends
 				// up disabled.
-				_configuration.Parameters.DaliDevice.Line[line].EcgLineTestEnable.Value = ParameterGen.Common.Types.BinaryInformationValue.False;
+				_configuration.Parameters.DaliDevice.Line[line].EcgLineTestEnable.Value = ParameterGen.Common.Types.BinaryInformationValue.BI_FALSE;
 				foreach (GenericEcgEcgType ecgType in _configuration.Parameters.GenericEcg[line].Ecg)
 				{
 					// An ECG with a non-zero Nr counts as configured; one such ECG turns on the
@@ -511,7 +513,7 @@ namespace PluginInterface.GUI
 					if (ecgType.Nr != 0)
 					{
 						_configuration.Parameters.DaliDevice.Line[line].EcgLineTestEnable.Value =
-							ParameterGen.Common.Types.BinaryInformationValue.True;
+							ParameterGen.Common.Types.BinaryInformationValue.BI_TRUE;
 						break;
 					}
 				}
@@ -941,8 +943,9 @@ namespace PluginInterface.GUI
 
 			// Only a user close with DialogResult still Cancel (title bar, Alt+F4, Close menu) is
 			// asked about saving. OK has already saved, and cmdCancel returns Abort, so it
-			// discards without asking.
-			if (e.CloseReason == CloseReason.UserClosing && DialogResult == DialogResult.Cancel)
+			// discards without asking. Mono leaves DialogResult at None for such a close, where
+			// .NET has set Cancel by now.
+			if (e.CloseReason == CloseReason.UserClosing && (DialogResult == DialogResult.Cancel || DialogResult == DialogResult.None))
 			{
 				// An invalid page counts as unsaved, so the user is asked even when the stored
 				// parameters are unchanged.
@@ -1056,7 +1059,7 @@ namespace PluginInterface.GUI
 			// The result goes back to the connection as the cancel request. When marshalled
 			// through BeginInvoke, this still returns the current _cancel flag straight away,
 			// without waiting for the UI update.
-			return _cancel ? ProgressInfoResult.Cancel : ProgressInfoResult.Ok;
+			return _cancel ? ProgressInfoResult.Cancel : ProgressInfoResult.Continue;
 		}
 
 		private void Timer1Tick(object sender, EventArgs e)
@@ -1079,8 +1082,8 @@ namespace PluginInterface.GUI
 						BarViewConnectionStateText.EditValue = General.Connection_Connecting;
 						repProgBar.Stopped = false;
 						break;
-					case ConnectionState.Ready:
-						// Reaching Ready or NoResponse clears a pending cancel, so the next
+					case ConnectionState.ConnectionOk:
+						// Reaching ConnectionOk or FailedConnected clears a pending cancel, so the next
 						// operation is not aborted at once.
 						_cancel = false;
 						BarViewConnectionStateText.EditValue = General.Connection_Ready;										
@@ -1103,11 +1106,11 @@ namespace PluginInterface.GUI
 						repProgBar.Stopped = true;
 						
 						break;
-					case ConnectionState.Faild:
+					case ConnectionState.Failed:
 						BarViewConnectionStateText.EditValue = General.Connection_FaildDisconnected;
 						repProgBar.Stopped = true;
 						break;
-					case ConnectionState.NoResponse:
+					case ConnectionState.FailedConnected:
 						_cancel = false;
 						BarViewConnectionStateText.EditValue = General.Connection_FaildConnected;
 						repProgBar.Stopped = true;
@@ -1340,7 +1343,7 @@ namespace PluginInterface.GUI
 			{
 				DXSubMenuItem newSensor = new DXSubMenuItem(Resources.NavigationTree.Menu_NewSensor) { BeginGroup = true };
 				e.Menu.Items.Add(newSensor);
-				foreach (SensorDescription.SensorType sensorType in Configuration.SensorDescription.Description.Sensor.ElementList)
+				foreach (global::SensorDescription.SensorType sensorType in Configuration.SensorDescription.Description.Sensor.ElementList)
 				{
 					DXMenuItem item = new DXMenuItem(sensorType.Attributes.Name.Value, MnuNewSensor);
 					newSensor.Items.Add(item);

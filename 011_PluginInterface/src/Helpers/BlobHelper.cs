@@ -6,6 +6,7 @@ using System.Globalization;
 
 using EIBA.Interop.EtecDOM;
 using Parameters;
+using ParametersType = Parameters.ParametersType;
 using RALRONIA.ImportExportSchema;
 using PluginInterface.Plugin;
 using XmlLib;
@@ -75,7 +76,7 @@ namespace PluginInterface.Helpers
                 {
                     // Stored values are applied over the plugin defaults, so parameters missing
                     // from the blob keep their default value. A line beyond CountOfLines therefore
-                    // stays NOT_AVAILABLE unless the blob says otherwise.
+                    // stays off unless the blob says otherwise.
                     Xml2Para(blob.RALRONIA.First.Blob.First, paras);
                 }
 
@@ -268,10 +269,10 @@ namespace PluginInterface.Helpers
         {
             var paraDefault = new ParametersType();
 
-            // Available lines start in application mode, the others are NOT_AVAILABLE
+            // Available lines start in normal mode, the others are off
             for (var i = 0; i < paraDefault.DaliDevice.Line.Count; i++)
             {
-                paraDefault.DaliDevice.Line[i].LineMode.Value = (i < VariantsHelper.CountOfLines) ? LineMode.LINE_MODE_APPLICATION : LineMode.NOT_AVAILABLE;
+                paraDefault.DaliDevice.Line[i].LineMode.Value = (i < VariantsHelper.CountOfLines) ? LineMode.LINEMODE_NORMAL : LineMode.LINEMODE_OFF;
             }
 
             paraDefault.DaliDevice.HandModeTime.Value = 15;

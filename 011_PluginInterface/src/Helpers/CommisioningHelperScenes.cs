@@ -49,7 +49,7 @@ namespace PluginInterface.Helpers
                 {
                     continue;
                 }
-                bool isLineGroup = paras.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.LineGroup;
+                bool isLineGroup = paras.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.LINEMODE_BROADCAST;
                 for (byte ecgIndex = 0; ecgIndex < 64; ecgIndex++)
                 {
                     // Nr 0 marks an unused ECG slot, except on a group line, where slot 0 stands
@@ -122,7 +122,7 @@ namespace PluginInterface.Helpers
                         for (int i = 0; i < length; i++)
                         {
                             // Big-endian: bytes 01 02 03 04 give 0x01020304.
-                            result[line][ecg][i] = (SceneValueAndTemperatureConfig)(
+                            result[line][ecg][i] = (SceneValueAndTemperatureConfig)(uint)(
                                 (container.Attributes.Value.Value[i * 4] << 24)
                                 | (container.Attributes.Value.Value[i * 4 + 1] << 16)
                                 | (container.Attributes.Value.Value[i * 4 + 2] << 8)

@@ -83,7 +83,7 @@ namespace PluginInterface.Helpers
                 catch (Exception)
                 {
                     _helperLogging.LogErrorString("MakeHashtables: Double parameter with same name are not allowed! Name = " + param.Parameter.Name);
-                    throw new InvalidDataException(string.Format(Download.Ets3Helper_MakeParameterHashtable_, param.Parameter.Name));
+                    throw new InvalidDataException(string.Format(GUI.Resources.Download.Ets3Helper_MakeParameterHashtable_, param.Parameter.Name));
                 }
             }
 
@@ -102,7 +102,7 @@ namespace PluginInterface.Helpers
                 catch (Exception)
                 {
                     _helperLogging.LogErrorString("MakeHashtables: Double parameter with same name are not allowed! Name = " + objects[index].CommunicationObjectName + $" ({objects[index].CommunicationObjectNumber})");
-                    throw new InvalidDataException(string.Format(Download.Ets3Helper_MakeCoHashtable, objects[index].CommunicationObjectName + " (" + objects[index].CommunicationObjectNumber + ")"));
+                    throw new InvalidDataException(string.Format(GUI.Resources.Download.Ets3Helper_MakeCoHashtable, objects[index].CommunicationObjectName + " (" + objects[index].CommunicationObjectNumber + ")"));
                 }
             }
             _helperLogging.LogInfoString("MakeHashtables: finished");
@@ -136,7 +136,7 @@ namespace PluginInterface.Helpers
             if (VariantsHelper.IsFull())
             {
                 ShowCommunicationObject("c0o1_._eff_effectControl", VisibleNoCondition);
-                bool effectStatusEnabled = guiParameter.DaliDevice.ComObjEffectState.Value != ComObjectBehaviour.NotAvailable;
+                bool effectStatusEnabled = guiParameter.DaliDevice.ComObjEffectState.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA;
                 // One effect-state object per effect slot. It is shown only if the slot is in use
                 // and effect status reporting is enabled.
                 for (var index = 0; index < guiParameter.Effects.Effect.Count; index++)
@@ -161,12 +161,12 @@ namespace PluginInterface.Helpers
                     {
                         switch (type.EffectChannelType.Value)
                         {
-                            case EffectChannelTypes.RelativeExchanger: { switchFunc = 2; break; }
-                            case EffectChannelTypes.RelativeExchangerLimitation: { switchFunc = 3; break; }
-                            case EffectChannelTypes.RelativeExchangerSpecial: { switchFunc = 4; break; }
-                            case EffectChannelTypes.RelativDimming: { switchFunc = 5; break; }
-                            case EffectChannelTypes.Scene: { switchFunc = 6; break; }
-                            case EffectChannelTypes.TemperatureSensor: { switchFunc = 7; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF: { switchFunc = 2; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE: { switchFunc = 3; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE: { switchFunc = 4; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE: { switchFunc = 5; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_SCENE: { switchFunc = 6; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP: { switchFunc = 7; break; }
                         }
                     }
 
@@ -188,10 +188,10 @@ namespace PluginInterface.Helpers
             for (var lineIndex = 0; lineIndex < lineCount; lineIndex++)
             {
                 _helperLogging.LogInfoString($"    check global line {GetLineString(lineIndex)} parameter: {guiParameter.DaliDevice.Line[lineIndex].LineMode.Value}");
-                // NotAvailable and Broadcast lines share most hide rules. Only the shortcut object
+                // Off and Broadcast lines share most hide rules. Only the shortcut object
                 // stays visible on a broadcast line.
-                bool lineNa = guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.NotAvailable;
-                bool lineBro = guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.Broadcast;
+                bool lineNa = guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.LINEMODE_OFF;
+                bool lineBro = guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.LINEMODE_BROADCAST;
 
                 //HIDE / SHOW Communication Object depending on ComObjBehaviour-----------
                 ShowObjectIfNotComObjBahavNa(guiParameter.DaliDevice.ComObjErrorState.Value, lineNa | lineBro,
@@ -214,9 +214,9 @@ namespace PluginInterface.Helpers
                 //broadcast line -> channels not available but readdress command will use this CO -> hide group dependent CO in device catalog!
                 switch (guiParameter.DaliDevice.Line[lineIndex].LineMode.Value)
                 {
-                    // Group and ECG objects exist only in group mode. Broadcast mode instead uses
+                    // Group and ECG objects exist only in normal (group) mode. Broadcast mode instead uses
                     // the fixed index 0 objects further down.
-                    case LineMode.Group:
+                    case LineMode.LINEMODE_NORMAL:
                         {
                             //Groups
                             _helperLogging.LogInfoString($"    check group parameter in line {GetLineString(lineIndex)}");
@@ -252,9 +252,9 @@ namespace PluginInterface.Helpers
                             {
                                 GenericEcgEcgType ecg = guiParameter.GenericEcg[lineIndex].Ecg[ecgIndex];
                                 bool disableEcg =
-                                    ecg.Nr == GenericEcgEcgType.NrKeyValue.None || ecg.GroupAddress.Value < (ushort)GenericEcgGroupAddressValue.Broadcast;
+                                    ecg.Nr == GenericEcgEcgType.NrKeyValue.None || ecg.GroupAddress.Value < 16;
 
-                                bool disableEmeEcg = ecg.EmergencyType.Value == EmergencyType.NotAvailable;
+                                bool disableEmeEcg = ecg.EmergencyType.Value == EmergencyType.EMERG_TYPE_NO;
                                 object[] parameterNumbers = { GetLineString(lineIndex), CutString(ecg.Name, 25) };
 
                                 ShowCommunicationObject($"c{lineIndex}.{ecgIndex}o1_._dalLinEcg_switching", disableEcg | disableEmeEcg ? Invisible : VisibleNoCondition, parameterNumbers);
@@ -263,8 +263,8 @@ namespace PluginInterface.Helpers
                                 // off or the ECG is disabled. Otherwise they are left out of this
                                 // pass and get hidden at the end as remaining parameters, unless
                                 // another path touches them.
-                                if (guiParameter.DevType0[lineIndex].Ecg[ecgIndex].Enabled.Value != BinaryInformationValue.Yes ||
-                                    guiParameter.DevType0[lineIndex].Ecg[ecgIndex].BrightnessControl.Value == BinaryInformationValue.No)
+                                if (guiParameter.DevType0[lineIndex].Ecg[ecgIndex].Enabled.Value != BinaryInformationValue.BI_TRUE ||
+                                    guiParameter.DevType0[lineIndex].Ecg[ecgIndex].BrightnessControl.Value == BinaryInformationValue.BI_FALSE)
                                 {
                                     ShowCommunicationObject($"c{lineIndex}.{ecgIndex}o1_._dalLinEcg_dimmValue", disableEcg | disableEmeEcg ? Invisible : VisibleNoCondition, parameterNumbers);
                                     ShowCommunicationObject($"c{lineIndex}.{ecgIndex}o1_._dalLinEcg_dimmValueTime", disableEcg | disableEmeEcg ? Invisible : VisibleNoCondition, parameterNumbers);
@@ -286,7 +286,7 @@ namespace PluginInterface.Helpers
                                 if (VariantsHelper.HasEmergency())
                                 {
                                     //we handle both at once ONLY for emergency ECGs
-                                    disableEcg = ecg.Nr == GenericEcgEcgType.NrKeyValue.None || !ecg.DevTypes.Value.Contains((byte)DevType.Emergency);
+                                    disableEcg = ecg.Nr == GenericEcgEcgType.NrKeyValue.None || !ecg.DevTypes.Value.Contains((byte)EcgType.Emergency);
                                     ShowCommunicationObject($"c{lineIndex}.{ecgIndex}o1_._dalLinEme_testStart", disableEcg ? Invisible : VisibleNoCondition, parameterNumbers);
                                     ShowCommunicationObject($"c{lineIndex}.{ecgIndex}o1_._dalLinEme_testResult", disableEcg ? Invisible : VisibleNoCondition, parameterNumbers);
                                 }
@@ -300,7 +300,7 @@ namespace PluginInterface.Helpers
                             }
                             break;
                         }
-                    case LineMode.Broadcast:
+                    case LineMode.LINEMODE_BROADCAST:
                         //broadcast line -> channels not available BUT readdress command will use this CO
                         ShowCommunicationObject($"c{lineIndex}.0o1_._dalLinBro_switching", VisibleNoCondition, GetLineAsObject(lineIndex));
                         ShowCommunicationObject($"c{lineIndex}.0o1_._dalLinBro_dimming", VisibleNoCondition, GetLineAsObject(lineIndex));
@@ -322,8 +322,8 @@ namespace PluginInterface.Helpers
 
                 if (VariantsHelper.HasSingleEcgs())
                 {
-                    if (guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.Group ||
-                       guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.Broadcast)
+                    if (guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.LINEMODE_NORMAL ||
+                       guiParameter.DaliDevice.Line[lineIndex].LineMode.Value == LineMode.LINEMODE_BROADCAST)
                     {
                         //low priority burn in com objects
                         ShowCommunicationObject($"c{lineIndex}o1_._dalLin_burnInControl", VisibleNoCondition, GetLineAsObject(lineIndex));
@@ -356,7 +356,7 @@ namespace PluginInterface.Helpers
             for (var line = 0; line < lineCount; line++)
             {
                 //binary input functions -> wiping dimming only in mode 1
-                if (guiParameter.DaliDevice.Line[line].LineMode.Value == LineMode.Group)
+                if (guiParameter.DaliDevice.Line[line].LineMode.Value == LineMode.LINEMODE_NORMAL)
                 {
                     _helperLogging.LogInfoString($"    check binaryInput in line {GetLineString(line)}");
                     for (var channel = 0; channel < guiParameter.BinaryInput[line].Channel.Count; channel++)
@@ -373,7 +373,7 @@ namespace PluginInterface.Helpers
                         byte visibilityValue = 0;
                         // The lock object is shown only for an active channel that has a lock
                         // object configured.
-                        byte lockValue = disableChannel || guiParameter.BinaryInput[line].Channel[channel].LockObject.Value == BinaryInformationValue.No ? Invisible : VisibleNoCondition;
+                        byte lockValue = disableChannel || guiParameter.BinaryInput[line].Channel[channel].LockObject.Value == BinaryInformationValue.BI_FALSE ? Invisible : VisibleNoCondition;
 
                         //two special parameter for 'Dimming' and 'Up/Down'
                         bool dimIsAbs = false;
@@ -382,43 +382,43 @@ namespace PluginInterface.Helpers
                         switch (type.Function.Value)
                         {
                             //switching functions
-                            case BinaryInputFunction.OnOffAlternateMode:
-                            case BinaryInputFunction.OnAndOff:
+                            case BinaryInputFunction.BIF_1_SWITCH:
+                            case BinaryInputFunction.BIF_1_STATE:
                                 visibilityValue = 2;
                                 break;
 
-                            case BinaryInputFunction.Trigger:
+                            case BinaryInputFunction.BIF_1_8SCENE:
                                 visibilityValue = 3;
                                 break;
 
-                            case BinaryInputFunction.Scene:
+                            case BinaryInputFunction.BIF_1_1SCENE:
                                 visibilityValue = 4;
                                 break;
 
-                            case BinaryInputFunction.UpDown:
+                            case BinaryInputFunction.BIF_1_SUN:
                                 visibilityValue = 5;
                                 break;
 
-                            case BinaryInputFunction.Dimming:
+                            case BinaryInputFunction.BIF_1_DIMM:
                                 visibilityValue = 6;
                                 if (guiParameter.BinaryInput[line].Channel[channel].Para1Enum.Value ==
-                                    BinaryInputActionPara.AbsoluteDimmValueToLightGroup)
+                                    BinaryInputActionPara.BIA_VALUE)
                                 {
                                     dimIsAbs = true;
                                 }
                                 break;
 
-                            case BinaryInputFunction.ChangeLogic:
+                            case BinaryInputFunction.BIF_1_EFFECT:
                                 visibilityValue = 7;
                                 break;
 
-                            case BinaryInputFunction.Disabled:
+                            case BinaryInputFunction.BIF_1_VALUE:
                                 visibilityValue = 8;
                                 break;
 
                             //both connected functions have the same visibility settings
-                            case BinaryInputFunction.ExchangerOnAndOff:
-                            case BinaryInputFunction.ExchangerUpDown:
+                            case BinaryInputFunction.BIF_2_DIMMDOUBLE:
+                            case BinaryInputFunction.BIF_2_SUN:
                                 // For a linked pair, only the channel whose ConnectedIndex points
                                 // to a later channel shows objects. The partner channel has all of
                                 // its objects hidden, including the lock object.
@@ -426,7 +426,7 @@ namespace PluginInterface.Helpers
                                 {
                                     visibilityValue = 3;
                                     if (type.Function.Value ==
-                                        BinaryInputFunction.ExchangerUpDown) { updownHasTrigger = false; }
+                                        BinaryInputFunction.BIF_2_SUN) { updownHasTrigger = false; }
                                 }
                                 else
                                 {
@@ -434,7 +434,7 @@ namespace PluginInterface.Helpers
                                     lockValue = Invisible;
                                 }
                                 break;
-                            case BinaryInputFunction.ExchangerDimming:
+                            case BinaryInputFunction.BIF_2_DIMM:
                                 if (type.ConnectedIndex.Value > channel)
                                 {
                                     visibilityValue = 4;
@@ -456,7 +456,7 @@ namespace PluginInterface.Helpers
                         // absolute value.
                         ShowCommunicationObject($"c{line}.{channel}o3_._dal2LinBinFunDim_dimming", disableChannel || dimIsAbs ? Invisible : visibilityValue, parameterNumbers);
                         // The trigger object is shown only when updownHasTrigger has been cleared,
-                        // which happens only for the first channel of an ExchangerUpDown pair.
+                        // which happens only for the first channel of a BIF_2_SUN pair.
                         ShowCommunicationObject($"c{line}.{channel}o3_._dal2LinBinFunDim_trigger", disableChannel || updownHasTrigger ? Invisible : visibilityValue, parameterNumbers);
                     }
 
@@ -489,7 +489,7 @@ namespace PluginInterface.Helpers
                             disableChannel ? Invisible : VisibleNoCondition, parameterNumbers);
 
 
-                        for (byte group = 0; group < (byte)PresenceGroup.Count; group++)
+                        for (byte group = 0; group < (byte)presChannel.Name.Count; group++)
                         {
                             //channel group based objects
                             parameterNumbers = disableChannel
@@ -498,7 +498,7 @@ namespace PluginInterface.Helpers
                                     { CutString(presChannel.Name[group], 12), CutString(guiParameter.SensorList[line].Sensor[presChannel.SensorNr - 1].Name, 14), GetLineString(line) };
 
                             //A and D can be deactivated by choosing 'None' in network
-                            if (presChannel.IsSlave[group].Value != BinaryInformationValue.Yes)
+                            if (presChannel.IsSlave[group].Value != BinaryInformationValue.BI_TRUE)
                             {
                                 //detected
                                 byte parentValue = GetPresenceActionParentValue(presChannel.ActionDetectedA[group].Value);
@@ -524,11 +524,11 @@ namespace PluginInterface.Helpers
                                 ShowCommunicationObject($"c{line}.{channel}.{group}{objStub}", disableChannel ? Invisible : parentValue, parameterNumbers);
 
                                 //lock
-                                parentValue = presChannel.LockMode[group].Value == LockMode.Ignore ? Invisible : VisibleNoCondition;
+                                parentValue = presChannel.LockMode[group].Value == LockMode.LOCK_MODE_NO ? Invisible : VisibleNoCondition;
                                 ShowCommunicationObject($"c{line}.{channel}.{group}o1_._dal2LinPreTyp_lock", disableChannel ? Invisible : parentValue, parameterNumbers);
 
                                 //follow up
-                                parentValue = presChannel.FollowUpTimeMode[group].Value == FollowUpTimeMode.Selection ? VisibleNoCondition : Invisible;
+                                parentValue = presChannel.FollowUpTimeMode[group].Value == FollowUpTimeMode.FOLUP_TIME_MODE_2 ? VisibleNoCondition : Invisible;
                                 ShowCommunicationObject($"c{line}.{channel}.{group}o1_._dal2LinPreTyp_followUpSelect", disableChannel ? Invisible : parentValue, parameterNumbers);
 
                                 //and slave inputs
@@ -562,7 +562,7 @@ namespace PluginInterface.Helpers
                                     Invisible, parameterNumbers);
 
                                 //lock
-                                parentValue = presChannel.LockMode[group].Value == LockMode.Ignore ? Invisible : VisibleNoCondition;
+                                parentValue = presChannel.LockMode[group].Value == LockMode.LOCK_MODE_NO ? Invisible : VisibleNoCondition;
                                 ShowCommunicationObject($"c{line}.{channel}.{group}o1_._dal2LinPreTyp_lock",
                                     disableChannel ? Invisible : parentValue, parameterNumbers);
 
@@ -585,8 +585,8 @@ namespace PluginInterface.Helpers
             for (var channel = 0; channel < guiParameter.LightControlTwoPoint.Channel.Count; channel++)
             {
                 LightControlTwoPointChannelType type = guiParameter.LightControlTwoPoint.Channel[channel];
-                bool disable = type.Activate.Value != BinaryInformationValue.Yes;
-                bool absMode = type.SetValueMode.Value == SetValueMode.Absolute;
+                bool disable = type.Activate.Value != BinaryInformationValue.BI_TRUE;
+                bool absMode = type.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT;
                 object[] parameterNumbers = { CutString(type.Name, 25) };
                 ShowCommunicationObject($"c{channel}o1_._ligCha_inputBrightness", disable ? Invisible : VisibleNoCondition, parameterNumbers);
                 ShowCommunicationObject($"c{channel}o1_._ligCha__2pControlOnOff", disable ? Invisible : VisibleNoCondition, parameterNumbers);
@@ -608,12 +608,12 @@ namespace PluginInterface.Helpers
                 for (var channel = 0; channel < guiParameter.LightControlConstant.Channel.Count; channel++)
                 {
                     LightControlConstantChannelType type = guiParameter.LightControlConstant.Channel[channel];
-                    bool disable = type.Activate.Value != BinaryInformationValue.Yes;
-                    bool absMode = type.SetValueMode.Value == SetValueMode.Absolute;
-                    bool saveMode = type.SaveSetValue.Value == SaveSetValue.Yes;
-                    // Despite its name, this is true when the first value mode is NOT Relative.
+                    bool disable = type.Activate.Value != BinaryInformationValue.BI_TRUE;
+                    bool absMode = type.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT;
+                    bool saveMode = type.SaveSetValue.Value == SaveSetValue.SSV_OBJECT;
+                    // Despite its name, this is true when the first value mode is NOT LCFV_CALC.
                     // masterStatus is shown only in that case.
-                    bool relative = type.FirstValueMode.Value != LightControlFirstValue.Relative;
+                    bool relative = type.FirstValueMode.Value != LightControlFirstValue.LCFV_CALC;
 
                     byte numberOfSlaves = type.CountSlaves.Value;
 
@@ -636,7 +636,7 @@ namespace PluginInterface.Helpers
 
                     // All slave slots are always processed. Slots at or above CountSlaves are
                     // hidden, so reducing the count hides the extra objects.
-                    for (byte slaveNumber = 0; slaveNumber < (byte)LightControlConstant.Slave.Count; slaveNumber++)
+                    for (byte slaveNumber = 0; slaveNumber < (byte)type.ValueMaxSlave.Count; slaveNumber++)
                     {
                         // The slave number is shown starting at 1.
                         object[] parameterNumbersSlave = { CutString(type.Name, 25), slaveNumber + 1 };
@@ -646,7 +646,7 @@ namespace PluginInterface.Helpers
                 }
 
                 //timeswitch
-                if (guiParameter.Rtc.Use8ByteDateTime.Value == BinaryInformationValue.Yes)
+                if (guiParameter.Rtc.Use8ByteDateTime.Value == BinaryInformationValue.BI_TRUE)
                 {
                     // The new date/time object and the two old time and date objects use different
                     // visibility values (3 and 2). Only one of the two sets is set here; the other
@@ -669,11 +669,11 @@ namespace PluginInterface.Helpers
                     {
                         switch (type.Function.Value)
                         {
-                            case TimeSwitchActionFunction.OnOffAlternateMode: { visibilityValue = 2; break; }
-                            case TimeSwitchActionFunction.OnAndOff: { visibilityValue = 3; break; }
-                            case TimeSwitchActionFunction.UpDown: { visibilityValue = 4; break; }
-                            case TimeSwitchActionFunction.BasicScenes: { visibilityValue = 5; break; }
-                            case TimeSwitchActionFunction.Scene: { visibilityValue = 6; break; }
+                            case TimeSwitchActionFunction.TIME_SWITCH_SWITCH: { visibilityValue = 2; break; }
+                            case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH: { visibilityValue = 3; break; }
+                            case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP: { visibilityValue = 4; break; }
+                            case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT: { visibilityValue = 5; break; }
+                            case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE: { visibilityValue = 6; break; }
                         }
                     }
 
@@ -702,7 +702,7 @@ namespace PluginInterface.Helpers
 
             //common handling
             if (guiParameter.DaliDevice.NightModeActivation.Value != guiOriginalParameter.DaliDevice.NightModeActivation.Value &&
-                guiOriginalParameter.DaliDevice.NightModeActivation.Value != BinaryInformationValue.No)
+                guiOriginalParameter.DaliDevice.NightModeActivation.Value != BinaryInformationValue.BI_FALSE)
             {
                 return 1;
             }
@@ -725,8 +725,8 @@ namespace PluginInterface.Helpers
                     return 1;
                 }
 
-                bool effectStatusEnabled = guiParameter.DaliDevice.ComObjEffectState.Value != ComObjectBehaviour.NotAvailable;
-                if (guiOriginalParameter.DaliDevice.ComObjEffectState.Value != ComObjectBehaviour.NotAvailable && !effectStatusEnabled)
+                bool effectStatusEnabled = guiParameter.DaliDevice.ComObjEffectState.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA;
+                if (guiOriginalParameter.DaliDevice.ComObjEffectState.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA && !effectStatusEnabled)
                 {
                     return 1;
                 }
@@ -765,22 +765,22 @@ namespace PluginInterface.Helpers
                     {
                         switch (guiParameter.Effects.Channel[effectChannelIndex].EffectChannelType.Value)
                         {
-                            case EffectChannelTypes.RelativeExchanger: { switchFuncOrg = 2; break; }
-                            case EffectChannelTypes.RelativeExchangerLimitation: { switchFuncOrg = 3; break; }
-                            case EffectChannelTypes.RelativeExchangerSpecial: { switchFuncOrg = 4; break; }
-                            case EffectChannelTypes.RelativDimming: { switchFuncOrg = 5; break; }
-                            case EffectChannelTypes.Scene: { switchFuncOrg = 6; break; }
-                            case EffectChannelTypes.TemperatureSensor: { switchFuncOrg = 7; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF: { switchFuncOrg = 2; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE: { switchFuncOrg = 3; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE: { switchFuncOrg = 4; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE: { switchFuncOrg = 5; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_SCENE: { switchFuncOrg = 6; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP: { switchFuncOrg = 7; break; }
                         }
 
                         switch (guiOriginalParameter.Effects.Channel[effectChannelIndex].EffectChannelType.Value)
                         {
-                            case EffectChannelTypes.RelativeExchanger: { switchFuncCheck = 2; break; }
-                            case EffectChannelTypes.RelativeExchangerLimitation: { switchFuncCheck = 3; break; }
-                            case EffectChannelTypes.RelativeExchangerSpecial: { switchFuncCheck = 4; break; }
-                            case EffectChannelTypes.RelativDimming: { switchFuncCheck = 5; break; }
-                            case EffectChannelTypes.Scene: { switchFuncCheck = 6; break; }
-                            case EffectChannelTypes.TemperatureSensor: { switchFuncCheck = 7; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF: { switchFuncCheck = 2; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE: { switchFuncCheck = 3; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE: { switchFuncCheck = 4; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE: { switchFuncCheck = 5; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_SCENE: { switchFuncCheck = 6; break; }
+                            case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP: { switchFuncCheck = 7; break; }
                         }
 
                         // A function change matters only if the original channel had a mapped
@@ -795,7 +795,7 @@ namespace PluginInterface.Helpers
             }
 
             //global check including check for: if (VariantsHelper.HasEmergency())
-            if (guiParameter.DaliDevice.ComObjErrorState.Value != guiOriginalParameter.DaliDevice.ComObjErrorState.Value && guiOriginalParameter.DaliDevice.ComObjErrorState.Value != ComObjectBehaviour.NotAvailable)
+            if (guiParameter.DaliDevice.ComObjErrorState.Value != guiOriginalParameter.DaliDevice.ComObjErrorState.Value && guiOriginalParameter.DaliDevice.ComObjErrorState.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA)
             {
                 return 1;
             }
@@ -806,41 +806,41 @@ namespace PluginInterface.Helpers
             {
                 // Any line mode change away from a mode that had objects can hide objects that
                 // carry bindings.
-                if (guiOriginalParameter.DaliDevice.Line[lineIndex].LineMode.Value != LineMode.NotAvailable &&
+                if (guiOriginalParameter.DaliDevice.Line[lineIndex].LineMode.Value != LineMode.LINEMODE_OFF &&
                     guiOriginalParameter.DaliDevice.Line[lineIndex].LineMode.Value !=
                     guiParameter.DaliDevice.Line[lineIndex].LineMode.Value)
                 {
                     return 1;
                 }
 
-                if (guiParameter.DaliDevice.ComObjErrorState.Value == ComObjectBehaviour.NotAvailable &&
-                    guiOriginalParameter.DaliDevice.ComObjErrorState.Value != ComObjectBehaviour.NotAvailable)
+                if (guiParameter.DaliDevice.ComObjErrorState.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                    guiOriginalParameter.DaliDevice.ComObjErrorState.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA)
                 {
                     return 1;
                 }
 
-                if (guiParameter.DaliDevice.ComObjStateErrorEcgXY.Value == ComObjectBehaviour.NotAvailable &&
-                   guiOriginalParameter.DaliDevice.ComObjStateErrorEcgXY.Value != ComObjectBehaviour.NotAvailable)
+                if (guiParameter.DaliDevice.ComObjStateErrorEcgXY.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                   guiOriginalParameter.DaliDevice.ComObjStateErrorEcgXY.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA)
                 {
                     return 1;
                 }
 
                 switch (guiParameter.DaliDevice.Line[lineIndex].LineMode.Value)
                 {
-                    case LineMode.Broadcast:
+                    case LineMode.LINEMODE_BROADCAST:
                         {
-                            if (guiParameter.DaliDevice.ComObjStateGrpSwitch.Value == ComObjectBehaviour.NotAvailable &&
-                                guiOriginalParameter.DaliDevice.ComObjStateGrpSwitch.Value != ComObjectBehaviour.NotAvailable ||
-                                guiParameter.DaliDevice.ComObjStateGrpDimm.Value == ComObjectBehaviour.NotAvailable &&
-                                guiOriginalParameter.DaliDevice.ComObjStateGrpDimm.Value != ComObjectBehaviour.NotAvailable ||
-                                guiParameter.DaliDevice.ComObjStateGrpError.Value == ComObjectBehaviour.NotAvailable &&
-                                guiOriginalParameter.DaliDevice.ComObjStateGrpError.Value != ComObjectBehaviour.NotAvailable)
+                            if (guiParameter.DaliDevice.ComObjStateGrpSwitch.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                                guiOriginalParameter.DaliDevice.ComObjStateGrpSwitch.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA ||
+                                guiParameter.DaliDevice.ComObjStateGrpDimm.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                                guiOriginalParameter.DaliDevice.ComObjStateGrpDimm.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA ||
+                                guiParameter.DaliDevice.ComObjStateGrpError.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                                guiOriginalParameter.DaliDevice.ComObjStateGrpError.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA)
                             {
                                 return 1;
                             }
                             break;
                         }
-                    case LineMode.Group:
+                    case LineMode.LINEMODE_NORMAL:
                         {
                             //Groups
                             if (guiParameter.Group[lineIndex].Group.Count < guiOriginalParameter.Group[lineIndex].Group.Count)
@@ -870,12 +870,12 @@ namespace PluginInterface.Helpers
                                 GenericEcgEcgType orgEcg = guiParameter.GenericEcg[lineIndex].Ecg[ecgIndex];
                                 GenericEcgEcgType checkEcg = guiOriginalParameter.GenericEcg[lineIndex].Ecg[ecgIndex];
                                 bool disableEcgOrg = orgEcg.Nr == GenericEcgEcgType.NrKeyValue.None ||
-                                                        orgEcg.GroupAddress.Value < (ushort)GenericEcgGroupAddressValue.Broadcast;
-                                bool disableEmeEcgOrg = orgEcg.EmergencyType.Value == EmergencyType.NotAvailable;
+                                                        orgEcg.GroupAddress.Value < 16;
+                                bool disableEmeEcgOrg = orgEcg.EmergencyType.Value == EmergencyType.EMERG_TYPE_NO;
 
                                 bool disableEcgCheck = checkEcg.Nr == GenericEcgEcgType.NrKeyValue.None ||
-                                                        checkEcg.GroupAddress.Value < (ushort)GenericEcgGroupAddressValue.Broadcast;
-                                bool disableEmeEcgCheck = checkEcg.EmergencyType.Value == EmergencyType.NotAvailable;
+                                                        checkEcg.GroupAddress.Value < 16;
+                                bool disableEmeEcgCheck = checkEcg.EmergencyType.Value == EmergencyType.EMERG_TYPE_NO;
 
                                 if (!disableEcgCheck)
                                 {
@@ -889,11 +889,11 @@ namespace PluginInterface.Helpers
                                 if (!disableEcgOrg && !disableEmeEcgOrg)
                                 {
                                     //If each ECG needs brightness channel
-                                    if (guiParameter.DevType0[lineIndex].Ecg[ecgIndex].Enabled.Value == BinaryInformationValue.Yes &&
-                                       guiParameter.DevType0[lineIndex].Ecg[ecgIndex].BrightnessControl.Value != BinaryInformationValue.No)
+                                    if (guiParameter.DevType0[lineIndex].Ecg[ecgIndex].Enabled.Value == BinaryInformationValue.BI_TRUE &&
+                                       guiParameter.DevType0[lineIndex].Ecg[ecgIndex].BrightnessControl.Value != BinaryInformationValue.BI_FALSE)
                                     {
-                                        if (guiOriginalParameter.DevType0[lineIndex].Ecg[ecgIndex].Enabled.Value != BinaryInformationValue.Yes ||
-                                           guiOriginalParameter.DevType0[lineIndex].Ecg[ecgIndex].BrightnessControl.Value == BinaryInformationValue.No)
+                                        if (guiOriginalParameter.DevType0[lineIndex].Ecg[ecgIndex].Enabled.Value != BinaryInformationValue.BI_TRUE ||
+                                           guiOriginalParameter.DevType0[lineIndex].Ecg[ecgIndex].BrightnessControl.Value == BinaryInformationValue.BI_FALSE)
                                         {
                                             return 1;
                                         }
@@ -902,8 +902,8 @@ namespace PluginInterface.Helpers
                                     if (VariantsHelper.HasEmergency())
                                     {
                                         //Emergency ECGs! if the new group devType is NoEmergency but we need the emergency overtake info
-                                        if (!orgEcg.DevTypes.Value.Contains((byte)DevType.Emergency) &&
-                                           checkEcg.DevTypes.Value.Contains((byte)DevType.Emergency))
+                                        if (!orgEcg.DevTypes.Value.Contains((byte)EcgType.Emergency) &&
+                                           checkEcg.DevTypes.Value.Contains((byte)EcgType.Emergency))
                                         {
                                             return 1;
                                         }
@@ -913,12 +913,12 @@ namespace PluginInterface.Helpers
 
 
                                 //check if some channel com objects are disable
-                                if (guiParameter.DaliDevice.ComObjStateGrpSwitch.Value == ComObjectBehaviour.NotAvailable &&
-                                   guiOriginalParameter.DaliDevice.ComObjStateGrpSwitch.Value != ComObjectBehaviour.NotAvailable ||
-                                   guiParameter.DaliDevice.ComObjStateGrpDimm.Value == ComObjectBehaviour.NotAvailable &&
-                                   guiOriginalParameter.DaliDevice.ComObjStateGrpDimm.Value != ComObjectBehaviour.NotAvailable ||
-                                   guiParameter.DaliDevice.ComObjStateGrpError.Value == ComObjectBehaviour.NotAvailable &&
-                                   guiOriginalParameter.DaliDevice.ComObjStateGrpError.Value != ComObjectBehaviour.NotAvailable)
+                                if (guiParameter.DaliDevice.ComObjStateGrpSwitch.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                                   guiOriginalParameter.DaliDevice.ComObjStateGrpSwitch.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA ||
+                                   guiParameter.DaliDevice.ComObjStateGrpDimm.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                                   guiOriginalParameter.DaliDevice.ComObjStateGrpDimm.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA ||
+                                   guiParameter.DaliDevice.ComObjStateGrpError.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                                   guiOriginalParameter.DaliDevice.ComObjStateGrpError.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA)
                                 {
                                     return 1;
                                 }
@@ -927,8 +927,8 @@ namespace PluginInterface.Helpers
                             if (VariantsHelper.HasEmergency())
                             {
                                 //general result object (for emergency group tests)
-                                if (guiParameter.DaliDevice.ComObjExtTestResalt.Value == ComObjectBehaviour.NotAvailable &&
-                                   guiOriginalParameter.DaliDevice.ComObjExtTestResalt.Value != ComObjectBehaviour.NotAvailable)
+                                if (guiParameter.DaliDevice.ComObjExtTestResalt.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                                   guiOriginalParameter.DaliDevice.ComObjExtTestResalt.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA)
                                 {
                                     return 1;
                                 }
@@ -961,11 +961,11 @@ namespace PluginInterface.Helpers
             //emergency Communication Object
             if (VariantsHelper.HasEmergency())
             {
-                if (guiParameter.DaliDevice.ComObjTestStorageLimit.Value == ComObjectBehaviour.NotAvailable &&
-                    guiOriginalParameter.DaliDevice.ComObjTestStorageLimit.Value != ComObjectBehaviour.NotAvailable ||
+                if (guiParameter.DaliDevice.ComObjTestStorageLimit.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                    guiOriginalParameter.DaliDevice.ComObjTestStorageLimit.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA ||
 
-                    guiParameter.DaliDevice.ComObjTestStorageCnt.Value == ComObjectBehaviour.NotAvailable &&
-                    guiOriginalParameter.DaliDevice.ComObjTestStorageCnt.Value != ComObjectBehaviour.NotAvailable)
+                    guiParameter.DaliDevice.ComObjTestStorageCnt.Value == ComObjectBehaviour.COM_OBJ_BAHAV_NA &&
+                    guiOriginalParameter.DaliDevice.ComObjTestStorageCnt.Value != ComObjectBehaviour.COM_OBJ_BAHAV_NA)
                 {
                     return 1;
                 }
@@ -977,7 +977,7 @@ namespace PluginInterface.Helpers
 
             for (var line = 0; line < lineCount; line++)
             {
-                if (guiParameter.DaliDevice.Line[line].LineMode.Value == LineMode.Group)
+                if (guiParameter.DaliDevice.Line[line].LineMode.Value == LineMode.LINEMODE_NORMAL)
                 {
                     //binary input count is fix for each line -> check if active and local value are still visible
                     if (guiParameter.BinaryInput[line].Channel.Count < guiOriginalParameter.BinaryInput[line].Channel.Count)
@@ -1006,19 +1006,19 @@ namespace PluginInterface.Helpers
                         {
                             switch (orgChannel.Function.Value)
                             {
-                                case BinaryInputFunction.Dimming:
+                                case BinaryInputFunction.BIF_1_DIMM:
                                     {
                                         if (guiParameter.BinaryInput[line].Channel[binChannel].Para1Enum.Value ==
-                                              BinaryInputActionPara.AbsoluteDimmValueToLightGroup &&
+                                              BinaryInputActionPara.BIA_VALUE &&
                                               guiOriginalParameter.BinaryInput[line].Channel[binChannel].Para1Enum.Value !=
-                                              BinaryInputActionPara.AbsoluteDimmValueToLightGroup)
+                                              BinaryInputActionPara.BIA_VALUE)
                                         {
                                             return 1;
                                         }
                                         break;
                                     }
-                                case BinaryInputFunction.ExchangerOnAndOff:
-                                case BinaryInputFunction.ExchangerUpDown:
+                                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
+                                case BinaryInputFunction.BIF_2_SUN:
                                     {
                                         //check all connected channels available
                                         if (orgChannel.ConnectedIndex.Value <= binChannel &&
@@ -1028,7 +1028,7 @@ namespace PluginInterface.Helpers
                                         }
                                         break;
                                     }
-                                case BinaryInputFunction.ExchangerDimming:
+                                case BinaryInputFunction.BIF_2_DIMM:
                                     {
                                         //check all connected channels available
                                         if (orgChannel.ConnectedIndex.Value <= binChannel &&
@@ -1079,7 +1079,7 @@ namespace PluginInterface.Helpers
 
                         if (orgChannel.SensorNr != PresenceChannelType.SensorNrKeyValue.None)
                         {
-                            for (byte group = 0; group < (byte)PresenceGroup.Count; group++)
+                            for (byte group = 0; group < (byte)orgChannel.Name.Count; group++)
                             {
                                 // Switching between slave and normal mode changes which object
                                 // variants are shown, so it always counts.
@@ -1087,15 +1087,15 @@ namespace PluginInterface.Helpers
                                 {
                                     return 1;
                                 }
-                                if (orgChannel.IsSlave[group].Value != BinaryInformationValue.Yes)
+                                if (orgChannel.IsSlave[group].Value != BinaryInformationValue.BI_TRUE)
                                 {
                                     //check for parameters
                                     if (GetPresenceActionParentValue(orgChannel.ActionDetectedA[group].Value) != GetPresenceActionParentValue(checkChannel.ActionDetectedA[group].Value) ||
                                         GetPresenceActionParentValue(orgChannel.SecondFrameBAction[group].Value) != GetPresenceActionParentValue(checkChannel.SecondFrameBAction[group].Value) ||
                                         GetPresenceActionParentValue(orgChannel.ActionNotDetectedC[group].Value) != GetPresenceActionParentValue(checkChannel.ActionNotDetectedC[group].Value) ||
                                         GetPresenceActionParentValue(orgChannel.SecondFrameDAction[group].Value) != GetPresenceActionParentValue(checkChannel.SecondFrameDAction[group].Value) ||
-                                        (orgChannel.LockMode[group].Value == LockMode.Ignore && checkChannel.LockMode[group].Value != LockMode.Ignore) ||
-                                        (orgChannel.FollowUpTimeMode[group].Value != FollowUpTimeMode.Selection && checkChannel.FollowUpTimeMode[group].Value == FollowUpTimeMode.Selection)
+                                        (orgChannel.LockMode[group].Value == LockMode.LOCK_MODE_NO && checkChannel.LockMode[group].Value != LockMode.LOCK_MODE_NO) ||
+                                        (orgChannel.FollowUpTimeMode[group].Value != FollowUpTimeMode.FOLUP_TIME_MODE_2 && checkChannel.FollowUpTimeMode[group].Value == FollowUpTimeMode.FOLUP_TIME_MODE_2)
                                     )
                                     {
                                         return 1;
@@ -1104,8 +1104,8 @@ namespace PluginInterface.Helpers
                                 else //slave ?
                                 {
                                     //check lock which is only parameter to test in this case
-                                    if (orgChannel.LockMode[group].Value == LockMode.Ignore &&
-                                        checkChannel.LockMode[group].Value != LockMode.Ignore)
+                                    if (orgChannel.LockMode[group].Value == LockMode.LOCK_MODE_NO &&
+                                        checkChannel.LockMode[group].Value != LockMode.LOCK_MODE_NO)
                                     {
                                         return 1;
                                     }
@@ -1129,11 +1129,11 @@ namespace PluginInterface.Helpers
             {
                 LightControlTwoPointChannelType orgChannel = guiParameter.LightControlTwoPoint.Channel[cslChannel];
                 LightControlTwoPointChannelType checkChannel = guiOriginalParameter.LightControlTwoPoint.Channel[cslChannel];
-                bool disableOrg = orgChannel.Activate.Value != BinaryInformationValue.Yes;
-                bool absModeOrg = orgChannel.SetValueMode.Value == SetValueMode.Absolute;
+                bool disableOrg = orgChannel.Activate.Value != BinaryInformationValue.BI_TRUE;
+                bool absModeOrg = orgChannel.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT;
 
-                bool disableCheck = checkChannel.Activate.Value != BinaryInformationValue.Yes;
-                bool absModeCheck = checkChannel.SetValueMode.Value == SetValueMode.Absolute;
+                bool disableCheck = checkChannel.Activate.Value != BinaryInformationValue.BI_TRUE;
+                bool absModeCheck = checkChannel.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT;
 
                 if (!disableCheck && (disableOrg || absModeCheck && !absModeOrg))
                 {
@@ -1153,15 +1153,15 @@ namespace PluginInterface.Helpers
                 {
                     LightControlConstantChannelType orgChannel = guiParameter.LightControlConstant.Channel[clChannel];
                     LightControlConstantChannelType checkChannel = guiOriginalParameter.LightControlConstant.Channel[clChannel];
-                    bool disableOrg = orgChannel.Activate.Value != BinaryInformationValue.Yes;
-                    bool absModeOrg = orgChannel.SetValueMode.Value == SetValueMode.Absolute;
-                    bool saveModeOrg = orgChannel.SaveSetValue.Value == SaveSetValue.Yes;
-                    bool relativeOrg = orgChannel.FirstValueMode.Value != LightControlFirstValue.Relative;
+                    bool disableOrg = orgChannel.Activate.Value != BinaryInformationValue.BI_TRUE;
+                    bool absModeOrg = orgChannel.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT;
+                    bool saveModeOrg = orgChannel.SaveSetValue.Value == SaveSetValue.SSV_OBJECT;
+                    bool relativeOrg = orgChannel.FirstValueMode.Value != LightControlFirstValue.LCFV_CALC;
 
-                    bool disableCheck = checkChannel.Activate.Value != BinaryInformationValue.Yes;
-                    bool absModeCheck = checkChannel.SetValueMode.Value == SetValueMode.Absolute;
-                    bool saveModeCheck = checkChannel.SaveSetValue.Value == SaveSetValue.Yes;
-                    bool relativeCheck = checkChannel.FirstValueMode.Value != LightControlFirstValue.Relative;
+                    bool disableCheck = checkChannel.Activate.Value != BinaryInformationValue.BI_TRUE;
+                    bool absModeCheck = checkChannel.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT;
+                    bool saveModeCheck = checkChannel.SaveSetValue.Value == SaveSetValue.SSV_OBJECT;
+                    bool relativeCheck = checkChannel.FirstValueMode.Value != LightControlFirstValue.LCFV_CALC;
 
                     if (!disableCheck &&
                         (disableOrg || absModeCheck && !absModeOrg || saveModeCheck && !saveModeOrg ||
@@ -1173,8 +1173,8 @@ namespace PluginInterface.Helpers
 
                 // Switching to the 8-byte date/time hides the old time and date objects. Switching
                 // back is not checked.
-                if (guiParameter.Rtc.Use8ByteDateTime.Value == BinaryInformationValue.Yes &&
-                    guiOriginalParameter.Rtc.Use8ByteDateTime.Value != BinaryInformationValue.Yes)
+                if (guiParameter.Rtc.Use8ByteDateTime.Value == BinaryInformationValue.BI_TRUE &&
+                    guiOriginalParameter.Rtc.Use8ByteDateTime.Value != BinaryInformationValue.BI_TRUE)
                 {
                     return 1;
                 }
@@ -1223,11 +1223,11 @@ namespace PluginInterface.Helpers
 
         private void ShowObjectIfNotComObjBahavNa(ComObjectBehaviour cob, string uniqueObjectName, object[] arguments = null)
         {
-            ShowCommunicationObject(uniqueObjectName, cob == ComObjectBehaviour.NotAvailable ? Invisible : VisibleNoCondition, arguments);
+            ShowCommunicationObject(uniqueObjectName, cob == ComObjectBehaviour.COM_OBJ_BAHAV_NA ? Invisible : VisibleNoCondition, arguments);
         }
         private void ShowObjectIfNotComObjBahavNa(ComObjectBehaviour cob, bool disabled, string uniqueObjectName, object[] arguments = null)
         {
-            ShowCommunicationObject(uniqueObjectName, disabled || cob == ComObjectBehaviour.NotAvailable ? Invisible : VisibleNoCondition, arguments);
+            ShowCommunicationObject(uniqueObjectName, disabled || cob == ComObjectBehaviour.COM_OBJ_BAHAV_NA ? Invisible : VisibleNoCondition, arguments);
         }
 
         private void ShowCommunicationObject(bool disabled, string uniqueObjectName, byte visibilityValue, object[] arguments = null)
@@ -1298,7 +1298,7 @@ namespace PluginInterface.Helpers
                 // the mapping or a parameter missing from the device, stops the whole save. The
                 // exception is wrapped with the name of the object that caused it.
                 _helperLogging.LogErrorString($"ShowCommunicationObject: {uniqueObjectName} throw an exception {ex.Message}");
-                throw new InvalidDataException(string.Format(Download.Ets3Helper_ShowCommunicationObject_throw_an_exception, uniqueObjectName, ex.Message));
+                throw new InvalidDataException(string.Format(GUI.Resources.Download.Ets3Helper_ShowCommunicationObject_throw_an_exception, uniqueObjectName, ex.Message));
             }
         }
 
@@ -1735,18 +1735,18 @@ namespace PluginInterface.Helpers
         {
             switch (action)
             {
-                case PresenceAction.OnOffAlternateMode:
-                case PresenceAction.OnAndOff:
+                case PresenceAction.PA_ON:
+                case PresenceAction.PA_OFF:
                     return 2;
-                case PresenceAction.SceneExtention:
+                case PresenceAction.PA_8BIT:
                     return 5;
-                case PresenceAction.Wiping16BitsUnsigned:
+                case PresenceAction.PA_16BIT:
                     return 6;
-                case PresenceAction.Temperature:
+                case PresenceAction.PA_16BIT_TEMP:
                     return 7;
-                case PresenceAction.Brightness16bits:
+                case PresenceAction.PA_16BIT_BRIGHTNESS:
                     return 8;
-                case PresenceAction.Scene:
+                case PresenceAction.PA_SCENE:
                     // Scene maps to 4 and SceneExtention maps to 5. The object name suffixes
                     // follow these values, see GetPresenceActionObject.
                     return 4; //ets-object-names fit to actions, not connection values

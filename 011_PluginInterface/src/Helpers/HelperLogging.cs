@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Globalization;
-using ImportExportSchema;
 using Log;
 using System.ComponentModel;
 

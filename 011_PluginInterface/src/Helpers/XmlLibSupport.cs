@@ -12,7 +12,7 @@ namespace PluginInterface.Helpers
             // This methods called by the Gui thread which quits directly in case of exceptions
             // no need to care about possible exceptions in Debug Builds these are very helpfull
             if (checksum == null)
-                return ErrorCode.NoData;
+                return ErrorCode.ChecksumNotFound;
             return (ErrorCode)checksum.GetType().GetMethod("Check", BindingFlags.NonPublic | BindingFlags.Static).Invoke(checksum, new object[] { filePath, algorithm });
         }
 

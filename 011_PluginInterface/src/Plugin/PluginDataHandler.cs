@@ -5,6 +5,7 @@ using EIBA.Interop.EtecDOM;
 using EIBA.Interop.EtecFwk;
 using RALRONIA.ImportExportSchema;
 using Parameters;
+using ParametersType = Parameters.ParametersType;
 using PluginInterface.Helpers;
 
 namespace PluginInterface.Plugin

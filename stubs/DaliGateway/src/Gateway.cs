@@ -18,6 +18,7 @@ namespace DaliGateway
         private const byte OdxDaliDevice = 11, PidVersion = 0x37, PidDevLineStatus = 0x3A;
         private const byte OdxLineA = 12, OdxLineB = 13;
         private const byte PidCommissioningCommand = 0x34, PidBusAccessCommand = 0x35, PidPoll = 0x36, PidLineStatus = 0x37;
+        private const byte PidLoadStateControl = 5;
         private const byte OdxEcgImageA = 35, OdxEcgImageB = 36, OdxSensorImageA = 37, OdxSensorImageB = 38;
         private const byte OdxTestResults = 39, PidManageTestResults = 51, PidTestResults = 52;
         private const ushort TestResultsCapacity = 897;
@@ -194,6 +195,8 @@ namespace DaliGateway
                 return LineStatus(_state.Lines[odx - OdxLineA]);
             if (odx == OdxTestResults && pid == PidTestResults)
                 return new Property { Size = 10, Elements = _state.TestResults.ToList() };
+            if (pid == PidLoadStateControl)
+                return Single(1, new[] { GetLoadState(odx) });
 
             Property property;
             if (_state.Properties.TryGetValue(GatewayState.Key(odx, pid), out property))

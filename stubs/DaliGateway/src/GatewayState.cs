@@ -98,8 +98,8 @@ namespace DaliGateway
     {
         public bool Reachable = true;
         public ushort Manufacturer = 1;
-        // Full variant (05 87 00 01), interface version 0x0405 (1029).
-        public byte[] ExtDevType = { 0x05, 0x87, 0x00, 0x01, 0x04, 0x05, 0x00 };
+        // Single variant (05 87 02 01), the one the plug-in is built for, interface version 0x0405 (1029).
+        public byte[] ExtDevType = { 0x05, 0x87, 0x02, 0x01, 0x04, 0x05, 0x00 };
         public byte Version = 5;
         public byte DeviceStatus;
         public int Seed = 1;

@@ -1,10 +1,7 @@
 using System;
-using DaliCommon.Converter.VirtualConverter;
-using DaliCommon.Protocol;
-using WELROTRO.DownloadImageHelper;
-using LogNameSpace;
+using EIBA.DownloadImageHelper;
 using XmlLib;
-using _141_21.DownloadSchema;
+using RALRONIA.DownloadSchema;
 using PluginInterface.Helpers;
 
 namespace PluginInterface.Download.DownloadManager

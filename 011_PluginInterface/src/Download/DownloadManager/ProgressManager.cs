@@ -1,6 +1,6 @@
 using DaliCommon.Connection;
 using PluginInterface.GUI.Resources;
-using _141_21.DownloadSchema;
+using RALRONIA.DownloadSchema;
 
 namespace PluginInterface.Download.DownloadManager
 {
@@ -42,7 +42,7 @@ namespace PluginInterface.Download.DownloadManager
         {
             if (_progressInfo != null)
             {
-                ProgressInfoResult progressInfoResult = _progressInfo(ProgressBarStyle.BlockSize, _currentStep, _maxSteps, progressDescription, deviceInfo, true);
+                ProgressInfoResult progressInfoResult = _progressInfo(ProgressBarStyle.Blocks, _currentStep, _maxSteps, progressDescription, deviceInfo, true);
                 if (progressInfoResult == ProgressInfoResult.Cancel)
                 {
                     throw new UserCancellationException(string.Format(PluginInterface.GUI.Resources.Download.ProgressManager_SetNextProgress_User_cancels_the_current_operation, progressDescription));

@@ -1,7 +1,7 @@
 using PluginInterface.Helpers;
 using PluginInterface.GUI.Resources;
 using Parameters;
-using RALRONIA.ImportExportSchema;
+using SettingsType = RALRONIA.ImportExportSchema.SettingsType;
 
 namespace PluginInterface.GUI.Configuration
 {

@@ -219,7 +219,7 @@ namespace PluginInterface.GUI.Helpers
                         return false;
                     }
                     genEcg.DevTypes.Value.Add(1);
-                    genEcg.EmergencyType.Value = EmergencyType.DT1AddressAndStateSet;
+                    genEcg.EmergencyType.Value = EmergencyType.EMERG_TYPE_2DEV;
                 }
                 else
                 {
@@ -259,7 +259,7 @@ namespace PluginInterface.GUI.Helpers
                         if (!changed) return false;
                     }
                     genEcg.DevTypes.Value.Remove(1);
-                    genEcg.EmergencyType.Value = EmergencyType.Off; // not supported
+                    genEcg.EmergencyType.Value = EmergencyType.EMERG_TYPE_NO; // not supported
                 }
             }
 
@@ -282,8 +282,8 @@ namespace PluginInterface.GUI.Helpers
             {
                 switch (genEcg.EmergencyType.Value)
                 {
-                    case EmergencyType.DT1StateSet:
-                    case EmergencyType.DT1AddressOnlySet:
+                    case EmergencyType.EMERG_TYPE_1DEV:
+                    case EmergencyType.EMERG_TYPE_1DEV_NO_DIMM:
                         if (hwEcg.ConnectedDevice != 255 && hwEcg.ConnectedDevice != hwEcg.ShortAddress)
                         {
                             if (!changed)
@@ -291,10 +291,10 @@ namespace PluginInterface.GUI.Helpers
                                 changed = QueryAdoptDeviceType(owner, options);
                                 if (!changed) return false;
                             }
-                            genEcg.EmergencyType.Value = EmergencyType.DT1AddressAndStateSet;
+                            genEcg.EmergencyType.Value = EmergencyType.EMERG_TYPE_2DEV;
                         }
                         break;
-                    case EmergencyType.DT1AddressAndStateSet:
+                    case EmergencyType.EMERG_TYPE_2DEV:
                         if (hwEcg.ConnectedDevice == 255 || hwEcg.ConnectedDevice == hwEcg.ShortAddress)
                         {
                             if (!changed)
@@ -302,7 +302,7 @@ namespace PluginInterface.GUI.Helpers
                                 changed = QueryAdoptDeviceType(owner, options);
                                 if (!changed) return false;
                             }
-                            genEcg.EmergencyType.Value = EmergencyType.DT1StateSet;
+                            genEcg.EmergencyType.Value = EmergencyType.EMERG_TYPE_1DEV;
                         }
                         break;
                 }
@@ -529,7 +529,7 @@ namespace PluginInterface.GUI.Helpers
                 ecgP.Name = string.Format(EcgGroup.NewEcgFormat, ecgP.Nr);
                 ecgP.GroupAddress.Value = grpAddress;
                 ecgP.DevTypes.Value.Add(0);
-                devType0.Enabled.Value = BinaryInformation.IsOn;
+                devType0.Enabled.Value = BinaryInformationValue.BI_ON;
                 // Group members take over the group's parameters; a ballast without a group keeps
                 // the defaults.
                 if (grpAddress < 16)
@@ -563,7 +563,7 @@ namespace PluginInterface.GUI.Helpers
                     ++sum;
                     // An entry with DT1AddressAndStateSet takes a second short address for its
                     // inverter, so it counts twice against the 64-address limit.
-                    if (genericEcg.EmergencyType.Value == EmergencyType.DT1AddressAndStateSet) ++sum;
+                    if (genericEcg.EmergencyType.Value == EmergencyType.EMERG_TYPE_2DEV) ++sum;
                 }
             }
             return sum;
@@ -734,7 +734,7 @@ namespace PluginInterface.GUI.Helpers
 
                 // An entry with DT1AddressAndStateSet takes two short addresses, so it only fits
                 // while at most 62 are in use; all other entries need one free address out of 64.
-                int nrAddresses = (genericEcgType.EmergencyType.Value == EmergencyType.DT1AddressAndStateSet) ? 63 : 64;
+                int nrAddresses = (genericEcgType.EmergencyType.Value == EmergencyType.EMERG_TYPE_2DEV) ? 63 : 64;
                 if (nrEcgs >= nrAddresses)
                 {
                     XtraMessageBox.Show(owner, EcgGroup.Error_MaxEcgs);
@@ -902,28 +902,28 @@ namespace PluginInterface.GUI.Helpers
         {
             if (paras.GenericEcg[line].Ecg[ecg].DevTypes.Value.Contains(0))
             {
-                paras.DevType0[line].Ecg[ecg].Enabled.Value = BinaryInformation.IsOn;
+                paras.DevType0[line].Ecg[ecg].Enabled.Value = BinaryInformationValue.BI_ON;
             }
             else
             {
-                paras.DevType0[line].Ecg[ecg].Enabled.Value = BinaryInformation.IsOff;
+                paras.DevType0[line].Ecg[ecg].Enabled.Value = BinaryInformationValue.BI_OFF;
                 // Brightness control is switched off together with DT0, because
                 // IsDev0BrightnessControl needs both flags set.
-                paras.DevType0[line].Ecg[ecg].BrightnessControl.Value = BinaryInformation.IsOff;
+                paras.DevType0[line].Ecg[ecg].BrightnessControl.Value = BinaryInformationValue.BI_OFF;
             }
 
             if (paras.GenericEcg[line].Ecg[ecg].DevTypes.Value.Contains(1))
             {
-                paras.DevType1[line].Ecg[ecg].Enabled.Value = BinaryInformation.IsOn;
-                if (paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.On ||
-                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.Off)
+                paras.DevType1[line].Ecg[ecg].Enabled.Value = BinaryInformationValue.BI_ON;
+                if (paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.EMERG_TYPE_CENTRAL ||
+                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.EMERG_TYPE_NO)
                 {
                     // When a second short address is still free, the inverter gets one of its own;
                     // otherwise it shares the ballast's address.
                     if (CountEcgAddresses(paras.GenericEcg[line]) < 64)
-                        paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value = EmergencyType.DT1AddressAndStateSet;
+                        paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value = EmergencyType.EMERG_TYPE_2DEV;
                     else
-                        paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value = EmergencyType.DT1StateSet;
+                        paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value = EmergencyType.EMERG_TYPE_1DEV;
                 }
             }
             else
@@ -931,12 +931,12 @@ namespace PluginInterface.GUI.Helpers
                 // Leaving DT1 resets its block to defaults, and any DT1 emergency mode falls back
                 // to Off.
                 paras.DevType1[line].Ecg[ecg].SetXml(PluginInterface.Helpers.BlobHelper.GetPluginDefaultParameters().DevType1[line].Ecg[ecg].GetXml());
-                paras.DevType1[line].Ecg[ecg].Enabled.Value = BinaryInformation.IsOff;
-                if (paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.DT1StateSet ||
-                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.DT1AddressOnlySet ||
-                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.DT1AddressAndStateSet)
+                paras.DevType1[line].Ecg[ecg].Enabled.Value = BinaryInformationValue.BI_OFF;
+                if (paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.EMERG_TYPE_1DEV ||
+                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.EMERG_TYPE_1DEV_NO_DIMM ||
+                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value == EmergencyType.EMERG_TYPE_2DEV)
                 {
-                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value = EmergencyType.Off;
+                    paras.GenericEcg[line].Ecg[ecg].EmergencyType.Value = EmergencyType.EMERG_TYPE_NO;
                 }
             }
 
@@ -945,7 +945,7 @@ namespace PluginInterface.GUI.Helpers
             if (!paras.GenericEcg[line].Ecg[ecg].DevTypes.Value.Contains(8) && 
                 paras.GenericEcg[line].Ecg[ecg].GroupAddress.Value >= 16)   // Einzelbrenner enbled 
             {
-                paras.DevType8[line].Ecg[ecg].Enabled.Value = BinaryInformation.IsOff;
+                paras.DevType8[line].Ecg[ecg].Enabled.Value = BinaryInformationValue.BI_OFF;
             }
 
         }
@@ -958,8 +958,8 @@ namespace PluginInterface.GUI.Helpers
         /// <param name="ecg">EVG-Index (0 .. <see cref="HardwareConstants.NrEcgsPerLine"/>-1).</param>
         public static bool IsDev0BrightnessControl (ParametersType paras, byte line, int ecg) 
         {
-            return paras.DevType0[line].Ecg[ecg].Enabled.Value == BinaryInformation.IsOn && 
-                   paras.DevType0[line].Ecg[ecg].BrightnessControl.Value == BinaryInformation.IsOn;
+            return paras.DevType0[line].Ecg[ecg].Enabled.Value == BinaryInformationValue.BI_ON && 
+                   paras.DevType0[line].Ecg[ecg].BrightnessControl.Value == BinaryInformationValue.BI_ON;
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using PluginInterface.GUI.Resources;
 using Parameters;
 using ParameterGen.Common.Types;
 using PluginInterface.GUI.Pages.Common;
-using Parameters.Validation;
 
 namespace PluginInterface.GUI.Helpers
 {
@@ -21,9 +20,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (lineMode)
             {
-                case LineMode.Inactive: return General.Para_LineMode_Inactive;
-                case LineMode.Default: return General.Para_LineMode_Default;
-                case LineMode.Broadcast: return General.Para_LineMode_Broadcast;
+                case LineMode.LINEMODE_OFF: return General.Para_LineMode_Inactive;
+                case LineMode.LINEMODE_NORMAL: return General.Para_LineMode_Default;
+                case LineMode.LINEMODE_BROADCAST: return General.Para_LineMode_Broadcast;
                 default: throw new ArgumentException();
             }
         }
@@ -36,22 +35,22 @@ namespace PluginInterface.GUI.Helpers
         {
             switch(value) 
             {
-                case DaliFadeTime.Jump: return General.Para_DaliFadeTime_Jump;
-                case DaliFadeTime.Item_0_7s: return General.Para_DaliFadeTime_0_7s;
-                case DaliFadeTime.Item_1_0s: return General.Para_DaliFadeTime_1_0_s;
-                case DaliFadeTime.Item_1_4s: return General.Para_DaliFadeTime_1_4s;
-                case DaliFadeTime.Item_2_0s: return General.Para_DaliFadeTime_2_0s;
-                case DaliFadeTime.Item_2_8s: return General.Para_DaliFadeTime_2_8s;
-                case DaliFadeTime.Item_4_0s: return General.Para_DaliFadeTime_4_0s;
-                case DaliFadeTime.Item_5_7s: return General.Para_DaliFadeTime_5_7s;
-                case DaliFadeTime.Item_8_0s: return General.Para_DaliFadeTime_8_0s;
-                case DaliFadeTime.Item_11_3s: return General.Para_DaliFadeTime_11_3s;
-                case DaliFadeTime.Item_16_0s: return General.Para_DaliFadeTime_16_0s;
-                case DaliFadeTime.Item_22_6s: return General.Para_DaliFadeTime_22_6s;
-                case DaliFadeTime.Item_32_0s: return General.Para_DaliFadeTime_32_0s;
-                case DaliFadeTime.Item_45_3s: return General.Para_DaliFadeTime_45_3s;
-                case DaliFadeTime.Item_64_0s: return General.Para_DaliFadeTime_64_0s;
-                case DaliFadeTime.Item_90_5s: return General.Para_DaliFadeTime_90_5s;
+                case DaliFadeTime.DFT_0S: return General.Para_DaliFadeTime_Jump;
+                case DaliFadeTime.DFT_0_7S: return General.Para_DaliFadeTime_0_7s;
+                case DaliFadeTime.DFT_1_0S: return General.Para_DaliFadeTime_1_0_s;
+                case DaliFadeTime.DFT_1_4S: return General.Para_DaliFadeTime_1_4s;
+                case DaliFadeTime.DFT_2_0S: return General.Para_DaliFadeTime_2_0s;
+                case DaliFadeTime.DFT_2_8S: return General.Para_DaliFadeTime_2_8s;
+                case DaliFadeTime.DFT_4_0S: return General.Para_DaliFadeTime_4_0s;
+                case DaliFadeTime.DFT_5_7S: return General.Para_DaliFadeTime_5_7s;
+                case DaliFadeTime.DFT_8_0S: return General.Para_DaliFadeTime_8_0s;
+                case DaliFadeTime.DFT_11_3S: return General.Para_DaliFadeTime_11_3s;
+                case DaliFadeTime.DFT_16_0s: return General.Para_DaliFadeTime_16_0s;
+                case DaliFadeTime.DFT_22_6S: return General.Para_DaliFadeTime_22_6s;
+                case DaliFadeTime.DFT_32_0S: return General.Para_DaliFadeTime_32_0s;
+                case DaliFadeTime.DFT_45_3S: return General.Para_DaliFadeTime_45_3s;
+                case DaliFadeTime.DFT_64_0S: return General.Para_DaliFadeTime_64_0s;
+                case DaliFadeTime.DFT_90_5S: return General.Para_DaliFadeTime_90_5s;
                 default: throw new ArgumentException();
             }
         }
@@ -83,10 +82,10 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case ComObjectBehaviour.NA: return CommonPageUser.ComObjBehaviour_Na;
-                case ComObjectBehaviour.Read: return CommonPageUser.ComObjBehaviour_Read;
-                case ComObjectBehaviour.Change: return CommonPageUser.ComObjBehaviour_Change;
-                case ComObjectBehaviour.BootChange: return CommonPageUser.ComObjBehaviour_BootChange;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_NA: return CommonPageUser.ComObjBehaviour_Na;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_READ: return CommonPageUser.ComObjBehaviour_Read;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE: return CommonPageUser.ComObjBehaviour_Change;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_BOOTCHANGE: return CommonPageUser.ComObjBehaviour_BootChange;
                 default: throw new ArgumentException();
             }
         }
@@ -98,9 +97,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case ComObjectBehaviour.NA: return CommonPageUser.ComObjBehaviour_Na;
-                case ComObjectBehaviour.Read: return CommonPageUser.ComObjBehaviour_Read;
-                case ComObjectBehaviour.Change: return CommonPageUser.ComObjBehaviour_TestEnd;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_NA: return CommonPageUser.ComObjBehaviour_Na;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_READ: return CommonPageUser.ComObjBehaviour_Read;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE: return CommonPageUser.ComObjBehaviour_TestEnd;
                 default: throw new ArgumentException();
             }
         }
@@ -108,11 +107,11 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case ComObjectBehaviour.NA: return CommonPageUser.ComObjBehaviour_Na;
-                case ComObjectBehaviour.Read: return CommonPageUser.ComObjBehaviour_Read;
-                case ComObjectBehaviour.Change: return CommonPageUser.ComObjBehaviour_Change;
-                case ComObjectBehaviour.BootChange: return CommonPageUser.ComObjBehaviour_BootChange;
-                case ComObjectBehaviour.BorderChange: return CommonPageUser.ComObjBehaviour_BorderChange;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_NA: return CommonPageUser.ComObjBehaviour_Na;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_READ: return CommonPageUser.ComObjBehaviour_Read;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE: return CommonPageUser.ComObjBehaviour_Change;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_BOOTCHANGE: return CommonPageUser.ComObjBehaviour_BootChange;
+                case ComObjectBehaviour.COM_OBJ_BAHAV_BORDERCHANGE: return CommonPageUser.ComObjBehaviour_BorderChange;
                 default: throw new ArgumentException();
             }
         }
@@ -123,8 +122,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInformationValue.No: return CommonPageUser.Para_RecordTests_No;
-                case BinaryInformationValue.Yes: return CommonPageUser.Para_RecordTests_Yes;
+                case BinaryInformationValue.BI_FALSE: return CommonPageUser.Para_RecordTests_No;
+                case BinaryInformationValue.BI_TRUE: return CommonPageUser.Para_RecordTests_Yes;
                 default: throw new ArgumentException();
             }
         }

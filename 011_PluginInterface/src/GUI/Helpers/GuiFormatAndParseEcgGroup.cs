@@ -4,19 +4,14 @@ using System.Globalization;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using ParameterGen.Common.Types;
-using ParameterGen.Types;
 using Parameters;
-using ParameterGen.Interpreter.Common;
 using DaliCommon.DaliLogic;
 using PluginInterface.GUI;
-using PluginInterface.Controls;
 using PluginInterface.Helpers;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using PluginInterface.GUI.Helpers.specificTypes;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 
 namespace PluginInterface.GUI.Helpers
 {
@@ -51,15 +46,15 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (et)
             {
-                case EmergencyType.No:
+                case EmergencyType.EMERG_TYPE_NO:
                     return EcgGroup.Para_EmergencyType_No;
-                case EmergencyType.Dev2:
+                case EmergencyType.EMERG_TYPE_1DEV:
                     return EcgGroup.Para_EmergencyType_1Dev;
-                case EmergencyType.Dev13:
+                case EmergencyType.EMERG_TYPE_1DEV_NO_DIMM:
                     return EcgGroup.Para_EmergencyType_1Dev_NoDimm;
-                case EmergencyType.Dev3:
+                case EmergencyType.EMERG_TYPE_2DEV:
                     return EcgGroup.Para_EmergencyType_2Dev;
-                case EmergencyType.Central:
+                case EmergencyType.EMERG_TYPE_CENTRAL:
                     return EcgGroup.Para_EmergencyType_Central;
                 default:
                     throw (new ArgumentException());
@@ -70,15 +65,15 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (mode)
             {
-                case EcgMode.Normal:
+                case EcgMode.ECG_MODE_NORMAL:
                     return EcgGroup.Para_DimmMode_Normal;
-                case EcgMode.NormalNight:
+                case EcgMode.ECG_MODE_NORMALNIGHT:
                     return EcgGroup.Para_DimmMode_NormalNight;
-                case EcgMode.Permanent:
+                case EcgMode.ECG_MODE_PERMANENT:
                     return EcgGroup.Para_DimmMode_Permanent;
-                case EcgMode.Time1:
+                case EcgMode.ECG_MODE_TIME1:
                     return EcgGroup.Para_DimmMode_Time1;
-                case EcgMode.Time2:
+                case EcgMode.ECG_MODE_TIME2:
                     return EcgGroup.Para_DimmMode_Time2;
                 default:
                     throw (new ArgumentException());
@@ -89,9 +84,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (binaryInformationValue)
             {
-                case BinaryInformationValue.No:
+                case BinaryInformationValue.BI_FALSE:
                     return EcgGroup.Para_WarnBeforeOff_No;
-                case BinaryInformationValue.Yes:
+                case BinaryInformationValue.BI_TRUE:
                     return EcgGroup.Para_WarnBeforeOff_Yes;
                 default:
                     throw (new ArgumentException());
@@ -102,25 +97,25 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (behavior)
             {
-                case ValueBehaviour.None:
+                case ValueBehaviour.VAL_BEHAV_NOACTION:
                     return EcgGroup.Para_Behaviour_NoAction;
-                case ValueBehaviour.BeforeFailure:
+                case ValueBehaviour.VAL_BEHAV_BEFORE:
                     return EcgGroup.Para_Behaviour_BeforeFailure;
-                case ValueBehaviour.LastValue:
+                case ValueBehaviour.VAL_BEHAV_LASTRECV:
                     return EcgGroup.Para_Behaviour_LastReceivedValue;
-                case ValueBehaviour.MaxValue:
+                case ValueBehaviour.VAL_BEHAV_MAX:
                     return EcgGroup.Para_Behaviour_MaxValue;
-                case ValueBehaviour.MinValue:
+                case ValueBehaviour.VAL_BEHAV_MIN:
                     return EcgGroup.Para_Behaviour_MinValue;
-                case ValueBehaviour.Off:
+                case ValueBehaviour.VAL_BEHAV_OFF:
                     return EcgGroup.Para_Behaviour_Off;
-                case ValueBehaviour.StartValue:
+                case ValueBehaviour.VAL_BEHAV_START:
                     return EcgGroup.Para_Behaviour_StartValue;
-                case ValueBehaviour.EmergencyValue:
+                case ValueBehaviour.VAL_BEHAV_EMERGENCY:
                     return EcgGroup.Para_Behaviour_EmergencyValue;
-                case ValueBehaviour.BeforeEmerg:
+                case ValueBehaviour.VAL_BEHAV_BEFORE_EMERGENCY:
                     return EcgGroup.Para_Behaviour_BeforeEmergency;
-                case ValueBehaviour.byParameter:
+                case ValueBehaviour.VAL_BEHAV_PARAMETER:
                     return EcgGroup.Para_Behaviour_Parameter;
                 default:
                     throw (new ArgumentException());
@@ -135,25 +130,25 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (behavior)
             {
-                case ValueBehaviour.None:
+                case ValueBehaviour.VAL_BEHAV_NOACTION:
                     return EcgGroup.Para_BehaviourCt_NoAction;
-                case ValueBehaviour.BeforeFailure:
+                case ValueBehaviour.VAL_BEHAV_BEFORE:
                     return EcgGroup.Para_BehaviourCt_BeforeFailure;
-                case ValueBehaviour.LastValue:
+                case ValueBehaviour.VAL_BEHAV_LASTRECV:
                     return EcgGroup.Para_BehaviourCt_LastReceivedValue;
-                case ValueBehaviour.MaxValue:
+                case ValueBehaviour.VAL_BEHAV_MAX:
                     return EcgGroup.Para_BehaviourCt_MaxValue;
-                case ValueBehaviour.MinValue:
+                case ValueBehaviour.VAL_BEHAV_MIN:
                     return EcgGroup.Para_BehaviourCt_MinValue;
-                case ValueBehaviour.Off:
+                case ValueBehaviour.VAL_BEHAV_OFF:
                     return EcgGroup.Para_BehaviourCt_Off;
-                case ValueBehaviour.StartValue:
+                case ValueBehaviour.VAL_BEHAV_START:
                     return EcgGroup.Para_BehaviourCt_StartValue;
-                case ValueBehaviour.EmergencyValue:
+                case ValueBehaviour.VAL_BEHAV_EMERGENCY:
                     return EcgGroup.Para_BehaviourCt_EmergencyValue;
-                case ValueBehaviour.BeforeEmerg:
+                case ValueBehaviour.VAL_BEHAV_BEFORE_EMERGENCY:
                     return EcgGroup.Para_BehaviourCt_BeforeEmergency;
-                case ValueBehaviour.byParameter:
+                case ValueBehaviour.VAL_BEHAV_PARAMETER:
                     return EcgGroup.Para_BehaviourCt_Parameter;
                 default:
                     throw (new ArgumentException());
@@ -164,13 +159,13 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (onOffPossibleDimm)
             {
-                case OnOffPossibleDimm.No:
+                case OnOffPossibleDimm.ONOFF_POSS_DIMM_NO:
                     return EcgGroup.Para_OnOffPossibleDimm_No;
-                case OnOffPossibleDimm.Off:
+                case OnOffPossibleDimm.ONOFF_POSS_DIMM_OFF:
                     return EcgGroup.Para_OnOffPossibleDimm_Off;
-                case OnOffPossibleDimm.On:
+                case OnOffPossibleDimm.ONOFF_POSS_DIMM_ON:
                     return EcgGroup.Para_OnOffPossibleDimm_On;
-                case OnOffPossibleDimm.Yes:
+                case OnOffPossibleDimm.ONOFF_POSS_DIMM_ONOFF:
                     return EcgGroup.Para_OnOffPossibleDimm_OnOff;
                 default:
                     throw (new ArgumentException());
@@ -181,15 +176,15 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (onOffPossibleSetValue)
             {
-                case OnOffPossibleSetValue.No:
+                case OnOffPossibleSetValue.ONOFF_POSS_VAL_NO:
                     return EcgGroup.Para_OnOffPossibleByValue_No;
-                case OnOffPossibleSetValue.Off:
+                case OnOffPossibleSetValue.ONOFF_POSS_VAL_OFF:
                     return EcgGroup.Para_OnOffPossibleByValue_Off;
-                case OnOffPossibleSetValue.On:
+                case OnOffPossibleSetValue.ONOFF_POSS_VAL_ON:
                     return EcgGroup.Para_OnOffPossibleByValue_On;
-                case OnOffPossibleSetValue.Yes:
+                case OnOffPossibleSetValue.ONOFF_POSS_VAL_ONOFF:
                     return EcgGroup.Para_OnOffPossibleByValue_OnOff;
-                case OnOffPossibleSetValue.SwitchByNull:
+                case OnOffPossibleSetValue.ONOFF_POSS_VAL_ONOFF_NULL:
                     return EcgGroup.Para_OnOffPossibleByValue_OnOffNull;
                 default:
                     throw (new ArgumentException());
@@ -200,9 +195,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (behavior)
             {
-                case TakeValueBehaviour.Immediatly:
+                case TakeValueBehaviour.TV_BEHAV_IMMEDIATLY:
                     return EcgGroup.Para_TakeValueBehaviour_Immediatly;
-                case TakeValueBehaviour.IfOn:
+                case TakeValueBehaviour.TV_BEHAV_IFON:
                     return EcgGroup.Para_TakeValueBehaviour_IfOn;
                 default:
                     throw (new ArgumentException());
@@ -232,13 +227,13 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (startupMode)
             {
-                case StartupMode.Value:
+                case StartupMode.STARTUP_MODE_VALUE:
                     return EcgGroup.Para_StartupMode_Value;
-                case StartupMode.ValueDayNight:
+                case StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE:
                     return EcgGroup.Para_StartupMode_ValueDayNight;
-                case StartupMode.LastReceived:
+                case StartupMode.STARTUP_MODE_LAST_RECEIVED:
                     return EcgGroup.Para_StartupMode_LastReceived;
-                case StartupMode.ValueSwitchOff:
+                case StartupMode.STARTUP_MODE_VALUE_SWUITCH_OFF:
                     return EcgGroup.Para_StartupMode_ValueSwitchOff;
                 default:
                     throw (new ArgumentException());
@@ -249,13 +244,13 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (startupMode)
             {
-                case StartupMode.Value:
+                case StartupMode.STARTUP_MODE_VALUE:
                     return EcgGroup.Para_StartupModeCt_Value;
-                case StartupMode.ValueDayNight:
+                case StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE:
                     return EcgGroup.Para_StartupModeCt_ValueDayNight;
-                case StartupMode.LastReceived:
+                case StartupMode.STARTUP_MODE_LAST_RECEIVED:
                     return EcgGroup.Para_StartupModeCt_LastReceived;
-                case StartupMode.ValueSwitchOff:
+                case StartupMode.STARTUP_MODE_VALUE_SWUITCH_OFF:
                     return EcgGroup.Para_StartupModeCt_ValueSwitchOff;
                 default:
                     throw (new ArgumentException());
@@ -266,9 +261,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (emergencyValueMode)
             {
-                case EmergencyValueMode.Value:
+                case EmergencyValueMode.EMERG_VAL_MODE_VALUE:
                     return EcgGroup.Para_EmergencyValue_Value;
-                case EmergencyValueMode.NoAction:
+                case EmergencyValueMode.EMERG_VAL_MODE_NOACTION:
                     return EcgGroup.Para_EmergencyValue_NoAction;
                 default:
                     throw (new ArgumentException());
@@ -279,9 +274,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInformationValue.No:
+                case BinaryInformationValue.BI_FALSE:
                     return EcgGroup.Para_Dev0SpecialFeature_Default;
-                case BinaryInformationValue.Yes:
+                case BinaryInformationValue.BI_TRUE:
                     return EcgGroup.Para_Dev0SpecialFeature_BrightnessControl;
                 default:
                     throw (new ArgumentException());
@@ -292,15 +287,15 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (behavior)
             {
-                case ValueAfterBurnin.Before:
+                case ValueAfterBurnin.VAB_BEFORE:
                     return EcgGroup.Para_Vab_before;
-                case ValueAfterBurnin.Off:
+                case ValueAfterBurnin.VAB_OFF:
                     return EcgGroup.Para_Vab_off;
-                case ValueAfterBurnin.Max:
+                case ValueAfterBurnin.VAB_MAX:
                     return EcgGroup.Para_Vab_max;
-                case ValueAfterBurnin.Min:
+                case ValueAfterBurnin.VAB_MIN:
                     return EcgGroup.Para_Vab_min;
-                case ValueAfterBurnin.Disabled:
+                case ValueAfterBurnin.VAB_DISABLED:
                     return EcgGroup.Para_Vab_disabled;
                 default:
                     throw (new ArgumentException());
@@ -638,7 +633,7 @@ namespace PluginInterface.GUI.Helpers
                 case "colInvEmergencyValue":
                     // While DT1 is disabled, reads yield DBNull and writes are dropped. The DT1
                     // columns below follow the same rule.
-                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.No)
+                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -652,7 +647,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colProlongTime":
-                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.No)
+                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -668,7 +663,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colIntervalSD":
-                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.No)
+                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -682,7 +677,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colDurationSD":
-                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.No)
+                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -696,7 +691,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colIntervalLD":
-                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.No)
+                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -710,7 +705,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colIntervalF":
-                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.No)
+                    if (devType1EcgType.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -725,7 +720,7 @@ namespace PluginInterface.GUI.Helpers
                     break;
                 case "colDev0SpecialFeature":
                     //If disabled, show empty
-                    if (devType0EcgType.Enabled.Value == BinaryInformationValue.No)
+                    if (devType0EcgType.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -746,7 +741,7 @@ namespace PluginInterface.GUI.Helpers
                     break;
                 default:
                     //Can only use save brightness control if Dev0 is enabled nad brightness control is on
-                    bool dev0LcSpecial = devType0EcgType.Enabled.Value == BinaryInformationValue.Yes && devType0EcgType.BrightnessControl.Value == BinaryInformationValue.Yes;
+                    bool dev0LcSpecial = devType0EcgType.Enabled.Value == BinaryInformationValue.BI_TRUE && devType0EcgType.BrightnessControl.Value == BinaryInformationValue.BI_TRUE;
                     // Every other column is shared with group parasets, so it is resolved against
                     // the ECG's own paraset and DT8 data.
                     CustomUnboundColumnData(e, paras.Group[line].Group, genericEcgEcgType, devType8EcgType, dev0LcSpecial);
@@ -844,7 +839,7 @@ namespace PluginInterface.GUI.Helpers
                     // ValueAfter1 only applies in Time2 mode. A DBNull written back is ignored, so
                     // the stored value is kept.
                     if (e.IsGetData)
-                        if (paraset.Mode.Value == EcgMode.Time2)
+                        if (paraset.Mode.Value == EcgMode.ECG_MODE_TIME2)
                             e.Value = GuiFormatAndParse.ByteToPercent(paraset.ValueAfter1.Value);
                         else
                             e.Value = DBNull.Value;
@@ -868,7 +863,7 @@ namespace PluginInterface.GUI.Helpers
                     // OnTime1 applies in both Time1 and Time2 mode, while OnTime2 applies only in
                     // Time2.
                     if (e.IsGetData)
-                        if (paraset.Mode.Value == EcgMode.Time2 || paraset.Mode.Value == EcgMode.Time1)
+                        if (paraset.Mode.Value == EcgMode.ECG_MODE_TIME2 || paraset.Mode.Value == EcgMode.ECG_MODE_TIME1)
                             e.Value = GuiFormatAndParse.UShort2DateTimeSec(paraset.OnTime1.Value);
                         else
                             e.Value = DBNull.Value;
@@ -878,7 +873,7 @@ namespace PluginInterface.GUI.Helpers
                     break;
                 case "colOnTime2":
                     if (e.IsGetData)
-                        if (paraset.Mode.Value == EcgMode.Time2)
+                        if (paraset.Mode.Value == EcgMode.ECG_MODE_TIME2)
                             e.Value = GuiFormatAndParse.UShort2DateTimeSec(paraset.OnTime2.Value);
                         else
                             e.Value = DBNull.Value;
@@ -938,7 +933,7 @@ namespace PluginInterface.GUI.Helpers
                 case "colCtMin":
                     // While DT8 is disabled, every colour temperature column reads as DBNull and
                     // edits are not stored.
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -952,7 +947,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtMax":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -966,7 +961,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtTimeDimm":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -980,7 +975,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtTimeSetValue":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -994,7 +989,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtStartup":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -1025,7 +1020,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtEmergencyOn":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -1050,7 +1045,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtEmergencyOff":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -1075,7 +1070,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtVoltageFailure":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;
@@ -1100,7 +1095,7 @@ namespace PluginInterface.GUI.Helpers
                     }
                     break;
                 case "colCtVoltageRecovery":
-                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.No)
+                    if (dT8Paraset.Enabled.Value == BinaryInformationValue.BI_FALSE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;

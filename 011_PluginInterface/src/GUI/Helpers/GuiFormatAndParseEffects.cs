@@ -15,17 +15,17 @@ namespace PluginInterface.GUI.Helpers
 		{
 			switch((EffectChannelTypes)effectChannelType)
 			{
-				case EffectChannelTypes.OnOffValue:
+				case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
 					return PluginInterface.GUI.Resources.Effects.Para_EffectChannelType_OnOff;
-				case EffectChannelTypes.DimmValue:
+				case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
 					return PluginInterface.GUI.Resources.Effects.Para_EffectChannelType_DimmValue;
-				case EffectChannelTypes.TimedDimmValue:
+				case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
 					return PluginInterface.GUI.Resources.Effects.Para_EffectChannelType_TimedDimmValue;
-				case EffectChannelTypes.Scene:
+				case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
 					return PluginInterface.GUI.Resources.Effects.Para_EffectChannelType_Szene;
-				case EffectChannelTypes.TimedScene:
+				case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE:
 					return PluginInterface.GUI.Resources.Effects.Para_EffectChannelType_TimedSzene;
-				case EffectChannelTypes.ColourTemp:
+				case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
 					return PluginInterface.GUI.Resources.Effects.Para_EffectChannelType_ColourTemp;
 				default:
 					// Any value outside the six named channel types, including an integer cast

@@ -13,8 +13,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case Parameters.SetValueMode.OnlyParameter:    return PluginInterface.GUI.Resources.LightControl.Para2P_SetValueMode_OnlyPara;
-                case Parameters.SetValueMode.ParamAndObject:   return PluginInterface.GUI.Resources.LightControl.Para2P_SetValueMode_ParaAndObject;
+                case Parameters.SetValueMode.SVMODE_ONLYPARA:    return PluginInterface.GUI.Resources.LightControl.Para2P_SetValueMode_OnlyPara;
+                case Parameters.SetValueMode.SVMODE_PARA_OBJECT:   return PluginInterface.GUI.Resources.LightControl.Para2P_SetValueMode_ParaAndObject;
                 // Reaching default means the caller passed a value outside the two known modes,
                 // which is treated as a programming error.
                 default:                    throw new ArgumentException(); // Programming error
@@ -28,12 +28,12 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case Parameters.SetValueChange.SixtyFourth:    return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_64;
-                case Parameters.SetValueChange.ThirtySecond:   return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_32;
-                case Parameters.SetValueChange.Sixteenths:     return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_16;
-                case Parameters.SetValueChange.Eighth:         return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_8;
-                case Parameters.SetValueChange.Fourth:         return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_4;
-                case Parameters.SetValueChange.Half:           return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_2;
+                case Parameters.SetValueChange.SVCH_1_64:    return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_64;
+                case Parameters.SetValueChange.SVCH_1_32:   return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_32;
+                case Parameters.SetValueChange.SVCH_1_16:     return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_16;
+                case Parameters.SetValueChange.SVCH_1_8:         return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_8;
+                case Parameters.SetValueChange.SVCH_1_4:         return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_4;
+                case Parameters.SetValueChange.SVCH_1_2:           return PluginInterface.GUI.Resources.LightControl.ParaC_SetValueChange_1_2;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -42,8 +42,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case ParameterGen.Common.Types.BinaryInformationValue.No: return PluginInterface.GUI.Resources.LightControl.ParaC_OffAtEq0_No;
-                case ParameterGen.Common.Types.BinaryInformationValue.Yes: return PluginInterface.GUI.Resources.LightControl.ParaC_OffAtEq0_Yes;
+                case ParameterGen.Common.Types.BinaryInformationValue.BI_FALSE: return PluginInterface.GUI.Resources.LightControl.ParaC_OffAtEq0_No;
+                case ParameterGen.Common.Types.BinaryInformationValue.BI_TRUE: return PluginInterface.GUI.Resources.LightControl.ParaC_OffAtEq0_Yes;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -52,8 +52,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case ParameterGen.Common.Types.BinaryInformationValue.No: return PluginInterface.GUI.Resources.LightControl.ParaC_OnAtGt0_No;
-                case ParameterGen.Common.Types.BinaryInformationValue.Yes: return PluginInterface.GUI.Resources.LightControl.ParaC_OnAtGt0_Yes;
+                case ParameterGen.Common.Types.BinaryInformationValue.BI_FALSE: return PluginInterface.GUI.Resources.LightControl.ParaC_OnAtGt0_No;
+                case ParameterGen.Common.Types.BinaryInformationValue.BI_TRUE: return PluginInterface.GUI.Resources.LightControl.ParaC_OnAtGt0_Yes;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -62,11 +62,10 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case Parameters.LightControlFirstValue.Parameter:   return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_Para;
-                case Parameters.LightControlFirstValue.Calculation: return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_Calc;
-                case Parameters.LightControlFirstValue.Object:      return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_Object;
-                // ObjectCalc is shown with the "object received" text, not a calculation text.
-                case Parameters.LightControlFirstValue.ObjectCalc:  return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_ObjectReceived;
+                case Parameters.LightControlFirstValue.LCFV_PARA:   return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_Para;
+                case Parameters.LightControlFirstValue.LCFV_CALC: return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_Calc;
+                case Parameters.LightControlFirstValue.LCFV_OBJECT:      return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_Object;
+                case Parameters.LightControlFirstValue.LCFV_OBJECT_RECEIVED:  return PluginInterface.GUI.Resources.LightControl.ParaC_FirstValueMode_ObjectReceived;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -75,8 +74,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case Parameters.LightControlSlaveCalcMode.CurveBased:     return PluginInterface.GUI.Resources.LightControl.ParaC_SlaveCalcMode_Curve;
-                case Parameters.LightControlSlaveCalcMode.OffsetBased:    return PluginInterface.GUI.Resources.LightControl.ParaC_SlaveCalcMode_Offset;
+                case Parameters.LightControlSlaveCalcMode.LCSCM_CURVE:     return PluginInterface.GUI.Resources.LightControl.ParaC_SlaveCalcMode_Curve;
+                case Parameters.LightControlSlaveCalcMode.LCSCM_OFFSET:    return PluginInterface.GUI.Resources.LightControl.ParaC_SlaveCalcMode_Offset;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -92,10 +91,10 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case Parameters.LightControlOnOffAction.Dimmer:         return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_Dimm;
-                case Parameters.LightControlOnOffAction.StartOnly:      return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_Start;
-                case Parameters.LightControlOnOffAction.StopOnly:       return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_Stop;
-                case Parameters.LightControlOnOffAction.StartAndStop:   return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_StartStop;
+                case Parameters.LightControlOnOffAction.LCOOA_DIMM:         return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_Dimm;
+                case Parameters.LightControlOnOffAction.LCOOA_SWITCH_AT_START:      return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_Start;
+                case Parameters.LightControlOnOffAction.LCOOA_SWITCH_AT_STOP:       return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_Stop;
+                case Parameters.LightControlOnOffAction.LCOOA_SWITCH_AT_START_STOP:   return PluginInterface.GUI.Resources.LightControl.ParaC_OnOffAction_StartStop;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -120,8 +119,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case Parameters.SaveSetValue.Direct:     return PluginInterface.GUI.Resources.LightControl.Para_SaveSetValue_Direct;
-                case Parameters.SaveSetValue.Object:     return PluginInterface.GUI.Resources.LightControl.Para_SaveSetValue_Object;
+                case Parameters.SaveSetValue.SSV_DIRECT:     return PluginInterface.GUI.Resources.LightControl.Para_SaveSetValue_Direct;
+                case Parameters.SaveSetValue.SSV_OBJECT:     return PluginInterface.GUI.Resources.LightControl.Para_SaveSetValue_Object;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }

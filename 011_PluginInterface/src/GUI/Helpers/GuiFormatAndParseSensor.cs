@@ -30,8 +30,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case BinaryInformationValue.No:  return PluginInterface.GUI.Resources.Sensor.ParaBr_SendCyclic_No;
-                case BinaryInformationValue.Yes: return PluginInterface.GUI.Resources.Sensor.ParaBr_SendCyclic_Yes;
+                case BinaryInformationValue.BI_FALSE:  return PluginInterface.GUI.Resources.Sensor.ParaBr_SendCyclic_No;
+                case BinaryInformationValue.BI_TRUE: return PluginInterface.GUI.Resources.Sensor.ParaBr_SendCyclic_Yes;
                 default:                         throw new ArgumentException();
             }
         }
@@ -40,8 +40,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case BinaryInformationValue.No:  return PluginInterface.GUI.Resources.Sensor.ParaBr_SendChange_No;
-                case BinaryInformationValue.Yes: return PluginInterface.GUI.Resources.Sensor.ParaBr_SendChange_Yes;
+                case BinaryInformationValue.BI_FALSE:  return PluginInterface.GUI.Resources.Sensor.ParaBr_SendChange_No;
+                case BinaryInformationValue.BI_TRUE: return PluginInterface.GUI.Resources.Sensor.ParaBr_SendChange_Yes;
                 default:                         throw new ArgumentException();
             }
         }
@@ -52,9 +52,9 @@ namespace PluginInterface.GUI.Helpers
             {
                 // Off maps to the "No" text; the two lock modes differ only in which level locks,
                 // low giving the 0 text and high the 1 text.
-                case LockMode.Off:               return PluginInterface.GUI.Resources.Sensor.ParaPr_LockMode_No;
-                case LockMode.OnLockLow:         return PluginInterface.GUI.Resources.Sensor.ParaPr_LockMode_Yes0;
-                case LockMode.OnLockHigh:        return PluginInterface.GUI.Resources.Sensor.ParaPr_LockMode_Yes1;
+                case LockMode.LOCK_MODE_NO:               return PluginInterface.GUI.Resources.Sensor.ParaPr_LockMode_No;
+                case LockMode.LOCK_MODE_YES_0:         return PluginInterface.GUI.Resources.Sensor.ParaPr_LockMode_Yes0;
+                case LockMode.LOCK_MODE_YES_1:        return PluginInterface.GUI.Resources.Sensor.ParaPr_LockMode_Yes1;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -63,11 +63,10 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( mode )
             {
-                case LockRecovery.LockToOff:          return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_Off;
-                case LockRecovery.LockToOn:           return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_On;
-                // LockLast is shown as the state held before the failure.
-                case LockRecovery.LockLast:           return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_AsBeforeFailure;
-                case LockRecovery.ReceiveLockObject:  return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_Read;
+                case LockRecovery.LOCK_REC_OFF:          return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_Off;
+                case LockRecovery.LOCK_REC_ON:           return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_On;
+                case LockRecovery.LOCK_REC_BEFORE:           return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_AsBeforeFailure;
+                case LockRecovery.LOCK_REC_BUS:  return PluginInterface.GUI.Resources.Sensor.ParaPr_LockRecoveryMode_Read;
                 default:                              throw new ArgumentException(); // Programming error
             }
         }
@@ -79,8 +78,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case BinaryInformationValue.No:     return PluginInterface.GUI.Resources.Sensor.ParaPr_Mode_SigleOrMaster;
-                case BinaryInformationValue.Yes:    return PluginInterface.GUI.Resources.Sensor.ParaPr_Mode_Slave;
+                case BinaryInformationValue.BI_FALSE:     return PluginInterface.GUI.Resources.Sensor.ParaPr_Mode_SigleOrMaster;
+                case BinaryInformationValue.BI_TRUE:    return PluginInterface.GUI.Resources.Sensor.ParaPr_Mode_Slave;
                 default:                            throw new ArgumentException(); // Programming error
             }
         }
@@ -93,14 +92,14 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case PresenceAction.NoAction:         return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_NoAction;
-                case PresenceAction.On:               return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_On;
-                case PresenceAction.Off:              return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_Off;
-                case PresenceAction.Value8bit:        return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__8bit_value;
-                case PresenceAction.Scene:            return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_Scene;
-                case PresenceAction.Value16bitDecimal:return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__16bit_decimal;
-                case PresenceAction.Value16bitTemp:   return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__16bit_temperatur;
-                case PresenceAction.Value16bitLumen:  return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__16bit_brightness;
+                case PresenceAction.PA_NO_ACTION:         return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_NoAction;
+                case PresenceAction.PA_ON:               return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_On;
+                case PresenceAction.PA_OFF:              return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_Off;
+                case PresenceAction.PA_8BIT:        return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__8bit_value;
+                case PresenceAction.PA_SCENE:            return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction_Scene;
+                case PresenceAction.PA_16BIT:return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__16bit_decimal;
+                case PresenceAction.PA_16BIT_TEMP:   return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__16bit_temperatur;
+                case PresenceAction.PA_16BIT_BRIGHTNESS:  return PluginInterface.GUI.Resources.Sensor.ParaPr_MoveAction__16bit_brightness;
                 default:                              throw new ArgumentException(); // Programming error
             }
         }
@@ -111,8 +110,8 @@ namespace PluginInterface.GUI.Helpers
             {
                 // Static and ByPreviousAction are shown by the two follow-up time texts, in that
                 // order.
-                case FollowUpTimeMode.Static:           return PluginInterface.GUI.Resources.Sensor.ParaPr_Time_FollowUp1;
-                case FollowUpTimeMode.ByPreviousAction: return PluginInterface.GUI.Resources.Sensor.ParaPr_Time_FollowUp2;
+                case FollowUpTimeMode.FOLUP_TIME_MODE_1:           return PluginInterface.GUI.Resources.Sensor.ParaPr_Time_FollowUp1;
+                case FollowUpTimeMode.FOLUP_TIME_MODE_2: return PluginInterface.GUI.Resources.Sensor.ParaPr_Time_FollowUp2;
                 default:    throw new ArgumentException(); // Programming error
             }
         }
@@ -121,8 +120,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case BinaryInformationValue.No:     return PluginInterface.GUI.Resources.Sensor.ParaPr_SendOnRecovery_No;
-                case BinaryInformationValue.Yes:    return PluginInterface.GUI.Resources.Sensor.ParaPr_SendOnRecovery_Yes;
+                case BinaryInformationValue.BI_FALSE:     return PluginInterface.GUI.Resources.Sensor.ParaPr_SendOnRecovery_No;
+                case BinaryInformationValue.BI_TRUE:    return PluginInterface.GUI.Resources.Sensor.ParaPr_SendOnRecovery_Yes;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -131,8 +130,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch( value )
             {
-                case BinaryInformationValue.No:     return PluginInterface.GUI.Resources.Sensor.ParaPr_DeadTime_No;
-                case BinaryInformationValue.Yes:    return PluginInterface.GUI.Resources.Sensor.ParaPr_DeadTime_Yes;
+                case BinaryInformationValue.BI_FALSE:     return PluginInterface.GUI.Resources.Sensor.ParaPr_DeadTime_No;
+                case BinaryInformationValue.BI_TRUE:    return PluginInterface.GUI.Resources.Sensor.ParaPr_DeadTime_Yes;
                 default:                    throw new ArgumentException(); // Programming error
             }
         }
@@ -148,8 +147,8 @@ namespace PluginInterface.GUI.Helpers
             // value gives an empty string instead of an exception.
             switch (value)
             {
-                case BinaryInformationValue.No: return PluginInterface.GUI.Resources.Sensor.ParaBi_LockObject_No;
-                case BinaryInformationValue.Yes: return PluginInterface.GUI.Resources.Sensor.ParaBi_LockObject_Yes;
+                case BinaryInformationValue.BI_FALSE: return PluginInterface.GUI.Resources.Sensor.ParaBi_LockObject_No;
+                case BinaryInformationValue.BI_TRUE: return PluginInterface.GUI.Resources.Sensor.ParaBi_LockObject_Yes;
                 default: return ""; // weird symbol if no function is selected
             }
         }
@@ -160,21 +159,19 @@ namespace PluginInterface.GUI.Helpers
         /// <param name="function">translate this</param>
         public static string FormatBiFunction(BinaryInputFunction function)
         {
-            // The three Unspecified enum members carry the dimm2, sun2 and dimm2dbl texts, so the
-            // enum names do not match what the user sees.
             switch (function)
             {
-                case BinaryInputFunction.State: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_State;
-                case BinaryInputFunction.Switch: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_Switch;
-                case BinaryInputFunction.Dimm1: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_Dimm1;
-                case BinaryInputFunction.Sun1: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_Sun1;
-                case BinaryInputFunction.a1bitScene: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_1bitScene;
-                case BinaryInputFunction.a8bitScene: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_8bitScene;
-                case BinaryInputFunction.a8bitEffect: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_8bitEffect;
-                case BinaryInputFunction.a8bitValue: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_8bitValue;
-                case BinaryInputFunction.Unspecified10: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_dimm2;
-                case BinaryInputFunction.Unspecified11: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_sun2;
-                case BinaryInputFunction.Unspecified12: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_dimm2dbl;
+                case BinaryInputFunction.BIF_1_STATE: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_State;
+                case BinaryInputFunction.BIF_1_SWITCH: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_Switch;
+                case BinaryInputFunction.BIF_1_DIMM: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_Dimm1;
+                case BinaryInputFunction.BIF_1_SUN: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_Sun1;
+                case BinaryInputFunction.BIF_1_1SCENE: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_1bitScene;
+                case BinaryInputFunction.BIF_1_8SCENE: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_8bitScene;
+                case BinaryInputFunction.BIF_1_EFFECT: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_8bitEffect;
+                case BinaryInputFunction.BIF_1_VALUE: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_8bitValue;
+                case BinaryInputFunction.BIF_2_DIMM: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_dimm2;
+                case BinaryInputFunction.BIF_2_SUN: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_sun2;
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE: return PluginInterface.GUI.Resources.Sensor.ParaBi_BinaryInputFunction_dimm2dbl;
                 // Values without a case, including an unset function, show as blank text.
                 default: return "";  // weird symbol if no function is selected
             }
@@ -190,9 +187,9 @@ namespace PluginInterface.GUI.Helpers
             // FormatBiEdge does list it.
             switch (value)
             {
-                case BinaryInputActionPara.On: return PluginInterface.GUI.Resources.Sensor.ParaBi_State_On;
-                case BinaryInputActionPara.Off: return PluginInterface.GUI.Resources.Sensor.ParaBi_State_Off;
-                case BinaryInputActionPara.NoAction: return PluginInterface.GUI.Resources.Sensor.ParaBi_State_NoAction;
+                case BinaryInputActionPara.BIA_BIT_1: return PluginInterface.GUI.Resources.Sensor.ParaBi_State_On;
+                case BinaryInputActionPara.BIA_BIT_0: return PluginInterface.GUI.Resources.Sensor.ParaBi_State_Off;
+                case BinaryInputActionPara.BIA_NO_ACTION: return PluginInterface.GUI.Resources.Sensor.ParaBi_State_NoAction;
                 default: return ""; // weird label if no function is selected
             }
         }
@@ -205,10 +202,10 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInputCyclicFunction.Off: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_No;
-                case BinaryInputCyclicFunction.Always: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_Always;
-                case BinaryInputCyclicFunction.OnOnly: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_OnlyOn;
-                case BinaryInputCyclicFunction.OffOnly: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_OnlyOff;
+                case BinaryInputCyclicFunction.BICF_NO: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_No;
+                case BinaryInputCyclicFunction.BICF_ALWAYS: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_Always;
+                case BinaryInputCyclicFunction.BICF_ONLY1: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_OnlyOn;
+                case BinaryInputCyclicFunction.BICF_ONLY0: return PluginInterface.GUI.Resources.Sensor.ParaBi_CyclicSendig_OnlyOff;
                 default: return "";  // weird symbol if no function is selected
             }
         }
@@ -221,10 +218,10 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInputActionPara.On: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_On;
-                case BinaryInputActionPara.Off: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_Off;
-                case BinaryInputActionPara.NoAction: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_NoAction;
-                case BinaryInputActionPara.Toggle: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_Toggle;
+                case BinaryInputActionPara.BIA_BIT_1: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_On;
+                case BinaryInputActionPara.BIA_BIT_0: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_Off;
+                case BinaryInputActionPara.BIA_NO_ACTION: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_NoAction;
+                case BinaryInputActionPara.BIA_BIT_TOGGLE: return PluginInterface.GUI.Resources.Sensor.ParaBi_Edge_Toggle;
                 default: return ""; // weird label if no function is selected
             }
         }
@@ -237,8 +234,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInputActionPara.SuppressOffNo: return PluginInterface.GUI.Resources.Sensor.ParaBi_SuppressOff_No;
-                case BinaryInputActionPara.SuppressOffYes: return PluginInterface.GUI.Resources.Sensor.ParaBi_SuppressOff_Yes;
+                case BinaryInputActionPara.BIA_BIT_TOGGLE: return PluginInterface.GUI.Resources.Sensor.ParaBi_SuppressOff_No;
+                case BinaryInputActionPara.BIA_BIT_ONLY1: return PluginInterface.GUI.Resources.Sensor.ParaBi_SuppressOff_Yes;
                 default: return ""; // weird label if no function is selected
             }
 
@@ -248,8 +245,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInputActionPara.SceneSavingNo: return PluginInterface.GUI.Resources.Sensor.ParaBi_SceneSave_No;
-                case BinaryInputActionPara.SceneSavingYes: return PluginInterface.GUI.Resources.Sensor.ParaBi_SceneSave_Yes;
+                case BinaryInputActionPara.BIA_SCENE_CALL: return PluginInterface.GUI.Resources.Sensor.ParaBi_SceneSave_No;
+                case BinaryInputActionPara.BIA_SCENE_CALLSAVE: return PluginInterface.GUI.Resources.Sensor.ParaBi_SceneSave_Yes;
                 default: return ""; // weird label if no function is selected
             }
         }
@@ -261,8 +258,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInputActionPara.IEdgeValueNo: return PluginInterface.GUI.Resources.Sensor.ParaBi_ValueEdge_No;
-                case BinaryInputActionPara.IEdgeValueEdge: return PluginInterface.GUI.Resources.Sensor.ParaBi_ValueEdge_Yes;
+                case BinaryInputActionPara.BIA_NO_ACTION: return PluginInterface.GUI.Resources.Sensor.ParaBi_ValueEdge_No;
+                case BinaryInputActionPara.BIA_VALUE: return PluginInterface.GUI.Resources.Sensor.ParaBi_ValueEdge_Yes;
                 default: return ""; // weird label if no function is selected
             }
         }
@@ -275,10 +272,10 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInputActionPara.Dimm2OffDarkerToggleBrighter: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_OffDarkerOnBrighter;
-                case BinaryInputActionPara.Dimm2OnBrighterToggleDarker: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_OnBrighterOffDarker;
-                case BinaryInputActionPara.Dimm2ToggleDarkerToggleBrighter: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_ToggleDarkerToggleBrighter;
-                case BinaryInputActionPara.Dimm2ToggleBrighterToggleDarker: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_ToggleBrighterToggleDarker;
+                case BinaryInputActionPara.BIA_DIMM2_OFFDARKONBRIGHT: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_OffDarkerOnBrighter;
+                case BinaryInputActionPara.BIA_DIMM2_ONBRIGHTOFFDARK: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_OnBrighterOffDarker;
+                case BinaryInputActionPara.BIA_DIMM2_TOGGLEDARKTOGGLEBRIGHT: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_ToggleDarkerToggleBrighter;
+                case BinaryInputActionPara.BIA_DIMM2_TOGGLEBRIGHTTOGGLEDARK: return PluginInterface.GUI.Resources.Sensor.ParaBi_Dimm2Function_ToggleBrighterToggleDarker;
                 default: return ""; // weird label if no function is selected
             }
         }
@@ -287,8 +284,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case BinaryInputActionPara.Sun2DownCloseUpOpen: return PluginInterface.GUI.Resources.Sensor.ParaBi_Sun2Function_DownCloseUpOpen;
-                case BinaryInputActionPara.Sun2UpOpenDownClose: return PluginInterface.GUI.Resources.Sensor.ParaBi_Sun2Function_UpOpenDownClose;
+                case BinaryInputActionPara.BIA_JAL2_DOWNCLOSEUPOPEN: return PluginInterface.GUI.Resources.Sensor.ParaBi_Sun2Function_DownCloseUpOpen;
+                case BinaryInputActionPara.BIA_JAL2_UPOPENDOWNCLOSE: return PluginInterface.GUI.Resources.Sensor.ParaBi_Sun2Function_UpOpenDownClose;
                 default: return ""; // weird label if no function is selected
             }
         }
@@ -301,9 +298,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.BinaryInput: return PluginInterface.GUI.Resources.Sensor.Text_Binäreingangskanal;
-                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Luminance: return PluginInterface.GUI.Resources.Sensor.Text_Helligkeitssensorkanal;
-                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Presence: return PluginInterface.GUI.Resources.Sensor.Text_Präsenzsensorkanal;
+                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.binaryInput: return PluginInterface.GUI.Resources.Sensor.Text_Binäreingangskanal;
+                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.brightness: return PluginInterface.GUI.Resources.Sensor.Text_Helligkeitssensorkanal;
+                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.presence: return PluginInterface.GUI.Resources.Sensor.Text_Präsenzsensorkanal;
                 default: return "";
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using PluginInterface.GUI.Resources;
 using Parameters;
-using Parameters.Validation;
 using ParameterGen.Common.Types;
 using PluginInterface.GUI.Helpers.specificTypes;
 
@@ -17,11 +16,11 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case TimeSwitchActionFunction.OnOff: return TimeSwitch.Para_TimeSwitch_OnOff;
-                case TimeSwitchActionFunction.Scene: return TimeSwitch.Para_TimeSwitch_Scene;
-                case TimeSwitchActionFunction.Effect: return TimeSwitch.Para_TimeSwitch_Effect;
-                case TimeSwitchActionFunction.ForcedSwitch: return TimeSwitch.Para_TimeSwitch_ForcedSwitch;
-                case TimeSwitchActionFunction.ColourTemp: return TimeSwitch.Para_TimeSwitch_ColourTemp;
+                case TimeSwitchActionFunction.TIME_SWITCH_SWITCH: return TimeSwitch.Para_TimeSwitch_OnOff;
+                case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE: return TimeSwitch.Para_TimeSwitch_Scene;
+                case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT: return TimeSwitch.Para_TimeSwitch_Effect;
+                case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH: return TimeSwitch.Para_TimeSwitch_ForcedSwitch;
+                case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP: return TimeSwitch.Para_TimeSwitch_ColourTemp;
                 default: throw new ArgumentException();
             }
         }
@@ -43,8 +42,8 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case RetraceRecovery.All: return TimeSwitch.Para_RetraceRecovery_All;
-                case RetraceRecovery.Midnight: return TimeSwitch.Para_RetraceRecovery_Midnight;
+                case RetraceRecovery.RETRACE_RECOVERY_ALL: return TimeSwitch.Para_RetraceRecovery_All;
+                case RetraceRecovery.RETRACE_RECOVERY_MIDNIGHT: return TimeSwitch.Para_RetraceRecovery_Midnight;
                 default: throw new ArgumentException();
             }
         }
@@ -194,9 +193,9 @@ namespace PluginInterface.GUI.Helpers
         {
             switch (value)
             {
-                case RetraceMode.No: return TimeSwitch.Para_RetraceMode_No;
-                case RetraceMode.Yes: return TimeSwitch.Para_RetraceMode_Yes;
-                case RetraceMode.Last: return TimeSwitch.Para_RetraceMode_Last;
+                case RetraceMode.RETRACE_MODE_NO: return TimeSwitch.Para_RetraceMode_No;
+                case RetraceMode.RETRACE_MODE_YES: return TimeSwitch.Para_RetraceMode_Yes;
+                case RetraceMode.RETRACE_MODE_LAST: return TimeSwitch.Para_RetraceMode_Last;
                 default: throw new ArgumentException();
             }
         }

@@ -15,14 +15,14 @@ using Byte = ParameterGen.Common.Types.Byte;
 
 namespace PluginInterface.GUI.Helpers
 {
-    public class GuiHelper
+    public static class GuiHelper
     {
 
         /// <summary>
         /// Every item must be a GuiComboBoxItem&lt;T&gt;, or the cast throws. If no value matches,
         /// the first entry is chosen, or none when selDefault is false.
         /// </summary>
-        public static void SetComboBoxIndex<T>(ComboBoxEdit comboBoxEdit, T value, bool selDefault = true)
+        public static void SetComboBoxIndex<T>(this ComboBoxEdit comboBoxEdit, T value, bool selDefault = true)
         {
             ComboBoxItemCollection itemCollection = comboBoxEdit.Properties.Items;
 
@@ -40,7 +40,7 @@ namespace PluginInterface.GUI.Helpers
             comboBoxEdit.SelectedIndex = selDefault ? 0 : -1;
         }
 
-        public static T GetComboBoxSelectedValue<T>(ComboBoxEdit comboBoxEdit)
+        public static T GetComboBoxSelectedValue<T>(this ComboBoxEdit comboBoxEdit)
         {
             // With nothing selected, the first item's value is returned, so the list must not be
             // empty.
@@ -112,7 +112,7 @@ namespace PluginInterface.GUI.Helpers
             return val;
         }
 
-        public static TEnum GetTEnumFromObject<TEnum>(object inputValue) where TEnum : struct, IComparable
+        public static TEnum GetTEnumFromObject<TEnum>(this object inputValue) where TEnum : struct, IComparable
         {
             // Accepts either a wrapper carrying the enum or a boxed value of exactly TEnum.
             TEnum EnumItem = inputValue is IHasValue<TEnum> ? ((IHasValue<TEnum>)inputValue).Value : (TEnum)inputValue;
@@ -198,7 +198,7 @@ namespace PluginInterface.GUI.Helpers
             }
         }
 
-        public static void SetVisibility(BaseLayoutItem contol, bool visible, BaseLayoutItem controlAbove, InsertType insertType = InsertType.Bottom)
+        public static void SetVisibility(this BaseLayoutItem contol, bool visible, BaseLayoutItem controlAbove, InsertType insertType = InsertType.Bottom)
         {
             if(visible)
             {
@@ -216,7 +216,7 @@ namespace PluginInterface.GUI.Helpers
             // Items follow this array order, not the enum's numeric order.
             AddItems(repositoryItemComboBox.Items,
                      new[]
-                         {DaliFadeTime.T000s, DaliFadeTime.T01s, DaliFadeTime.T03s, DaliFadeTime.T07s, DaliFadeTime.T10s, DaliFadeTime.T15s, DaliFadeTime.T20s, DaliFadeTime.T30s, DaliFadeTime.T45s, DaliFadeTime.T01m, DaliFadeTime.T101m, DaliFadeTime.T151m, DaliFadeTime.T02m, DaliFadeTime.T03m, DaliFadeTime.T04m, DaliFadeTime.T05m}, GuiFormatAndParseCommon.FormatDaliFadeTime);
+                         {DaliFadeTime.DFT_0S, DaliFadeTime.DFT_0_7S, DaliFadeTime.DFT_1_0S, DaliFadeTime.DFT_1_4S, DaliFadeTime.DFT_2_0S, DaliFadeTime.DFT_2_8S, DaliFadeTime.DFT_4_0S, DaliFadeTime.DFT_5_7S, DaliFadeTime.DFT_8_0S, DaliFadeTime.DFT_11_3S, DaliFadeTime.DFT_16_0s, DaliFadeTime.DFT_22_6S, DaliFadeTime.DFT_32_0S, DaliFadeTime.DFT_45_3S, DaliFadeTime.DFT_64_0S, DaliFadeTime.DFT_90_5S}, GuiFormatAndParseCommon.FormatDaliFadeTime);
         }
 
         public static void FillScenes(CheckedListBoxItemCollection itemCollection)
@@ -240,11 +240,10 @@ namespace PluginInterface.GUI.Helpers
         public static bool IsConnected(ILifeConnection connection, IParentContainer parentContainer)
         {
             // Also false when the firmware is unsupported, when there is no connection, or when
-            // the connection is in one of the three not-attached states.
+            // the connection is disconnected or has failed.
             return parentContainer.FirmwareSupported &&
                     connection != null &&
-                   (connection.ConnectionState != ConnectionState.OnlineNotAttached && connection.ConnectionState != ConnectionState.OnlineNotAttachedLine &&
-                    connection.ConnectionState != ConnectionState.OfflineNotAttachedDali);
+                   (connection.ConnectionState != ConnectionState.Disconnected && connection.ConnectionState != ConnectionState.Failed);
         }
     }
 }

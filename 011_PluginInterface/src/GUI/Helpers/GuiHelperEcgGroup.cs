@@ -64,7 +64,7 @@ namespace PluginInterface.GUI.Helpers
                 }
 
                 // Always add 255
-                comboBoxItemCollection.Add(GuiFormatAndParse.FormatShortAddress(255));
+                comboBoxItemCollection.Add(GuiFormatAndParse.FormatShortAddress((byte)255));
             }
             finally
             {
@@ -141,9 +141,9 @@ namespace PluginInterface.GUI.Helpers
         {
             // All-night mode is offered only while night-mode activation is enabled in the device
             // parameters. The other four modes are always offered, in the same order.
-            EcgMode[] valuesToAdd = paras.DaliDevice.NightModeActivation.Value == BinaryInformationValue.Enabled
-                ? new EcgMode[] { EcgMode.Normal, EcgMode.AllNight, EcgMode.Cinema, EcgMode.Relax, EcgMode.HalfNight }
-                : new EcgMode[] { EcgMode.Normal, EcgMode.Cinema, EcgMode.Relax, EcgMode.HalfNight };
+            EcgMode[] valuesToAdd = paras.DaliDevice.NightModeActivation.Value == BinaryInformationValue.BI_ENABLE
+                ? new EcgMode[] { EcgMode.ECG_MODE_NORMAL, EcgMode.ECG_MODE_NORMALNIGHT, EcgMode.ECG_MODE_PERMANENT, EcgMode.ECG_MODE_TIME1, EcgMode.ECG_MODE_TIME2 }
+                : new EcgMode[] { EcgMode.ECG_MODE_NORMAL, EcgMode.ECG_MODE_PERMANENT, EcgMode.ECG_MODE_TIME1, EcgMode.ECG_MODE_TIME2 };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatMode);
         }
@@ -153,8 +153,8 @@ namespace PluginInterface.GUI.Helpers
             // The emergency behaviour is offered only for gear with emergency support. It sits
             // before ContinueRun, so the order of the other entries stays fixed.
             ValueBehaviour[] valuesToAdd = hasEmergency
-                ? new ValueBehaviour[] { ValueBehaviour.ManualDimValue, ValueBehaviour.Start, ValueBehaviour.Stop, ValueBehaviour.Nothing, ValueBehaviour.Emergency, ValueBehaviour.ContinueRun }
-                : new ValueBehaviour[] { ValueBehaviour.ManualDimValue, ValueBehaviour.Start, ValueBehaviour.Stop, ValueBehaviour.Nothing, ValueBehaviour.ContinueRun };
+                ? new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_NOACTION, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_OFF, ValueBehaviour.VAL_BEHAV_MIN, ValueBehaviour.VAL_BEHAV_EMERGENCY, ValueBehaviour.VAL_BEHAV_MAX }
+                : new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_NOACTION, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_OFF, ValueBehaviour.VAL_BEHAV_MIN, ValueBehaviour.VAL_BEHAV_MAX };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatBehavior);
         }
@@ -164,8 +164,8 @@ namespace PluginInterface.GUI.Helpers
             // Colour-temperature variant. It offers the ColourTemperature choice in place of Stop,
             // Nothing and ContinueRun, and uses the colour-temperature formatter.
             ValueBehaviour[] valuesToAdd = hasEmergency
-                ? new ValueBehaviour[] { ValueBehaviour.ManualDimValue, ValueBehaviour.Start, ValueBehaviour.Emergency, ValueBehaviour.ColourTemperature }
-                : new ValueBehaviour[] { ValueBehaviour.ManualDimValue, ValueBehaviour.Start, ValueBehaviour.ColourTemperature };
+                ? new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_NOACTION, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_EMERGENCY, ValueBehaviour.VAL_BEHAV_PARAMETER }
+                : new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_NOACTION, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_PARAMETER };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatBehaviorCt);
         }
@@ -182,11 +182,11 @@ namespace PluginInterface.GUI.Helpers
                 // The fixed behaviour entries come before the kelvin values and match the entries
                 // that FillEditVoltageFailureCt adds, except for ColourTemperature, which is
                 // replaced by the list of concrete kelvin values.
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.ManualDimValue));
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.Start));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_NOACTION));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_START));
                 if (hasEmergency)
                 {
-                    comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.Emergency));
+                    comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_EMERGENCY));
                 }
 
                 comboBoxItemCollection.Add(GuiFormatAndParse.FormatK(min));
@@ -216,14 +216,14 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillEditVoltageRecovery(RepositoryItemComboBox repositoryItemComboBox)
         {
-            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.ManualDimValue, ValueBehaviour.ActualDimmValue, ValueBehaviour.Start, ValueBehaviour.Stop, ValueBehaviour.Nothing, ValueBehaviour.ContinueRun, ValueBehaviour.Last };
+            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_NOACTION, ValueBehaviour.VAL_BEHAV_BEFORE, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_OFF, ValueBehaviour.VAL_BEHAV_MIN, ValueBehaviour.VAL_BEHAV_MAX, ValueBehaviour.VAL_BEHAV_LASTRECV };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatBehavior);
         }
 
         public static void FillEditVoltageRecoveryCt(RepositoryItemComboBox repositoryItemComboBox)
         {
-            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.ManualDimValue, ValueBehaviour.ActualDimmValue, ValueBehaviour.Start, ValueBehaviour.Last, ValueBehaviour.ColourTemperature };
+            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_NOACTION, ValueBehaviour.VAL_BEHAV_BEFORE, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_LASTRECV, ValueBehaviour.VAL_BEHAV_PARAMETER };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatBehaviorCt);
         }
@@ -237,10 +237,10 @@ namespace PluginInterface.GUI.Helpers
 
                 // The fixed entries match those of FillEditVoltageRecoveryCt, with
                 // ColourTemperature replaced by the kelvin list that follows.
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.ManualDimValue));
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.ActualDimmValue));
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.Start));
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.Last));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_NOACTION));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_BEFORE));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_START));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_LASTRECV));
 
                 comboBoxItemCollection.Add(GuiFormatAndParse.FormatK(min));
 
@@ -262,32 +262,32 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillEditWarnBeforeOff(RepositoryItemComboBox repositoryItemComboBox)
         {
-            BinaryInformationValue[] valuesToAdd = new BinaryInformationValue[] { BinaryInformationValue.Enabled, BinaryInformationValue.Disabled };
+            BinaryInformationValue[] valuesToAdd = new BinaryInformationValue[] { BinaryInformationValue.BI_ENABLE, BinaryInformationValue.BI_DISABLE };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatWarnBeforeOff);
         }
 
         public static void FillEdit8Bit(RepositoryItemComboBox repositoryItemComboBox)
         {
-            TakeValueBehaviour[] valuesToAdd = new TakeValueBehaviour[] { TakeValueBehaviour.Ignore, TakeValueBehaviour.Apply };
+            TakeValueBehaviour[] valuesToAdd = new TakeValueBehaviour[] { TakeValueBehaviour.TV_BEHAV_IFON, TakeValueBehaviour.TV_BEHAV_IMMEDIATLY };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.Format8BitAction);
         }
 
         public static void FillEditOnOffPossibleByValue(RepositoryItemComboBox repositoryItemComboBox)
         {
-            OnOffPossibleSetValue[] valuesToAdd = new OnOffPossibleSetValue[] { OnOffPossibleSetValue.ReceivedValue, OnOffPossibleSetValue.Min, OnOffPossibleSetValue.LastDimValue, OnOffPossibleSetValue.SystemFailureDimValue, OnOffPossibleSetValue.Decline };
+            OnOffPossibleSetValue[] valuesToAdd = new OnOffPossibleSetValue[] { OnOffPossibleSetValue.ONOFF_POSS_VAL_NO, OnOffPossibleSetValue.ONOFF_POSS_VAL_ON, OnOffPossibleSetValue.ONOFF_POSS_VAL_OFF, OnOffPossibleSetValue.ONOFF_POSS_VAL_ONOFF, OnOffPossibleSetValue.ONOFF_POSS_VAL_ONOFF_NULL };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatSwitchOnOffByValue);
         }
 
         public static void FillEditOnOffPossibleByDimm(RepositoryItemComboBox repositoryItemComboBox)
         {
-            OnOffPossibleDimm[] valuesToAdd = new OnOffPossibleDimm[] { OnOffPossibleDimm.Ignore, OnOffPossibleDimm.Up60, OnOffPossibleDimm.Up40, OnOffPossibleDimm.Down30 };
+            OnOffPossibleDimm[] valuesToAdd = new OnOffPossibleDimm[] { OnOffPossibleDimm.ONOFF_POSS_DIMM_NO, OnOffPossibleDimm.ONOFF_POSS_DIMM_ON, OnOffPossibleDimm.ONOFF_POSS_DIMM_OFF, OnOffPossibleDimm.ONOFF_POSS_DIMM_ONOFF };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatSwitchOnOffByRelDimm);
         }
 
         public static void FillEditLineMode(RepositoryItemComboBox repositoryItemComboBox)
         {
-            LineMode[] valuesToAdd = new LineMode[] { LineMode.LowPower, LineMode.Automatic, LineMode.HighPower };
+            LineMode[] valuesToAdd = new LineMode[] { LineMode.LINEMODE_OFF, LineMode.LINEMODE_NORMAL, LineMode.LINEMODE_BROADCAST };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseCommon.FormatLineMode);
         }
 
@@ -308,7 +308,7 @@ namespace PluginInterface.GUI.Helpers
                                                                  ? (GuiHelper.ParseFunction<StartupMode>)GuiFormatAndParseEcgGroup.FormatStartupModeCt
                                                                  : (GuiHelper.ParseFunction<StartupMode>)GuiFormatAndParseEcgGroup.FormatStartupMode;
 
-            StartupMode[] valuesToAdd = new StartupMode[] { StartupMode.ReceivedValue, StartupMode.SwitchOff, StartupMode.SwitchOn, StartupMode.Last };
+            StartupMode[] valuesToAdd = new StartupMode[] { StartupMode.STARTUP_MODE_LAST_RECEIVED, StartupMode.STARTUP_MODE_VALUE_SWUITCH_OFF, StartupMode.STARTUP_MODE_VALUE, StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, parseFunction);
         }
 
@@ -374,13 +374,13 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillEditEmergencyOff(RepositoryItemComboBox repositoryItemComboBox)
         {
-            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.Custom, ValueBehaviour.Start, ValueBehaviour.Stop, ValueBehaviour.Nothing, ValueBehaviour.ContinueRun, ValueBehaviour.Last, ValueBehaviour.ManualDimValue };
+            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_BEFORE_EMERGENCY, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_OFF, ValueBehaviour.VAL_BEHAV_MIN, ValueBehaviour.VAL_BEHAV_MAX, ValueBehaviour.VAL_BEHAV_LASTRECV, ValueBehaviour.VAL_BEHAV_NOACTION };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatBehavior);
         }
 
         public static void FillEditEmergencyOffCt(RepositoryItemComboBox repositoryItemComboBox)
         {
-            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.Custom, ValueBehaviour.Start, ValueBehaviour.Last, ValueBehaviour.ManualDimValue, ValueBehaviour.ColourTemperature };
+            ValueBehaviour[] valuesToAdd = new ValueBehaviour[] { ValueBehaviour.VAL_BEHAV_BEFORE_EMERGENCY, ValueBehaviour.VAL_BEHAV_START, ValueBehaviour.VAL_BEHAV_LASTRECV, ValueBehaviour.VAL_BEHAV_NOACTION, ValueBehaviour.VAL_BEHAV_PARAMETER };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatBehaviorCt);
         }
 
@@ -393,10 +393,10 @@ namespace PluginInterface.GUI.Helpers
 
                 // The fixed entries match those of FillEditEmergencyOffCt, with ColourTemperature
                 // replaced by the kelvin list that follows.
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.Custom));
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.Start));
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.Last));
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.ManualDimValue));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_BEFORE_EMERGENCY));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_START));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_LASTRECV));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatBehaviorCt(ValueBehaviour.VAL_BEHAV_NOACTION));
 
                 comboBoxItemCollection.Add(GuiFormatAndParse.FormatK(min));
 
@@ -418,7 +418,7 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillEditDimmModeEmergency(RepositoryItemComboBox repositoryItemComboBox)
         {
-            EmergencyValueMode[] valuesToAdd = new EmergencyValueMode[] { EmergencyValueMode.Switch, EmergencyValueMode.StartValue };
+            EmergencyValueMode[] valuesToAdd = new EmergencyValueMode[] { EmergencyValueMode.EMERG_VAL_MODE_NOACTION, EmergencyValueMode.EMERG_VAL_MODE_VALUE };
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatDimmModeEmergency);
         }
 
@@ -431,7 +431,7 @@ namespace PluginInterface.GUI.Helpers
 
                 // The only fixed entry is the Switch mode. The kelvin values that follow take the
                 // place of StartValue from FillEditDimmModeEmergency.
-                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatDimmModeEmergency(EmergencyValueMode.Switch));
+                comboBoxItemCollection.Add(GuiFormatAndParseEcgGroup.FormatDimmModeEmergency(EmergencyValueMode.EMERG_VAL_MODE_NOACTION));
 
                 comboBoxItemCollection.Add(GuiFormatAndParse.FormatK(min));
 
@@ -453,14 +453,14 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillDev0SpecialFeature(RepositoryItemComboBox repositoryItemComboBox)
         {
-            BinaryInformationValue[] valuesToAdd = new BinaryInformationValue[] { BinaryInformationValue.Disabled, BinaryInformationValue.Enabled };
+            BinaryInformationValue[] valuesToAdd = new BinaryInformationValue[] { BinaryInformationValue.BI_DISABLE, BinaryInformationValue.BI_ENABLE };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatDev0SpecialFeature);
         }
 
         public static void FillEditBurnInEnd(RepositoryItemComboBox repositoryItemComboBox)
         {
-            ValueAfterBurnin[] valuesToAdd = new ValueAfterBurnin[] { ValueAfterBurnin.Off, ValueAfterBurnin.Min, ValueAfterBurnin.Ignore, ValueAfterBurnin.LampType, ValueAfterBurnin.Max };
+            ValueAfterBurnin[] valuesToAdd = new ValueAfterBurnin[] { ValueAfterBurnin.VAB_OFF, ValueAfterBurnin.VAB_MIN, ValueAfterBurnin.VAB_BEFORE, ValueAfterBurnin.VAB_DISABLED, ValueAfterBurnin.VAB_MAX };
 
             GuiHelper.AddItems(repositoryItemComboBox.Items, valuesToAdd, GuiFormatAndParseEcgGroup.FormatBehaviorBurnInEnd);
         }

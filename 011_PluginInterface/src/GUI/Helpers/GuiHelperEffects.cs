@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using PluginInterface.Validation;
 using PluginInterface.GUI.Resources;
 using Parameters;
 using ParameterGen.Common.Types;
-using Parameters.Validation;
 
 namespace PluginInterface.GUI.Helpers
 {
@@ -17,7 +15,7 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillEditEffectChannelType(RepositoryItemComboBox repositoryItemComboBox)
         {
-            GuiHelper.AddItems(repositoryItemComboBox.Items, new EffectChannelTypes[] { EffectChannelTypes.None, EffectChannelTypes.DALI_RGB, EffectChannelTypes.DALI_RGBW, EffectChannelTypes.DALI_RGB_TW, EffectChannelTypes.EnOceanEltakoFSR14, EffectChannelTypes.EnOceanEltakoFSR14_2Xelta }, GuiFormatAndParseEffects.FormatEffectChannelTypes);
+            GuiHelper.AddItems(repositoryItemComboBox.Items, new EffectChannelTypes[] { EffectChannelTypes.EFFECT_CH_TYPE_ONOFF, EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE, EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE, EffectChannelTypes.EFFECT_CH_TYPE_SCENE, EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE, EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP }, GuiFormatAndParseEffects.FormatEffectChannelTypes);
         }
 
         /// <summary>

@@ -19,37 +19,36 @@ namespace PluginInterface.GUI.Helpers
 
     public static void FillEditSetValueMode( RepositoryItemComboBox repositoryItemComboBox )
     {
-      // Only Off and On are offered; other SetValueMode members stay out of the list.
-      GuiHelper.AddItems<SetValueMode>( repositoryItemComboBox.Items, new SetValueMode[] { SetValueMode.Off, SetValueMode.On }, GuiFormatAndParseLightControl.Format2PSetValueMode );
+      GuiHelper.AddItems<SetValueMode>( repositoryItemComboBox.Items, new SetValueMode[] { SetValueMode.SVMODE_ONLYPARA, SetValueMode.SVMODE_PARA_OBJECT }, GuiFormatAndParseLightControl.Format2PSetValueMode );
     }
 
     public static void FillEditSetValueRelative( RepositoryItemComboBox repositoryItemComboBox )
     {
       // The order here is the drop-down order, so moving an entry moves it for the user too.
-      GuiHelper.AddItems<SetValueChange>( repositoryItemComboBox.Items, new SetValueChange[] { SetValueChange.Max_L, SetValueChange.Max_H, SetValueChange.Min_L, SetValueChange.Min_H, SetValueChange.Decrease, SetValueChange.Increase }, GuiFormatAndParseLightControl.FormatCSetValueRelative );
+      GuiHelper.AddItems<SetValueChange>( repositoryItemComboBox.Items, new SetValueChange[] { SetValueChange.SVCH_1_64, SetValueChange.SVCH_1_32, SetValueChange.SVCH_1_16, SetValueChange.SVCH_1_8, SetValueChange.SVCH_1_4, SetValueChange.SVCH_1_2 }, GuiFormatAndParseLightControl.FormatCSetValueRelative );
     }
 
     public static void FillEditOffAtEq0( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Disable, BinaryInformationValue.Enable }, GuiFormatAndParseLightControl.FormatOffAtEq0 );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_DISABLE, BinaryInformationValue.BI_ENABLE }, GuiFormatAndParseLightControl.FormatOffAtEq0 );
     }
 
     public static void FillEditOnAtGt0( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Disable, BinaryInformationValue.Enable }, GuiFormatAndParseLightControl.FormatOnAtGt0 );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_DISABLE, BinaryInformationValue.BI_ENABLE }, GuiFormatAndParseLightControl.FormatOnAtGt0 );
     }
 
     public static void FillEditFirstValueMode( RepositoryItemComboBox repositoryItemComboBox )
     {
       // Only these three first-value modes are offered, listed in this order.
       GuiHelper.AddItems<LightControlFirstValue>(repositoryItemComboBox.Items, 
-        new [] { LightControlFirstValue.Smooth, LightControlFirstValue.MaxSlave, LightControlFirstValue.With }, 
+        new [] { LightControlFirstValue.LCFV_PARA, LightControlFirstValue.LCFV_CALC, LightControlFirstValue.LCFV_OBJECT_RECEIVED }, 
         GuiFormatAndParseLightControl.FormatFirstValueMode);
     }
 
     public static void FillEditSlaveCalcMode( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<LightControlSlaveCalcMode>( repositoryItemComboBox.Items, new LightControlSlaveCalcMode[] { LightControlSlaveCalcMode.Linear, LightControlSlaveCalcMode.Adapted }, GuiFormatAndParseLightControl.FormatSlaveCalcMode );
+      GuiHelper.AddItems<LightControlSlaveCalcMode>( repositoryItemComboBox.Items, new LightControlSlaveCalcMode[] { LightControlSlaveCalcMode.LCSCM_CURVE, LightControlSlaveCalcMode.LCSCM_OFFSET }, GuiFormatAndParseLightControl.FormatSlaveCalcMode );
     }
 
     public static void FillEditMaxDiff( RepositoryItemComboBox repositoryItemComboBox )
@@ -66,7 +65,7 @@ namespace PluginInterface.GUI.Helpers
 
     public static void FillEditActionAtOnOff( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<LightControlOnOffAction>( repositoryItemComboBox.Items, new LightControlOnOffAction[] { LightControlOnOffAction.Ignore, LightControlOnOffAction.AbsoluteToSlave, LightControlOnOffAction.Encoder, LightControlOnOffAction.Relative }, GuiFormatAndParseLightControl.FormatOnOffAction );
+      GuiHelper.AddItems<LightControlOnOffAction>( repositoryItemComboBox.Items, new LightControlOnOffAction[] { LightControlOnOffAction.LCOOA_DIMM, LightControlOnOffAction.LCOOA_SWITCH_AT_START, LightControlOnOffAction.LCOOA_SWITCH_AT_STOP, LightControlOnOffAction.LCOOA_SWITCH_AT_START_STOP }, GuiFormatAndParseLightControl.FormatOnOffAction );
     }
 
     /// <summary>
@@ -90,7 +89,7 @@ namespace PluginInterface.GUI.Helpers
 
     public static void FillEditSaveSetValue( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<SaveSetValue>( repositoryItemComboBox.Items, new SaveSetValue[] { SaveSetValue.FromTemplate, SaveSetValue.AnyPosition }, GuiFormatAndParseLightControl.FormatSaveSetValue );
+      GuiHelper.AddItems<SaveSetValue>( repositoryItemComboBox.Items, new SaveSetValue[] { SaveSetValue.SSV_DIRECT, SaveSetValue.SSV_OBJECT }, GuiFormatAndParseLightControl.FormatSaveSetValue );
     }
     #endregion
   }

@@ -14,7 +14,7 @@ namespace PluginInterface.GUI.Helpers
   /// <summary>
   /// Static helpers that fill DevExpress combo boxes with sensor and binary-input options.
   /// </summary>
-  internal class GuiHelperSensor
+  internal static class GuiHelperSensor
   {
     #region static methods
 
@@ -27,53 +27,53 @@ namespace PluginInterface.GUI.Helpers
     {
       // Enable comes before Disable here, while the lock and light-control lists put Disable
       // first.
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Enable, BinaryInformationValue.Disable }, GuiFormatAndParseSensor.FormatBrSendCyclic );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_ENABLE, BinaryInformationValue.BI_DISABLE }, GuiFormatAndParseSensor.FormatBrSendCyclic );
     }
 
     public static void FillEditSendChange( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Enable, BinaryInformationValue.Disable }, GuiFormatAndParseSensor.FormatBrSendChange );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_ENABLE, BinaryInformationValue.BI_DISABLE }, GuiFormatAndParseSensor.FormatBrSendChange );
     }
 
     public static void FillEditLockMode( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<LockMode>( repositoryItemComboBox.Items, new LockMode[] { LockMode.Disable, LockMode.ActiveHigh, LockMode.ActiveLow }, GuiFormatAndParseSensor.FormatPrLockMode );
+      GuiHelper.AddItems<LockMode>( repositoryItemComboBox.Items, new LockMode[] { LockMode.LOCK_MODE_NO, LockMode.LOCK_MODE_YES_1, LockMode.LOCK_MODE_YES_0 }, GuiFormatAndParseSensor.FormatPrLockMode );
     }
 
     public static void FillEditLockRecoveryMode( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<LockRecovery>( repositoryItemComboBox.Items, new LockRecovery[] { LockRecovery.DoNothing, LockRecovery.RecoverPreviousState, LockRecovery.PresetState, LockRecovery.AlwaysOff }, GuiFormatAndParseSensor.FormatPrLockRecoveryMode );
+      GuiHelper.AddItems<LockRecovery>( repositoryItemComboBox.Items, new LockRecovery[] { LockRecovery.LOCK_REC_BUS, LockRecovery.LOCK_REC_BEFORE, LockRecovery.LOCK_REC_ON, LockRecovery.LOCK_REC_OFF }, GuiFormatAndParseSensor.FormatPrLockRecoveryMode );
     }
 
     public static void FillEditSlaveMode( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Enable, BinaryInformationValue.Disable }, GuiFormatAndParseSensor.FormatPrSlaveMode );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_ENABLE, BinaryInformationValue.BI_DISABLE }, GuiFormatAndParseSensor.FormatPrSlaveMode );
     }
 
     public static void FillEditMoveAction( RepositoryItemComboBox repositoryItemComboBox )
     {
-      // The order of the presence actions is the order users see; TriggerScene is offered last.
-      GuiHelper.AddItems<PresenceAction>( repositoryItemComboBox.Items, new PresenceAction[] { PresenceAction.Ignore, PresenceAction.Dim, PresenceAction.SingleShort, PresenceAction.SingleLong, PresenceAction.DimAndTimer, PresenceAction.ExtensionTimer, PresenceAction.SawtoothTimer, PresenceAction.TriggerScene }, GuiFormatAndParseSensor.FormatPrMoveAction );
+      // The order of the presence actions is the order users see.
+      GuiHelper.AddItems<PresenceAction>( repositoryItemComboBox.Items, new PresenceAction[] { PresenceAction.PA_NO_ACTION, PresenceAction.PA_ON, PresenceAction.PA_OFF, PresenceAction.PA_8BIT, PresenceAction.PA_SCENE, PresenceAction.PA_16BIT, PresenceAction.PA_16BIT_TEMP, PresenceAction.PA_16BIT_BRIGHTNESS }, GuiFormatAndParseSensor.FormatPrMoveAction );
     }
 
     public static void FillEditFollowUpTime( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<FollowUpTimeMode>( repositoryItemComboBox.Items, new FollowUpTimeMode[] { FollowUpTimeMode.PresenceState, FollowUpTimeMode.UserState }, GuiFormatAndParseSensor.FormatPrFollowUpTime );
+      GuiHelper.AddItems<FollowUpTimeMode>( repositoryItemComboBox.Items, new FollowUpTimeMode[] { FollowUpTimeMode.FOLUP_TIME_MODE_1, FollowUpTimeMode.FOLUP_TIME_MODE_2 }, GuiFormatAndParseSensor.FormatPrFollowUpTime );
     }
 
     public static void FillEditRecoverySend( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Enable, BinaryInformationValue.Disable }, GuiFormatAndParseSensor.FormatPrRecoverySend );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_ENABLE, BinaryInformationValue.BI_DISABLE }, GuiFormatAndParseSensor.FormatPrRecoverySend );
     }
 
     public static void FillEditDeadTime( RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Enable, BinaryInformationValue.Disable }, GuiFormatAndParseSensor.FormatPrDeadTimeSlave );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_ENABLE, BinaryInformationValue.BI_DISABLE }, GuiFormatAndParseSensor.FormatPrDeadTimeSlave );
     }
 
-    public static void FillEditLock( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditLock( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.Disable, BinaryInformationValue.Enable }, GuiFormatAndParseSensor.FormatBiLock );
+      GuiHelper.AddItems<BinaryInformationValue>( repositoryItemComboBox.Items, new BinaryInformationValue[] { BinaryInformationValue.BI_DISABLE, BinaryInformationValue.BI_ENABLE }, GuiFormatAndParseSensor.FormatBiLock );
     }
 
     /// <summary>
@@ -82,67 +82,67 @@ namespace PluginInterface.GUI.Helpers
     public static void FillEditFunction( RepositoryItemComboBox repositoryItemComboBox, bool twoChFunctions )
     {
       // These eight functions are always offered, in this order, whatever twoChFunctions is.
-      List<BinaryInputFunction> items = new List<BinaryInputFunction>(new [] {    BinaryInputFunction.NotUsed,
-                                                                                  BinaryInputFunction.OnOff,
-                                                                                  BinaryInputFunction.StepReverseConsole,
-                                                                                  BinaryInputFunction.RelativeSetValue,
-                                                                                  BinaryInputFunction.Scene,
-                                                                                  BinaryInputFunction.Dimm2Function,
-                                                                                  BinaryInputFunction.SlaveFunction,
-                                                                                  BinaryInputFunction.SunFunction});
+      List<BinaryInputFunction> items = new List<BinaryInputFunction>(new [] {    BinaryInputFunction.BIF_1_STATE,
+                                                                                  BinaryInputFunction.BIF_1_SWITCH,
+                                                                                  BinaryInputFunction.BIF_1_DIMM,
+                                                                                  BinaryInputFunction.BIF_1_SUN,
+                                                                                  BinaryInputFunction.BIF_1_1SCENE,
+                                                                                  BinaryInputFunction.BIF_1_8SCENE,
+                                                                                  BinaryInputFunction.BIF_1_EFFECT,
+                                                                                  BinaryInputFunction.BIF_1_VALUE});
 
       // Appended after the shared entries, so they always appear at the end of the list.
       if ( twoChFunctions )
       {
-        items.Add( BinaryInputFunction.OnOffValue );
-        items.Add(BinaryInputFunction.StepReverseValue);
-        items.Add(BinaryInputFunction.StepForwardValue);
+        items.Add( BinaryInputFunction.BIF_2_DIMM );
+        items.Add(BinaryInputFunction.BIF_2_SUN);
+        items.Add(BinaryInputFunction.BIF_2_DIMMDOUBLE);
       }
 
       GuiHelper.AddItems<BinaryInputFunction>( repositoryItemComboBox.Items, items, GuiFormatAndParseSensor.FormatBiFunction );
     }
 
-    public static void FillEditState( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditState( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      // FillEditEdge offers the same edges and also RisingAndFallingEdge; this list leaves it out.
-      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.RisingEdge, BinaryInputActionPara.FallingEdge, BinaryInputActionPara.NotUsed }, GuiFormatAndParseSensor.FormatBiState );
+      // FillEditEdge offers the same actions and also toggling; this list leaves it out.
+      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.BIA_BIT_1, BinaryInputActionPara.BIA_BIT_0, BinaryInputActionPara.BIA_NO_ACTION }, GuiFormatAndParseSensor.FormatBiState );
     }
 
-    public static void FillEditCyclicSendig( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditCyclicSendig( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInputCyclicFunction>( repositoryItemComboBox.Items, new BinaryInputCyclicFunction[] { BinaryInputCyclicFunction.Off, BinaryInputCyclicFunction.StartIfHigh, BinaryInputCyclicFunction.StartIfLow, BinaryInputCyclicFunction.StartAlternately }, GuiFormatAndParseSensor.FormatBiCyclicSending );
+      GuiHelper.AddItems<BinaryInputCyclicFunction>( repositoryItemComboBox.Items, new BinaryInputCyclicFunction[] { BinaryInputCyclicFunction.BICF_NO, BinaryInputCyclicFunction.BICF_ONLY1, BinaryInputCyclicFunction.BICF_ONLY0, BinaryInputCyclicFunction.BICF_ALWAYS }, GuiFormatAndParseSensor.FormatBiCyclicSending );
     }
 
-    public static void FillEditEdge( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditEdge( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.RisingEdge, BinaryInputActionPara.FallingEdge, BinaryInputActionPara.RisingAndFallingEdge, BinaryInputActionPara.NotUsed }, GuiFormatAndParseSensor.FormatBiEdge );
+      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.BIA_BIT_1, BinaryInputActionPara.BIA_BIT_0, BinaryInputActionPara.BIA_BIT_TOGGLE, BinaryInputActionPara.BIA_NO_ACTION }, GuiFormatAndParseSensor.FormatBiEdge );
     }
 
-    public static void FillEditSuppressOff( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditSuppressOff( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      // Offers only RisingAndFallingEdge and HighValue for the suppress-off setting.
-      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.RisingAndFallingEdge, BinaryInputActionPara.HighValue }, GuiFormatAndParseSensor.FormatBiSupressOff );
+      // Offers only toggling and switching on alone for the suppress-off setting.
+      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.BIA_BIT_TOGGLE, BinaryInputActionPara.BIA_BIT_ONLY1 }, GuiFormatAndParseSensor.FormatBiSupressOff );
     }
 
-    public static void FillEditSceneSave( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditSceneSave( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.MakeScene, BinaryInputActionPara.SaveScene }, GuiFormatAndParseSensor.FormatBiSceneSave );
+      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.BIA_SCENE_CALL, BinaryInputActionPara.BIA_SCENE_CALLSAVE }, GuiFormatAndParseSensor.FormatBiSceneSave );
     }
 
-    public static void FillEditValueEdge( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditValueEdge( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      // Only LowValue and NotUsed; rising and falling edges are not offered for this setting.
-      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.LowValue, BinaryInputActionPara.NotUsed }, GuiFormatAndParseSensor.FormatBiEdgeValue );
+      // Only sending the value or nothing; the switching actions are not offered for this setting.
+      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.BIA_VALUE, BinaryInputActionPara.BIA_NO_ACTION }, GuiFormatAndParseSensor.FormatBiEdgeValue );
     }
 
-    public static void FillEditDimm2Function( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditDimm2Function( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.DimmOnOff, BinaryInputActionPara.Higher, BinaryInputActionPara.Lower, BinaryInputActionPara.StopDimm }, GuiFormatAndParseSensor.FormatBiDimm2Function );
+      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.BIA_DIMM2_OFFDARKONBRIGHT, BinaryInputActionPara.BIA_DIMM2_ONBRIGHTOFFDARK, BinaryInputActionPara.BIA_DIMM2_TOGGLEDARKTOGGLEBRIGHT, BinaryInputActionPara.BIA_DIMM2_TOGGLEBRIGHTTOGGLEDARK }, GuiFormatAndParseSensor.FormatBiDimm2Function );
     }
 
-    public static void FillEditSun2Function( RepositoryItemComboBox repositoryItemComboBox )
+    public static void FillEditSun2Function( this RepositoryItemComboBox repositoryItemComboBox )
     {
-      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.AwningUp, BinaryInputActionPara.AwningDown }, GuiFormatAndParseSensor.FormatBiSun2Function );
+      GuiHelper.AddItems<BinaryInputActionPara>( repositoryItemComboBox.Items, new BinaryInputActionPara[] { BinaryInputActionPara.BIA_JAL2_UPOPENDOWNCLOSE, BinaryInputActionPara.BIA_JAL2_DOWNCLOSEUPOPEN }, GuiFormatAndParseSensor.FormatBiSun2Function );
     }
 
 

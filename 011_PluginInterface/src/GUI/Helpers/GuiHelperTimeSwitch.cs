@@ -2,11 +2,9 @@ using System;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using PluginInterface.Validation;
 using PluginInterface.GUI.Resources;
 using Parameters;
 using ParameterGen.Common.Types;
-using Parameters.Validation;
 using PluginInterface.GUI.Helpers.specificTypes;
 
 namespace PluginInterface.GUI.Helpers
@@ -19,7 +17,7 @@ namespace PluginInterface.GUI.Helpers
     {
         public static void FillEditActionFunction(RepositoryItemComboBox repositoryItemComboBox)
         {
-            GuiHelper.AddItems(repositoryItemComboBox.Items, new TimeSwitchActionFunction[] { TimeSwitchActionFunction.OnOff, TimeSwitchActionFunction.Scene, TimeSwitchActionFunction.Effect, TimeSwitchActionFunction.ForcedSwitch, TimeSwitchActionFunction.ColourTemp }, GuiFormatAndParseTimeSwitch.FormatActionFunction);
+            GuiHelper.AddItems(repositoryItemComboBox.Items, new TimeSwitchActionFunction[] { TimeSwitchActionFunction.TIME_SWITCH_SWITCH, TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE, TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT, TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH, TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP }, GuiFormatAndParseTimeSwitch.FormatActionFunction);
         }
 
         /// <summary>
@@ -58,7 +56,7 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillRetraceBehavior(RepositoryItemComboBox repositoryItemComboBox)
         {
-            GuiHelper.AddItems(repositoryItemComboBox.Items, new RetraceRecovery[] { RetraceRecovery.All, RetraceRecovery.Midnight }, GuiFormatAndParseTimeSwitch.FormatRetraceRecovery);
+            GuiHelper.AddItems(repositoryItemComboBox.Items, new RetraceRecovery[] { RetraceRecovery.RETRACE_RECOVERY_ALL, RetraceRecovery.RETRACE_RECOVERY_MIDNIGHT }, GuiFormatAndParseTimeSwitch.FormatRetraceRecovery);
 
         }
 
@@ -85,7 +83,7 @@ namespace PluginInterface.GUI.Helpers
 
         public static void FillEditRetraceMode(RepositoryItemComboBox repositoryItemComboBox)
         {
-            GuiHelper.AddItems(repositoryItemComboBox.Items, new RetraceMode[] { RetraceMode.No, RetraceMode.Yes, RetraceMode.Last }, GuiFormatAndParseTimeSwitch.FormatRetraceMode);
+            GuiHelper.AddItems(repositoryItemComboBox.Items, new RetraceMode[] { RetraceMode.RETRACE_MODE_NO, RetraceMode.RETRACE_MODE_YES, RetraceMode.RETRACE_MODE_LAST }, GuiFormatAndParseTimeSwitch.FormatRetraceMode);
 
         }
     }

@@ -92,11 +92,11 @@ namespace PluginInterface.GUI.Helpers
     {
       switch (type)
       {
-        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.BinaryInput:
+        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.binaryInput:
           return CastList(paras.BinaryInput[line].Channel);
-        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Brightness:
+        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.brightness:
           return CastList(paras.Brightness[line].Channel);
-        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Presence:
+        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.presence:
           return CastList(paras.Presence[line].Channel);
       }
       return null;
@@ -156,7 +156,7 @@ namespace PluginInterface.GUI.Helpers
           // of a pair gets 0xFFFF. The second gets the first's index, and the first is then
           // pointed back to it. With channels 3 and 7, 3 points to 7 and 7 points to 3.
           ushort prevChannelIdx = 0xFFFF;
-          foreach (SensorDescription.ChannelType channel in sensorType.Channel)
+          foreach (SensorDescription.ChannelType channel in sensorType.Channel.ElementList)
           {
             SensorDescription.XmlAttribTypeEnum.TypeEnumeration type = channel.Attributes.Type.Value;
             int chIdx = FindFreeChannel(GetListByEnum(configuration.Parameters, line, type));
@@ -164,7 +164,7 @@ namespace PluginInterface.GUI.Helpers
             {
               switch (type)
               {
-                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.BinaryInput:
+                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.binaryInput:
                   BinaryInputChannelType toAdd = configuration.Parameters.BinaryInput[line].Channel[chIdx];
                   channelCnt++;
                   SetBinaryInputDefaultValues(toAdd, nr, channelCnt, prevChannelIdx, channel.Attributes.ChannelIndex.Value, channel.Attributes.Name.Value);
@@ -183,11 +183,11 @@ namespace PluginInterface.GUI.Helpers
                     prevChannelIdx = 0xFFFF;
                   }
                   break;
-                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Brightness:
+                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.brightness:
                   channelCnt++;
                   SetBrightnessDefaultValues(configuration.Parameters.Brightness[line].Channel[chIdx], nr, channelCnt, channel.Attributes.ChannelIndex.Value, channel.Attributes.Name.Value);
                   break;
-                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Presence:
+                case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.presence:
                   channelCnt++;
                   SetPresenceDefaultValues(configuration.Parameters.Presence[line].Channel[chIdx], nr, channelCnt, channel.Attributes.ChannelIndex.Value, channel.Attributes.Name.Value);
                   break;
@@ -255,7 +255,7 @@ namespace PluginInterface.GUI.Helpers
               {
                 switch (myType)
                 {
-                  case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.BinaryInput:
+                  case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.binaryInput:
                     Sensor.FillBinaryInputChannelFromSensor(configuration.Parameters.BinaryInput[line].Channel[IdxChannel], sensorClip, i);
                     configuration.Parameters.BinaryInput[line].Channel[IdxChannel].SensorNr = nr;
                     // Same pairing as in AddNewSensor. Here both ends are written explicitly,
@@ -275,11 +275,11 @@ namespace PluginInterface.GUI.Helpers
                       prevChannelIdx = 0xFFFF;
                     }
                     break;
-                  case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Brightness:
+                  case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.brightness:
                     Sensor.FillBrightnessChannelFromSensor(configuration.Parameters.Brightness[line].Channel[IdxChannel], sensorClip, i);
                     configuration.Parameters.Brightness[line].Channel[IdxChannel].SensorNr = nr;
                     break;
-                  case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Presence:
+                  case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.presence:
                     Sensor.FillPresenceChannelFromSensor(configuration.Parameters.Presence[line].Channel[IdxChannel], sensorClip, i);
                     configuration.Parameters.Presence[line].Channel[IdxChannel].SensorNr = nr;
                     break;
@@ -338,15 +338,15 @@ namespace PluginInterface.GUI.Helpers
         {
           switch (myType)
           {
-            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.BinaryInput:
+            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.binaryInput:
               // Replacing the XML with a new instance's XML resets every field, including
               // SensorNr, so the channel becomes free for FindFreeChannel.
               sensorChannel.SetXml(new BinaryInputChannelType().GetXml());
               break;
-            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Brightness:
+            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.brightness:
               sensorChannel.SetXml(new BrightnessChannelType().GetXml());
               break;
-            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Presence:
+            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.presence:
               sensorChannel.SetXml(new PresenceChannelType().GetXml());
               break;
             default:
@@ -373,15 +373,15 @@ namespace PluginInterface.GUI.Helpers
         {
           switch (myType)
           {
-            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.BinaryInput:
+            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.binaryInput:
               BinaryInputChannelType biCh = (BinaryInputChannelType)sensorChannel;
               // ChannelNr is 1-based, so ChannelNr - 1 selects the matching description channel.
               SetBinaryInputDefaultValues(biCh, sensorChannel.SensorNr, sensorChannel.ChannelNr, biCh.ConnectedIndex.Value, sensorChannel.Channel.Value, sensorDescription.Channel[sensorChannel.ChannelNr - 1].Attributes.Name.Value);
               break;
-            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Brightness:
+            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.brightness:
               SetBrightnessDefaultValues((BrightnessChannelType)sensorChannel, sensorChannel.SensorNr, sensorChannel.ChannelNr, sensorChannel.Channel.Value);
               break;
-            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Presence:
+            case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.presence:
               SetPresenceDefaultValues((PresenceChannelType)sensorChannel, sensorChannel.SensorNr, sensorChannel.ChannelNr, sensorChannel.Channel.Value);
               break;
             default:
@@ -484,13 +484,13 @@ namespace PluginInterface.GUI.Helpers
     {
       switch (type)
       {
-        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.BinaryInput:
+        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.binaryInput:
           CopyBinaryInputChannel(src, (BinaryInputChannelType)dst);
           break;
-        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Brightness:
+        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.brightness:
           CopyBrightnessChannel(src, (BrightnessChannelType)dst);
           break;
-        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.Presence:
+        case SensorDescription.XmlAttribTypeEnum.TypeEnumeration.presence:
           CopyPresenceChannel(src, (PresenceChannelType)dst);
           break;
         default:
@@ -735,19 +735,19 @@ namespace PluginInterface.GUI.Helpers
     {
       PresenceChannelType chDefault = new PresenceChannelType();
       presenceChannelType.DeadTime[index].Value = 1;
-      presenceChannelType.DeadTimeOnSlave[index].Value = ParameterGen.Common.Types.BinaryInformationValue._00_0;
-      presenceChannelType.ActionDetectedA[index].Value = Parameters.PresenceAction._0000_Toggling_auslösen;
+      presenceChannelType.DeadTimeOnSlave[index].Value = ParameterGen.Common.Types.BinaryInformationValue.BI_FALSE;
+      presenceChannelType.ActionDetectedA[index].Value = Parameters.PresenceAction.PA_NO_ACTION;
       presenceChannelType.ValueA[index].Value = chDefault.ValueA[index].Value;
-      presenceChannelType.SecondFrameBAction[index].Value = Parameters.PresenceAction._0001_Keine_Aktion;
+      presenceChannelType.SecondFrameBAction[index].Value = Parameters.PresenceAction.PA_ON;
       presenceChannelType.SecondFrameBDelay[index].Value = 0;
       presenceChannelType.SecondFrameBCyclicTime[index].Value = triggerTime;
       presenceChannelType.ValueB[index].Value = chDefault.ValueB[index].Value;
-      presenceChannelType.FollowUpTimeMode[index].Value = Parameters.FollowUpTimeMode._00_Einmal_setzen;
+      presenceChannelType.FollowUpTimeMode[index].Value = Parameters.FollowUpTimeMode.FOLUP_TIME_MODE_1;
       presenceChannelType.FollowUpTime1[index].Value = 10;
       presenceChannelType.FollowUpTime2[index].Value = chDefault.FollowUpTime2[index].Value;
-      presenceChannelType.ActionNotDetectedC[index].Value = Parameters.PresenceAction._0000_Toggling_auslösen;
+      presenceChannelType.ActionNotDetectedC[index].Value = Parameters.PresenceAction.PA_NO_ACTION;
       presenceChannelType.ValueC[index].Value = chDefault.ValueC[index].Value;
-      presenceChannelType.SecondFrameDAction[index].Value = Parameters.PresenceAction._0000_Toggling_auslösen;
+      presenceChannelType.SecondFrameDAction[index].Value = Parameters.PresenceAction.PA_NO_ACTION;
       presenceChannelType.SecondFrameDDelay[index].Value = chDefault.SecondFrameDDelay[index].Value;
       presenceChannelType.SecondFrameDCyclicTime[index].Value = chDefault.SecondFrameDCyclicTime[index].Value;
       presenceChannelType.ValueD[index].Value = chDefault.ValueD[index].Value;
@@ -762,18 +762,18 @@ namespace PluginInterface.GUI.Helpers
     {
       switch (binaryInputChannel.Function.Value) 
       {
-        case BinaryInputFunction._0000_EVG_Schalten:
-        case BinaryInputFunction._0001_EVG_Dimmen_Absolut:
-        case BinaryInputFunction._0010_EVG_Dimmen_Relativ:
-        case BinaryInputFunction._0111_Kanalschaltung_Schalten:
-        case BinaryInputFunction._10000_EVG_Dimmen_Absolut_und_Schalten_2_Gruppen:
-        case BinaryInputFunction._10010_Kanalschaltung_Mischung: 
+        case BinaryInputFunction.BIF_1_STATE:
+        case BinaryInputFunction.BIF_1_SWITCH:
+        case BinaryInputFunction.BIF_1_DIMM:
+        case BinaryInputFunction.BIF_1_VALUE:
+        case BinaryInputFunction.BIF_2_DIMM:
+        case BinaryInputFunction.BIF_2_DIMMDOUBLE: 
           binaryInputChannel.LongPressTime.Value = paras.DaliDevice.LongPressDimm; break;
-        case BinaryInputFunction._0011_EVG_Jalousie:
-        case BinaryInputFunction._10001_Kanalschaltung_Jalousie: binaryInputChannel.LongPressTime.Value = paras.DaliDevice.LongPressJal; break;
-        case BinaryInputFunction._0100_EVG_Szene:
-        case BinaryInputFunction._0101_EVG_Schalten_und_Raumcontroller:
-        case BinaryInputFunction._0110_EVG_Dimmen_und_Raumcontroller:
+        case BinaryInputFunction.BIF_1_SUN:
+        case BinaryInputFunction.BIF_2_SUN: binaryInputChannel.LongPressTime.Value = paras.DaliDevice.LongPressJal; break;
+        case BinaryInputFunction.BIF_1_1SCENE:
+        case BinaryInputFunction.BIF_1_8SCENE:
+        case BinaryInputFunction.BIF_1_EFFECT:
           binaryInputChannel.LongPressTime.Value = paras.DaliDevice.LongPressScene; break;
       }
     }

@@ -5,8 +5,6 @@ using PluginInterface.GUI.Helpers.specificTypes;
 using PluginInterface.GUI.Resources;
 using Parameters;
 using ParameterGen.Common.Types;
-using PluginInterface.GUI.Pages.TimeSwitchPages;
-using Parameters.Validation;
 using System.Windows.Forms;
 
 namespace PluginInterface.GUI.Helpers

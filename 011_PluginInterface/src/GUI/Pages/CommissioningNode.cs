@@ -20,7 +20,7 @@ namespace PluginInterface.GUI.Pages
             {
                 foreach (DaliDeviceLineType line in _paras.DaliDevice.Line)
                 {
-                    if (line.LineMode.Value == LineMode.Commisioning)
+                    if (line.LineMode.Value == LineMode.LINEMODE_NORMAL)
                         return true;
                 }
                 return false;

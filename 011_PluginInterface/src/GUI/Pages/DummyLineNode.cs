@@ -17,7 +17,7 @@ namespace PluginInterface.GUI.Pages
         public override bool Visible
         {
             // _line indexes the line collection directly, so it has to be a valid index.
-            get { return _paras.DaliDevice.Line[_line].LineMode.Value == LineMode.Commisioning; }
+            get { return _paras.DaliDevice.Line[_line].LineMode.Value == LineMode.LINEMODE_NORMAL; }
         }
 
         public DummyLineNode(long id, long parentId, string text, ParametersType paras, byte line, IDictionary<string, IPage> dictionary)

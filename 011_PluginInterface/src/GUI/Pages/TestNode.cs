@@ -21,7 +21,7 @@ namespace PluginInterface.GUI.Pages
                 {
                     foreach (DaliDeviceLineType line in _paras.DaliDevice.Line)
                     {
-                        if (line.LineMode.Value != LineMode.Inactive)
+                        if (line.LineMode.Value != LineMode.LINEMODE_OFF)
                             return true;
                     }
                     return false;

@@ -33,14 +33,14 @@ namespace PluginInterface.GUI.Printing
         {
             Etsdata etsData = new Etsdata(theDevice, ets3Helper);
             Header = new PrintElement();
-            Header.AddText(Print.PrintEngine_ProjectText + etsData.ProjectName);
-            Header.AddText(Print.PrintEngine_DeviceInfoHeader);
+            Header.AddText(Resources.Print.PrintEngine_ProjectText + etsData.ProjectName);
+            Header.AddText(Resources.Print.PrintEngine_DeviceInfoHeader);
             Header.AddHorizontalRule();
-            Header.AddText(etsData.DeviceCatalogName + Print.PrintEngine_Slash_Seperator 
-                + etsData.Manufacturer + Print.PrintEngine_Slash_Seperator + etsData.Mlfb);
+            Header.AddText(etsData.DeviceCatalogName + Resources.Print.PrintEngine_Slash_Seperator 
+                + etsData.Manufacturer + Resources.Print.PrintEngine_Slash_Seperator + etsData.Mlfb);
             Header.AddText(etsData.DeviceComment.Replace(Environment.NewLine, " "));
-            Header.AddText(Print.PrintEngine_PhysAddrText + etsData.PhysAddress 
-                + Print.PrintEngine_Slash_Seperator + Print.PrintEngine_ApplicationProgramText + etsData.ApplicationProgramName);
+            Header.AddText(Resources.Print.PrintEngine_PhysAddrText + etsData.PhysAddress 
+                + Resources.Print.PrintEngine_Slash_Seperator + Resources.Print.PrintEngine_ApplicationProgramText + etsData.ApplicationProgramName);
             Header.AddHorizontalRule();
             Header.AddBlankLine();
 
@@ -49,7 +49,7 @@ namespace PluginInterface.GUI.Printing
             Footer.AddHorizontalRule();
             // The page number token is replaced at draw time through ReplaceTokens; the timestamp
             // is fixed when the engine is constructed.
-            Footer.AddText(Print.PrintEngine_PagenumberText + "[pagenum]" + "            " 
+            Footer.AddText(Resources.Print.PrintEngine_PagenumberText + "[pagenum]" + "            " 
                 + DateTime.Now.ToString(CultureInfo.InvariantCulture));
         }
         #endregion

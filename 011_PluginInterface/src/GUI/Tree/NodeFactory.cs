@@ -47,7 +47,7 @@ namespace PluginInterface.GUI.Tree
         /// </summary>
         public PageNode Create(NodeType type, long id, long rootId, byte line = 0, byte index = 0)
         {
-            var lineString = Helpers.Ets3Helper.GetLineString(line);
+            var lineString = PluginInterface.Helpers.Ets3Helper.GetLineString(line);
 
             switch (type)
             {

@@ -55,6 +55,8 @@ namespace DevExpress.XtraEditors
 			{
 				_properties = properties;
 				properties.PropertiesChanged += PropertiesPropertiesChanged;
+				// An in-place editor shows nothing until it gets its cell's value (InitInPlaceValue).
+				_refreshing = 1;
 			}
 			SetStyle(ControlStyles.Selectable, true);
 			TabStop = true;
@@ -183,6 +185,18 @@ namespace DevExpress.XtraEditors
 		protected void InitEditValue(object value)
 		{
 			_editValue = value;
+		}
+
+		/// <summary>Starts an in-place editor on a cell's value: parsed as an assigned value is, without change events.</summary>
+		internal void InitInPlaceValue(object value)
+		{
+			using (Properties.UseSender(this))
+			{
+				_editValue = Properties.DoParseEditValue(value);
+			}
+			IsModified = false;
+			_refreshing = 0;
+			RefreshDisplay();
 		}
 
 		protected virtual void OnEditValueChanged()

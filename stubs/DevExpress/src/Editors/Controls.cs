@@ -369,6 +369,13 @@ namespace DevExpress.XtraEditors.Controls
 			}
 		}
 
+		public void AddRange(ICollection collection)
+		{
+			var items = new object[collection.Count];
+			collection.CopyTo(items, 0);
+			AddRange(items);
+		}
+
 		protected override void OnListChanged()
 		{
 			if (ListChanged != null)

@@ -89,6 +89,32 @@ namespace DevExpress.XtraEditors
 		{
 			return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
 		}
+
+		/// <summary>
+		/// A box with one button per given result (captioned with its name); the button at defaultButton is the
+		/// default. Closing the box without a button gives Cancel. The icon and the sound kind are not shown.
+		/// </summary>
+		public static DialogResult Show(IWin32Window owner, string text, string caption, DialogResult[] buttons, Icon icon, int defaultButton, MessageBoxIcon messageBeepSound)
+		{
+			using (var form = new XtraForm { Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false })
+			{
+				var label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(400, 0), Location = new Point(12, 12) };
+				var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
+				for (int i = buttons.Length - 1; i >= 0; i--)
+				{
+					var button = new Button { Text = buttons[i].ToString(), DialogResult = buttons[i] };
+					panel.Controls.Add(button);
+					if (i == defaultButton)
+					{
+						form.AcceptButton = button;
+					}
+				}
+				form.Controls.Add(label);
+				form.Controls.Add(panel);
+				form.ClientSize = new Size(Math.Max(label.PreferredSize.Width, panel.PreferredSize.Width) + 24, label.PreferredSize.Height + panel.PreferredSize.Height + 36);
+				return form.ShowDialog(owner);
+			}
+		}
 	}
 
 	/// <summary>A label. With AllowHtmlString the text's tags are dropped and &lt;br&gt; starts a new line.</summary>

@@ -137,6 +137,7 @@ namespace DevExpress.XtraEditors
 				return;
 			}
 			CommitPendingInput();
+			PreparePopup();
 			using (Properties.UseSender(this))
 			{
 				if (!Properties.RaiseQueryPopUp(this))
@@ -205,6 +206,11 @@ namespace DevExpress.XtraEditors
 		}
 
 		protected abstract void FillPopupForm(PopupBaseForm form);
+
+		/// <summary>Runs before QueryPopUp, as the popup's content exists before that event.</summary>
+		protected virtual void PreparePopup()
+		{
+		}
 
 		/// <summary>Takes the contents off the window before it is disposed.</summary>
 		protected virtual void ReleasePopupForm(PopupBaseForm form)
@@ -518,6 +524,14 @@ namespace DevExpress.XtraEditors
 			return new PopupContainerForm(this);
 		}
 
+		protected override void PreparePopup()
+		{
+			if (Properties.PopupControl != null)
+			{
+				Properties.PopupControl.OwnerEdit = this;
+			}
+		}
+
 		protected override void FillPopupForm(PopupBaseForm form)
 		{
 			PopupContainerControl control = Properties.PopupControl;
@@ -525,7 +539,6 @@ namespace DevExpress.XtraEditors
 			{
 				return;
 			}
-			control.OwnerEdit = this;
 			Size size = control.Size;
 			control.Dock = DockStyle.Fill;
 			control.Visible = true;

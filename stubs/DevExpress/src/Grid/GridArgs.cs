@@ -677,6 +677,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 		private readonly GridRowInfoCollection _rowsInfo = new GridRowInfoCollection();
 
 		public GridRowInfoCollection RowsInfo { get { return _rowsInfo; } }
+
+		/// <summary>The drawing information of a cell's editor. Custom cell drawing looks this private method up by
+		/// reflection (the stand-in never raises CustomDrawCell, but the lookup must find it).</summary>
+		private DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo RequestCellEditViewInfo(GridCellInfo cell)
+		{
+			return new DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo();
+		}
 	}
 }
 

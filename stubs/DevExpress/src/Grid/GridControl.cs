@@ -1,8 +1,8 @@
-// Stands in for DevExpress's WinForms controls: DevExpress.XtraGrid.GridControl. It shows its main view in a
-// WinForms DataGridView in virtual mode: one row per view row handle, one column per shown GridColumn, the cell text
-// from the view (GetRowCellDisplayText), row colours from RowStyle and the even/odd appearances, cell error marks
-// from SetColumnError and IDXDataErrorInfo rows. Focus, selection, clicks, mouse events (as DXMouseEventArgs, so a
-// handler's Handled stops the grid's own reaction) and right-click menus (ShowGridMenu) go to the view.
+// Stands in for DevExpress's WinForms controls: DevExpress.XtraGrid.GridControl. It shows its main view in a WinForms
+// DataGridView (see GridViewHost) and, when the main view has master-detail levels, the detail view of the focused
+// master row in a second DataGridView below it: the level's view itself (not a clone) is bound to that row's child
+// list, with SourceRowHandle set to the row. FocusedView follows the part the user works in. In-place editors are
+// child controls of the grid control placed over their cell.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -92,54 +92,43 @@ namespace DevExpress.XtraGrid
 		public const int NewItemRowHandle = int.MinValue + 1;
 		public const int AutoFilterRowHandle = int.MinValue + 2;
 
-		private readonly DataGridView _grid;
+		private readonly GridViewHost _mainHost;
+		private readonly GridViewHost _detailHost;
+		private readonly Splitter _detailSplitter;
+		private readonly ErrorProvider _editorErrors;
 		private readonly ViewRepositoryCollection _views;
 		private readonly RepositoryItemCollection _repositoryItems = new RepositoryItemCollection();
 		private readonly GridLevelNode _levelTree = new GridLevelNode();
 		private object _dataSource;
 		private IBindingList _boundList;
 		private BaseView _mainView;
+		private BaseView _focusedView;
+		private int _detailRowHandle = InvalidRowHandle;
+		private bool _detailsCollapsed;
 		private ToolTipController _toolTipController;
 		private int _initCount;
-		private int _syncing;
 
 		public GridControl()
 		{
 			_views = new ViewRepositoryCollection(this);
-			_grid = new DataGridView
-			{
-				Dock = DockStyle.Fill,
-				VirtualMode = true,
-				ReadOnly = true,
-				AllowUserToAddRows = false,
-				AllowUserToDeleteRows = false,
-				AllowUserToResizeRows = false,
-				RowHeadersWidth = 24,
-				SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-				MultiSelect = false,
-				ShowCellErrors = true,
-				BackgroundColor = SystemColors.Window
-			};
-			_grid.CellValueNeeded += NativeCellValueNeeded;
-			_grid.CellFormatting += NativeCellFormatting;
-			_grid.CellErrorTextNeeded += NativeCellErrorTextNeeded;
-			_grid.CurrentCellChanged += NativeCurrentCellChanged;
-			_grid.SelectionChanged += NativeSelectionChanged;
-			_grid.CellMouseClick += NativeCellMouseClick;
-			_grid.MouseDown += NativeMouseDown;
-			_grid.MouseMove += NativeMouseMove;
-			_grid.MouseUp += NativeMouseUp;
-			_grid.DoubleClick += (s, e) => OnDoubleClick(e);
-			_grid.KeyDown += (s, e) => OnKeyDown(e);
-			_grid.DragEnter += (s, e) => OnDragEnter(e);
-			_grid.DragOver += (s, e) => OnDragOver(e);
-			_grid.DragDrop += (s, e) => OnDragDrop(e);
-			_grid.DragLeave += (s, e) => OnDragLeave(e);
-			Controls.Add(_grid);
+			_mainHost = new GridViewHost(this);
+			_mainHost.Grid.Dock = DockStyle.Fill;
+			_detailHost = new GridViewHost(this);
+			_detailHost.Grid.Dock = DockStyle.Bottom;
+			_detailHost.Grid.Height = 150;
+			_detailHost.Grid.Visible = false;
+			_detailSplitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
+			_editorErrors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+			Controls.Add(_mainHost.Grid);
+			Controls.Add(_detailSplitter);
+			Controls.Add(_detailHost.Grid);
 		}
 
 		/// <summary>The inner grid that shows the main view.</summary>
-		public DataGridView NativeGrid { get { return _grid; } }
+		public DataGridView NativeGrid { get { return _mainHost.Grid; } }
+
+		/// <summary>The inner grid that shows the detail view of the focused master row.</summary>
+		public DataGridView NativeDetailGrid { get { return _detailHost.Grid; } }
 
 		public ViewRepositoryCollection ViewCollection { get { return _views; } }
 		public ViewRepositoryCollection Views { get { return _views; } }
@@ -147,13 +136,20 @@ namespace DevExpress.XtraGrid
 		public GridLevelNode LevelTree { get { return _levelTree; } }
 		public IDXMenuManager MenuManager { get; set; }
 
+		/// <summary>True while the grid itself (not an in-place editor) has the keyboard focus.</summary>
+		public new bool Focused
+		{
+			get { return base.Focused || _mainHost.Grid.Focused || _detailHost.Grid.Focused; }
+		}
+
 		public override bool AllowDrop
 		{
 			get { return base.AllowDrop; }
 			set
 			{
 				base.AllowDrop = value;
-				_grid.AllowDrop = value;
+				_mainHost.Grid.AllowDrop = value;
+				_detailHost.Grid.AllowDrop = value;
 			}
 		}
 
@@ -217,14 +213,16 @@ namespace DevExpress.XtraGrid
 				{
 					_views.Add(value);
 				}
-				RebuildColumns();
+				_mainHost.Bind(value as GridView);
+				_focusedView = value;
 			}
 		}
 
+		/// <summary>The view the user works in: the main view, or the detail view once its grid has the focus.</summary>
 		public BaseView FocusedView
 		{
-			get { return _mainView; }
-			set { }
+			get { return _focusedView ?? _mainView; }
+			set { SetFocusedView(value, true); }
 		}
 
 		public BaseView DefaultView
@@ -234,9 +232,14 @@ namespace DevExpress.XtraGrid
 
 		public event ViewFocusEventHandler FocusedViewChanged;
 
+		/// <summary>The view shown at a point of the grid control, or null.</summary>
 		public BaseView GetViewAt(Point point)
 		{
-			return _mainView;
+			if (_detailHost.Grid.Visible && _detailHost.Grid.Bounds.Contains(point))
+			{
+				return _detailHost.View;
+			}
+			return _mainHost.Grid.Bounds.Contains(point) ? _mainView : null;
 		}
 
 		public void BeginInit()
@@ -248,7 +251,7 @@ namespace DevExpress.XtraGrid
 		{
 			if (_initCount > 0 && --_initCount == 0)
 			{
-				RebuildColumns();
+				_mainHost.Bind(_mainView as GridView);
 				RefreshViews();
 			}
 		}
@@ -268,9 +271,9 @@ namespace DevExpress.XtraGrid
 			_views.Add(view);
 		}
 
-		private GridView MainGridView
+		internal bool IsInitializing
 		{
-			get { return _mainView as GridView; }
+			get { return _initCount > 0; }
 		}
 
 		private void BoundListChanged(object sender, ListChangedEventArgs e)
@@ -284,331 +287,308 @@ namespace DevExpress.XtraGrid
 			{
 				return;
 			}
-			foreach (BaseView view in _views)
+			foreach (BaseView view in new List<BaseView>(_views))
 			{
 				view.RefreshData();
 			}
 		}
 
+		private GridViewHost HostOf(BaseView view)
+		{
+			if (view == null)
+			{
+				return null;
+			}
+			if (_mainHost.View == view)
+			{
+				return _mainHost;
+			}
+			return _detailHost.View == view ? _detailHost : null;
+		}
+
 		internal void OnViewLayoutChanged(BaseView view)
 		{
-			if (view == _mainView && _initCount == 0)
+			GridViewHost host = HostOf(view);
+			if (host != null && _initCount == 0)
 			{
-				RebuildColumns();
+				host.RebuildColumns();
 			}
 		}
 
 		internal void OnViewDataChanged(BaseView view)
 		{
-			GridView grid = MainGridView;
-			if (view != _mainView || _initCount > 0 || grid == null)
+			GridViewHost host = HostOf(view);
+			if (host != null && _initCount == 0)
 			{
-				return;
+				host.OnDataChanged();
 			}
-			_syncing++;
-			try
+		}
+
+		/// <summary>After the main view's rows were built again, the detail is bound again to the focused master row.</summary>
+		internal void OnViewRowsChanged(BaseView view)
+		{
+			if (view == _mainView && _initCount == 0)
 			{
-				SetNativeRowCount(grid.RowCount);
-				SyncFocusToNative(grid);
+				UpdateDetail();
 			}
-			finally
-			{
-				_syncing--;
-			}
-			_grid.Invalidate();
 		}
 
 		internal void OnViewFocusChanged(BaseView view)
 		{
-			if (view != _mainView || _initCount > 0)
+			GridViewHost host = HostOf(view);
+			if (host != null && _initCount == 0)
 			{
-				return;
+				host.OnFocusChanged();
 			}
-			_syncing++;
-			try
-			{
-				SyncFocusToNative(MainGridView);
-			}
-			finally
-			{
-				_syncing--;
-			}
-			_grid.Invalidate();
 		}
 
-		private void SyncFocusToNative(GridView view)
+		/// <summary>A new focused master row shows its own detail.</summary>
+		internal void OnViewFocusedRowChanged(BaseView view)
 		{
-			if (view == null || !view.IsDataRow(view.FocusedRowHandle) || _grid.ColumnCount == 0 || _grid.RowCount <= view.FocusedRowHandle)
+			if (view == _mainView && _initCount == 0)
+			{
+				_detailsCollapsed = false;
+				UpdateDetail();
+			}
+		}
+
+		internal void SetFocusedView(BaseView view, bool focusGrid)
+		{
+			if (view == null)
+			{
+				view = _mainView;
+			}
+			GridViewHost host = HostOf(view);
+			if (focusGrid && host != null && !host.Grid.ContainsFocus)
+			{
+				host.Grid.Focus();
+			}
+			BaseView previous = FocusedView;
+			if (previous == view)
 			{
 				return;
 			}
-			int column = 0;
-			if (view.FocusedColumn != null)
+			_focusedView = view;
+			if (FocusedViewChanged != null)
 			{
-				for (int i = 0; i < _grid.ColumnCount; i++)
+				FocusedViewChanged(this, new ViewFocusEventArgs(previous, view));
+			}
+		}
+
+		protected override void OnGotFocus(EventArgs e)
+		{
+			base.OnGotFocus(e);
+			GridViewHost host = HostOf(FocusedView) ?? _mainHost;
+			host.Grid.Focus();
+		}
+
+		// ----- master-detail -----
+
+		private void UpdateDetail()
+		{
+			var master = _mainView as GridView;
+			BindDetail(master != null && !_detailsCollapsed ? master.FocusedRowHandle : InvalidRowHandle);
+		}
+
+		/// <summary>Shows the detail of a master row below the main view; InvalidRowHandle (or a row without detail) hides it.</summary>
+		internal void BindDetail(int rowHandle)
+		{
+			var master = _mainView as GridView;
+			GridView detail = null;
+			IList childList = null;
+			if (master == null || !master.GetDetailLevel(rowHandle, out detail, out childList))
+			{
+				detail = null;
+				rowHandle = InvalidRowHandle;
+			}
+			GridView previous = _detailHost.View;
+			if (previous != null && previous != detail)
+			{
+				previous.CloseEditor();
+				previous.SetDetailSource(null, null, InvalidRowHandle);
+				previous.RefreshData();
+			}
+			_detailRowHandle = rowHandle;
+			if (detail == null)
+			{
+				_detailHost.Bind(null);
+				_detailHost.Grid.Visible = false;
+				_detailSplitter.Visible = false;
+				if (_focusedView != null && _focusedView == previous)
 				{
-					if (_grid.Columns[i].Tag == view.FocusedColumn)
-					{
-						column = i;
-					}
+					SetFocusedView(_mainView, _detailHost.Grid.ContainsFocus);
 				}
+				return;
 			}
-			DataGridViewCell cell = _grid.Rows[view.FocusedRowHandle].Cells[column];
-			if (_grid.CurrentCell != cell)
+			detail.SetDetailSource(master, childList ?? new object[0], rowHandle);
+			if (previous != detail)
 			{
-				_grid.CurrentCell = cell;
+				_detailHost.Bind(detail);
+			}
+			_detailSplitter.Visible = true;
+			_detailHost.Grid.Visible = true;
+			detail.RefreshData();
+			if (_focusedView != null && _focusedView == previous && previous != detail)
+			{
+				SetFocusedView(detail, false);
 			}
 		}
 
-		private void RebuildColumns()
+		/// <summary>The detail view bound to a master row, or null.</summary>
+		internal BaseView GetDetailView(int rowHandle, int relationIndex)
 		{
-			GridView view = MainGridView;
-			if (view == null || _initCount > 0)
+			return relationIndex == 0 && rowHandle == _detailRowHandle && rowHandle != InvalidRowHandle ? _detailHost.View : null;
+		}
+
+		internal int DetailRowHandle
+		{
+			get { return _detailRowHandle; }
+		}
+
+		internal void ExpandDetail(int rowHandle)
+		{
+			_detailsCollapsed = false;
+			BindDetail(rowHandle);
+		}
+
+		/// <summary>Hides a row's detail; the focused row's detail comes back unless all details were collapsed.</summary>
+		internal void CollapseDetail(int rowHandle, bool all)
+		{
+			if (all)
+			{
+				_detailsCollapsed = true;
+			}
+			if (all || rowHandle == _detailRowHandle)
+			{
+				UpdateDetail();
+			}
+		}
+
+		// ----- in-place editors -----
+
+		/// <summary>Puts an in-place editor over its cell and gives it the focus.</summary>
+		internal void ShowInPlaceEditor(BaseView view, Control editor, int rowHandle, GridColumn column)
+		{
+			GridViewHost host = HostOf(view);
+			editor.Bounds = host == null ? Rectangle.Empty : host.GetCellBounds(rowHandle, column);
+			Controls.Add(editor);
+			editor.BringToFront();
+			editor.Focus();
+		}
+
+		/// <summary>Moves the open editor of a view with its cell (after scrolling or resizing), or closes it once the cell is out of sight.</summary>
+		internal void PlaceEditor(GridView view)
+		{
+			if (view == null || view.ActiveEditor == null)
 			{
 				return;
 			}
-			_syncing++;
-			try
+			GridViewHost host = HostOf(view);
+			Rectangle bounds = host == null ? Rectangle.Empty : host.GetCellBounds(view.EditingRowHandle, view.EditingColumn);
+			if (bounds.Width <= 0 || bounds.Height <= 0)
 			{
-				_grid.Columns.Clear();
-				foreach (GridColumn column in view.VisibleColumns)
-				{
-					var native = new DataGridViewTextBoxColumn
-					{
-						HeaderText = column.OptionsColumn.ShowCaption ? column.GetTextCaption() : string.Empty,
-						Name = column.Name,
-						Width = column.Width > 0 ? column.Width : 75,
-						SortMode = DataGridViewColumnSortMode.NotSortable,
-						Tag = column
-					};
-					_grid.Columns.Add(native);
-				}
-				_grid.MultiSelect = view.OptionsSelection.MultiSelect;
-				_grid.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-				SetNativeRowCount(view.RowCount);
+				view.CloseEditor();
+				return;
 			}
-			finally
+			view.ActiveEditor.Bounds = bounds;
+		}
+
+		/// <summary>Takes an in-place editor off the grid; it is disposed once the events that closed it have run.</summary>
+		internal void RemoveInPlaceEditor(BaseView view, Control editor, bool refocus)
+		{
+			bool hadFocus = refocus && editor.ContainsFocus;
+			_editorErrors.SetError(editor, string.Empty);
+			Controls.Remove(editor);
+			if (hadFocus)
 			{
-				_syncing--;
+				GridViewHost host = HostOf(view) ?? _mainHost;
+				host.Grid.Focus();
+			}
+			if (IsHandleCreated)
+			{
+				BeginInvoke((MethodInvoker)editor.Dispose);
+			}
+			else
+			{
+				editor.Dispose();
 			}
 		}
 
-		/// <summary>A DataGridView takes rows only while it has columns.</summary>
-		private void SetNativeRowCount(int count)
+		internal void SetEditorError(Control editor, string errorText)
 		{
-			int rows = _grid.ColumnCount > 0 ? count : 0;
-			if (_grid.RowCount != rows)
-			{
-				_grid.RowCount = rows;
-			}
+			_editorErrors.SetIconAlignment(editor, ErrorIconAlignment.MiddleLeft);
+			_editorErrors.SetError(editor, errorText);
 		}
+
+		// ----- the inner grids' input, raised as the grid control's own events -----
 
 		internal void BestFitColumns(GridView view)
 		{
-			if (view == _mainView)
+			GridViewHost host = HostOf(view);
+			if (host != null)
 			{
-				_grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+				host.BestFitColumns();
 			}
 		}
 
-		private GridColumn ColumnAt(int index)
+		internal void BestFitColumn(GridView view, GridColumn column)
 		{
-			return index >= 0 && index < _grid.ColumnCount ? _grid.Columns[index].Tag as GridColumn : null;
-		}
-
-		private void NativeCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
-		{
-			GridView view = MainGridView;
-			GridColumn column = ColumnAt(e.ColumnIndex);
-			if (view != null && column != null)
+			GridViewHost host = HostOf(view);
+			if (host != null)
 			{
-				e.Value = view.GetRowCellDisplayText(e.RowIndex, column);
-			}
-		}
-
-		private void NativeCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-		{
-			GridView view = MainGridView;
-			if (view == null || e.RowIndex < 0)
-			{
-				return;
-			}
-			AppearanceObject evenOdd = e.RowIndex % 2 == 0 ? view.Appearance.EvenRow : view.Appearance.OddRow;
-			bool useEvenOdd = e.RowIndex % 2 == 0 ? view.OptionsView.EnableAppearanceEvenRow : view.OptionsView.EnableAppearanceOddRow;
-			var appearance = new AppearanceObject();
-			if (useEvenOdd && evenOdd.Options.UseBackColor)
-			{
-				appearance.BackColor = evenOdd.BackColor;
-			}
-			view.RaiseRowStyle(new RowStyleEventArgs(e.RowIndex, appearance));
-			if (!appearance.BackColor.IsEmpty)
-			{
-				e.CellStyle.BackColor = appearance.BackColor;
-			}
-			if (!appearance.ForeColor.IsEmpty)
-			{
-				e.CellStyle.ForeColor = appearance.ForeColor;
-			}
-			GridColumn column = ColumnAt(e.ColumnIndex);
-			if (column != null && column.AppearanceCell.Options.UseTextOptions)
-			{
-				switch (column.AppearanceCell.TextOptions.HAlignment)
-				{
-					case HorzAlignment.Center:
-						e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-						break;
-					case HorzAlignment.Far:
-						e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-						break;
-				}
-			}
-		}
-
-		private void NativeCellErrorTextNeeded(object sender, DataGridViewCellErrorTextNeededEventArgs e)
-		{
-			GridView view = MainGridView;
-			GridColumn column = ColumnAt(e.ColumnIndex);
-			if (view != null && column != null && e.RowIndex >= 0)
-			{
-				e.ErrorText = view.GetCellError(e.RowIndex, column);
-			}
-		}
-
-		private void NativeCurrentCellChanged(object sender, EventArgs e)
-		{
-			GridView view = MainGridView;
-			if (_syncing > 0 || view == null || _grid.CurrentCell == null)
-			{
-				return;
-			}
-			int row = _grid.CurrentCell.RowIndex;
-			if (!view.SetFocusedRowHandle(row, true))
-			{
-				_syncing++;
-				try
-				{
-					SyncFocusToNative(view);
-				}
-				finally
-				{
-					_syncing--;
-				}
-				return;
-			}
-			view.FocusedColumn = ColumnAt(_grid.CurrentCell.ColumnIndex);
-		}
-
-		private void NativeSelectionChanged(object sender, EventArgs e)
-		{
-			GridView view = MainGridView;
-			if (_syncing > 0 || view == null || !view.OptionsSelection.MultiSelect)
-			{
-				return;
-			}
-			var rows = new List<int>();
-			foreach (DataGridViewRow row in _grid.SelectedRows)
-			{
-				rows.Add(row.Index);
-			}
-			view.SetSelection(rows);
-		}
-
-		private void NativeCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
-		{
-			GridView view = MainGridView;
-			if (view != null && e.RowIndex >= 0)
-			{
-				view.RaiseRowClick(new RowClickEventArgs(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex));
-			}
-		}
-
-		private void NativeMouseDown(object sender, MouseEventArgs e)
-		{
-			DXMouseEventArgs args = DXMouseEventArgs.GetMouseArgs(e);
-			OnMouseDown(args);
-			if (MainGridView != null && !args.Handled)
-			{
-				MainGridView.RaiseMouseDown(args);
-			}
-		}
-
-		private void NativeMouseMove(object sender, MouseEventArgs e)
-		{
-			DXMouseEventArgs args = DXMouseEventArgs.GetMouseArgs(e);
-			OnMouseMove(args);
-			if (MainGridView != null && !args.Handled)
-			{
-				MainGridView.RaiseMouseMove(args);
-			}
-		}
-
-		private void NativeMouseUp(object sender, MouseEventArgs e)
-		{
-			DXMouseEventArgs args = DXMouseEventArgs.GetMouseArgs(e);
-			OnMouseUp(args);
-			GridView view = MainGridView;
-			if (view == null || args.Handled)
-			{
-				return;
-			}
-			view.RaiseMouseUp(args);
-			if (e.Button == MouseButtons.Right)
-			{
-				GridHitInfo hit = CalcHitInfo(view, e.Location);
-				if (hit.InRow && view.IsDataRow(hit.RowHandle))
-				{
-					view.SetFocusedRowHandle(hit.RowHandle, true);
-				}
-				view.RaiseShowGridMenu(hit, e.Location);
-			}
-		}
-
-		protected override void OnDoubleClick(EventArgs e)
-		{
-			base.OnDoubleClick(e);
-			if (MainGridView != null)
-			{
-				MainGridView.RaiseDoubleClick(DXMouseEventArgs.GetMouseArgs(this, e));
-			}
-		}
-
-		protected override void OnKeyDown(KeyEventArgs e)
-		{
-			base.OnKeyDown(e);
-			if (MainGridView != null && !e.Handled)
-			{
-				MainGridView.RaiseKeyDown(e);
+				host.BestFitColumn(column);
 			}
 		}
 
 		internal GridHitInfo CalcHitInfo(GridView view, Point point)
 		{
-			var info = new GridHitInfo { HitPoint = point, View = view };
-			if (view != _mainView)
-			{
-				return info;
-			}
-			DataGridView.HitTestInfo native = _grid.HitTest(point.X, point.Y);
-			switch (native.Type)
-			{
-				case DataGridViewHitTestType.Cell:
-					info.RowHandle = native.RowIndex;
-					info.Column = ColumnAt(native.ColumnIndex);
-					info.HitTest = GridHitTest.RowCell;
-					break;
-				case DataGridViewHitTestType.RowHeader:
-					info.RowHandle = native.RowIndex;
-					info.HitTest = GridHitTest.RowIndicator;
-					break;
-				case DataGridViewHitTestType.ColumnHeader:
-					info.Column = ColumnAt(native.ColumnIndex);
-					info.HitTest = GridHitTest.Column;
-					break;
-				default:
-					info.HitTest = GridHitTest.EmptyRow;
-					break;
-			}
-			return info;
+			GridViewHost host = HostOf(view);
+			return host != null ? host.CalcHitInfo(point) : new GridHitInfo { HitPoint = point, View = view };
+		}
+
+		internal void RaiseMouseDown(MouseEventArgs e)
+		{
+			OnMouseDown(e);
+		}
+
+		internal void RaiseMouseMove(MouseEventArgs e)
+		{
+			OnMouseMove(e);
+		}
+
+		internal void RaiseMouseUp(MouseEventArgs e)
+		{
+			OnMouseUp(e);
+		}
+
+		internal void RaiseDoubleClick(EventArgs e)
+		{
+			OnDoubleClick(e);
+		}
+
+		internal void RaiseKeyDown(KeyEventArgs e)
+		{
+			OnKeyDown(e);
+		}
+
+		internal void RaiseDragEnter(DragEventArgs e)
+		{
+			OnDragEnter(e);
+		}
+
+		internal void RaiseDragOver(DragEventArgs e)
+		{
+			OnDragOver(e);
+		}
+
+		internal void RaiseDragDrop(DragEventArgs e)
+		{
+			OnDragDrop(e);
+		}
+
+		internal void RaiseDragLeave(EventArgs e)
+		{
+			OnDragLeave(e);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -620,6 +600,7 @@ namespace DevExpress.XtraGrid
 					_boundList.ListChanged -= BoundListChanged;
 				}
 				ToolTipController = null;
+				_editorErrors.Dispose();
 			}
 			base.Dispose(disposing);
 		}

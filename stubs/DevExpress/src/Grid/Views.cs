@@ -5,20 +5,30 @@
 // (or sorted by SortInfo). Row handles 0..RowCount-1 are these rows; GetDataSourceRowIndex maps back to the list.
 // Cell values come from the row object's FieldName property or, for unbound columns, from CustomUnboundColumnData;
 // cell texts from the column's editor settings and CustomColumnDisplayText. There is no grouping, so no group rows.
-// Editing cells in place, master-detail views and the Excel export are not part of this stand-in yet.
+//
+// Editing a cell: ShowingEditor (can cancel) -> the cell's repository item (CustomRowCellEdit, then
+// CustomRowCellEditForEditing) creates a real editor, placed over the cell -> ShownEditor. Each change of the
+// editor's value raises CellValueChanging. Posting (PostEditor, CloseEditor, leaving the cell, Enter, RefreshData)
+// runs the editor's validation and ValidatingEditor, then stores the value, converted to the column's type, in the
+// row object's property or through CustomUnboundColumnData (IsSetData), and raises CellValueChanged.
+// A master view's detail (the MasterRow* events, GetDetailView) is shown by the grid control for one master row at
+// a time: the focused one.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -134,6 +144,14 @@ namespace DevExpress.XtraGrid.Views.Base
 		private int _focusedRowHandle = GridControl.InvalidRowHandle;
 		private GridColumn _focusedColumn;
 		private IList _childList;
+		private BaseEdit _activeEditor;
+		private RepositoryItem _editorItem;
+		private int _editorRowHandle = GridControl.InvalidRowHandle;
+		private GridColumn _editorColumn;
+		private bool _editorModified;
+		private object _editorPostValue;
+		private int _posting;
+		private bool _leavingEditor;
 
 		protected ColumnView()
 		{
@@ -160,22 +178,26 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event FilterControlEventHandler FilterEditorCreated;
 		public event EventHandler EndSorting;
 
-		/// <summary>The list the rows come from: the child list of a detail view, else the grid's data source.</summary>
+		/// <summary>The list the rows come from: the grid's data source for its main view, else the child list of the
+		/// master row this detail view is bound to (none while it is only a level template).</summary>
 		internal IList DataList
 		{
 			get
 			{
-				if (_childList != null)
+				if (GridControl != null && GridControl.MainView == this)
 				{
-					return _childList;
+					return GridControl.DataList;
 				}
-				return GridControl == null ? null : GridControl.DataList;
+				return _childList;
 			}
 		}
 
-		internal void SetChildList(IList list)
+		/// <summary>Binds a detail view to a master row's child list; a null list unbinds it.</summary>
+		internal void SetDetailSource(BaseView parentView, IList childList, int sourceRowHandle)
 		{
-			_childList = list;
+			ParentView = parentView;
+			_childList = childList;
+			SourceRowHandle = sourceRowHandle;
 		}
 
 		public int RowCount
@@ -183,14 +205,30 @@ namespace DevExpress.XtraGrid.Views.Base
 			get { return _rows.Count; }
 		}
 
-		public virtual BaseEdit ActiveEditor
+		/// <summary>The in-place editor open in the focused cell, or null.</summary>
+		public BaseEdit ActiveEditor
 		{
-			get { return null; }
+			get { return _activeEditor; }
 		}
 
-		public virtual bool IsEditorFocused
+		public override bool IsEditing
 		{
-			get { return false; }
+			get { return _activeEditor != null; }
+		}
+
+		public bool IsEditorFocused
+		{
+			get { return _activeEditor != null && _activeEditor.ContainsFocus; }
+		}
+
+		internal int EditingRowHandle
+		{
+			get { return _editorRowHandle; }
+		}
+
+		internal GridColumn EditingColumn
+		{
+			get { return _editorColumn; }
 		}
 
 		/// <summary>The shown columns in their order.</summary>
@@ -226,6 +264,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				{
 					return;
 				}
+				CloseEditor();
 				_focusedColumn = value;
 				if (FocusedColumnChanged != null)
 				{
@@ -251,7 +290,10 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 		}
 
-		/// <summary>Moves the focus; a user's move first asks BeforeLeaveRow. False when the move was refused.</summary>
+		/// <summary>
+		/// Moves the focus. Leaving a shown row first posts the open editor (a user's move stays when its value is
+		/// invalid; a move in code drops such a value) and asks BeforeLeaveRow. False when the move was refused.
+		/// </summary>
 		internal bool SetFocusedRowHandle(int rowHandle, bool byUser)
 		{
 			if (rowHandle != GridControl.InvalidRowHandle && (rowHandle < 0 || rowHandle >= _rows.Count))
@@ -262,18 +304,35 @@ namespace DevExpress.XtraGrid.Views.Base
 			{
 				return true;
 			}
-			if (byUser && IsDataRow(_focusedRowHandle) && BeforeLeaveRow != null)
+			if (IsDataRow(_focusedRowHandle))
 			{
-				var allow = new RowAllowEventArgs(_focusedRowHandle, true);
-				BeforeLeaveRow(this, allow);
-				if (!allow.Allow)
+				if (byUser && !CloseEditorForMove())
 				{
 					return false;
+				}
+				CloseEditor();
+				if (rowHandle != GridControl.InvalidRowHandle && rowHandle >= _rows.Count)
+				{
+					// The posted value may have hidden rows.
+					rowHandle = _rows.Count > 0 ? _rows.Count - 1 : GridControl.InvalidRowHandle;
+				}
+				if (BeforeLeaveRow != null)
+				{
+					var allow = new RowAllowEventArgs(_focusedRowHandle, true);
+					BeforeLeaveRow(this, allow);
+					if (!allow.Allow)
+					{
+						return false;
+					}
 				}
 			}
 			int previous = _focusedRowHandle;
 			_focusedRowHandle = rowHandle;
 			_columnErrors.Clear();
+			if (GridControl != null)
+			{
+				GridControl.OnViewFocusedRowChanged(this);
+			}
 			if (FocusedRowChanged != null)
 			{
 				FocusedRowChanged(this, new FocusedRowChangedEventArgs(previous, rowHandle));
@@ -285,9 +344,14 @@ namespace DevExpress.XtraGrid.Views.Base
 			return true;
 		}
 
-		/// <summary>Runs CustomRowFilter over the list and the sorting again, and redraws.</summary>
+		/// <summary>Posts and closes an open editor (unless the refresh comes from its own post), runs CustomRowFilter
+		/// over the list and the sorting again, and redraws.</summary>
 		public override void RefreshData()
 		{
+			if (_posting == 0)
+			{
+				CloseEditor();
+			}
 			_rows.Clear();
 			IList list = DataList;
 			if (list != null)
@@ -318,6 +382,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (GridControl != null)
 			{
 				GridControl.OnViewDataChanged(this);
+				GridControl.OnViewRowsChanged(this);
 			}
 		}
 
@@ -445,16 +510,20 @@ namespace DevExpress.XtraGrid.Views.Base
 			return GetRowCellDisplayText(rowHandle, column);
 		}
 
-		/// <summary>Stores a cell value (into the row object, or through CustomUnboundColumnData) and raises CellValueChanged.</summary>
+		/// <summary>
+		/// Stores a cell value, converted to the column's type where it can be (into the row object, or through
+		/// CustomUnboundColumnData), and raises CellValueChanged.
+		/// </summary>
 		public void SetRowCellValue(int rowHandle, GridColumn column, object value)
 		{
 			if (!IsDataRow(rowHandle) || column == null)
 			{
 				return;
 			}
-			if (CellValueChanging != null)
+			object converted;
+			if (TryConvertCellValue(rowHandle, column, value, out converted))
 			{
-				CellValueChanging(this, new CellValueChangedEventArgs(rowHandle, column, value));
+				value = converted;
 			}
 			int listIndex = _rows[rowHandle];
 			if (column.IsUnbound)
@@ -467,11 +536,10 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 			else
 			{
-				object row = DataList[listIndex];
-				PropertyDescriptor property = row == null ? null : TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
+				PropertyDescriptor property = GetBoundProperty(rowHandle, column);
 				if (property != null && !property.IsReadOnly)
 				{
-					property.SetValue(row, value);
+					property.SetValue(DataList[listIndex], value);
 				}
 			}
 			if (CellValueChanged != null)
@@ -509,6 +577,62 @@ namespace DevExpress.XtraGrid.Views.Base
 			return property == null ? null : property.GetValue(row);
 		}
 
+		private PropertyDescriptor GetBoundProperty(int rowHandle, GridColumn column)
+		{
+			object row = GetRow(rowHandle);
+			return row == null || string.IsNullOrEmpty(column.FieldName) ? null : TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
+		}
+
+		/// <summary>
+		/// Converts a value to the type of a column: its UnboundType, or the type of the bound property. Null, values
+		/// of the type already and columns of type Object pass as they are; false when the value does not convert.
+		/// </summary>
+		internal bool TryConvertCellValue(int rowHandle, GridColumn column, object value, out object result)
+		{
+			result = value;
+			Type type;
+			switch (column.UnboundType)
+			{
+				case UnboundColumnType.Integer: type = typeof(int); break;
+				case UnboundColumnType.Decimal: type = typeof(decimal); break;
+				case UnboundColumnType.DateTime: type = typeof(DateTime); break;
+				case UnboundColumnType.String: type = typeof(string); break;
+				case UnboundColumnType.Boolean: type = typeof(bool); break;
+				case UnboundColumnType.Object: return true;
+				default:
+					PropertyDescriptor property = GetBoundProperty(rowHandle, column);
+					type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+					break;
+			}
+			if (value == null || value is DBNull || type == null || type.IsInstanceOfType(value))
+			{
+				return true;
+			}
+			if (!(value is IConvertible))
+			{
+				return false;
+			}
+			try
+			{
+				result = type.IsEnum ? Enum.ToObject(type, value) : Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
+				return true;
+			}
+			catch (FormatException)
+			{
+			}
+			catch (InvalidCastException)
+			{
+			}
+			catch (OverflowException)
+			{
+			}
+			catch (ArgumentException)
+			{
+			}
+			result = value;
+			return false;
+		}
+
 		internal string GetListRowDisplayText(int listIndex, int rowHandle, GridColumn column)
 		{
 			object value = GetListRowValue(listIndex, rowHandle, column);
@@ -525,6 +649,201 @@ namespace DevExpress.XtraGrid.Views.Base
 		internal virtual RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
 		{
 			return column.RealColumnEdit;
+		}
+
+		/// <summary>The settings of the editor that opens in a cell.</summary>
+		internal virtual RepositoryItem GetRowCellRepositoryItemForEditing(int rowHandle, GridColumn column)
+		{
+			return GetRowCellRepositoryItem(rowHandle, column);
+		}
+
+		/// <summary>True when the view and the column let the cell open an editor.</summary>
+		internal virtual bool CanEditCell(int rowHandle, GridColumn column)
+		{
+			return column != null && IsDataRow(rowHandle) && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly;
+		}
+
+		/// <summary>Opens the in-place editor of the focused cell, unless ShowingEditor cancels it.</summary>
+		public void ShowEditor()
+		{
+			int rowHandle = _focusedRowHandle;
+			GridColumn column = _focusedColumn;
+			if (_activeEditor != null || GridControl == null || !CanEditCell(rowHandle, column) || !RaiseShowingEditor())
+			{
+				return;
+			}
+			RepositoryItem item = GetRowCellRepositoryItemForEditing(rowHandle, column);
+			BaseEdit editor = item.CreateEditor();
+			editor.InitInPlaceValue(GetRowCellValue(rowHandle, column));
+			_activeEditor = editor;
+			_editorItem = item;
+			_editorRowHandle = rowHandle;
+			_editorColumn = column;
+			_editorModified = false;
+			item.EditValueChanged += ActiveEditorValueChanged;
+			editor.KeyDown += ActiveEditorKeyDown;
+			editor.Leave += ActiveEditorLeave;
+			GridControl.ShowInPlaceEditor(this, editor, rowHandle, column);
+			RaiseShownEditor();
+		}
+
+		/// <summary>Closes the in-place editor without storing its value.</summary>
+		public void HideEditor()
+		{
+			BaseEdit editor = _activeEditor;
+			if (editor == null)
+			{
+				return;
+			}
+			_activeEditor = null;
+			_editorItem.EditValueChanged -= ActiveEditorValueChanged;
+			editor.KeyDown -= ActiveEditorKeyDown;
+			editor.Leave -= ActiveEditorLeave;
+			var popup = editor as PopupBaseEdit;
+			if (popup != null && popup.IsPopupOpen)
+			{
+				popup.CancelPopup();
+			}
+			_editorItem = null;
+			_editorRowHandle = GridControl.InvalidRowHandle;
+			_editorColumn = null;
+			_editorModified = false;
+			if (GridControl != null)
+			{
+				GridControl.RemoveInPlaceEditor(this, editor, !_leavingEditor);
+				GridControl.OnViewDataChanged(this);
+			}
+		}
+
+		/// <summary>Checks a changed editor value: the editor's own validation, then ValidatingEditor (which may
+		/// replace the value), then the conversion to the column's type. An invalid value is marked at the editor.</summary>
+		public override bool ValidateEditor()
+		{
+			BaseEdit editor = _activeEditor;
+			if (editor == null)
+			{
+				return true;
+			}
+			if (!editor.DoValidate())
+			{
+				return false;
+			}
+			if (!_editorModified)
+			{
+				return true;
+			}
+			BaseContainerValidateEditorEventArgs e = RaiseValidatingEditor(editor.EditValue);
+			object value = e.Value;
+			if (e.Valid && !TryConvertCellValue(_editorRowHandle, _editorColumn, e.Value, out value))
+			{
+				e.Valid = false;
+			}
+			if (!e.Valid)
+			{
+				editor.ErrorText = string.IsNullOrEmpty(e.ErrorText) ? "Invalid value" : e.ErrorText;
+				GridControl.SetEditorError(editor, editor.ErrorText);
+				return false;
+			}
+			editor.ErrorText = null;
+			GridControl.SetEditorError(editor, string.Empty);
+			_editorPostValue = value;
+			return true;
+		}
+
+		/// <summary>Stores a changed, valid editor value in its cell; the editor stays open. False when the value is invalid.</summary>
+		public override bool PostEditor()
+		{
+			if (_activeEditor == null)
+			{
+				return true;
+			}
+			if (!ValidateEditor())
+			{
+				return false;
+			}
+			if (!_editorModified)
+			{
+				return true;
+			}
+			_editorModified = false;
+			_posting++;
+			try
+			{
+				SetRowCellValue(_editorRowHandle, _editorColumn, _editorPostValue);
+			}
+			finally
+			{
+				_posting--;
+			}
+			return true;
+		}
+
+		/// <summary>Posts the editor's value and closes the editor; an invalid value is dropped.</summary>
+		public override void CloseEditor()
+		{
+			if (_activeEditor == null)
+			{
+				return;
+			}
+			PostEditor();
+			HideEditor();
+		}
+
+		/// <summary>Posts and closes the editor before the user moves on; false (editor open) when its value is invalid.</summary>
+		internal bool CloseEditorForMove()
+		{
+			if (!PostEditor())
+			{
+				return false;
+			}
+			HideEditor();
+			return true;
+		}
+
+		private void ActiveEditorValueChanged(object sender, EventArgs e)
+		{
+			if (sender != _activeEditor || _activeEditor == null)
+			{
+				return;
+			}
+			_editorModified = true;
+			if (CellValueChanging != null)
+			{
+				CellValueChanging(this, new CellValueChangedEventArgs(_editorRowHandle, _editorColumn, _activeEditor.EditValue));
+			}
+		}
+
+		/// <summary>Enter posts and closes the editor, Escape closes it without storing the value.</summary>
+		private void ActiveEditorKeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				CloseEditorForMove();
+				e.Handled = true;
+			}
+			else if (e.KeyCode == Keys.Escape)
+			{
+				HideEditor();
+				e.Handled = true;
+			}
+		}
+
+		/// <summary>Leaving the editor for another control posts and closes it; an invalid value keeps it open.</summary>
+		private void ActiveEditorLeave(object sender, EventArgs e)
+		{
+			if (sender != _activeEditor)
+			{
+				return;
+			}
+			_leavingEditor = true;
+			try
+			{
+				CloseEditorForMove();
+			}
+			finally
+			{
+				_leavingEditor = false;
+			}
 		}
 
 		public int[] GetSelectedRows()
@@ -767,6 +1086,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 	public class GridOptionsCustomization
 	{
+		public GridOptionsCustomization()
+		{
+			AllowFilter = true;
+			AllowGroup = true;
+			AllowSort = true;
+		}
+
 		public bool AllowFilter { get; set; }
 		public bool AllowGroup { get; set; }
 		public bool AllowSort { get; set; }
@@ -880,6 +1206,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return item;
 		}
 
+		internal override RepositoryItem GetRowCellRepositoryItemForEditing(int rowHandle, GridColumn column)
+		{
+			RepositoryItem item = base.GetRowCellRepositoryItemForEditing(rowHandle, column);
+			if (CustomRowCellEditForEditing != null)
+			{
+				var e = new CustomRowCellEditEventArgs(rowHandle, column, item);
+				CustomRowCellEditForEditing(this, e);
+				item = e.RepositoryItem ?? item;
+			}
+			return item;
+		}
+
+		internal override bool CanEditCell(int rowHandle, GridColumn column)
+		{
+			return _optionsBehavior.Editable && !_optionsBehavior.ReadOnly && base.CanEditCell(rowHandle, column);
+		}
+
 		public GridViewInfo GetViewInfo()
 		{
 			return _viewInfo;
@@ -932,38 +1275,135 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return GridControl.InvalidRowHandle;
 		}
 
-		// Master-detail views are not part of this stand-in yet: no row has an expanded detail.
+		/// <summary>
+		/// The detail level of a master row: MasterRowGetRelationCount must give one, MasterRowEmpty must not call it
+		/// empty (unless empty details may open), the view is MasterRowGetLevelDefaultView's or the level template of
+		/// the LevelTree node with MasterRowGetRelationName's name (else the first node), the rows MasterRowGetChildList's.
+		/// </summary>
+		internal bool GetDetailLevel(int rowHandle, out GridView view, out IList childList)
+		{
+			view = null;
+			childList = null;
+			if (!IsDataRow(rowHandle) || GridControl == null || GridControl.MainView != this)
+			{
+				return false;
+			}
+			var count = new MasterRowGetRelationCountEventArgs(rowHandle);
+			if (MasterRowGetRelationCount != null)
+			{
+				MasterRowGetRelationCount(this, count);
+			}
+			if (count.RelationCount <= 0)
+			{
+				return false;
+			}
+			if (!OptionsDetail.AllowExpandEmptyDetails && MasterRowEmpty != null)
+			{
+				var empty = new MasterRowEmptyEventArgs(rowHandle, 0);
+				MasterRowEmpty(this, empty);
+				if (empty.IsEmpty)
+				{
+					return false;
+				}
+			}
+			var level = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, 0);
+			if (MasterRowGetLevelDefaultView != null)
+			{
+				MasterRowGetLevelDefaultView(this, level);
+			}
+			view = level.DefaultView as GridView;
+			if (view == null)
+			{
+				var name = new MasterRowGetRelationNameEventArgs(rowHandle, 0);
+				if (MasterRowGetRelationName != null)
+				{
+					MasterRowGetRelationName(this, name);
+				}
+				GridLevelNodeCollection nodes = GridControl.LevelTree.Nodes;
+				GridLevelNode node = nodes.Find(n => n.RelationName == name.RelationName) ?? (nodes.Count > 0 ? nodes[0] : null);
+				view = node == null ? null : node.LevelTemplate as GridView;
+			}
+			var children = new MasterRowGetChildListEventArgs(rowHandle, 0);
+			if (MasterRowGetChildList != null)
+			{
+				MasterRowGetChildList(this, children);
+			}
+			childList = children.ChildList;
+			return view != null;
+		}
+
+		/// <summary>The detail view open for a master row (only the focused row's, or the one last expanded in code), else null.</summary>
 		public DevExpress.XtraGrid.Views.Base.BaseView GetDetailView(int rowHandle, int relationIndex)
 		{
-			return null;
+			return GridControl != null && GridControl.MainView == this ? GridControl.GetDetailView(rowHandle, relationIndex) : null;
 		}
 
 		public int GetVisibleDetailRelationIndex(int rowHandle)
 		{
-			return -1;
+			return GetDetailView(rowHandle, 0) != null ? 0 : -1;
 		}
 
 		public bool GetMasterRowExpandedEx(int rowHandle, int relationIndex)
 		{
-			return false;
+			return GetDetailView(rowHandle, relationIndex) != null;
 		}
 
+		/// <summary>Expanding shows that row's detail; collapsing it goes back to the focused row's detail.</summary>
 		public void SetMasterRowExpandedEx(int rowHandle, int relationIndex, bool expand)
 		{
+			if (GridControl == null || GridControl.MainView != this || relationIndex != 0)
+			{
+				return;
+			}
+			if (expand)
+			{
+				GridControl.ExpandDetail(rowHandle);
+			}
+			else
+			{
+				GridControl.CollapseDetail(rowHandle, false);
+			}
 		}
 
+		/// <summary>Only the focused row's detail is shown, so expanding a row shows it when that row has the focus.</summary>
 		public void ExpandMasterRow(int rowHandle)
 		{
+			if (GridControl != null && GridControl.MainView == this && rowHandle == FocusedRowHandle)
+			{
+				GridControl.ExpandDetail(rowHandle);
+			}
 		}
 
+		/// <summary>Hides the detail until the focus moves to another row or a row is expanded.</summary>
 		public void CollapseAllDetails()
 		{
+			if (GridControl != null && GridControl.MainView == this)
+			{
+				GridControl.CollapseDetail(GridControl.InvalidRowHandle, true);
+			}
 		}
 
-		/// <summary>Saving to Excel is not part of this stand-in yet.</summary>
+		/// <summary>Saves the view as shown (shown columns, rows in their order, cell texts) as an Excel workbook.</summary>
 		public void ExportToXlsx(string filePath)
 		{
-			throw new NotSupportedException("The DevExpress stand-in cannot export to Excel yet.");
+			var rows = new List<string[]>();
+			IList<GridColumn> columns = VisibleColumns;
+			var header = new string[columns.Count];
+			for (int c = 0; c < columns.Count; c++)
+			{
+				header[c] = columns[c].GetTextCaption();
+			}
+			rows.Add(header);
+			for (int rowHandle = 0; rowHandle < RowCount; rowHandle++)
+			{
+				var texts = new string[columns.Count];
+				for (int c = 0; c < columns.Count; c++)
+				{
+					texts[c] = GetRowCellDisplayText(rowHandle, columns[c]);
+				}
+				rows.Add(texts);
+			}
+			XlsxWriter.Write(filePath, rows);
 		}
 
 		internal void RaiseRowStyle(RowStyleEventArgs e)
@@ -1030,6 +1470,41 @@ namespace DevExpress.XtraGrid.Views.Grid
 			}
 		}
 
+		/// <summary>The built-in items of a column header's menu, each tagged with its GridStringId: sorting (where the view
+		/// and the column allow it) and best fit. Grouping is not part of this stand-in, so it offers no grouping items.</summary>
+		private GridViewMenu CreateColumnMenu(GridColumn column)
+		{
+			var menu = new GridViewMenu(this);
+			if (column == null)
+			{
+				return menu;
+			}
+			if (OptionsCustomization.AllowSort && column.OptionsColumn.AllowSort != DefaultBoolean.False)
+			{
+				menu.Items.Add(new DXMenuItem("Sort Ascending", (s, e) => SortBy(column, ColumnSortOrder.Ascending)) { Tag = GridStringId.MenuColumnSortAscending });
+				menu.Items.Add(new DXMenuItem("Sort Descending", (s, e) => SortBy(column, ColumnSortOrder.Descending)) { Tag = GridStringId.MenuColumnSortDescending });
+				if (SortInfo.Exists(info => info.Column == column))
+				{
+					menu.Items.Add(new DXMenuItem("Clear Sorting", (s, e) => SortBy(column, ColumnSortOrder.None)) { Tag = GridStringId.MenuColumnClearSorting });
+				}
+			}
+			menu.Items.Add(new DXMenuItem("Best Fit", (s, e) => GridControl.BestFitColumn(this, column)) { Tag = GridStringId.MenuColumnBestFit, BeginGroup = true });
+			menu.Items.Add(new DXMenuItem("Best Fit (all columns)", (s, e) => BestFitColumns()) { Tag = GridStringId.MenuColumnBestFitAllColumns });
+			return menu;
+		}
+
+		/// <summary>Sorts the rows by one column (None: no longer by that column).</summary>
+		private void SortBy(GridColumn column, ColumnSortOrder order)
+		{
+			SortInfo.RemoveAll(info => info.Column == column);
+			if (order != ColumnSortOrder.None)
+			{
+				SortInfo.Clear();
+				SortInfo.Add(new GridColumnSortInfo(column, order));
+			}
+			RefreshData();
+		}
+
 		/// <summary>Raises ShowGridMenu and shows the menu the handlers leave, as a right click does.</summary>
 		internal void RaiseShowGridMenu(GridHitInfo hitInfo, Point point)
 		{
@@ -1038,7 +1513,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (hitInfo.HitTest == GridHitTest.Column)
 			{
 				type = GridMenuType.Column;
-				menu = new GridViewMenu(this);
+				menu = CreateColumnMenu(hitInfo.Column);
 			}
 			else if (hitInfo.InRow)
 			{

@@ -228,6 +228,8 @@ namespace EIBA.Interop.EtecDOM
         ICommunicationObject CommunicationObject { get; }
         /// <summary>The IAssociations of this object.</summary>
         IEnumerable Associations { get; }
+        /// <summary>Links the object with a group address of the project; send marks the sending address.</summary>
+        void AddAssociation(IGroupAddress groupAddress, bool send);
     }
 
     public interface IDeviceCommunicationObject2 : IDeviceCommunicationObject

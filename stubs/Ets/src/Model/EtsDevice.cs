@@ -354,6 +354,11 @@ namespace EtsStub
             AssociationList.Add(new EtsAssociation { Address = groupAddress.Address, Send = send, Owner = this });
         }
 
+        void IDeviceCommunicationObject.AddAssociation(IGroupAddress groupAddress, bool send)
+        {
+            AddAssociation((EtsGroupAddress)groupAddress, send);
+        }
+
         string IDeviceCommunicationObject.CommunicationObjectName
         {
             get { return Text; }

@@ -48,7 +48,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
         public static implicit operator KnxGeneric(DPTFlaggedScaling flaggedScaling)
         {
-          return   new KnxGeneric( new Byte[2]{flaggedScaling.SetValue, (byte)( flaggedScaling.ChannelActivation ? 1 : 0)});
+          return   new KnxGeneric( new byte[2]{flaggedScaling.SetValue, (byte)( flaggedScaling.ChannelActivation ? 1 : 0)});
           
         }
 

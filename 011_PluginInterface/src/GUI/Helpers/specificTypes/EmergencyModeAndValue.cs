@@ -19,9 +19,9 @@ namespace PluginInterface.GUI.Helpers.specificTypes
         {
             switch (Mode)
             {
-                case EmergencyValueMode.BasedOnDaylightSystemMode:
+                case EmergencyValueMode.EMERG_VAL_MODE_VALUE:
                     return GuiFormatAndParse.FormatPercent(Value);                
-                case EmergencyValueMode.NoEmergencyControlOrInhibit:
+                case EmergencyValueMode.EMERG_VAL_MODE_NOACTION:
                     return EcgGroup.Para_EmergencyValue_NoAction;                
                 default:
                     return "";
@@ -38,7 +38,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 		{
 			// A value mode returns only the value, below 256; other modes return the mode times
 			// 256, e.g. mode 2 gives 512.
-			if(emav.Mode == EmergencyValueMode.BasedOnDaylightSystemMode)
+			if(emav.Mode == EmergencyValueMode.EMERG_VAL_MODE_VALUE)
 			{
 				return emav.Value;
 			}
@@ -59,7 +59,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             // the low 8 bits.
             if (val < 256)
             {
-                emav.Mode = EmergencyValueMode.BasedOnDaylightSystemMode;
+                emav.Mode = EmergencyValueMode.EMERG_VAL_MODE_VALUE;
                 emav.Value = (byte)val;
             }
 			else
@@ -85,7 +85,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             }
 
             var res = this.Mode.CompareTo(m.Mode);
-            if(res == 0 && this.Mode == EmergencyValueMode.BasedOnDaylightSystemMode)
+            if(res == 0 && this.Mode == EmergencyValueMode.EMERG_VAL_MODE_VALUE)
             {
                 res = this.Value.CompareTo(m.Value);
             }

@@ -3,7 +3,7 @@
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using DaliCommon.DaliLogic;
-using DaliCommon.DaliLogic.GuiFormatAndParse;
+using static DaliCommon.DaliLogic.GuiFormatAndParse;
 using Parameters;
 using PluginInterface.Annotations;
 

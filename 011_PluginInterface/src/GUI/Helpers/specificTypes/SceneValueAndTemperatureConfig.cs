@@ -147,7 +147,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
         /// </summary>
         public static implicit operator uint(SceneValueAndTemperatureConfig value)
         {
-            return ((byte[]) (KnxGeneric)value).Ba2Uint();
+            return GuiFormatAndParse.Ba2Uint((byte[]) (KnxGeneric)value);
         }
 
         public static implicit operator SceneValueAndTemperatureConfig(uint value)

@@ -25,7 +25,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             {
                 if (tmpBinaryInputChannelType.SensorNr == sensorListSensorType.Nr)
                 {
-                    types.Add(XmlAttribTypeEnum.TypeEnumeration.BinaryInput.ToString());
+                    types.Add(XmlAttribTypeEnum.TypeEnumeration.binaryInput.ToString());
                     channels.Add(Utils.XmlLib2String(tmpBinaryInputChannelType.GetXml()));
                 }
             }
@@ -33,7 +33,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             {
                 if (tmpBrightnessChannelType.SensorNr == sensorListSensorType.Nr)
                 {
-                    types.Add(XmlAttribTypeEnum.TypeEnumeration.Brightness.ToString());
+                    types.Add(XmlAttribTypeEnum.TypeEnumeration.brightness.ToString());
                     channels.Add(Utils.XmlLib2String(tmpBrightnessChannelType.GetXml()));
                 }
             }
@@ -41,7 +41,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             {
                 if (tmpPresenceChannelType.SensorNr == sensorListSensorType.Nr)
                 {
-                    types.Add(XmlAttribTypeEnum.TypeEnumeration.Presence.ToString());
+                    types.Add(XmlAttribTypeEnum.TypeEnumeration.presence.ToString());
                     channels.Add(Utils.XmlLib2String(tmpPresenceChannelType.GetXml()));
                 }
             }

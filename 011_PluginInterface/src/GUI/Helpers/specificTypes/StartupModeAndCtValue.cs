@@ -29,7 +29,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
         /// </summary>
         public StartupModeAndCtValue(ushort value)
         {
-            Mode = StartupMode.ValueGiven;
+            Mode = StartupMode.STARTUP_MODE_VALUE;
             if (value > 20000 || value < 1000)
             {
                 throw new ArgumentException();
@@ -41,7 +41,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
         /// </summary>
         public StartupModeAndCtValue(ushort value, ushort valueNight)
         {
-            Mode = StartupMode.SysBtnDayNight;
+            Mode = StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE;
             if (value > 20000 || value < 1000)
             {
                 throw new ArgumentException();
@@ -62,13 +62,13 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 		{
 		    switch (Mode)
 		    {
-		        case StartupMode.PowerOff:
+		        case StartupMode.STARTUP_MODE_VALUE_SWUITCH_OFF:
 		            return EcgGroup.Para_StartupMode_ValueSwitchOff;
-                case StartupMode.LastValue:
+                case StartupMode.STARTUP_MODE_LAST_RECEIVED:
 		            return EcgGroup.Para_StartupMode_LastReceived;
-                case StartupMode.ValueGiven:
+                case StartupMode.STARTUP_MODE_VALUE:
 		            return GuiFormatAndParse.FormatK(Value);
-                case StartupMode.SysBtnDayNight:
+                case StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE:
                     return GuiFormatAndParse.FormatK(Value) + "/" + GuiFormatAndParse.FormatK(ValueNight);
 		        default :
                     return "";
@@ -86,11 +86,11 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
             if (s == EcgGroup.Para_StartupMode_ValueSwitchOff)
             {
-                smav = new StartupModeAndCtValue(StartupMode.PowerOff);
+                smav = new StartupModeAndCtValue(StartupMode.STARTUP_MODE_VALUE_SWUITCH_OFF);
             }
             else if (s == EcgGroup.Para_StartupMode_LastReceived)
             {
-                smav = new StartupModeAndCtValue(StartupMode.LastValue);
+                smav = new StartupModeAndCtValue(StartupMode.STARTUP_MODE_LAST_RECEIVED);
 		    }
 		    else if (s.Contains("/"))
 		    {
@@ -117,12 +117,12 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 		    // Packs into one long: a plain value stays below 65536, day/night puts night in bits
 		    // 16 to 31 (e.g. 4000/3000 gives 4000 + 3000*65536 = 196612000), other modes go at or
 		    // above 0x100000000.
-		    if (smav.Mode == StartupMode.ValueGiven)
+		    if (smav.Mode == StartupMode.STARTUP_MODE_VALUE)
             {
 			    return smav.Value;
             }
 
-            if (smav.Mode == StartupMode.SysBtnDayNight)
+            if (smav.Mode == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
             {
                 return smav.Value + smav.ValueNight * 65536;
             }
@@ -145,13 +145,13 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 				smav.Mode = (StartupMode)(int)(val / 0x100000000);
             else if (val >= 65536)
             {
-                smav.Mode = StartupMode.SysBtnDayNight;
+                smav.Mode = StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE;
                 smav.ValueNight = (ushort)(val / 65536);
                 smav.Value = (ushort)(val & 0xffff);
             }
             else
 			{
-				smav.Mode = StartupMode.ValueGiven;
+				smav.Mode = StartupMode.STARTUP_MODE_VALUE;
 				smav.Value = (ushort)val;
 			}
 
@@ -173,12 +173,12 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             }
 
             var res = this.Mode.CompareTo(m.Mode);
-            if (res == 0 && this.Mode == StartupMode.ValueGiven)
+            if (res == 0 && this.Mode == StartupMode.STARTUP_MODE_VALUE)
             {
                 res = this.Value.CompareTo(m.Value);
             }
 
-            if (res == 0 && this.Mode == StartupMode.SysBtnDayNight)
+            if (res == 0 && this.Mode == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
             {
                 res = this.Value.CompareTo(m.Value);
                 if (res == 0)

@@ -21,7 +21,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
         public StartupModeAndValue(byte value)
         {
-            Mode = StartupMode.Value;
+            Mode = StartupMode.STARTUP_MODE_VALUE;
             if (value > 100)
                 throw new ArgumentException();
             Value = value;
@@ -29,7 +29,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
         public StartupModeAndValue(byte value, byte valueNight)
         {
-            Mode = StartupMode.ValueDoubleSegment;
+            Mode = StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE;
             if (value > 100)
                 throw new ArgumentException();
             if (valueNight > 100)
@@ -48,11 +48,11 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             int result = Mode.CompareTo(smav.Mode);
             if (result == 0)
             {
-                if (Mode == StartupMode.Value)
+                if (Mode == StartupMode.STARTUP_MODE_VALUE)
                 {
                     result = Value.CompareTo(smav.Value);
                 }
-                if (Mode == StartupMode.ValueDoubleSegment)
+                if (Mode == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     result = Value.CompareTo(smav.Value);
                     if (result == 0)
@@ -68,13 +68,13 @@ namespace PluginInterface.GUI.Helpers.specificTypes
         {
             switch (Mode)
             {
-                case StartupMode.ValueSwitchOff:
+                case StartupMode.STARTUP_MODE_VALUE_SWUITCH_OFF:
                     return EcgGroup.Para_StartupMode_ValueSwitchOff;
-                case StartupMode.LastReceived:
+                case StartupMode.STARTUP_MODE_LAST_RECEIVED:
                     return EcgGroup.Para_StartupMode_LastReceived;
-                case StartupMode.Value:
+                case StartupMode.STARTUP_MODE_VALUE:
                     return GuiFormatAndParse.FormatPercent(Value);
-                case StartupMode.ValueDoubleSegment:
+                case StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE:
                     return GuiFormatAndParse.FormatPercent(Value) + "/" + GuiFormatAndParse.FormatPercent(ValueNight);
                 default:
                     return "";
@@ -86,11 +86,11 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             StartupModeAndValue smav;
             if (s == EcgGroup.Para_StartupMode_ValueSwitchOff)
             {
-                smav = new StartupModeAndValue(StartupMode.ValueSwitchOff);
+                smav = new StartupModeAndValue(StartupMode.STARTUP_MODE_VALUE_SWUITCH_OFF);
             }
             else if (s == EcgGroup.Para_StartupMode_LastReceived)
             {
-                smav = new StartupModeAndValue(StartupMode.LastReceived);
+                smav = new StartupModeAndValue(StartupMode.STARTUP_MODE_LAST_RECEIVED);
             }
             else if (s.Contains("/"))
             {
@@ -111,9 +111,9 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
         public static implicit operator int(StartupModeAndValue smav)
         {
-            if (smav.Mode == StartupMode.Value)
+            if (smav.Mode == StartupMode.STARTUP_MODE_VALUE)
                 return smav.Value;
-            if (smav.Mode == StartupMode.ValueDoubleSegment)
+            if (smav.Mode == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 return smav.Value + smav.ValueNight*256;
             return ((int) smav.Mode)*65536;
         }
@@ -127,13 +127,13 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             }
             else if (val >= 256)
             {
-                smav.Mode = StartupMode.ValueDoubleSegment;
+                smav.Mode = StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE;
                 smav.ValueNight = (byte) (val/256);
                 smav.Value = (byte) (val & 0xFF);
             }
             else
             {
-                smav.Mode = StartupMode.Value;
+                smav.Mode = StartupMode.STARTUP_MODE_VALUE;
                 smav.Value = (byte) val;
             }
             return smav;

@@ -24,7 +24,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             int result = Mode.CompareTo(behaviorAndCt.Mode);
             if (result == 0)
             {
-                if (Mode == ValueBehaviour.ColorTemp)
+                if (Mode == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     result = Value.CompareTo(behaviorAndCt.Value);
                 }
@@ -34,7 +34,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
         public override string ToString()
         {
-            if (Mode == ValueBehaviour.ColorTemp)
+            if (Mode == ValueBehaviour.VAL_BEHAV_PARAMETER)
             {
                 return GuiFormatAndParse.FormatK(Value);
             }
@@ -56,7 +56,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
                 }
             }
             // Text that matches no mode label is read as a Kelvin value.
-            return new BehaviorAndCtValue {Mode = ValueBehaviour.ColorTemp, Value = GuiFormatAndParse.ParseK(s)};
+            return new BehaviorAndCtValue {Mode = ValueBehaviour.VAL_BEHAV_PARAMETER, Value = GuiFormatAndParse.ParseK(s)};
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
         public static implicit operator int(BehaviorAndCtValue emav)
         {
-            if (emav.Mode == ValueBehaviour.ColorTemp)
+            if (emav.Mode == ValueBehaviour.VAL_BEHAV_PARAMETER)
             {
                 return emav.Value;
             }
@@ -86,7 +86,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             }
             else
             {
-                result.Mode = ValueBehaviour.ColorTemp;
+                result.Mode = ValueBehaviour.VAL_BEHAV_PARAMETER;
                 result.Value = (ushort) (val);
             }
             return result;
@@ -98,7 +98,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
         /// <summary>
         /// EffectiveEmergencyValue is the mode in which Value holds a temperature.
         /// </summary>
-        public EmergencyValueMode Mode = EmergencyValueMode.EffectiveEmergencyValue; //default
+        public EmergencyValueMode Mode = EmergencyValueMode.EMERG_VAL_MODE_VALUE; //default
 
         public int CompareTo(object obj)
         {
@@ -110,7 +110,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             int result = Mode.CompareTo(behaviorAndCt.Mode);
             if (result == 0)
             {
-                if (Mode == EmergencyValueMode.EffectiveEmergencyValue)
+                if (Mode == EmergencyValueMode.EMERG_VAL_MODE_VALUE)
                 {
                     result = Value.CompareTo(behaviorAndCt.Value);
                 }
@@ -123,9 +123,9 @@ namespace PluginInterface.GUI.Helpers.specificTypes
 
             switch (Mode)
             {
-                case EmergencyValueMode.EffectiveEmergencyValue:
+                case EmergencyValueMode.EMERG_VAL_MODE_VALUE:
                     return GuiFormatAndParse.FormatK(Value);
-                case EmergencyValueMode.NoAction:
+                case EmergencyValueMode.EMERG_VAL_MODE_NOACTION:
                     return EcgGroup.Para_EmergencyValue_NoAction;
                 default:
                     // Modes other than these two show as empty text.
@@ -146,14 +146,14 @@ namespace PluginInterface.GUI.Helpers.specificTypes
                     return new EmergencyModeAndCtValue {Mode = (EmergencyValueMode) mode};
                 }
             }
-            return new EmergencyModeAndCtValue {Mode = EmergencyValueMode.EffectiveEmergencyValue, Value = GuiFormatAndParse.ParseK(s)};
+            return new EmergencyModeAndCtValue {Mode = EmergencyValueMode.EMERG_VAL_MODE_VALUE, Value = GuiFormatAndParse.ParseK(s)};
         }
 
         public ushort Value = ushort.MaxValue;
 
         public static implicit operator int(EmergencyModeAndCtValue emav)
         {
-            if (emav.Mode == EmergencyValueMode.EffectiveEmergencyValue)
+            if (emav.Mode == EmergencyValueMode.EMERG_VAL_MODE_VALUE)
             {
                 return emav.Value;
             }
@@ -171,7 +171,7 @@ namespace PluginInterface.GUI.Helpers.specificTypes
             }
             else
             {
-                result.Mode = EmergencyValueMode.EffectiveEmergencyValue;
+                result.Mode = EmergencyValueMode.EMERG_VAL_MODE_VALUE;
                 result.Value = (ushort)(val);
             }
             return result;

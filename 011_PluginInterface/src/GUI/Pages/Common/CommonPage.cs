@@ -5,7 +5,6 @@ using DaliCommon.DaliLogic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using EIBA.Log;
 using Parameters;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Printing;
@@ -289,8 +288,8 @@ namespace PluginInterface.GUI.Pages.Common
 		    io0.BeginUpdate();
             try
             {
-                io0.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.VoltageRecoveryOptimization_No, BinaryInformationValue.dinactive));
-                io0.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.VoltageRecoveryOptimization_Yes, BinaryInformationValue.dactive));
+                io0.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.VoltageRecoveryOptimization_No, BinaryInformationValue.BI_FALSE));
+                io0.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.VoltageRecoveryOptimization_Yes, BinaryInformationValue.BI_TRUE));
             }
             finally
             {
@@ -301,8 +300,8 @@ namespace PluginInterface.GUI.Pages.Common
 		    io1.BeginUpdate();
             try
             {
-                io1.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.ConfStandAloneEnable_No, BinaryInformationValue.dinactive));
-                io1.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.ConfStandAloneEnable_Yes, BinaryInformationValue.dactive));
+                io1.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.ConfStandAloneEnable_No, BinaryInformationValue.BI_FALSE));
+                io1.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.ConfStandAloneEnable_Yes, BinaryInformationValue.BI_TRUE));
             }
             finally
             {
@@ -313,9 +312,9 @@ namespace PluginInterface.GUI.Pages.Common
 		    io2.BeginUpdate();
             try
             {
-                io2.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_Off, BehaviourAfterDownload.Off));
-                io2.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_On, BehaviourAfterDownload.On));
-                io2.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_Before, BehaviourAfterDownload.Status));
+                io2.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_Off, BehaviourAfterDownload.BEHAV_AFT_DOWNLOAD_OFF));
+                io2.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_On, BehaviourAfterDownload.BEHAV_AFT_DOWNLOAD_ON));
+                io2.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_Before, BehaviourAfterDownload.BEHAV_AFT_DOWNLOAD_BEFORE));
             }
             finally
             {
@@ -328,8 +327,8 @@ namespace PluginInterface.GUI.Pages.Common
             io6.BeginUpdate();
             try
             {
-                io6.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_Off, BehaviourAfterDownload.Off));
-                io6.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_On, BehaviourAfterDownload.On));
+                io6.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_Off, BehaviourAfterDownload.BEHAV_AFT_DOWNLOAD_OFF));
+                io6.Add(new GuiComboBoxItem<BehaviourAfterDownload>(CommonPageUser.BehaviourAfterDownload_On, BehaviourAfterDownload.BEHAV_AFT_DOWNLOAD_ON));
             }
             finally
             {
@@ -340,8 +339,8 @@ namespace PluginInterface.GUI.Pages.Common
 		    io3.BeginUpdate();
             try
             {
-                io3.Add(new GuiComboBoxItem<AckBehavior>(CommonPageUser.OptAck_No, AckBehavior.NoAcknowledgment));
-                io3.Add(new GuiComboBoxItem<AckBehavior>(CommonPageUser.OptAck_Yes, AckBehavior.Acknowledgment_etsPrev_eibaAbove));
+                io3.Add(new GuiComboBoxItem<AckBehavior>(CommonPageUser.OptAck_No, AckBehavior.ACKBEHAV_DEFAULT));
+                io3.Add(new GuiComboBoxItem<AckBehavior>(CommonPageUser.OptAck_Yes, AckBehavior.ACKBEHAV_ALL));
             }
             finally
             {
@@ -352,9 +351,9 @@ namespace PluginInterface.GUI.Pages.Common
 		    io4.BeginUpdate();
             try
             {
-                io4.Add(new GuiComboBoxItem<ComObjectBehaviour>(CommonPageUser.ComObjBehaviour_Read, ComObjectBehaviour.ReadComObject));
-                io4.Add(new GuiComboBoxItem<ComObjectBehaviour>(CommonPageUser.ComObjBehaviour_Change, ComObjectBehaviour.SendChangeAtCommand));
-                io4.Add(new GuiComboBoxItem<ComObjectBehaviour>(CommonPageUser.ComObjBehaviour_BootChange, ComObjectBehaviour.SendChangeAtStart));
+                io4.Add(new GuiComboBoxItem<ComObjectBehaviour>(CommonPageUser.ComObjBehaviour_Read, ComObjectBehaviour.COM_OBJ_BAHAV_READ));
+                io4.Add(new GuiComboBoxItem<ComObjectBehaviour>(CommonPageUser.ComObjBehaviour_Change, ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE));
+                io4.Add(new GuiComboBoxItem<ComObjectBehaviour>(CommonPageUser.ComObjBehaviour_BootChange, ComObjectBehaviour.COM_OBJ_BAHAV_BOOTCHANGE));
             }
             finally
             {
@@ -365,8 +364,8 @@ namespace PluginInterface.GUI.Pages.Common
             io5.BeginUpdate();
             try
             {
-                io5.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOff, BinaryInformationValue.dinactive));
-                io5.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOn, BinaryInformationValue.dactive));
+                io5.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOff, BinaryInformationValue.BI_FALSE));
+                io5.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOn, BinaryInformationValue.BI_TRUE));
             }
             finally
             {
@@ -377,8 +376,8 @@ namespace PluginInterface.GUI.Pages.Common
             io6a.BeginUpdate();
             try
             {
-                io6a.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOff, BinaryInformationValue.dinactive));
-                io6a.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOn, BinaryInformationValue.dactive));
+                io6a.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOff, BinaryInformationValue.BI_FALSE));
+                io6a.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOn, BinaryInformationValue.BI_TRUE));
             }
             finally
             {
@@ -389,8 +388,8 @@ namespace PluginInterface.GUI.Pages.Common
             io6b.BeginUpdate();
             try
             {
-                io6b.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOff, BinaryInformationValue.dinactive));
-                io6b.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOn, BinaryInformationValue.dactive));
+                io6b.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOff, BinaryInformationValue.BI_FALSE));
+                io6b.Add(new GuiComboBoxItem<BinaryInformationValue>(CommonPageUser.NightModeOn, BinaryInformationValue.BI_TRUE));
             }
             finally
             {
@@ -416,31 +415,31 @@ namespace PluginInterface.GUI.Pages.Common
             // Test state and test result have no Inactive entry, unlike the default state
             // parameters.
             GuiHelper.AddItems(EditTestState.Properties.Items, 
-                new[] { ComObjectBehaviour.ReadComObject, ComObjectBehaviour.SendChangeAtCommand },
+                new[] { ComObjectBehaviour.COM_OBJ_BAHAV_READ, ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE },
                 GuiFormatAndParseCommon.FormatComObjBehaviour);
 
             GuiHelper.AddItems(EditTestResult.Properties.Items, 
-                new[] { ComObjectBehaviour.ReadComObject, ComObjectBehaviour.SendChangeAtCommand },
+                new[] { ComObjectBehaviour.COM_OBJ_BAHAV_READ, ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE },
                 GuiFormatAndParseCommon.FormatComObjBehaviourTestResult);
 
             GuiHelper.AddItems(EditExtTestResult.Properties.Items, 
-                new[] { ComObjectBehaviour.Inactive, ComObjectBehaviour.ReadComObject, ComObjectBehaviour.SendChangeAtCommand },
+                new[] { ComObjectBehaviour.COM_OBJ_BAHAV_NA, ComObjectBehaviour.COM_OBJ_BAHAV_READ, ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE },
                 GuiFormatAndParseCommon.FormatComObjBehaviourTestResult);
 
             // The active entry is added before the inactive one here, the reverse of the other
             // yes/no boxes.
             GuiHelper.AddItems(EditRecordTests.Properties.Items, 
-                new[] { BinaryInformationValue.dactive, BinaryInformationValue.dinactive },
+                new[] { BinaryInformationValue.BI_TRUE, BinaryInformationValue.BI_FALSE },
                 GuiFormatAndParseCommon.FormatActivateRecordTests);
 
             GuiHelper.AddItems(EditTestStorageLimit.Properties.Items, 
-                new[] { ComObjectBehaviour.Inactive, ComObjectBehaviour.ReadComObject, ComObjectBehaviour.SendChangeAtCommand, ComObjectBehaviour.SendChangeAtStart },
+                new[] { ComObjectBehaviour.COM_OBJ_BAHAV_NA, ComObjectBehaviour.COM_OBJ_BAHAV_READ, ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE, ComObjectBehaviour.COM_OBJ_BAHAV_BOOTCHANGE },
                 GuiFormatAndParseCommon.FormatComObjBehaviourTestStorage);
 
-            // Only the storage counter offers periodic sending.
+            // Only the storage counter offers sending when the threshold is crossed.
             GuiHelper.AddItems(EditTestStorageCnt.Properties.Items,
-                new[] { ComObjectBehaviour.Inactive, ComObjectBehaviour.ReadComObject, ComObjectBehaviour.SendChangeAtCommand,
-                        ComObjectBehaviour.SendPeriodical, ComObjectBehaviour.SendChangeAtStart },
+                new[] { ComObjectBehaviour.COM_OBJ_BAHAV_NA, ComObjectBehaviour.COM_OBJ_BAHAV_READ, ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE,
+                        ComObjectBehaviour.COM_OBJ_BAHAV_BORDERCHANGE, ComObjectBehaviour.COM_OBJ_BAHAV_BOOTCHANGE },
                 GuiFormatAndParseCommon.FormatComObjBehaviourTestStorage);
         }
 
@@ -450,7 +449,7 @@ namespace PluginInterface.GUI.Pages.Common
         private static void FillDefaultStatePara(ComboBoxEdit cbe)
         {
             GuiHelper.AddItems(cbe.Properties.Items,
-                new[] {ComObjectBehaviour.Inactive, ComObjectBehaviour.ReadComObject, ComObjectBehaviour.SendChangeAtCommand, ComObjectBehaviour.SendChangeAtStart},
+                new[] {ComObjectBehaviour.COM_OBJ_BAHAV_NA, ComObjectBehaviour.COM_OBJ_BAHAV_READ, ComObjectBehaviour.COM_OBJ_BAHAV_CHANGE, ComObjectBehaviour.COM_OBJ_BAHAV_BOOTCHANGE},
                 GuiFormatAndParseCommon.FormatComObjBehaviour);
         }
         #endregion
@@ -477,7 +476,7 @@ namespace PluginInterface.GUI.Pages.Common
             var value = ((GuiComboBoxItem<BinaryInformationValue>)EditNightModeActivation.SelectedItem).Value;
             // The duration and the immediate on/off items are hidden when night mode is inactive.
             // Their values are still saved.
-            var vis = (value == BinaryInformationValue.dactive) ? LayoutVisibility.Always : LayoutVisibility.Never;
+            var vis = (value == BinaryInformationValue.BI_TRUE) ? LayoutVisibility.Always : LayoutVisibility.Never;
             LciNightModeDuration.Visibility = vis;
             LciNightModeOn.Visibility = vis;
             LciNightModeOff.Visibility = vis;
@@ -489,7 +488,7 @@ namespace PluginInterface.GUI.Pages.Common
             if(EditRecordTests.SelectedIndex < 0)
                 return;
 
-            var value = ((GuiComboBoxItem<BinaryInformationValue>)EditRecordTests.SelectedItem).Value == BinaryInformationValue.dactive;
+            var value = ((GuiComboBoxItem<BinaryInformationValue>)EditRecordTests.SelectedItem).Value == BinaryInformationValue.BI_TRUE;
             
             // Each item is inserted below the one before it, so the order stays Record, Limit,
             // Cnt, Threshold. Keep these calls in this order, because each one anchors on the item

@@ -27,7 +27,6 @@ using PluginInterface.GUI.Configuration;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
-using PluginInterface.Resources;
 using Utility;
 using RALRONIA.DownloadSchema;
 using XmlLib;
@@ -1557,9 +1556,9 @@ namespace PluginInterface.GUI.Pages.Ecg
 
     private bool IsWorking()
     {
-      // Busy means connecting, disconnecting or transmitting. Without a connection the page is
+      // Busy means connecting, disconnecting or working. Without a connection the page is
       // never busy.
-      return _connection != null && (_connection.ConnectionState == ConnectionState.Connecting || _connection.ConnectionState == ConnectionState.Disconnecting || _connection.ConnectionState == ConnectionState.Transmitting);
+      return _connection != null && (_connection.ConnectionState == ConnectionState.Connecting || _connection.ConnectionState == ConnectionState.Disconnecting || _connection.ConnectionState == ConnectionState.Working);
     }
     private void StartWorking()
     {
@@ -1766,7 +1765,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     _paras.GenericEcg[_line].Ecg[ecgIdx].DevTypes.Value.Add(type);
                 }
               }
-              _paras.GenericEcg[_line].Ecg[ecgIdx].EmergencyType.Value = withInv ? EmergencyType.TwoDevicesDimmable : EmergencyType.OneDevice;
+              _paras.GenericEcg[_line].Ecg[ecgIdx].EmergencyType.Value = withInv ? EmergencyType.EMERG_TYPE_2DEV : EmergencyType.EMERG_TYPE_1DEV;
             }
 
             if (VariantsHelper.HasSingleEcgs())
@@ -1870,7 +1869,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 var dxCombineItem = new DXSubMenuItem(EcgGroup.CommisioningEcgsControl_MenuCombineDevType1_CombineWith);
                 int hwIdx = gvFoundEcgs.GetDataSourceRowIndex(hwRh);
                 FoundEcgsEcgType hwDev = _foundEcgObject.Ecg[hwIdx];
-                Function<bool, FoundEcgsEcgType> hasEmergency = foundEcgsEcgType => (Array.IndexOf(foundEcgsEcgType.Types.Value, (byte)0x01) >= 0);
+                Func<FoundEcgsEcgType, bool> hasEmergency = foundEcgsEcgType => (Array.IndexOf(foundEcgsEcgType.Types.Value, (byte)0x01) >= 0);
                 bool hasCombinable = false;
                 foreach (var possEcg in _foundEcgObject.Ecg)
                 {
@@ -2045,14 +2044,14 @@ namespace PluginInterface.GUI.Pages.Ecg
           EditEmergencyType.Items.Clear();
           if (hasEmergency)
           {
-            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev, EmergencyType.OneDevice));
-            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev_NoDimm, EmergencyType.OneDeviceNoDimmableBits));
-            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_2Dev, EmergencyType.TwoDevicesDimmable));
+            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev, EmergencyType.EMERG_TYPE_1DEV));
+            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev_NoDimm, EmergencyType.EMERG_TYPE_1DEV_NO_DIMM));
+            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_2Dev, EmergencyType.EMERG_TYPE_2DEV));
           }
           else
           {
-            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_No, EmergencyType.NoNormal));
-            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_Central, EmergencyType.EmergencyNormal));
+            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_No, EmergencyType.EMERG_TYPE_NO));
+            EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_Central, EmergencyType.EMERG_TYPE_CENTRAL));
           }
           return;
         }

@@ -16,7 +16,7 @@ namespace PluginInterface.GUI.Pages.Ecg
         /// Re-evaluated on every read, so the node appears or disappears as soon as this line's
         /// mode changes. An out-of-range line index throws here rather than in the constructor.
         /// </summary>
-        public override bool Visible { get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == Parameters.LineMode.Commissioning; } }
+        public override bool Visible { get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == Parameters.LineMode.LINEMODE_NORMAL; } }
 
         public CommisioningEcgsNode(
             long id,

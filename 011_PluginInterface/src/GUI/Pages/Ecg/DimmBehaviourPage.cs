@@ -386,7 +386,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
                 // Reminder light writes only startup, emergency and voltage-failure values. All
                 // other behaviour stays at its default.
-                if (genericEcg.Mode.Value == EcgMode.ReminderLight)
+                if (genericEcg.Mode.Value == EcgMode.ECG_MODE_PERMANENT)
                 {
                     genericEcg.StartupMode.Value = GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode);
                     genericEcg.StartupValue.Value = GuiFormatAndParse.PercentToByte((byte)(decimal)this.EditStartupValueSpin.EditValue, false);
@@ -414,12 +414,12 @@ namespace PluginInterface.GUI.Pages.Ecg
                     genericEcg.StartupMode.Value = GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode);
                     // The day startup value is only stored when the startup mode uses it, and the
                     // night value only for two startup values.
-                    if (genericEcg.StartupMode.Value == StartupMode.StartupValue || genericEcg.StartupMode.Value == StartupMode.TwoStartupValues)
+                    if (genericEcg.StartupMode.Value == StartupMode.STARTUP_MODE_VALUE || genericEcg.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                     {
                         genericEcg.StartupValue.Value = GuiFormatAndParse.PercentToByte((byte)(decimal)this.EditStartupValueSpin.EditValue, false);
                     }
 
-                    if (genericEcg.StartupMode.Value == StartupMode.TwoStartupValues)
+                    if (genericEcg.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                     {
                         genericEcg.StartupValueNight.Value = GuiFormatAndParse.PercentToByte((byte)(decimal)this.EditStartupValueSpinNight.EditValue, false);
                     }
@@ -708,8 +708,8 @@ namespace PluginInterface.GUI.Pages.Ecg
             // re-enable anything.
             if (this._dev0LCSpecial)
             {
-                GuiHelper.SetComboBoxIndex(this.EditMode, EcgMode.StaticLight, true);
-                GuiHelper.SetComboBoxIndex(this.EditStartupMode, StartupMode.StartupValue, true);
+                GuiHelper.SetComboBoxIndex(this.EditMode, EcgMode.ECG_MODE_NORMAL, true);
+                GuiHelper.SetComboBoxIndex(this.EditStartupMode, StartupMode.STARTUP_MODE_VALUE, true);
 
                 this.LcgFailureBehavior.Enabled = this.LcgDimmingTimes.Enabled = false;
                 this.LcgOnOffBehaviour.Enabled = false;
@@ -725,28 +725,28 @@ namespace PluginInterface.GUI.Pages.Ecg
 
             switch (tmp)
             {
-                case EcgMode.StaticLight:
+                case EcgMode.ECG_MODE_NORMAL:
                     this.LciWarnBeforeOff.Control.Enabled = false;
                     this.LciTimeStep1.Control.Enabled = this.LciTimeStep1Time.Control.Enabled = this.LciTimeStep2.Control.Enabled = this.LciTimeStep2Time.Control.Enabled = this.LciValueStep2.Control.Enabled = this.LciStep2ValueSpin.Control.Enabled = false;
                     break;
 
-                case EcgMode.NightLight:
+                case EcgMode.ECG_MODE_NORMALNIGHT:
                     this.LciWarnBeforeOff.Control.Enabled = true;
                     this.LciTimeStep1.Control.Enabled = this.LciTimeStep1Time.Control.Enabled = this.LciTimeStep2.Control.Enabled = this.LciTimeStep2Time.Control.Enabled = this.LciValueStep2.Control.Enabled = this.LciStep2ValueSpin.Control.Enabled = false;
                     break;
 
-                case EcgMode.ReminderLight:
+                case EcgMode.ECG_MODE_PERMANENT:
                     this.LciWarnBeforeOff.Control.Enabled = false;
                     this.LciTimeStep1.Control.Enabled = this.LciTimeStep1Time.Control.Enabled = this.LciTimeStep2.Control.Enabled = this.LciTimeStep2Time.Control.Enabled = this.LciValueStep2.Control.Enabled = this.LciStep2ValueSpin.Control.Enabled = false;
                     break;
 
-                case EcgMode.TwoValueMode:
+                case EcgMode.ECG_MODE_TIME1:
                     this.LciWarnBeforeOff.Control.Enabled = true;
                     this.LciTimeStep1.Control.Enabled = this.LciTimeStep1Time.Control.Enabled = true;
                     this.LciTimeStep2.Control.Enabled = this.LciTimeStep2Time.Control.Enabled = this.LciValueStep2.Control.Enabled = this.LciStep2ValueSpin.Control.Enabled = false;
                     break;
 
-                case EcgMode.ThreeStepMode:
+                case EcgMode.ECG_MODE_TIME2:
                     this.LciWarnBeforeOff.Control.Enabled = false;
                     this.LciTimeStep1.Control.Enabled = this.LciTimeStep1Time.Control.Enabled = true;
                     this.LciTimeStep2.Control.Enabled = this.LciTimeStep2Time.Control.Enabled = this.LciValueStep2.Control.Enabled = this.LciStep2ValueSpin.Control.Enabled = true;
@@ -756,7 +756,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     break;
             }
 
-            if (tmp == EcgMode.ReminderLight)
+            if (tmp == EcgMode.ECG_MODE_PERMANENT)
             {
                 this.LciEmergencyOff.Control.Enabled = false;
                 this.LciVoltageRecovery.Control.Enabled = false;
@@ -765,7 +765,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
                 // Reminder light always uses a fixed startup value, and the combo is locked so it
                 // cannot be changed.
-                GuiHelper.SetComboBoxIndex(this.EditStartupMode, StartupMode.StartupValue, true);
+                GuiHelper.SetComboBoxIndex(this.EditStartupMode, StartupMode.STARTUP_MODE_VALUE, true);
                 this.LciStartupMode.Control.Enabled = false;
             }
             else
@@ -783,11 +783,11 @@ namespace PluginInterface.GUI.Pages.Ecg
             {
                 switch (GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode))
                 {
-                    case StartupMode.StartupValue:
+                    case StartupMode.STARTUP_MODE_VALUE:
                         this.LciStartupValueSpin.Control.Enabled = this.LciStartupValueTrack.Control.Enabled = true;
                         this.LciStartupValueSpinNight.Control.Enabled = this.LciStartupValueTrackNight.Control.Enabled = false;
                         break;
-                    case StartupMode.TwoStartupValues:
+                    case StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE:
                         this.LciStartupValueSpin.Control.Enabled = this.LciStartupValueTrack.Control.Enabled = true;
                         this.LciStartupValueSpinNight.Control.Enabled = this.LciStartupValueTrackNight.Control.Enabled = true;
                         break;
@@ -801,7 +801,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             if (this.EditDimmModeEmergency.SelectedIndex >= 0)
             {
                 // The emergency value only applies in hard-coded emergency mode.
-                this.LciDimmValueEmergencySpin.Control.Enabled = this.LciDimmValueEmergency.Control.Enabled = ((GuiComboBoxItem<EmergencyValueMode>)this.EditDimmModeEmergency.SelectedItem).Value == EmergencyValueMode.HardCoded;
+                this.LciDimmValueEmergencySpin.Control.Enabled = this.LciDimmValueEmergency.Control.Enabled = ((GuiComboBoxItem<EmergencyValueMode>)this.EditDimmModeEmergency.SelectedItem).Value == EmergencyValueMode.EMERG_VAL_MODE_VALUE;
             }
 
             this.LcDimmBehaviourAll.LayoutChanged();
@@ -908,7 +908,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
                 // The night curve is drawn in blue first, so the black day curve is drawn on top
                 // where the two overlap.
-                if (this.GetMode() == EcgMode.NightLight)
+                if (this.GetMode() == EcgMode.ECG_MODE_NORMALNIGHT)
                 {
                     this.DrawDimmingGraph(gfx, bluePen, blueDottedPen, drawRect, valueRect, false);
                 }
@@ -1031,7 +1031,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
             var list = new List<DimmPoint>();
 
-            if (mode == EcgMode.ReminderLight)
+            if (mode == EcgMode.ECG_MODE_PERMANENT)
             {
                 list.Add(new DimmPoint { Value = startVal, Time = 0 });
                 list.Add(new DimmPoint { Value = startVal, Time = maxTime });
@@ -1053,7 +1053,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 list.Add(new DimmPoint { Value = startVal, Time = list[list.Count - 1].Time + maxTime });
 
                 byte secondValue;
-                if (mode == EcgMode.ThreeStepMode)
+                if (mode == EcgMode.ECG_MODE_TIME2)
                 {
                     secondValue = this.GetSecondValue();
                     tmpValueRange = (byte)Math.Abs(startVal - secondValue);
@@ -1071,13 +1071,13 @@ namespace PluginInterface.GUI.Pages.Ecg
                             Time = list[list.Count - 1].Time + ((this.EditTimeStep2Track.Value == 0) ? TimeInifinity : this.EditTimeStep2Track.Value)
                         });
                 }
-                else if (mode == EcgMode.TwoValueMode || mode == EcgMode.NightLight)
+                else if (mode == EcgMode.ECG_MODE_TIME1 || mode == EcgMode.ECG_MODE_NORMALNIGHT)
                 {
-                    if (warnBeforeOff == BinaryInformationValue.On)
+                    if (warnBeforeOff == BinaryInformationValue.BI_ON)
                     {
                         // Night light draws two curves. Only the pass with night == true shows the
                         // warning step; the other pass keeps the start value.
-                        if (mode != EcgMode.NightLight || night)
+                        if (mode != EcgMode.ECG_MODE_NORMALNIGHT || night)
                         {
                             // A warning before switching off is drawn as an instant drop to half
                             // the start value, but never below the minimum. Example: start 80, min
@@ -1103,13 +1103,13 @@ namespace PluginInterface.GUI.Pages.Ecg
 
                 // Static light has no off phase, and three-step mode with an unlimited second step
                 // (time 0) never switches off. In both cases the curve ends on its last plateau.
-                if (mode != EcgMode.StaticLight && (mode != EcgMode.ThreeStepMode || this.EditTimeStep2Track.Value != 0))
+                if (mode != EcgMode.ECG_MODE_NORMAL && (mode != EcgMode.ECG_MODE_TIME2 || this.EditTimeStep2Track.Value != 0))
                 {
                     tmpValueRange = (byte)(secondValue - minVal);
                     double timeShit;
-                    if (mode == EcgMode.TwoValueMode || mode == EcgMode.NightLight)
+                    if (mode == EcgMode.ECG_MODE_TIME1 || mode == EcgMode.ECG_MODE_NORMALNIGHT)
                     {
-                        if (warnBeforeOff == BinaryInformationValue.On)
+                        if (warnBeforeOff == BinaryInformationValue.BI_ON)
                         {
                             // With the warning on, the final fade is drawn as a fixed 30 s,
                             // regardless of the switch fade time.
@@ -1131,7 +1131,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     // The non-night pass of night light returns to the start value instead of
                     // going off. The second point at the same time keeps the number of points
                     // equal to the off branch.
-                    if (mode == EcgMode.NightLight && !night)
+                    if (mode == EcgMode.ECG_MODE_NORMALNIGHT && !night)
                     {
                         list.Add(
                             new DimmPoint
@@ -1175,14 +1175,14 @@ namespace PluginInterface.GUI.Pages.Ecg
         {
             switch (mode)
             {
-                case EcgMode.NightLight:
+                case EcgMode.ECG_MODE_NORMALNIGHT:
                     // The night mode time is stored in minutes and converted to seconds here.
                     // Example: 10 min gives 600 s.
                     return (ushort)(this._paras.DaliDevice.NightModeTime.Value * 60);
-                case EcgMode.StaticLight:
+                case EcgMode.ECG_MODE_NORMAL:
                 // These modes have no timed step. TimeInifinity (300 s) only sets how wide the
                 // chart is.
-                case EcgMode.ReminderLight:
+                case EcgMode.ECG_MODE_PERMANENT:
                     return TimeInifinity;
                 default:
                     return (ushort)this.EditTimeStep1Track.Value;
@@ -1195,7 +1195,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             // static light. This lets the chart be drawn while the page is still empty.
             if (this.EditWarnBeforeOff.SelectedIndex < 0)
             {
-                return BinaryInformationValue.Off;
+                return BinaryInformationValue.BI_OFF;
             }
 
             return GuiHelper.GetComboBoxSelectedValue<BinaryInformationValue>(this.EditWarnBeforeOff);
@@ -1205,7 +1205,7 @@ namespace PluginInterface.GUI.Pages.Ecg
         {
             if (this.EditMode.SelectedIndex < 0)
             {
-                return EcgMode.StaticLight;
+                return EcgMode.ECG_MODE_NORMAL;
             }
 
             return GuiHelper.GetComboBoxSelectedValue<EcgMode>(this.EditMode);
@@ -1247,8 +1247,8 @@ namespace PluginInterface.GUI.Pages.Ecg
             {
                 switch (GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode))
                 {
-                    case StartupMode.StartupValue:
-                    case StartupMode.TwoStartupValues:
+                    case StartupMode.STARTUP_MODE_VALUE:
+                    case StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE:
                         return (byte)(decimal)this.EditStartupValueSpin.EditValue;
                 }
             }
@@ -1295,12 +1295,12 @@ namespace PluginInterface.GUI.Pages.Ecg
             engine.AddParameterElement(nTabCount, this.LciStartupMode.Text, this.EditStartupMode.Text);
             // Both startup modes print the day value. Only TwoStartupValues also prints the night
             // value.
-            if (GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode) == StartupMode.StartupValue)
+            if (GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode) == StartupMode.STARTUP_MODE_VALUE)
             {
                 engine.AddParameterElement(nTabCount, this.LciStartupValueTrack.Text, this.EditStartupValueSpin.Text);
             }
             
-            if (GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode) == StartupMode.TwoStartupValues)
+            if (GuiHelper.GetComboBoxSelectedValue<StartupMode>(this.EditStartupMode) == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
             {
                 engine.AddParameterElement(nTabCount, this.LciStartupValueTrack.Text, this.EditStartupValueSpin.Text);
                 engine.AddParameterElement(nTabCount, this.LciStartupValueTrackNight.Text, this.EditStartupValueSpinNight.Text);
@@ -1308,18 +1308,18 @@ namespace PluginInterface.GUI.Pages.Ecg
 
             switch (GuiHelper.GetComboBoxSelectedValue<EcgMode>(this.EditMode))
             {
-                case EcgMode.NightLight:
+                case EcgMode.ECG_MODE_NORMALNIGHT:
                     engine.AddParameterElement(nTabCount, this.LciWarnBeforeOff.Text, this.EditWarnBeforeOff.Text);
                     break;
-                case EcgMode.TwoValueMode:
+                case EcgMode.ECG_MODE_TIME1:
                     engine.AddParameterElement(nTabCount, this.LciTimeStep1.Text, this.EditTimeStep1Time.Text);
                     engine.AddParameterElement(nTabCount, this.LciWarnBeforeOff.Text, this.EditWarnBeforeOff.Text);
                     break;
-                case EcgMode.ReminderLight:
+                case EcgMode.ECG_MODE_PERMANENT:
                     break;
-                case EcgMode.StaticLight:
+                case EcgMode.ECG_MODE_NORMAL:
                     break;
-                case EcgMode.ThreeStepMode:
+                case EcgMode.ECG_MODE_TIME2:
                     engine.AddParameterElement(nTabCount, this.LciTimeStep1.Text, this.EditTimeStep1Time.Text);
                     engine.AddParameterElement(nTabCount, this.LciTimeStep2.Text, this.EditTimeStep2Time.Text);
                     engine.AddParameterElement(nTabCount, this.LciValueStep2.Text, this.EditStep2ValueSpin.Text);

@@ -13,7 +13,6 @@ using DaliCommon;
 using PluginInterface.GUI.Printing;
 using Parameters;
 using ParameterGen.Common.Types;
-using RALRONIA.ImportExportSchema;
 
 namespace PluginInterface.GUI.Pages.Ecg
 {
@@ -156,41 +155,41 @@ namespace PluginInterface.GUI.Pages.Ecg
                 dt8Para.StartupMode.Value = GuiHelper.GetComboBoxSelectedValue<StartupMode>(EditStartupMode);
 
                 // set StartupValue iff mode is 0 or 5
-                if ((dt8Para.StartupMode.Value == StartupMode.Auto) || (dt8Para.StartupMode.Value == StartupMode.AutomaticDay__AutomaticNight))
+                if ((dt8Para.StartupMode.Value == StartupMode.STARTUP_MODE_VALUE) || (dt8Para.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE))
                 {
                     dt8Para.StartupValue.Value = (ushort)(decimal)EditStartupValue.EditValue;
                 }
 
                 // set StartupValueNight iff mode is 5
-                if (dt8Para.StartupMode.Value == StartupMode.AutomaticDay__AutomaticNight)
+                if (dt8Para.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     dt8Para.StartupValueNight.Value = (ushort)(decimal)EditStartupValueNight.EditValue;
                 }
 
                 dt8Para.EmergencyValueMode.Value = GuiHelper.GetComboBoxSelectedValue<EmergencyValueMode>(EditEmergencyOn);
                 // set emergency value iff mode is 0 == fixed value
-                if (dt8Para.EmergencyValueMode.Value == EmergencyValueMode.FixedValue)
+                if (dt8Para.EmergencyValueMode.Value == EmergencyValueMode.EMERG_VAL_MODE_VALUE)
                 {
                     dt8Para.EmergencyValue.Value = (ushort)(decimal)EditEmergencyOnValue.EditValue;
                 }
 
                 dt8Para.BehaviourEmergencyOff.Value = GuiHelper.GetComboBoxSelectedValue<ValueBehaviour>(EditEmergencyOff);
                 // set value iff mode is 9 == Fixed Value
-                if (dt8Para.BehaviourEmergencyOff.Value == ValueBehaviour.FixedValue)
+                if (dt8Para.BehaviourEmergencyOff.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     dt8Para.ValueEmergencyOff.Value = (ushort)(decimal)EditEmergencyOffValue.EditValue;
                 }
 
                 dt8Para.BehaviourVoltageOff.Value = GuiHelper.GetComboBoxSelectedValue<ValueBehaviour>(EditVolatageFailure);
                 // set value iff mode is 9 == Fixed Value
-                if (dt8Para.BehaviourVoltageOff.Value == ValueBehaviour.FixedValue)
+                if (dt8Para.BehaviourVoltageOff.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     dt8Para.ValueVoltageOff.Value = (ushort)(decimal)EditVoltageFailureValue.EditValue;
                 }
 
                 dt8Para.BehaviourVoltageOn.Value = GuiHelper.GetComboBoxSelectedValue<ValueBehaviour>(EditVoltageRecovery);
                 // set value iff mode is 9 == Fixed Value
-                if (dt8Para.BehaviourVoltageOn.Value == ValueBehaviour.FixedValue)
+                if (dt8Para.BehaviourVoltageOn.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     dt8Para.ValueVoltageOn.Value = (ushort)(decimal)EditVoltageRecoveryValue.EditValue;
                 }
@@ -272,11 +271,11 @@ namespace PluginInterface.GUI.Pages.Ecg
                 // Every other mode uses neither, which matches what GetData writes back.
                 switch (GuiHelper.GetComboBoxSelectedValue<StartupMode>(EditStartupMode))
                 {
-                    case StartupMode.Auto:
+                    case StartupMode.STARTUP_MODE_VALUE:
                         LciStartupValue.Control.Enabled = true;
                         LciStartupValueNight.Control.Enabled = false;
                         break;
-                    case StartupMode.AutomaticDay__AutomaticNight:
+                    case StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE:
                         LciStartupValue.Control.Enabled = true;
                         LciStartupValueNight.Control.Enabled = true;
                         break;
@@ -290,22 +289,22 @@ namespace PluginInterface.GUI.Pages.Ecg
             if (EditEmergencyOn.SelectedIndex >= 0)
             {
                 var newMode = GuiHelper.GetComboBoxSelectedValue<EmergencyValueMode>(EditEmergencyOn);
-                LciEmergencyOnValue.Control.Enabled = (newMode == EmergencyValueMode.FixedValue);
+                LciEmergencyOnValue.Control.Enabled = (newMode == EmergencyValueMode.EMERG_VAL_MODE_VALUE);
             }
             if (EditEmergencyOff.SelectedIndex >= 0)
             {
                 var newMode = GuiHelper.GetComboBoxSelectedValue<ValueBehaviour>(EditEmergencyOff);
-                LciEmergencyOffValue.Control.Enabled = (newMode == ValueBehaviour.FixedValue);
+                LciEmergencyOffValue.Control.Enabled = (newMode == ValueBehaviour.VAL_BEHAV_PARAMETER);
             }
             if (EditVolatageFailure.SelectedIndex >= 0)
             {
                 var newMode = GuiHelper.GetComboBoxSelectedValue<ValueBehaviour>(EditVolatageFailure);
-                LciVolatageFailureValue.Control.Enabled = (newMode == ValueBehaviour.FixedValue);
+                LciVolatageFailureValue.Control.Enabled = (newMode == ValueBehaviour.VAL_BEHAV_PARAMETER);
             }
             if (EditVoltageRecovery.SelectedIndex >= 0)
             {
                 var newMode = GuiHelper.GetComboBoxSelectedValue<ValueBehaviour>(EditVoltageRecovery);
-                LciVoltageRecoveryValue.Control.Enabled = (newMode == ValueBehaviour.FixedValue);
+                LciVoltageRecoveryValue.Control.Enabled = (newMode == ValueBehaviour.VAL_BEHAV_PARAMETER);
             }
 
             // The layout is refreshed so the enabled and disabled items are redrawn, including the

@@ -173,7 +173,7 @@ namespace PluginInterface.GUI.Pages.Ecg
         /// </summary>
         private static CommisioningModes CalcCommisionigMode(ICollection<byte> bytes, CommisioningModes commisioningMode)
         {
-            if (commisioningMode == CommisioningModes.Auto)
+            if (commisioningMode == CommisioningModes.Automatic)
             {
                 if (bytes.Contains(2))
                 {

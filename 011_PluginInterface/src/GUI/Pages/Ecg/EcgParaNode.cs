@@ -13,7 +13,7 @@ namespace PluginInterface.GUI.Pages.Ecg
         {
             // Visible is re-read from the live parameter model on each get, so a change of this
             // line's LineMode shows or hides the node without rebuilding the tree.
-            get { return _paras.DaliDevice.Line[_line].LineMode.Value == LineMode.Draliecg10nPSUMS; }
+            get { return _paras.DaliDevice.Line[_line].LineMode.Value == LineMode.LINEMODE_NORMAL; }
         }
         public EcgParaNode(long id, long parentId, string text, ParametersType paras, byte line, IDictionary<string, IPage> dictionary)
             : base(id, parentId, text, dictionary, line.ToString(CultureInfo.InvariantCulture))

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using DaliCommon;
+using DaliLogic = DaliCommon.DaliLogic;
 using Parameters;
 using ParameterGen.Common.Types;
 using PluginInterface.GUI.Configuration;
@@ -130,8 +131,8 @@ namespace PluginInterface.GUI.Pages.Ecg
             GenericEcgEcgType paraset = _paras.GenericEcg[Line].Ecg[lsIndex];
             // Entries with DevType0 enabled and brightness control on skip all dim-level range
             // checks below. Only min <= max is enforced for them.
-            bool dimm = _paras.DevType0[Line].Ecg[lsIndex].Enabled.Value == BinaryInformationValue.Enabled &&
-                        _paras.DevType0[Line].Ecg[lsIndex].BrightnessControl.Value == BinaryInformationValue.Enabled;
+            bool dimm = _paras.DevType0[Line].Ecg[lsIndex].Enabled.Value == BinaryInformationValue.BI_ENABLE &&
+                        _paras.DevType0[Line].Ecg[lsIndex].BrightnessControl.Value == BinaryInformationValue.BI_ENABLE;
             DevType8EcgType paraset8 = _paras.DevType8[Line].Ecg[lsIndex];
 
             // Errors from a previous check are cleared first, so only the conditions found in this
@@ -150,8 +151,8 @@ namespace PluginInterface.GUI.Pages.Ecg
             
             if (!dimm)
             {
-                if (paraset.StartupMode.Value == StartupMode.OnOn ||
-                    paraset.StartupMode.Value == StartupMode.OnOff)
+                if (paraset.StartupMode.Value == StartupMode.STARTUP_MODE_VALUE ||
+                    paraset.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     byte startup = paraset.StartupValue.Value;
 
@@ -166,7 +167,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 }
 
                 // Only OnOff also carries a night value. OnOn checks just the day value above.
-                if (paraset.StartupMode.Value == StartupMode.OnOff)
+                if (paraset.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     byte startup = paraset.StartupValueNight.Value;
 
@@ -180,7 +181,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
                 // ValueAfter1 only counts in OnBlink mode, so it is only range-checked then.
                 // GridViewShowingEditor also opens its editor only in that mode.
-                if (paraset.Mode.Value == EcgMode.OnBlink)
+                if (paraset.Mode.Value == EcgMode.ECG_MODE_TIME2)
                 {
                     byte val = paraset.ValueAfter1.Value;
 
@@ -197,8 +198,8 @@ namespace PluginInterface.GUI.Pages.Ecg
             // MaxColourTemperature], and only while DevType8 is enabled for this entry.
             if ((bool) paraset8.Enabled)
             {
-                if (paraset8.StartupMode.Value == StartupMode.OnOn ||
-                    paraset8.StartupMode.Value == StartupMode.OnOff)
+                if (paraset8.StartupMode.Value == StartupMode.STARTUP_MODE_VALUE ||
+                    paraset8.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     ushort startup = paraset8.StartupValue.Value;
 
@@ -211,7 +212,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                if (paraset8.StartupMode.Value == StartupMode.OnOff)
+                if (paraset8.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     ushort startup = paraset8.StartupValueNight.Value;
 
@@ -224,7 +225,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                if (paraset8.BehaviourVoltageOff.Value == ValueBehaviour.OwnSetting)
+                if (paraset8.BehaviourVoltageOff.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     ushort val = paraset8.ValueVoltageOff.Value;
 
@@ -237,7 +238,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                if (paraset8.BehaviourVoltageOn.Value == ValueBehaviour.OwnSetting)
+                if (paraset8.BehaviourVoltageOn.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     ushort val = paraset8.ValueVoltageOn.Value;
 
@@ -250,9 +251,9 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                // With EmergencyValueMode.None an explicit colour temperature is stored and must
+                // With EmergencyValueMode.EMERG_VAL_MODE_VALUE an explicit colour temperature is stored and must
                 // be in range. The other modes carry no value to check.
-                if (paraset8.EmergencyValueMode.Value == EmergencyValueMode.None)
+                if (paraset8.EmergencyValueMode.Value == EmergencyValueMode.EMERG_VAL_MODE_VALUE)
                 {
                     ushort val = paraset8.EmergencyValue.Value;
 
@@ -265,7 +266,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                if (paraset8.BehaviourEmergencyOff.Value == ValueBehaviour.OwnSetting)
+                if (paraset8.BehaviourEmergencyOff.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     ushort val = paraset8.ValueEmergencyOff.Value;
 
@@ -499,12 +500,12 @@ namespace PluginInterface.GUI.Pages.Ecg
                             // AgiInverse. This is the same limit that GridViewValidatingEditor
                             // enforces with "> 63".
                             if (_paras.GenericEcg[Line].Ecg[sourceRowHandle].DevTypes.Value.Contains(1) &&
-                                _paras.GenericEcg[Line].Ecg[sourceRowHandle].EmergencyType.Value != EmergencyType.AgiInverse &&
-                                _paras.GenericEcg[Line].Ecg[masterRowHandle].EmergencyType.Value == EmergencyType.AgiInverse)
+                                _paras.GenericEcg[Line].Ecg[sourceRowHandle].EmergencyType.Value != EmergencyType.EMERG_TYPE_2DEV &&
+                                _paras.GenericEcg[Line].Ecg[masterRowHandle].EmergencyType.Value == EmergencyType.EMERG_TYPE_2DEV)
                             {
                                 // AGI inverse broadcast not possible
                                 if (EcgGroupHelper.CountEcgAddresses(_paras.GenericEcg[Line]) >= 64)
-                                    _paras.GenericEcg[Line].Ecg[sourceRowHandle].EmergencyType.Value = EmergencyType.Agi;
+                                    _paras.GenericEcg[Line].Ecg[sourceRowHandle].EmergencyType.Value = EmergencyType.EMERG_TYPE_1DEV;
                                 else
                                     _paras.GenericEcg[Line].Ecg[sourceRowHandle].EmergencyType.Value =
                                         _paras.GenericEcg[Line].Ecg[masterRowHandle].EmergencyType.Value;
@@ -789,22 +790,22 @@ namespace PluginInterface.GUI.Pages.Ecg
                 {
                     EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(
                                                     DaliLogic.EcgGroup.Para_EmergencyType_1Dev,
-                                                    EmergencyType.Agi));
+                                                    EmergencyType.EMERG_TYPE_1DEV));
                     EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(
                                                     DaliLogic.EcgGroup.Para_EmergencyType_1Dev_NoDimm,
-                                                    EmergencyType.AgiLegacy));
+                                                    EmergencyType.EMERG_TYPE_1DEV_NO_DIMM));
                     EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(
                                                     DaliLogic.EcgGroup.Para_EmergencyType_2Dev,
-                                                    EmergencyType.AgiInverse));
+                                                    EmergencyType.EMERG_TYPE_2DEV));
                 }
                 else
                 {
                     EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(
                                                     DaliLogic.EcgGroup.Para_EmergencyType_No,
-                                                    EmergencyType.None));
+                                                    EmergencyType.EMERG_TYPE_NO));
                     EditEmergencyType.Items.Add(new GuiComboBoxItem<EmergencyType>(
                                                     DaliLogic.EcgGroup.Para_EmergencyType_Central,
-                                                    EmergencyType.Central));
+                                                    EmergencyType.EMERG_TYPE_CENTRAL));
                 }
             }
             else
@@ -883,13 +884,13 @@ namespace PluginInterface.GUI.Pages.Ecg
                         // ValueAfter1 and OnTime2 apply only to OnBlink. OnTime1 applies to
                         // OnBlink and OffBlinking. The print switch in PrintDimmBehaviour follows
                         // the same split.
-                        if (para.Mode.Value != EcgMode.OnBlink)
+                        if (para.Mode.Value != EcgMode.ECG_MODE_TIME2)
                             e.Cancel = true;
                     }
                     else if (gridView.FocusedColumn == colOnTime1)
                     {
-                        if (para.Mode.Value != EcgMode.OnBlink &&
-                            para.Mode.Value != EcgMode.OffBlinking)
+                        if (para.Mode.Value != EcgMode.ECG_MODE_TIME2 &&
+                            para.Mode.Value != EcgMode.ECG_MODE_TIME1)
                         {
                             e.Cancel = true;
                         }
@@ -1151,12 +1152,12 @@ namespace PluginInterface.GUI.Pages.Ecg
                 if (_paras.GenericEcg[Line].Ecg[ecgi].DevTypes.Value.Contains(1))
                 {
                     // emergency before
-                    if (_paras.GenericEcg[Line].Ecg[ecgi].EmergencyType.Value == EmergencyType.Agi ||
-                        _paras.GenericEcg[Line].Ecg[ecgi].EmergencyType.Value == EmergencyType.AgiLegacy)
+                    if (_paras.GenericEcg[Line].Ecg[ecgi].EmergencyType.Value == EmergencyType.EMERG_TYPE_1DEV ||
+                        _paras.GenericEcg[Line].Ecg[ecgi].EmergencyType.Value == EmergencyType.EMERG_TYPE_1DEV_NO_DIMM)
                     {
                         // new value = AGI inverse
                         if (GuiHelper.GetTEnumFromObject<EmergencyType>(e.Value) ==
-                            EmergencyType.AgiInverse &&
+                            EmergencyType.EMERG_TYPE_2DEV &&
                             EcgGroupHelper.CountEcgAddresses(_paras.GenericEcg[Line]) > 63)
                         {
                             e.ErrorText = DaliLogic.EcgGroup.Error_MaxEcgs;
@@ -1834,11 +1835,11 @@ namespace PluginInterface.GUI.Pages.Ecg
                 // With brightness control on, only min and max are printed, which matches the
                 // reduced validation in ValidateRowBySourceIndex.
                 PrintDimmBehaviour(engine, para,
-                                   mdt0.Enabled.Value == BinaryInformationValue.Enabled &&
-                                   mdt0.BrightnessControl.Value == BinaryInformationValue.Enabled);
+                                   mdt0.Enabled.Value == BinaryInformationValue.BI_ENABLE &&
+                                   mdt0.BrightnessControl.Value == BinaryInformationValue.BI_ENABLE);
 
                 // devType0 enabled
-                if (mdt0.Enabled.Value == BinaryInformationValue.Enabled)
+                if (mdt0.Enabled.Value == BinaryInformationValue.BI_ENABLE)
                 {
                     engine.AddParameterElement(DaliLogic.EcgGroup.Print_Title_Dev0Parameters, "");
                     engine.AddParameterElement(1, colDev0SpecialFeature.GetTextCaption(),
@@ -1849,7 +1850,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 // DevType1 - Emergency
                 DevType1EcgType mdt1 = parameters.DevType1[Line].Ecg[e];
 
-                if (mdt1.Enabled.Value == BinaryInformationValue.Enabled)
+                if (mdt1.Enabled.Value == BinaryInformationValue.BI_ENABLE)
                 {
                     engine.AddParameterElement(DaliLogic.EcgGroup.Print_Title_EmergencyParameters, "");
                     engine.AddParameterElement(1, colInvEmergencyValue.GetTextCaption(),
@@ -1881,7 +1882,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 {
                     DevType8EcgType mdt8 = parameters.DevType8[Line].Ecg[e];
 
-                    if (mdt8.Enabled.Value == BinaryInformationValue.Enabled)
+                    if (mdt8.Enabled.Value == BinaryInformationValue.BI_ENABLE)
                     {
                         PrintCt(engine, mdt8);
                     }
@@ -1901,9 +1902,9 @@ namespace PluginInterface.GUI.Pages.Ecg
             if (VariantsHelper.HasEmergency())
             {
                 EmergencyValueMode em = p.EmergencyValueMode.Value;
-                // With EmergencyValueMode.None the explicit level is printed as a percentage.
+                // With EmergencyValueMode.EMERG_VAL_MODE_VALUE the explicit level is printed as a percentage.
                 // Otherwise the mode name is printed instead of a value.
-                string emVal = (em == EmergencyValueMode.None
+                string emVal = (em == EmergencyValueMode.EMERG_VAL_MODE_VALUE
                                     ? FormatByte2Percent(p.EmergencyValue)
                                     : GuiFormatAndParseEcgGroup.FormatDimmModeEmergency(em));
                 engine.AddParameterElement(1, colEmergency.GetTextCaption(), emVal);
@@ -1954,19 +1955,19 @@ namespace PluginInterface.GUI.Pages.Ecg
             // nothing extra.
             switch (mode)
             {
-                case EcgMode.OffBlink:
+                case EcgMode.ECG_MODE_NORMALNIGHT:
                     engine.AddParameterElement(1, colWarnBeforeOff.GetTextCaption(),
                                                GuiFormatAndParseEcgGroup.FormatWarnBeforeOff(
                                                    p.WarnBeforeOff.Value));
                     break;
-                case EcgMode.OffBlinking:
+                case EcgMode.ECG_MODE_TIME1:
                     engine.AddParameterElement(1, colOnTime1.GetTextCaption(),
                                                FormatUsecToTimeStr(p.OnTime1));
                     engine.AddParameterElement(1, colWarnBeforeOff.GetTextCaption(),
                                                GuiFormatAndParseEcgGroup.FormatWarnBeforeOff(
                                                    p.WarnBeforeOff.Value));
                     break;
-                case EcgMode.OnBlink:
+                case EcgMode.ECG_MODE_TIME2:
                     engine.AddParameterElement(1, colOnTime1.GetTextCaption(),
                                                FormatUsecToTimeStr(p.OnTime1));
                     engine.AddParameterElement(1, colOnTime2.GetTextCaption(),

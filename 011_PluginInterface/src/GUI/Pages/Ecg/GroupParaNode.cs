@@ -17,7 +17,7 @@ namespace PluginInterface.GUI.Pages.Ecg
         public override bool Visible
         {
             // The group list is offered only for lines running in DALI mode.
-            get { return _paras.DaliDevice.Line[_line].LineMode.Value == LineMode.daliMode; }
+            get { return _paras.DaliDevice.Line[_line].LineMode.Value == LineMode.LINEMODE_NORMAL; }
         }
 
         public GroupParaNode(long id, long parentId, string text, ParametersType paras, byte line, IDictionary<string, IPage> dictionary)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DaliCommon;
+using DaliLogic = DaliCommon.DaliLogic;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
@@ -141,8 +142,8 @@ namespace PluginInterface.GUI.Pages.Ecg
             }
 
             //Check Startup mode
-            if (grpGrp.StartupMode.Value == StartupMode.LastPower ||
-                grpGrp.StartupMode.Value == StartupMode.ReaminActiveSpecial)
+            if (grpGrp.StartupMode.Value == StartupMode.STARTUP_MODE_VALUE ||
+                grpGrp.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
             {
                 byte val = grpGrp.StartupValue.Value;
                 if (grpGrp.MinValue.Value > val || grpGrp.MaxValue.Value < val)
@@ -154,7 +155,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             }
             // This mode also carries a night value, checked against the same bounds and reported
             // on the same column.
-            if (grpGrp.StartupMode.Value == StartupMode.ReaminActiveSpecial)
+            if (grpGrp.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
             {
                 byte val = grpGrp.StartupValueNight.Value;
                 if (grpGrp.MinValue.Value > val || grpGrp.MaxValue.Value < val)
@@ -166,7 +167,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             }
 
             //Check Value after 1
-            if (grpGrp.Mode.Value == EcgMode.OnOffTimeDimmValue)
+            if (grpGrp.Mode.Value == EcgMode.ECG_MODE_TIME2)
             {
                 byte val = grpGrp.ValueAfter1.Value;
                 if (grpGrp.MinValue.Value > val || grpGrp.MaxValue.Value < val)
@@ -182,8 +183,8 @@ namespace PluginInterface.GUI.Pages.Ecg
             if ((bool) dt8grpGrp.Enabled)
             {
                 //Check Startup mode
-                if (dt8grpGrp.StartupMode.Value == StartupMode.LastPower ||
-                    dt8grpGrp.StartupMode.Value == StartupMode.ReaminActiveSpecial)
+                if (dt8grpGrp.StartupMode.Value == StartupMode.STARTUP_MODE_VALUE ||
+                    dt8grpGrp.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     ushort val = dt8grpGrp.StartupValue.Value;
                     if (dt8grpGrp.MinColourTemperature.Value > val || dt8grpGrp.MaxColourTemperature.Value < val)
@@ -193,7 +194,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                         valid = false;
                     }
                 }
-                if (dt8grpGrp.StartupMode.Value == StartupMode.ReaminActiveSpecial)
+                if (dt8grpGrp.StartupMode.Value == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
                 {
                     ushort val = dt8grpGrp.StartupValueNight.Value;
                     if (dt8grpGrp.MinColourTemperature.Value > val || dt8grpGrp.MaxColourTemperature.Value < val)
@@ -206,7 +207,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
                 // A colour temperature only matters when the behaviour is an explicit value, so
                 // only then is it checked against the min and max colour temperature.
-                if (dt8grpGrp.BehaviourVoltageOff.Value == ValueBehaviour.Value)
+                if (dt8grpGrp.BehaviourVoltageOff.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     ushort val = dt8grpGrp.ValueVoltageOff.Value;
                     if (dt8grpGrp.MinColourTemperature.Value > val || dt8grpGrp.MaxColourTemperature.Value < val)
@@ -217,7 +218,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                if (dt8grpGrp.BehaviourVoltageOn.Value == ValueBehaviour.Value)
+                if (dt8grpGrp.BehaviourVoltageOn.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     ushort val = dt8grpGrp.ValueVoltageOn.Value;
                     if (dt8grpGrp.MinColourTemperature.Value > val || dt8grpGrp.MaxColourTemperature.Value < val)
@@ -228,7 +229,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                if (dt8grpGrp.EmergencyValueMode.Value == EmergencyValueMode.SpecialValue)
+                if (dt8grpGrp.EmergencyValueMode.Value == EmergencyValueMode.EMERG_VAL_MODE_VALUE)
                 {
                     ushort val = dt8grpGrp.EmergencyValue.Value;
                     if (dt8grpGrp.MinColourTemperature.Value > val || dt8grpGrp.MaxColourTemperature.Value < val)
@@ -239,7 +240,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     }
                 }
 
-                if (dt8grpGrp.BehaviourEmergencyOff.Value == ValueBehaviour.Value)
+                if (dt8grpGrp.BehaviourEmergencyOff.Value == ValueBehaviour.VAL_BEHAV_PARAMETER)
                 {
                     ushort val = dt8grpGrp.ValueEmergencyOff.Value;
                     if (dt8grpGrp.MinColourTemperature.Value > val || dt8grpGrp.MaxColourTemperature.Value < val)
@@ -766,7 +767,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             }
             else if (gridView.FocusedColumn == colValueAfter1 || gridView.FocusedColumn == colOnTime2)
             {
-                if (grpGrp.Mode.Value != EcgMode.OnOffTimeDimmValue)
+                if (grpGrp.Mode.Value != EcgMode.ECG_MODE_TIME2)
                 {
                     e.Cancel = true;
                     return;
@@ -775,7 +776,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             else if (gridView.FocusedColumn == colOnTime1)
             {
                 // OnTime1 is used in two modes, OnOffTimeDimmValue and OnDimmValueOff.
-                if (grpGrp.Mode.Value != EcgMode.OnOffTimeDimmValue && grpGrp.Mode.Value != EcgMode.OnDimmValueOff)
+                if (grpGrp.Mode.Value != EcgMode.ECG_MODE_TIME2 && grpGrp.Mode.Value != EcgMode.ECG_MODE_TIME1)
                 {
                     e.Cancel = true;
                     return;
@@ -1392,7 +1393,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 engine.AddParameterElement(colName.GetTextCaption(), grp.Name);
                 PrintDimmBehaviour(engine, grp);
                 var dt8Para = parameters.DevType8group[line].Group[k];
-                if (dt8Para.Enabled.Value == ParameterGen.Common.Types.BinaryInformationValue.Active)
+                if (dt8Para.Enabled.Value == ParameterGen.Common.Types.BinaryInformationValue.BI_ENABLE)
                 {
                     PrintCt(engine, dt8Para);
                 }
@@ -1409,7 +1410,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             if (VariantsHelper.HasEmergency())
             {
                 var mode = p.EmergencyValueMode.Value;
-                var val = mode == EmergencyValueMode.SpecialValue ? FormatByte2Percent(p.EmergencyValue) : GuiFormatAndParseEcgGroup.FormatDimmModeEmergency(mode);
+                var val = mode == EmergencyValueMode.EMERG_VAL_MODE_VALUE ? FormatByte2Percent(p.EmergencyValue) : GuiFormatAndParseEcgGroup.FormatDimmModeEmergency(mode);
                 engine.AddParameterElement(1, colEmergency.GetTextCaption(), val);
                 engine.AddParameterElement(1, colBehaviourEmergencyOff.GetTextCaption(), GuiFormatAndParseEcgGroup.FormatBehavior(p.BehaviourEmergencyOff.Value));
             }
@@ -1435,21 +1436,21 @@ namespace PluginInterface.GUI.Pages.Ecg
             // OnOffDimmValue add nothing here.
             switch (mde)
             {
-                case EcgMode.OnOff:
+                case EcgMode.ECG_MODE_NORMAL:
                     break;
-                case EcgMode.OnOffValue:
+                case EcgMode.ECG_MODE_NORMALNIGHT:
                     engine.AddParameterElement(1, colWarnBeforeOff.GetTextCaption(), GuiFormatAndParseEcgGroup.FormatWarnBeforeOff(p.WarnBeforeOff.Value));
                     break;
-                case EcgMode.OnOffTimeDimmValue:
+                case EcgMode.ECG_MODE_TIME2:
                     engine.AddParameterElement(1, colOnTime1.GetTextCaption(), FormatUsecToTimeStr(p.OnTime1));
                     engine.AddParameterElement(1, colOnTime2.GetTextCaption(), FormatUsecToTimeStr(p.OnTime2));
                     engine.AddParameterElement(1, colValueAfter1.GetTextCaption(), FormatByte2Percent(p.ValueAfter1));
                     break;
-                case EcgMode.OnDimmValueOff:
+                case EcgMode.ECG_MODE_TIME1:
                     engine.AddParameterElement(1, colOnTime1.GetTextCaption(), FormatUsecToTimeStr(p.OnTime1)); 
                     engine.AddParameterElement(1, colWarnBeforeOff.GetTextCaption(), GuiFormatAndParseEcgGroup.FormatWarnBeforeOff(p.WarnBeforeOff.Value));
                     break;
-                case EcgMode.OnOffDimmValue:
+                case EcgMode.ECG_MODE_PERMANENT:
                     break;
             }
         }

@@ -46,7 +46,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             var result = ValidateGenericPage();
             // The dimming and colour pages are validated only in LED mode, and the colour page
             // only when DT8 is enabled.
-            if(GuiHelper.GetComboBoxSelectedValue<LineMode>(EditLineMode) == LineMode.Led)
+            if(GuiHelper.GetComboBoxSelectedValue<LineMode>(EditLineMode) == LineMode.LINEMODE_BROADCAST)
             {
                 // A non-short-circuit & runs every validation, so each invalid page shows its
                 // errors.
@@ -97,7 +97,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
             _paras.DaliDevice.Line[Line].LineMode.Value = GuiHelper.GetComboBoxSelectedValue<LineMode>(EditLineMode);
 
-            if(_paras.DaliDevice.Line[Line].LineMode.Value != LineMode.Ecg)
+            if(_paras.DaliDevice.Line[Line].LineMode.Value != LineMode.LINEMODE_NORMAL)
             {
                 _paras.Group[Line].SetXml(defaults.Group[Line].GetXml());
                 _paras.GenericEcg[Line].SetXml(defaults.GenericEcg[Line].GetXml());
@@ -109,7 +109,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 _paras.Presence[Line].SetXml(defaults.Presence[Line].GetXml());
                 // LED mode stores only the first ECG entry, taken from the dimming and colour
                 // pages, after the reset, so the reset does not overwrite it.
-                if(_paras.DaliDevice.Line[Line].LineMode.Value == LineMode.Led)
+                if(_paras.DaliDevice.Line[Line].LineMode.Value == LineMode.LINEMODE_BROADCAST)
                 {
                     dimmBehaviourPage1.GetData(_paras.GenericEcg[Line].Ecg[0]);
 
@@ -184,7 +184,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 _parentContainer.RefreshTree();
             }
 
-            LcgBroadcastConfig.Visibility = _paras.DaliDevice.Line[Line].LineMode.Value == LineMode.Led ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            LcgBroadcastConfig.Visibility = _paras.DaliDevice.Line[Line].LineMode.Value == LineMode.LINEMODE_BROADCAST ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
 
         public bool IsPrintable
@@ -206,7 +206,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
             engine.AddParameterElement(LciLineMode.Text, EditLineMode.Text);
 
-            if (GuiHelper.GetComboBoxSelectedValue<LineMode>(EditLineMode) == LineMode.Led)
+            if (GuiHelper.GetComboBoxSelectedValue<LineMode>(EditLineMode) == LineMode.LINEMODE_BROADCAST)
             {
                 engine.AddParameterElement(EcgGroup.Print_Title_Dimmbehvior, "");
                     

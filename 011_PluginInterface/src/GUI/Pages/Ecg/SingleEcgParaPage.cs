@@ -312,11 +312,11 @@ namespace PluginInterface.GUI.Pages.Ecg
                 // TwoDevices takes an extra address. When 64 addresses are already counted, a new
                 // choice of TwoDevices is reverted to OneDevice and the user is told. Keeping an
                 // existing TwoDevices value is not checked.
-                if (selected == EmergencyType.TwoDevices
+                if (selected == EmergencyType.EMERG_TYPE_2DEV
                     && selected != _genericEcg.EmergencyType.Value
                     && EcgGroupHelper.CountEcgAddresses(_paras.GenericEcg[Line]) >= 64)
                 {
-                    GuiHelper.SetComboBoxIndex(EditEmergencyLight, EmergencyType.OneDevice, true);
+                    GuiHelper.SetComboBoxIndex(EditEmergencyLight, EmergencyType.EMERG_TYPE_1DEV, true);
                     XtraMessageBox.Show(_parentContainer.Configuration.Owner, EcgGroup.Error_MaxEcgs);
                 }
             }
@@ -329,7 +329,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             // checked and OneDeviceNoDimm selected.
             TpDimming.PageVisible = !VariantsHelper.HasEmergency()
                                     || EditDeviceType.Properties.Items[1].CheckState != CheckState.Checked
-                                    || GuiHelper.GetComboBoxSelectedValue<EmergencyType>(EditEmergencyLight) != EmergencyType.OneDeviceNoDimm;
+                                    || GuiHelper.GetComboBoxSelectedValue<EmergencyType>(EditEmergencyLight) != EmergencyType.EMERG_TYPE_1DEV_NO_DIMM;
             TpDev0.PageVisible = VariantsHelper.IsFull() && EditDeviceType.Properties.Items[0].CheckState == CheckState.Checked;
             TpDev1.PageVisible = VariantsHelper.HasEmergency() && EditDeviceType.Properties.Items[1].CheckState == CheckState.Checked;
             TpDev8.PageVisible = EditDeviceType.Properties.Items[VariantsHelper.HasEmergency() ? 8 : 7].CheckState == CheckState.Checked;
@@ -350,14 +350,14 @@ namespace PluginInterface.GUI.Pages.Ecg
                 items.BeginUpdate();
                 if (VariantsHelper.HasEmergency() && EditDeviceType.Properties.Items[1].CheckState == CheckState.Checked)
                 {
-                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev, EmergencyType.OneDevice));
-                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev_NoDimm, EmergencyType.OneDeviceNoDimm));
-                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_2Dev, EmergencyType.TwoDevices));
+                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev, EmergencyType.EMERG_TYPE_1DEV));
+                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_1Dev_NoDimm, EmergencyType.EMERG_TYPE_1DEV_NO_DIMM));
+                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_2Dev, EmergencyType.EMERG_TYPE_2DEV));
                 }
                 else
                 {
-                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_No, EmergencyType.No));
-                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_Central, EmergencyType.Central));
+                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_No, EmergencyType.EMERG_TYPE_NO));
+                    items.Add(new GuiComboBoxItem<EmergencyType>(EcgGroup.Para_EmergencyType_Central, EmergencyType.EMERG_TYPE_CENTRAL));
                 }
 
                 if (current.HasValue)
@@ -371,8 +371,8 @@ namespace PluginInterface.GUI.Pages.Ecg
                 {
                     GuiHelper.SetComboBoxIndex(EditEmergencyLight,
                                                EditDeviceType.Properties.Items[1].CheckState == CheckState.Checked
-                                                   ? EmergencyType.TwoDevices
-                                                   : EmergencyType.No,
+                                                   ? EmergencyType.EMERG_TYPE_2DEV
+                                                   : EmergencyType.EMERG_TYPE_NO,
                                                true);
                 }
             }
@@ -560,7 +560,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                 BinaryInformationValue selected = GuiHelper.GetComboBoxSelectedValue<BinaryInformationValue>(EditDev0SpecialLightControl);
                 bool specialMode = VariantsHelper.IsFull()
                                    && EditDeviceType.Properties.Items[0].CheckState == CheckState.Checked
-                                   && selected == BinaryInformationValue.Enabled;
+                                   && selected == BinaryInformationValue.BI_ENABLE;
                 if (specialMode)
                 {
                     // Special light-control mode forces the first group entry and turns colour

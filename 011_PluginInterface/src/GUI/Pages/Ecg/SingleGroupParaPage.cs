@@ -1,14 +1,8 @@
 using System;
 using DevExpress.XtraEditors;
-using N141_23.Common.Decls.Imp;
 using Parameters;
-using PluginInterface.GUI.Controls.Eibadress.Extensions;
 using PluginInterface.GUI.Helpers;
-using PluginInterface.GUI.Helpers.Extensions;
-using RALRONIA.ImportExportSchema;
-using ParameterGen.Common.Interfaces;
 using ParameterGen.Common.Types;
-using Buttons = ParameterGen.Common.Types.Buttons;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 

@@ -195,9 +195,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
         public bool IsWorking()
         {
-            return _connection.ConnectionState == ConnectionState.BusAccessAsyncActive
-                || _connection.ConnectionState == ConnectionState.BusAccessDataProcessing 
-                || _connection.ConnectionState == ConnectionState.DrainageActive;
+            return _connection.ConnectionState == ConnectionState.Working;
         }
 
         private void UpdateView()
@@ -283,7 +281,7 @@ namespace PluginInterface.GUI.Pages.Ecg
                     // Lamps without an enabled colour-temperature setting get DBNull, which the
                     // display handler shows as "not active" and the editor check refuses to edit.
                     // Writes to such rows are dropped.
-                    if(_paras.DevType8[_line].Ecg[index].Enabled.Value == BinaryInformationValue.NotEnabled)
+                    if(_paras.DevType8[_line].Ecg[index].Enabled.Value == BinaryInformationValue.BI_DISABLE)
                     {
                         if (e.IsGetData)
                             e.Value = DBNull.Value;

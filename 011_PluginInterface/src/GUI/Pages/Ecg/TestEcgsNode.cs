@@ -16,7 +16,7 @@ namespace PluginInterface.GUI.Pages.Ecg
 
         public override bool Visible
         {
-            get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == Parameters.LineMode.Ecg; }
+            get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == Parameters.LineMode.LINEMODE_NORMAL; }
         }
 
 

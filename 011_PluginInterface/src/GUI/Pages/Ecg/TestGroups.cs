@@ -149,9 +149,7 @@ namespace PluginInterface.GUI.Pages.Ecg
         }
         public bool IsWorking()
         {
-            return (_connection.ConnectionState == ConnectionState.Inizialize ||
-                   _connection.ConnectionState == ConnectionState.Reset ||
-                   _connection.ConnectionState == ConnectionState.Restart);
+            return _connection.ConnectionState == ConnectionState.Working;
         }
         #endregion
 

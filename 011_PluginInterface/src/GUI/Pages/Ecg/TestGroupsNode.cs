@@ -19,7 +19,7 @@ namespace PluginInterface.GUI.Pages.Ecg
         {
             // The node shows only while the line is in ECG mode, so switching the line mode hides
             // it.
-            get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == Parameters.LineMode.Ecg; }
+            get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == Parameters.LineMode.LINEMODE_NORMAL; }
         }
 
         public TestGroupsNode(long id, long parentId, string text, GuiConfiguration configuration, byte line, System.Collections.Generic.IDictionary<string, IPage> dictionary)

@@ -4,7 +4,6 @@ using DaliCommon.DaliLogic;
 using PluginInterface.Helpers;
 using RALRONIA.DownloadSchema;
 using DaliCommon.Connection;
-using PluginInterface.ExtensionMethods;
 using XmlLib;
 
 namespace PluginInterface.GUI.Pages.Effects

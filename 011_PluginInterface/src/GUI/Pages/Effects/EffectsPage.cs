@@ -705,7 +705,7 @@ namespace PluginInterface.GUI.Pages.Effects
         {
             // The whole step list is handed to each detail view. GvStepsCustomRowFilter narrows it
             // down to the steps of the owning effect.
-            e.ChildList = this._paras.Effects.Step;
+            e.ChildList = (System.Collections.IList)this._paras.Effects.Step;
         }
 
         /// <summary>
@@ -820,25 +820,25 @@ namespace PluginInterface.GUI.Pages.Effects
                         {
                             switch (chtype)
                             {
-                                case EffectChannelTypes.Switch:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
                                     e.Value = (byte)this._paras.Effects.Step[e.ListSourceRowIndex].Value.Value;
                                     break;
-                                case EffectChannelTypes.DimmValue:
-                                case EffectChannelTypes.DimmOffset:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
                                     // The stored byte is shown as a percent. EditDimmValue limits
                                     // input to 0..100.
                                     e.Value =
                                         GuiFormatAndParse.ByteToPercent(
                                             (byte)this._paras.Effects.Step[e.ListSourceRowIndex].Value.Value);
                                     break;
-                                case EffectChannelTypes.SceneSelection:
-                                case EffectChannelTypes.SceneSelectionWithDimmTime:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE:
                                     
                                     // decimal is displayed from 1 to 64, but internal represent is 0 to 63
                                     // so it need conversion to display corrected values
                                     e.Value = (byte)(this._paras.Effects.Step[e.ListSourceRowIndex].Value.Value + 1);
                                     break;
-                                case EffectChannelTypes.ColourTemperature:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
 
                                     // the Value is equals the UnitSI (Kelvin)
                                     e.Value = this._paras.Effects.Step[e.ListSourceRowIndex].Value.Value;
@@ -850,16 +850,16 @@ namespace PluginInterface.GUI.Pages.Effects
                         {
                             switch (chtype)
                             {
-                                case EffectChannelTypes.Switch:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
                                     this._paras.Effects.Step[e.ListSourceRowIndex].Value.Value = (byte)(int)e.Value;
                                     break;
-                                case EffectChannelTypes.DimmValue:
-                                case EffectChannelTypes.DimmOffset:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
                                     this._paras.Effects.Step[e.ListSourceRowIndex].Value.Value =
                                             GuiFormatAndParse.PercentToByte((byte)(int)e.Value, true);
                                     break;
-                                case EffectChannelTypes.SceneSelection:
-                                case EffectChannelTypes.SceneSelectionWithDimmTime:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE:
                                     {
                                         // decimal is displayed from 1 to 64, but internal represent is 0 to 63
                                         // so it need conversion to store the correct value
@@ -867,7 +867,7 @@ namespace PluginInterface.GUI.Pages.Effects
                                     }
 
                                     break;
-                                case EffectChannelTypes.ColourTemperature:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
 
                                     // the Value is equals the UnitSI (Kelvin)
                                     this._paras.Effects.Step[e.ListSourceRowIndex].Value.Value = (ushort)(int)e.Value;
@@ -883,20 +883,20 @@ namespace PluginInterface.GUI.Pages.Effects
                         {
                             switch (chtype)
                             {
-                                case EffectChannelTypes.Switch:
-                                case EffectChannelTypes.DimmValue:
-                                case EffectChannelTypes.SceneSelection:
-                                case EffectChannelTypes.ColourTemperature:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
                                     // These channel types have no dim time. DBNull is shown as
                                     // General.NotActive by GvStepsCustomColumnDisplayText.
                                     e.Value = DBNull.Value;
                                     break;
-                                case EffectChannelTypes.SceneSelectionWithDimmTime:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE:
                                     e.Value =
                                             GuiFormatAndParse.UShort2DateTime100Ms(
                                                 this._paras.Effects.Step[e.ListSourceRowIndex].DimmTime.Value);
                                     break;
-                                case EffectChannelTypes.DimmOffset:
+                                case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
                                     e.Value =
                                             GuiFormatAndParse.UShort2DateTime100Ms(
                                                 this._paras.Effects.Step[e.ListSourceRowIndex].DimmTime.Value);
@@ -971,10 +971,10 @@ namespace PluginInterface.GUI.Pages.Effects
                     // active" cell cannot be edited.
                     switch (this.GetChTypeByStepIdx(gv.GetDataSourceRowIndex(gv.FocusedRowHandle)))
                     {
-                        case EffectChannelTypes.Switch:
-                        case EffectChannelTypes.DimmValue:
-                        case EffectChannelTypes.SceneSelection:
-                        case EffectChannelTypes.ColourTemperature:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
                             e.Cancel = true;
                             break;
                     }
@@ -1140,18 +1140,18 @@ namespace PluginInterface.GUI.Pages.Effects
                     // conversions used in GvStepsCustomUnboundColumnData.
                     switch (this.GetChTypeByStepIdx(gv.GetDataSourceRowIndex(e.RowHandle)))
                     {
-                        case EffectChannelTypes.Switch:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
                             e.RepositoryItem = this.EditOnOff;
                             break;
-                        case EffectChannelTypes.DimmValue:
-                        case EffectChannelTypes.DimmOffset:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
                             e.RepositoryItem = this.EditDimmValue;
                             break;
-                        case EffectChannelTypes.SceneSelection:
-                        case EffectChannelTypes.SceneSelectionWithDimmTime:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE:
                             e.RepositoryItem = this.EditScene;
                             break;
-                        case EffectChannelTypes.ColourTemperature:
+                        case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
                             e.RepositoryItem = this.EditK;
                             break;
                     }

@@ -225,9 +225,7 @@ namespace PluginInterface.GUI.Pages.Effects
     private bool IsWorking()
     {
       return ((_connection != null) && 
-        ((_connection.ConnectionState == ConnectionState.DiagnosisRunning)
-        || (_connection.ConnectionState == ConnectionState.ImportExportRunning)
-        || (_connection.ConnectionState == ConnectionState.UpDownloadRunning)));
+        (_connection.ConnectionState == ConnectionState.Working));
     }
 
     #region Gui - Event - Handling
@@ -278,22 +276,22 @@ namespace PluginInterface.GUI.Pages.Effects
           {
             switch (chType)
             {
-              case EffectChannelTypes.OnOff:
+              case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
                 // OnOff values are shown as the raw byte.
                 e.Value = (byte)_paras.Effects.Step[e.ListSourceRowIndex].Value.Value;
                 break;
-              case EffectChannelTypes.Percent:
-              case EffectChannelTypes.Light:
+              case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+              case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
                 // Percent and Light store a byte that is converted to a percentage for display.
                 e.Value = ((byte)_paras.Effects.Step[e.ListSourceRowIndex].Value.Value).ByteToPercent();
                 break;
-              case EffectChannelTypes.GroupsByte:
-              case EffectChannelTypes.GroupsWord:
+              case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
+              case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE:
                 // Group values are stored zero-based and shown one-based, e.g. a stored 0 is shown
                 // as 1.
                 e.Value = (byte)(_paras.Effects.Step[e.ListSourceRowIndex].Value.Value + 1);
                 break;
-              case EffectChannelTypes.Kelvin:
+              case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
                 // Kelvin keeps its full value; the display text handler casts it to ushort.
                 e.Value = _paras.Effects.Step[e.ListSourceRowIndex].Value.Value;
                 break;
@@ -306,16 +304,16 @@ namespace PluginInterface.GUI.Pages.Effects
           {
             switch (chType)
             {
-              case EffectChannelTypes.OnOff:
-              case EffectChannelTypes.Percent:
-              case EffectChannelTypes.GroupsByte:
-              case EffectChannelTypes.Kelvin:
+              case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
+              case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+              case EffectChannelTypes.EFFECT_CH_TYPE_SCENE:
+              case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
                 // DBNull marks the dimm time as not used for these channel types; the display
                 // handler shows it as not active.
                 e.Value = DBNull.Value;
                 break;
-              case EffectChannelTypes.Light:
-              case EffectChannelTypes.GroupsWord:
+              case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
+              case EffectChannelTypes.EFFECT_CH_TYPE_TIMESCENE:
                 // The dimm time is stored in units of 100 ms.
                 e.Value = _paras.Effects.Step[e.ListSourceRowIndex].DimmTime.Value.UShort2DateTime100Ms();
                 break;
@@ -356,14 +354,14 @@ namespace PluginInterface.GUI.Pages.Effects
         case "colValue":
           switch (chType)
           {
-            case EffectChannelTypes.OnOff:
+            case EffectChannelTypes.EFFECT_CH_TYPE_ONOFF:
               e.DisplayText = GuiFormatAndParseEffects.FormatOnOff((byte)((object)e.Value));
               break;
-            case EffectChannelTypes.Percent:
-            case EffectChannelTypes.Light:
+            case EffectChannelTypes.EFFECT_CH_TYPE_DIMMVALUE:
+            case EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE:
               e.DisplayText = ((byte)(e.Value)).FormatPercent();
               break;
-            case EffectChannelTypes.Kelvin:
+            case EffectChannelTypes.EFFECT_CH_TYPE_COLOURTEMP:
               e.DisplayText = ((ushort)(e.Value)).FormatK();
               break;
           }

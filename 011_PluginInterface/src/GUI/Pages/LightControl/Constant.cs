@@ -187,7 +187,7 @@ namespace PluginInterface.GUI.Pages.LightControl
 
             // In Switch mode a set value below 250 gets an information-level hint on the cell and
             // the row. Values of 250 or more clear the cell error.
-            if (lcc.SetValueMode.Value == SetValueMode.Switch && lcc.SetValue.Value < 250)
+            if (lcc.SetValueMode.Value == SetValueMode.SVMODE_ONLYPARA && lcc.SetValue.Value < 250)
             {
                 lcc.SetPropertyError(colSetValue.FieldName, new ErrorInfo(LightControl.Information_SetValueBelow250, ErrorType.Information));
                 lcc.SetError(new ErrorInfo(LightControl.Information_SetValueBelow250, ErrorType.Information));
@@ -200,7 +200,7 @@ namespace PluginInterface.GUI.Pages.LightControl
             // In Dimm mode the same 250 threshold applies to the minimum set value. Mode and value
             // must both match. Otherwise the cell error is cleared so a stale hint does not linger
             // after a mode change.
-            if (lcc.SetValueMin.Value < 250 && lcc.SetValueMode.Value == SetValueMode.Dimm)
+            if (lcc.SetValueMin.Value < 250 && lcc.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
             {
                 lcc.SetPropertyError(colSetValueMin.FieldName, new ErrorInfo(LightControl.Information_SetValueBelow250, ErrorType.Information));
                 lcc.SetError(new ErrorInfo(LightControl.Information_SetValueBelow250, ErrorType.Information));
@@ -303,12 +303,12 @@ namespace PluginInterface.GUI.Pages.LightControl
             {
                 var lc = _paras.LightControlConstant.Channel[i];
 
-                if (lc.Activate.Value == BinaryInformationValue.NotActive)
+                if (lc.Activate.Value == BinaryInformationValue.BI_DISABLE)
                 {
                     // The slot is reset to a fresh default before activating, so values left from
                     // an earlier deleted channel do not reappear.
                     lc.SetXml(new LightControlConstantChannelType().GetXml());
-                    lc.Activate.Value = BinaryInformationValue.Active;
+                    lc.Activate.Value = BinaryInformationValue.BI_ENABLE;
                     // The default name uses the 1-based slot number, e.g. slot index 0 becomes
                     // channel 1.
                     lc.Name = string.Format(LightControl.Format_NewConstant, i + 1);
@@ -453,7 +453,7 @@ namespace PluginInterface.GUI.Pages.LightControl
         /// </summary>
         private void GridView1CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            if (_paras.LightControlConstant.Channel[e.ListSourceRow].Activate.Value == BinaryInformationValue.NotActive)
+            if (_paras.LightControlConstant.Channel[e.ListSourceRow].Activate.Value == BinaryInformationValue.BI_DISABLE)
             {
                 e.Visible = false;
                 e.Handled = true;
@@ -481,7 +481,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 // and read-only.
                 case "colSetValue":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.Switch)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.SVMODE_ONLYPARA)
                     {
                         if (e.IsGetData)
                         {
@@ -508,7 +508,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 // only in Dimm mode, mirroring the single set value in Switch mode.
                 case "colSetValueMin":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.Dimm)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
                     {
                         if (e.IsGetData)
                         {
@@ -528,7 +528,7 @@ namespace PluginInterface.GUI.Pages.LightControl
 
                 case "colSetValueMax":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.Dimm)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
                     {
                         if (e.IsGetData)
                         {
@@ -547,7 +547,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 }
                 case "colSetValueCange":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.Dimm)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
                     {
                         if (e.IsGetData)
                         {
@@ -566,7 +566,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 }
                 case "colSaveSetValue":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.Dimm)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
                     {
                         if (e.IsGetData)
                         {
@@ -585,7 +585,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 }
                 case "colOffAtEq0":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.Dimm)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
                     {
                         if (e.IsGetData)
                         {
@@ -604,7 +604,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 }
                 case "colOnAtGt0":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.Dimm)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
                     {
                         if (e.IsGetData)
                         {
@@ -705,11 +705,11 @@ namespace PluginInterface.GUI.Pages.LightControl
                     }
                     break;
                 }
-                // The first value is unused when FirstValueMode is Scene_3, so the cell becomes
+                // The first value is unused when FirstValueMode is LCFV_CALC, so the cell becomes
                 // DBNull there.
                 case "colFirstValue":
                 {
-                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].FirstValueMode.Value != LightControlFirstValue.Scene_3)
+                    if (_paras.LightControlConstant.Channel[e.ListSourceRowIndex].FirstValueMode.Value != LightControlFirstValue.LCFV_CALC)
                     {
                         if (e.IsGetData)
                         {
@@ -1350,7 +1350,7 @@ namespace PluginInterface.GUI.Pages.LightControl
             {
                 var lsIdx = (startIndex + i)%constantType.Channel.Count;
 
-                if (constantType.Channel[lsIdx].Activate.Value == BinaryInformationValue.NotActive)
+                if (constantType.Channel[lsIdx].Activate.Value == BinaryInformationValue.BI_DISABLE)
                 {
                     return lsIdx;
                 }
@@ -1395,7 +1395,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 AddPrintParameter(engine, i, colSetValueMode);
                 // Printing follows the same activity rules as the grid: Dimm-only fields in Dimm
                 // mode, otherwise the single set value.
-                if (lcc.SetValueMode.Value == SetValueMode.Dimm)
+                if (lcc.SetValueMode.Value == SetValueMode.SVMODE_PARA_OBJECT)
                 {
                     AddPrintParameter(engine, i, colSetValueMin);
                     AddPrintParameter(engine, i, colSetValueMax);
@@ -1417,7 +1417,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 AddPrintParameter(engine, i, colScenes);
                 AddPrintParameter(engine, i, colMaxSetp);
                 AddPrintParameter(engine, i, colFirstValueMode);
-                if (lcc.FirstValueMode.Value != LightControlFirstValue.Scene_3)
+                if (lcc.FirstValueMode.Value != LightControlFirstValue.LCFV_CALC)
                 {
                     AddPrintParameter(engine, i, colFirstValue);
                 }
@@ -1438,14 +1438,14 @@ namespace PluginInterface.GUI.Pages.LightControl
                     AddPrintParameter(engine, i, _colValueMinSlave[j]);
                     AddPrintParameter(engine, i, _colValueMaxSlave[j]);
 
-                    if (lcc.SlaveCalcMode.Value == LightControlSlaveCalcMode.Offset)
+                    if (lcc.SlaveCalcMode.Value == LightControlSlaveCalcMode.LCSCM_OFFSET)
                     {
                         AddPrintParameter(engine, i, _colOffsetSlave[j]);
                     }
                 }
 
                 // The master position and measured values are printed only in Calibration mode.
-                if (lcc.SlaveCalcMode.Value == LightControlSlaveCalcMode.Calibration)
+                if (lcc.SlaveCalcMode.Value == LightControlSlaveCalcMode.LCSCM_CURVE)
                 {
                     AddPrintParameter(engine, i, colPostionMaster);
                     

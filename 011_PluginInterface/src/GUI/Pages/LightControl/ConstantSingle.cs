@@ -9,7 +9,6 @@ using Parameters;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
-using PluginInterface.SimpleDownload;
 using Utility;
 
 namespace PluginInterface.GUI.Pages.LightControl
@@ -262,7 +261,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 layoutControl1.BeginUpdate();
                 // The variable is true for SetBetween. In that mode the single set value is hidden
                 // and the min/max range with its related options is shown.
-                var absolute = (GuiHelper.GetComboBoxSelectedValue<SetValueMode>(EditSetValueMode) == SetValueMode.SetBetween);
+                var absolute = (GuiHelper.GetComboBoxSelectedValue<SetValueMode>(EditSetValueMode) == SetValueMode.SVMODE_PARA_OBJECT);
                 // Each item is reinserted next to the item before it in the chain. The order of
                 // these calls therefore decides the vertical order when items become visible
                 // again.
@@ -275,10 +274,10 @@ namespace PluginInterface.GUI.Pages.LightControl
                 GuiHelper.SetVisibility(LciOnAtGt0, absolute, LciOffAtEq0, InsertType.Bottom);
 
                 var firstValueMode = GuiHelper.GetComboBoxSelectedValue<LightControlFirstValue>(EditFirstValueMode);
-                GuiHelper.SetVisibility(LciFirstValue, firstValueMode != LightControlFirstValue.Disabled, LciFirstValueMode, InsertType.Bottom);
+                GuiHelper.SetVisibility(LciFirstValue, firstValueMode != LightControlFirstValue.LCFV_CALC, LciFirstValueMode, InsertType.Bottom);
 
                 var slaveCount = (byte)EditCountSlaves.Value;
-                var isCalcBetween = (GuiHelper.GetComboBoxSelectedValue<LightControlSlaveCalcMode>(EditCalcMode) == LightControlSlaveCalcMode.Between);
+                var isCalcBetween = (GuiHelper.GetComboBoxSelectedValue<LightControlSlaveCalcMode>(EditCalcMode) == LightControlSlaveCalcMode.LCSCM_OFFSET);
                 GuiHelper.SetVisibility(LciCalcMode, (slaveCount > 0), LciCountSlaves, InsertType.Bottom);
                 // This is inserted above the calibration time item, unlike the others, which go
                 // below their anchor.
@@ -332,7 +331,7 @@ namespace PluginInterface.GUI.Pages.LightControl
             // until LoadData runs again.
             _paras.LightControlConstant.Channel[LCtrlNr].SetXml(BlobHelper.GetPluginDefaultParameters().LightControlConstant.Channel[LCtrlNr].GetXml());
             // The channel is marked active after the reset, whatever the default holds.
-            _paras.LightControlConstant.Channel[LCtrlNr].Activate.Value = BinaryInformationValue.Active;
+            _paras.LightControlConstant.Channel[LCtrlNr].Activate.Value = BinaryInformationValue.BI_ENABLE;
             // The visible channel number is one-based. For example, LCtrlNr 0 gives the name for
             // channel 1.
             _paras.LightControlConstant.Channel[LCtrlNr].Name = String.Format(Resources.LightControl.Format_NewConstant, LCtrlNr + 1);

@@ -16,7 +16,7 @@ namespace PluginInterface.GUI.Pages.LightControl {
 		/// into the channel list.
 		/// </summary>
 		public override bool Visible {
-			get { return _parameters.LightControlConstant.Channel[LctrIdx].Activate.Value == BinaryInformationValue.On; }
+			get { return _parameters.LightControlConstant.Channel[LctrIdx].Activate.Value == BinaryInformationValue.BI_ON; }
 		}
 		public byte LctrIdx {
 			get { return _lctrIdx; }

@@ -133,9 +133,9 @@ namespace PluginInterface.GUI.Pages.LightControl
             for (int i = 0; i < _paras.LightControlTwoPoint.Channel.Count; i++) {
                 LightControlTwoPointChannelType lc = _paras.LightControlTwoPoint.Channel[i];
 
-                if (lc.Activate.Value == BinaryInformationValue.Off) {
+                if (lc.Activate.Value == BinaryInformationValue.BI_OFF) {
                     lc.SetXml(new LightControlTwoPointChannelType().GetXml());
-                    lc.Activate.Value = BinaryInformationValue.On;
+                    lc.Activate.Value = BinaryInformationValue.BI_ON;
                     lc.Name = string.Format(GUI.Resources.LightControl.TwoPoint_CmdAddLCItemClick_Zweipunktregelung__0_, i + 1);
 
                     addDone = true;
@@ -229,7 +229,7 @@ namespace PluginInterface.GUI.Pages.LightControl
         private void GridView1CustomRowFilter(object sender, RowFilterEventArgs e)
         {
            
-            if (_paras.LightControlTwoPoint.Channel[e.ListSourceRow].Activate.Value == BinaryInformationValue.Off)
+            if (_paras.LightControlTwoPoint.Channel[e.ListSourceRow].Activate.Value == BinaryInformationValue.BI_OFF)
             {
                 e.Visible = false;
                 e.Handled = true;
@@ -568,7 +568,7 @@ namespace PluginInterface.GUI.Pages.LightControl
             for (int i = 0; i < twoPointType.Channel.Count; i++)
             {
                 int idx = (startIndex + i) % twoPointType.Channel.Count;
-                if (twoPointType.Channel[idx].Activate.Value == BinaryInformationValue.Off)
+                if (twoPointType.Channel[idx].Activate.Value == BinaryInformationValue.BI_OFF)
                     return idx;
             }
             return -1;

@@ -24,7 +24,7 @@ namespace PluginInterface.GUI.Pages.Minergy
             {
                 // Visibility is read from the current parameters each time it is asked, so a
                 // change of the line's mode shows or hides the entry without rebuilding the node.
-                if (_paras.DaliDevice.Line[_line].LineMode.Value != Parameters.LineMode.Choice3)
+                if (_paras.DaliDevice.Line[_line].LineMode.Value != Parameters.LineMode.LINEMODE_OFF)
                 {
                     return true;
                 }

@@ -105,7 +105,7 @@ namespace PluginInterface.GUI.Pages.Minergy {
       // Columns are rebuilt on every load because the assignment columns depend on the line mode
       // and on which groups and devices exist.
       switch(paras.DaliDevice.Line[_line].LineMode.Value) {
-        case LineMode.Group:
+        case LineMode.LINEMODE_NORMAL:
           foreach(GroupGroupType grp in paras.Group[_line].Group) {
             if(grp.Nr!=0) {
               // Group numbers are one-based with 0 meaning an empty slot, so empty slots get no
@@ -122,7 +122,7 @@ namespace PluginInterface.GUI.Pages.Minergy {
             }
           }
           break;
-        case LineMode.Broadcast:
+        case LineMode.LINEMODE_BROADCAST:
           AddColumn(String.Format(ColBroadcastName, _line), String.Format(Scene.Format_BroadcastCaption, strLine));
           break;
       }

@@ -17,7 +17,7 @@ namespace PluginInterface.GUI.Pages.Scene
                 {
                     // The first enabled line is enough to show the node; with zero lines
                     // configured the loop never runs and the node stays hidden.
-                    if (_paras.DaliDevice.Line[lineNr].LineMode.Value != Parameters.LineMode.Disabled)
+                    if (_paras.DaliDevice.Line[lineNr].LineMode.Value != Parameters.LineMode.LINEMODE_OFF)
                     {
                         return true;
                     }

@@ -29,6 +29,7 @@ using PluginInterface.GUI.Printing;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
 using LineMode = Parameters.LineMode;
+using Byte = System.Byte;
 using Spin = DevExpress.XtraEditors.Controls.SpinEventArgs;
 
 namespace PluginInterface.GUI.Pages.Scene
@@ -251,7 +252,7 @@ namespace PluginInterface.GUI.Pages.Scene
                 string lineName = Ets3Helper.GetLineString(line);
                 switch (paras.DaliDevice.Line[line].LineMode.Value)
                 {
-                    case LineMode.AppServModule:
+                    case LineMode.LINEMODE_NORMAL:
                         // add columns for each group
                         foreach (GroupGroupType groupType in paras.Group[line].Group)
                         {
@@ -288,7 +289,7 @@ namespace PluginInterface.GUI.Pages.Scene
                         break;
                     // A line without group addresses gets one broadcast column, and that column
                     // edits entry 0 of the line scene.
-                    case LineMode.NoGroupAddresses:
+                    case LineMode.LINEMODE_BROADCAST:
                         AddColumn(
                             String.Format(ColBroadcastName, line),
                             String.Format(Resources.Format_BroadcastCaption, lineName));
@@ -1315,12 +1316,10 @@ namespace PluginInterface.GUI.Pages.Scene
         // check state of application (working or offline)
         private bool IsWorking()
         {
-            // The connection counts as busy in the Complex, Timeout and Running states, and the
-            // test buttons stay disabled during them.
+            // The connection counts as busy in the Working state, and the test buttons stay
+            // disabled during it.
             return _connection != null &&
-                (_connection.ConnectionState == ConnectionState.Complex ||
-                 _connection.ConnectionState == ConnectionState.Timeout ||
-                 _connection.ConnectionState == ConnectionState.Running);
+                _connection.ConnectionState == ConnectionState.Working;
         }
 
         private void StartWorking()
@@ -1408,7 +1407,7 @@ namespace PluginInterface.GUI.Pages.Scene
                             // scene is not used in this line, line data not important, row cam be skipped
                             continue;
                         }
-                        bool brightness = _paras.DaliDevice.Line[line].LineMode.Value ==LineMode.NoGroupAddresses;
+                        bool brightness = _paras.DaliDevice.Line[line].LineMode.Value ==LineMode.LINEMODE_BROADCAST;
                         for (byte ecgIdx = 0; ecgIdx < 64; ecgIdx++)
                         {
                             // Only devices in use are copied, plus device 0 on a broadcast line.
@@ -1478,7 +1477,7 @@ namespace PluginInterface.GUI.Pages.Scene
                             int daliSceneIdx = SceneHelper.GetKnxSceneIndexForLine(_paras, line, knxAddress.SceneNumber);
                             if (daliSceneIdx < 0) continue;
 
-                            bool brightness = _paras.DaliDevice.Line[line].LineMode.Value == LineMode.NoGroupAddresses;
+                            bool brightness = _paras.DaliDevice.Line[line].LineMode.Value == LineMode.LINEMODE_BROADCAST;
                             for (byte ecgIdx = 0; ecgIdx < 64; ecgIdx++)
                             {
                                 if (_paras.GenericEcg[line].Ecg[ecgIdx].Nr != 0 || brightness && ecgIdx == 0)

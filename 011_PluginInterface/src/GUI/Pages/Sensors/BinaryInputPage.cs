@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 using ParameterGen.Common.Types;
 using Parameters;
-using PluginInterface.Common;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Printing;
 using PluginInterface.GUI.Resources;
@@ -48,25 +47,25 @@ namespace PluginInterface.GUI.Pages.Sensors
 
         #region Methods
         /// <summary>
-        /// Maps each function to the pairing mode it needs; functions Dimm2, Sun2 and Dimm3 drive
+        /// Maps each function to the pairing mode it needs; functions BIF_2_DIMM, BIF_2_SUN and BIF_2_DIMMDOUBLE drive
         /// two channels together. Any other value throws ArgumentException.
         /// </summary>
         private static CombinedChannelsValue GetCombinedMode(BinaryInputFunction function)
         {
             switch (function)
             {
-                case BinaryInputFunction.State:
-                case BinaryInputFunction.Switch:
-                case BinaryInputFunction.Dimm:
-                case BinaryInputFunction.Sun:
-                case BinaryInputFunction.Scene1:
-                case BinaryInputFunction.Scene8:
-                case BinaryInputFunction.Effect8:
-                case BinaryInputFunction.Value8:
+                case BinaryInputFunction.BIF_1_STATE:
+                case BinaryInputFunction.BIF_1_SWITCH:
+                case BinaryInputFunction.BIF_1_DIMM:
+                case BinaryInputFunction.BIF_1_SUN:
+                case BinaryInputFunction.BIF_1_1SCENE:
+                case BinaryInputFunction.BIF_1_8SCENE:
+                case BinaryInputFunction.BIF_1_EFFECT:
+                case BinaryInputFunction.BIF_1_VALUE:
                     return CombinedChannelsValue.Seperated;
-                case BinaryInputFunction.Dimm2:
-                case BinaryInputFunction.Sun2:
-                case BinaryInputFunction.Dimm3:
+                case BinaryInputFunction.BIF_2_DIMM:
+                case BinaryInputFunction.BIF_2_SUN:
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                     return CombinedChannelsValue.Combined;
                 default:
                     throw new ArgumentException();
@@ -96,14 +95,14 @@ namespace PluginInterface.GUI.Pages.Sensors
             items.Clear();
             try
             {
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_State, BinaryInputFunction.State));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_Switch, BinaryInputFunction.Switch));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_Dimm1, BinaryInputFunction.Dimm));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_Sun1, BinaryInputFunction.Sun));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_1bitScene, BinaryInputFunction.Scene1));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_8bitScene, BinaryInputFunction.Scene8));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_8bitEffect, BinaryInputFunction.Effect8));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_8bitValue, BinaryInputFunction.Value8));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_State, BinaryInputFunction.BIF_1_STATE));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_Switch, BinaryInputFunction.BIF_1_SWITCH));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_Dimm1, BinaryInputFunction.BIF_1_DIMM));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_Sun1, BinaryInputFunction.BIF_1_SUN));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_1bitScene, BinaryInputFunction.BIF_1_1SCENE));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_8bitScene, BinaryInputFunction.BIF_1_8SCENE));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_8bitEffect, BinaryInputFunction.BIF_1_EFFECT));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_8bitValue, BinaryInputFunction.BIF_1_VALUE));
             }
             finally
             {
@@ -118,9 +117,9 @@ namespace PluginInterface.GUI.Pages.Sensors
             items.Clear();
             try
             {
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_dimm2, BinaryInputFunction.Dimm2));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_sun2, BinaryInputFunction.Sun2));
-                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_dimm2dbl, BinaryInputFunction.Dimm3));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_dimm2, BinaryInputFunction.BIF_2_DIMM));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_sun2, BinaryInputFunction.BIF_2_SUN));
+                items.Add(new GuiComboBoxItem<BinaryInputFunction>(Sensor.ParaBi_BinaryInputFunction_dimm2dbl, BinaryInputFunction.BIF_2_DIMMDOUBLE));
             }
             finally
             {
@@ -218,22 +217,22 @@ namespace PluginInterface.GUI.Pages.Sensors
                 // These defaults cover every editor the stored function does not use, so switching
                 // to another function shows sensible values instead of an empty selection.
                 EditLockObject.SetComboBoxIndex(_binaryInputChannel.LockObject.Value);
-                EditValueClosed.SetComboBoxIndex(BinaryInputActionPara.ReleaseDisableDuringDelay);
-                EditValueOpen.SetComboBoxIndex(BinaryInputActionPara.Enable);
-                EditCyclicSendig.SetComboBoxIndex(BinaryInputCyclicFunction.Disable);
-                EditRaisingEdge.SetComboBoxIndex(BinaryInputActionPara.Toggle);
-                EditFallingEdge.SetComboBoxIndex(BinaryInputActionPara.Turn_Off);
-                EditSuppressOff.SetComboBoxIndex(BinaryInputActionPara.Increase_Dimm1);
-                EditSendValOnRaising.SetComboBoxIndex(BinaryInputActionPara.Send_Value);
+                EditValueClosed.SetComboBoxIndex(BinaryInputActionPara.BIA_BIT_1);
+                EditValueOpen.SetComboBoxIndex(BinaryInputActionPara.BIA_BIT_0);
+                EditCyclicSendig.SetComboBoxIndex(BinaryInputCyclicFunction.BICF_NO);
+                EditRaisingEdge.SetComboBoxIndex(BinaryInputActionPara.BIA_BIT_TOGGLE);
+                EditFallingEdge.SetComboBoxIndex(BinaryInputActionPara.BIA_NO_ACTION);
+                EditSuppressOff.SetComboBoxIndex(BinaryInputActionPara.BIA_BIT_TOGGLE);
+                EditSendValOnRaising.SetComboBoxIndex(BinaryInputActionPara.BIA_VALUE);
                 EditValOnRaising.EditValue = 0;
-                EditSendValOnFalling.SetComboBoxIndex(BinaryInputActionPara.Send_Value);
+                EditSendValOnFalling.SetComboBoxIndex(BinaryInputActionPara.BIA_VALUE);
                 EditValOnFalling.EditValue = 0;
                 EditCyclicTime.EditValue = 5;
-                EditSceneSave.SetComboBoxIndex(BinaryInputActionPara.RecallScene);
+                EditSceneSave.SetComboBoxIndex(BinaryInputActionPara.BIA_SCENE_CALL);
                 EditSceneNr.EditValue = 1;
                 EditEffectNr.EditValue = 1;
-                EditDimm2Function.SetComboBoxIndex(BinaryInputActionPara.Increase_Dimm1_and_Dimm2);
-                EditSun2Function.SetComboBoxIndex(BinaryInputActionPara.Dimm_Blind_is_moving_up_or_Dimm_dimmer_up_until_larger_than_50);
+                EditDimm2Function.SetComboBoxIndex(BinaryInputActionPara.BIA_DIMM2_OFFDARKONBRIGHT);
+                EditSun2Function.SetComboBoxIndex(BinaryInputActionPara.BIA_JAL2_UPOPENDOWNCLOSE);
                 // Runs after the defaults so that only the editors belonging to the stored
                 // function are overwritten with stored values.
                 SetSelectedValuesByFunction(_binaryInputChannel.Function.Value);
@@ -301,7 +300,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             engine.AddParameterElement(nTabCount, LciFunction.Text, EditFunction.Text);
             switch (function)
             {
-                case BinaryInputFunction.State:
+                case BinaryInputFunction.BIF_1_STATE:
                     engine.AddParameterElement(nTabCount, LciValueClosed.Text, EditValueClosed.Text);
                     engine.AddParameterElement(nTabCount, LciValueOpen.Text, EditValueOpen.Text);
                     engine.AddParameterElement(nTabCount, LciCyclicSending.Text, EditCyclicSendig.Text);
@@ -313,26 +312,26 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Switch:
+                case BinaryInputFunction.BIF_1_SWITCH:
                     engine.AddParameterElement(nTabCount, LciRisingEdge.Text, EditRaisingEdge.Text);
                     engine.AddParameterElement(nTabCount, LciFallingEdge.Text, EditFallingEdge.Text);
                     break;
 
-                case BinaryInputFunction.Dimm:
+                case BinaryInputFunction.BIF_1_DIMM:
                     engine.AddParameterElement(nTabCount, LciSuppressOff.Text, EditSuppressOff.Text);
                     break;
 
-                case BinaryInputFunction.Scene1:
-                case BinaryInputFunction.Scene8:
+                case BinaryInputFunction.BIF_1_1SCENE:
+                case BinaryInputFunction.BIF_1_8SCENE:
                     engine.AddParameterElement(nTabCount, LciSceneSave.Text, EditSceneSave.Text);
                     engine.AddParameterElement(nTabCount, LciSceneNr.Text, EditSceneNr.Text);
                     break;
 
-                case BinaryInputFunction.Effect8:
+                case BinaryInputFunction.BIF_1_EFFECT:
                     engine.AddParameterElement(nTabCount, LciEffectNr.Text, EditEffectNr.Text);
                     break;
 
-                case BinaryInputFunction.Value8:
+                case BinaryInputFunction.BIF_1_VALUE:
                     engine.AddParameterElement(nTabCount, LciSendValOnRaising.Text, EditSendValOnRaising.Text);
                     if (LciValOnRaising.Visible)
                     {
@@ -345,12 +344,12 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Dimm2:
-                case BinaryInputFunction.Dimm3:
+                case BinaryInputFunction.BIF_2_DIMM:
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                     engine.AddParameterElement(nTabCount, LciDimm2Function.Text, EditDimm2Function.Text);
                     break;
 
-                case BinaryInputFunction.Sun2:
+                case BinaryInputFunction.BIF_2_SUN:
                     engine.AddParameterElement(nTabCount, LciSun2Function.Text, EditSun2Function.Text);
                     break;
             }
@@ -360,47 +359,47 @@ namespace PluginInterface.GUI.Pages.Sensors
         {
             switch (value)
             {
-                case BinaryInputFunction.State:
+                case BinaryInputFunction.BIF_1_STATE:
                     EditValueClosed.SetComboBoxIndex(_binaryInputChannel.Para1Enum.Value);
                     EditValueOpen.SetComboBoxIndex(_binaryInputChannel.Para2Enum.Value);
                     EditCyclicSendig.SetComboBoxIndex(_binaryInputChannel.CyclicEnable.Value);
                     EditCyclicTime.EditValue = _binaryInputChannel.CyclicTime.Value;
                     break;
 
-                case BinaryInputFunction.Switch:
+                case BinaryInputFunction.BIF_1_SWITCH:
                     EditRaisingEdge.SetComboBoxIndex(_binaryInputChannel.Para1Enum.Value);
                     EditFallingEdge.SetComboBoxIndex(_binaryInputChannel.Para2Enum.Value);
                     break;
 
-                case BinaryInputFunction.Dimm:
+                case BinaryInputFunction.BIF_1_DIMM:
                     EditSuppressOff.SetComboBoxIndex(_binaryInputChannel.Para1Enum.Value);
                     break;
 
-                case BinaryInputFunction.Value8:
+                case BinaryInputFunction.BIF_1_VALUE:
                     EditSendValOnRaising.SetComboBoxIndex(_binaryInputChannel.Para1Enum.Value);
                     EditSendValOnFalling.SetComboBoxIndex(_binaryInputChannel.Para2Enum.Value);
                     EditValOnRaising.EditValue = _binaryInputChannel.Val1.Value;
                     EditValOnFalling.EditValue = _binaryInputChannel.Val2.Value;
                     break;
 
-                case BinaryInputFunction.Scene1:
-                case BinaryInputFunction.Scene8:
+                case BinaryInputFunction.BIF_1_1SCENE:
+                case BinaryInputFunction.BIF_1_8SCENE:
                     EditSceneSave.SetComboBoxIndex(_binaryInputChannel.Para1Enum.Value);
                     // Scene and effect numbers are stored from zero but shown from one, for
                     // example a stored Val1 of 0 shows as 1 and 63 as 64.
                     EditSceneNr.EditValue = _binaryInputChannel.Val1.Value + 1;
                     break;
 
-                case BinaryInputFunction.Effect8:
+                case BinaryInputFunction.BIF_1_EFFECT:
                     EditEffectNr.EditValue = _binaryInputChannel.Val1.Value + 1;
                     break;
 
-                case BinaryInputFunction.Dimm2:
-                case BinaryInputFunction.Dimm3:
+                case BinaryInputFunction.BIF_2_DIMM:
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                     EditDimm2Function.SetComboBoxIndex(_binaryInputChannel.Para1Enum.Value);
                     break;
 
-                case BinaryInputFunction.Sun2:
+                case BinaryInputFunction.BIF_2_SUN:
                     EditSun2Function.SetComboBoxIndex(_binaryInputChannel.Para1Enum.Value);
                     break;
             }
@@ -417,7 +416,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                 layoutControl.SuspendLayout();
                 activeControl = layoutControl.ActiveControl;
 
-                bool isVisible = value == BinaryInputFunction.State;
+                bool isVisible = value == BinaryInputFunction.BIF_1_STATE;
                 // Each item is placed below the one before it, so the visible fields stack under
                 // the lock object in a fixed order.
                 LciValueClosed.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
@@ -425,40 +424,40 @@ namespace PluginInterface.GUI.Pages.Sensors
                 LciCyclicSending.SetVisibility(isVisible, LciValueOpen, InsertType.Bottom);
                 // The cycle time only makes sense when cyclic sending is selected and not
                 // disabled; SelectedIndex > 0 also rules out no selection at all.
-                LciCyclicTime.SetVisibility(value == BinaryInputFunction.State && EditCyclicSendig.SelectedIndex > 0 && EditCyclicSendig.GetComboBoxSelectedValue<BinaryInputCyclicFunction>() != BinaryInputCyclicFunction.Disable, LciCyclicSending, InsertType.Bottom);
+                LciCyclicTime.SetVisibility(value == BinaryInputFunction.BIF_1_STATE && EditCyclicSendig.SelectedIndex > 0 && EditCyclicSendig.GetComboBoxSelectedValue<BinaryInputCyclicFunction>() != BinaryInputCyclicFunction.BICF_NO, LciCyclicSending, InsertType.Bottom);
 
-                isVisible = value == BinaryInputFunction.Switch;
+                isVisible = value == BinaryInputFunction.BIF_1_SWITCH;
                 LciRisingEdge.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
                 LciFallingEdge.SetVisibility(isVisible, LciRisingEdge, InsertType.Bottom);
 
-                isVisible = value == BinaryInputFunction.Dimm;
+                isVisible = value == BinaryInputFunction.BIF_1_DIMM;
                 LciSuppressOff.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
 
-                isVisible = value == BinaryInputFunction.Value8;
-                // The Value8 items are inserted below the lock object in reverse, so they end up
+                isVisible = value == BinaryInputFunction.BIF_1_VALUE;
+                // The BIF_1_VALUE items are inserted below the lock object in reverse, so they end up
                 // in the order send on rising, value on rising, send on falling, value on falling.
-                LciValOnFalling.SetVisibility(isVisible && EditSendValOnFalling.GetComboBoxSelectedValue<BinaryInputActionPara>() == BinaryInputActionPara.Send_Value, LciLockObject, InsertType.Bottom);
+                LciValOnFalling.SetVisibility(isVisible && EditSendValOnFalling.GetComboBoxSelectedValue<BinaryInputActionPara>() == BinaryInputActionPara.BIA_VALUE, LciLockObject, InsertType.Bottom);
                 LciSendValOnFalling.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
-                LciValOnRaising.SetVisibility(isVisible && EditSendValOnRaising.GetComboBoxSelectedValue<BinaryInputActionPara>() == BinaryInputActionPara.Send_Value, LciLockObject, InsertType.Bottom);
+                LciValOnRaising.SetVisibility(isVisible && EditSendValOnRaising.GetComboBoxSelectedValue<BinaryInputActionPara>() == BinaryInputActionPara.BIA_VALUE, LciLockObject, InsertType.Bottom);
                 LciSendValOnRaising.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
 
-                isVisible = value == BinaryInputFunction.Scene1 || value == BinaryInputFunction.Scene8;
+                isVisible = value == BinaryInputFunction.BIF_1_1SCENE || value == BinaryInputFunction.BIF_1_8SCENE;
                 LciSceneSave.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
                 LciSceneNr.SetVisibility(isVisible, LciSceneSave, InsertType.Bottom);
                 if (isVisible)
                 {
                     // A 1-bit scene allows scene numbers up to 2 and an 8-bit scene up to 64; the
                     // limit is only changed while the scene fields are visible.
-                    EditSceneNr.Properties.MaxValue = value == BinaryInputFunction.Scene1 ? 2 : 64;
+                    EditSceneNr.Properties.MaxValue = value == BinaryInputFunction.BIF_1_1SCENE ? 2 : 64;
                 }
 
-                isVisible = value == BinaryInputFunction.Effect8;
+                isVisible = value == BinaryInputFunction.BIF_1_EFFECT;
                 LciEffectNr.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
 
-                isVisible = value == BinaryInputFunction.Dimm2 || value == BinaryInputFunction.Dimm3;
+                isVisible = value == BinaryInputFunction.BIF_2_DIMM || value == BinaryInputFunction.BIF_2_DIMMDOUBLE;
                 LciDimm2Function.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
 
-                isVisible = value == BinaryInputFunction.Sun2;
+                isVisible = value == BinaryInputFunction.BIF_2_SUN;
                 LciSun2Function.SetVisibility(isVisible, LciLockObject, InsertType.Bottom);
             }
             finally
@@ -476,7 +475,7 @@ namespace PluginInterface.GUI.Pages.Sensors
         {
             switch (value)
             {
-                case BinaryInputFunction.State:
+                case BinaryInputFunction.BIF_1_STATE:
                     _binaryInputChannel.Para1Enum.Value = EditValueClosed.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     _binaryInputChannel.Para2Enum.Value = EditValueOpen.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     _binaryInputChannel.CyclicEnable.Value = EditCyclicSendig.GetComboBoxSelectedValue<BinaryInputCyclicFunction>();
@@ -485,16 +484,16 @@ namespace PluginInterface.GUI.Pages.Sensors
                     _binaryInputChannel.CyclicTime.Value = (byte)(decimal)EditCyclicTime.EditValue;
                     break;
 
-                case BinaryInputFunction.Switch:
+                case BinaryInputFunction.BIF_1_SWITCH:
                     _binaryInputChannel.Para1Enum.Value = EditRaisingEdge.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     _binaryInputChannel.Para2Enum.Value = EditFallingEdge.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     break;
 
-                case BinaryInputFunction.Dimm:
+                case BinaryInputFunction.BIF_1_DIMM:
                     _binaryInputChannel.Para1Enum.Value = EditSuppressOff.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     break;
 
-                case BinaryInputFunction.Value8:
+                case BinaryInputFunction.BIF_1_VALUE:
                     _binaryInputChannel.Para1Enum.Value = EditSendValOnRaising.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     _binaryInputChannel.Para2Enum.Value = EditSendValOnFalling.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     // Both values are limited to 0 to 255 by their spin editors, so the byte casts
@@ -503,24 +502,24 @@ namespace PluginInterface.GUI.Pages.Sensors
                     _binaryInputChannel.Val2.Value = (byte)(decimal)EditValOnFalling.EditValue;
                     break;
 
-                case BinaryInputFunction.Scene1:
-                case BinaryInputFunction.Scene8:
+                case BinaryInputFunction.BIF_1_1SCENE:
+                case BinaryInputFunction.BIF_1_8SCENE:
                     _binaryInputChannel.Para1Enum.Value = EditSceneSave.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     // Inverse of the load offset: shown 1 is stored as 0. The spin editor's
                     // minimum of 1 keeps the result from wrapping below zero.
                     _binaryInputChannel.Val1.Value = (byte)((decimal)EditSceneNr.EditValue - 1);
                     break;
 
-                case BinaryInputFunction.Effect8:
+                case BinaryInputFunction.BIF_1_EFFECT:
                     _binaryInputChannel.Val1.Value = (byte)((decimal)EditEffectNr.EditValue - 1);
                     break;
 
-                case BinaryInputFunction.Dimm2:
-                case BinaryInputFunction.Dimm3:
+                case BinaryInputFunction.BIF_2_DIMM:
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                     _binaryInputChannel.Para1Enum.Value = EditDimm2Function.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     break;
 
-                case BinaryInputFunction.Sun2:
+                case BinaryInputFunction.BIF_2_SUN:
                     _binaryInputChannel.Para1Enum.Value = EditSun2Function.GetComboBoxSelectedValue<BinaryInputActionPara>();
                     break;
             }

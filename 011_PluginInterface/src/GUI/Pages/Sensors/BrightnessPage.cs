@@ -105,7 +105,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             // BrightnessChannelType instead of the hidden editor's value. The editor is validated
             // only while visible, so its content may be out of range.
             this._brightnessChannelType.CyclicTime.Value = this._brightnessChannelType.CyclicEnable.Value ==
-                                                           BinaryInformationValue.Enabled
+                                                           BinaryInformationValue.BI_ENABLE
                                                                ? GuiFormatAndParse.DateTime2UShortSec(
                                                                    (DateTime)this.EditSendcyclicTime.EditValue)
                                                                : brightnessChannelType.CyclicTime.Value;
@@ -114,7 +114,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             // The thresholds follow the same rule: editor values only when on-change sending is
             // enabled, defaults otherwise. AbsDiff fits a ushort (1 to 1000) and RelDiff a byte (1
             // to 100).
-            if (this._brightnessChannelType.SendOnChangeEnable.Value == BinaryInformationValue.Enabled)
+            if (this._brightnessChannelType.SendOnChangeEnable.Value == BinaryInformationValue.BI_ENABLE)
             {
                 this._brightnessChannelType.AbsDiff.Value = (ushort)(decimal)this.EditLimitAbsChange.EditValue;
                 this._brightnessChannelType.RelDiff.Value = (byte)(decimal)this.EditLimitRelChange.EditValue;
@@ -182,14 +182,14 @@ namespace PluginInterface.GUI.Pages.Sensors
         {
             //Is the controls for change cyclic time visable
             bool visable = GuiHelper.GetComboBoxSelectedValue<BinaryInformationValue>(this.EditSendCyclic) ==
-                           BinaryInformationValue.Enabled;
+                           BinaryInformationValue.BI_ENABLE;
             // The relative item is placed under the absolute one, so the absolute item must be
             // placed first.
             GuiHelper.SetVisibility(this.LciSendCyclicTime, visable, this.LciSendCyclic, InsertType.Bottom);
 
             //Is the controls for change send visable
             visable = GuiHelper.GetComboBoxSelectedValue<BinaryInformationValue>(this.EditSendChange) ==
-                      BinaryInformationValue.Enabled;
+                      BinaryInformationValue.BI_ENABLE;
             GuiHelper.SetVisibility(this.LciLimitAbsChange, visable, this.LciSendChange, InsertType.Bottom);
             GuiHelper.SetVisibility(this.LciLimitRelChange, visable, this.LciLimitAbsChange, InsertType.Bottom);
         }

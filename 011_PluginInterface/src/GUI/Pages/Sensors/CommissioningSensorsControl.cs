@@ -1035,8 +1035,8 @@ namespace PluginInterface.GUI.Pages.Sensors
         /// </summary>
         public bool IsWorking()
         {
-            return _connection != null && (_connection.ConnectionState == ConnectionState.Active || _connection.ConnectionState == ConnectionState.Closing
-                                  || _connection.ConnectionState == ConnectionState.Opening);
+            return _connection != null && (_connection.ConnectionState == ConnectionState.Working || _connection.ConnectionState == ConnectionState.Disconnecting
+                                  || _connection.ConnectionState == ConnectionState.Connecting);
         }
 
         private void StartWorking()
@@ -1261,7 +1261,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             if (e.Column.Name == colCommands.Name)
             {
                 SensorListSensorType sensor = ((GridView)sender).GetRow(e.RowHandle) as SensorListSensorType;
-                if (sensor != null && _configuration.SensorDescription.GetRelationListCachedBySensor(sensor).Contains(XmlAttribTypeEnum.TypeEnumeration.Brightness))
+                if (sensor != null && _configuration.SensorDescription.GetRelationListCachedBySensor(sensor).Contains(XmlAttribTypeEnum.TypeEnumeration.brightness))
                 {
                     // Each brightness row gets its own clone, so that enabling or disabling it for
                     // one row does not affect the shared editor.
@@ -1280,7 +1280,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             if (gView.FocusedColumn.Name == colCommands.Name)
             {
                 SensorListSensorType sensor = gView.GetRow(gView.FocusedRowHandle) as SensorListSensorType;
-                if (sensor != null && _configuration.SensorDescription.GetRelationListCachedBySensor(sensor).Contains(XmlAttribTypeEnum.TypeEnumeration.Brightness))
+                if (sensor != null && _configuration.SensorDescription.GetRelationListCachedBySensor(sensor).Contains(XmlAttribTypeEnum.TypeEnumeration.brightness))
                 {
                     e.Cancel = !SensorHelper.IsSensorAssigned(_configuration, _line, sensor.Nr - 1);
                 }
@@ -1292,7 +1292,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             SensorListSensorType sensor = gvSensorParas.GetFocusedRow() as SensorListSensorType;
             if (sensor != null)
             {
-                IList<ISensorChannel> channels = SensorHelper.GetChannelsBySensor(sensor.Nr, SensorHelper.GetListByEnum(_paras, _line, XmlAttribTypeEnum.TypeEnumeration.Brightness));
+                IList<ISensorChannel> channels = SensorHelper.GetChannelsBySensor(sensor.Nr, SensorHelper.GetListByEnum(_paras, _line, XmlAttribTypeEnum.TypeEnumeration.brightness));
                 if (channels.Count > 0)
                 {
                     BrightnessChannelType brightnessChannel = channels[0] as BrightnessChannelType;
@@ -1318,7 +1318,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             SensorListSensorType sensor = gvSensorParas.GetFocusedRow() as SensorListSensorType;
             if (sensor != null)
             {
-                IList<ISensorChannel> channels = SensorHelper.GetChannelsBySensor(sensor.Nr, SensorHelper.GetListByEnum(_paras, _line, XmlAttribTypeEnum.TypeEnumeration.Brightness));
+                IList<ISensorChannel> channels = SensorHelper.GetChannelsBySensor(sensor.Nr, SensorHelper.GetListByEnum(_paras, _line, XmlAttribTypeEnum.TypeEnumeration.brightness));
                 if (channels.Count > 0)
                 {
                     // Only the first brightness channel of the sensor is queried and calibrated.
@@ -1390,7 +1390,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             SensorListSensorType sensor = gvSensorParas.GetFocusedRow() as SensorListSensorType;
             if (sensor != null)
             {
-                IList<ISensorChannel> channels = SensorHelper.GetChannelsBySensor(sensor.Nr, SensorHelper.GetListByEnum(_paras, _line, XmlAttribTypeEnum.TypeEnumeration.Brightness));
+                IList<ISensorChannel> channels = SensorHelper.GetChannelsBySensor(sensor.Nr, SensorHelper.GetListByEnum(_paras, _line, XmlAttribTypeEnum.TypeEnumeration.brightness));
                 if (channels.Count > 0)
                 {
                     BrightnessChannelType brightnessChannel = channels[0] as BrightnessChannelType;

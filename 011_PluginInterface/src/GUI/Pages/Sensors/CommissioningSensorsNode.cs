@@ -17,7 +17,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
         public override bool Visible
         {
-            get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == LineMode.Commisioning; }
+            get { return _configuration.Parameters.DaliDevice.Line[_line].LineMode.Value == LineMode.LINEMODE_NORMAL; }
         }
 
 

@@ -106,8 +106,8 @@ namespace PluginInterface.GUI.Pages.Sensors
 
 		private void SetDefaultValues()
 		{
-			GuiHelper.SetComboBoxIndex(EditLockMode, Parameters.LockMode.Unlocked, true);
-			GuiHelper.SetComboBoxIndex(EditLockRecoveryMode, Parameters.LockRecovery.NotUnlocked, true);
+			GuiHelper.SetComboBoxIndex(EditLockMode, Parameters.LockMode.LOCK_MODE_NO, true);
+			GuiHelper.SetComboBoxIndex(EditLockRecoveryMode, Parameters.LockRecovery.LOCK_REC_OFF, true);
 			// The variants differ only in threshold, interval and count defaults. For example,
 			// Move uses 10 / 0 / 1 and Hlk uses 0 / 5 / 3.
 			switch (Variant)
@@ -128,8 +128,8 @@ namespace PluginInterface.GUI.Pages.Sensors
 					EditMoveCount.EditValue = 1;
 					break;
 			}
-			GuiHelper.SetComboBoxIndex(EditIsSlave, BinaryInformationValue.BinaryFalse, true);
-			GuiHelper.SetComboBoxIndex(EditActionA, PresenceAction.SendOn, true);
+			GuiHelper.SetComboBoxIndex(EditIsSlave, BinaryInformationValue.BI_FALSE, true);
+			GuiHelper.SetComboBoxIndex(EditActionA, PresenceAction.PA_ON, true);
 			EditActionAValue8bit.EditValue = 0;
 			// Scene editors are 1-based (range 1..64). The stored value is one lower, so the
 			// default of 1 is stored as 0.
@@ -139,7 +139,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 			// lies on a step.
 			EditActionAValueTemp.EditValue = 16.5;
 			EditActionAValueBrightness.EditValue = 500;
-			GuiHelper.SetComboBoxIndex(EditActionB, PresenceAction.NoAction, true);
+			GuiHelper.SetComboBoxIndex(EditActionB, PresenceAction.PA_NO_ACTION, true);
 			EditDelayB.EditValue = 0;
 			EditActionBValue8bit.EditValue = 0;
 			EditActionBSceneNr.EditValue = 1;
@@ -147,18 +147,18 @@ namespace PluginInterface.GUI.Pages.Sensors
 			EditActionBValueTemp.EditValue = 16.5;
 			EditActionBValueBrightness.EditValue = 500;
 			EditSendCyclicB.EditValue = 0;
-			GuiHelper.SetComboBoxIndex(EditTime, FollowUpTimeMode.OneTime, true);
+			GuiHelper.SetComboBoxIndex(EditTime, FollowUpTimeMode.FOLUP_TIME_MODE_1, true);
 			// Follow-up times are held as seconds in a ushort and shown as a DateTime time of day.
 			// For example, 10 is shown as 00:00:10.
 			EditFollowUpTime1.EditValue = GuiFormatAndParse.UShort2DateTimeSec(10);
 			EditFollowUpTime2.EditValue = GuiFormatAndParse.UShort2DateTimeSec(10);
-			GuiHelper.SetComboBoxIndex(EditActionC, PresenceAction.SendOff, true);
+			GuiHelper.SetComboBoxIndex(EditActionC, PresenceAction.PA_OFF, true);
 			EditActionCValue8bit.EditValue = 0;
 			EditActionCSceneNr.EditValue = 1;
 			EditActionCValue16bit.EditValue = 0;
 			EditActionCValueTemp.EditValue = 16.5;
 			EditActionCValueBrightness.EditValue = 500;
-			GuiHelper.SetComboBoxIndex(EditActionD, PresenceAction.NoAction, true);
+			GuiHelper.SetComboBoxIndex(EditActionD, PresenceAction.PA_NO_ACTION, true);
 			EditDelayD.EditValue = 0;
 			EditActionDValue8bit.EditValue = 0;
 			EditActionDSceneNr.EditValue = 1;
@@ -166,9 +166,9 @@ namespace PluginInterface.GUI.Pages.Sensors
 			EditActionDValueTemp.EditValue = 16.5;
 			EditActionDValueBrightness.EditValue = 500;
 			EditSendCyclicD.EditValue = 0;
-			GuiHelper.SetComboBoxIndex(EditSendOnRecovery, BinaryInformationValue.BinaryFalse, true);
+			GuiHelper.SetComboBoxIndex(EditSendOnRecovery, BinaryInformationValue.BI_FALSE, true);
 			EditDeadTime.EditValue = 5;
-			GuiHelper.SetComboBoxIndex(EditDeadtimeOnSlave, BinaryInformationValue.BinaryFalse, true);
+			GuiHelper.SetComboBoxIndex(EditDeadtimeOnSlave, BinaryInformationValue.BI_FALSE, true);
 			EditSlaveCyclic.EditValue = 5;
 		}
 
@@ -187,7 +187,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 		}
 
 		/// <summary>
-		/// Both "no/yes" lists map their two items to BinaryFalse/BinaryTrue. The lists are cleared
+		/// Both "no/yes" lists map their two items to BI_FALSE/BI_TRUE. The lists are cleared
 		/// first so that a repeated Reset does not duplicate items. BeginUpdate/EndUpdate batch the
 		/// redraw, and the finally block ends the update even if adding an item fails.
 		/// </summary>
@@ -198,8 +198,8 @@ namespace PluginInterface.GUI.Pages.Sensors
 			try
 			{
 				items.Clear();
-				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_DeadTime_No, BinaryInformationValue.BinaryFalse));
-				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_DeadTime_Yes, BinaryInformationValue.BinaryTrue));
+				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_DeadTime_No, BinaryInformationValue.BI_FALSE));
+				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_DeadTime_Yes, BinaryInformationValue.BI_TRUE));
 			}
 			finally
 			{
@@ -214,8 +214,8 @@ namespace PluginInterface.GUI.Pages.Sensors
 			try
 			{
 				items.Clear();
-				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_SendOnRecovery_No, BinaryInformationValue.BinaryFalse));
-				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_SendOnRecovery_Yes, BinaryInformationValue.BinaryTrue));
+				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_SendOnRecovery_No, BinaryInformationValue.BI_FALSE));
+				items.Add(new GuiComboBoxItem<BinaryInformationValue>(Sensor.ParaPr_SendOnRecovery_Yes, BinaryInformationValue.BI_TRUE));
 			}
 			finally
 			{
@@ -250,13 +250,13 @@ namespace PluginInterface.GUI.Pages.Sensors
 				if (EditLockMode.SelectedIndex >= 0)
 				{
 					LockMode lockMode = GuiHelper.GetComboBoxSelectedValue<LockMode>(EditLockMode);
-					GuiHelper.SetVisibility(LciLockRecoveryMode, lockMode != LockMode.Unlocked, LciLockMode);
+					GuiHelper.SetVisibility(LciLockRecoveryMode, lockMode != LockMode.LOCK_MODE_NO, LciLockMode);
 				}
 
 				// In slave mode the page keeps only the common settings plus the slave cycle and a
 				// read-only slave dead time. The follow-up and both action groups are hidden,
 				// matching SaveData, which writes only slave data in this mode.
-				if (GuiHelper.GetComboBoxSelectedValue<BinaryInformationValue>(EditIsSlave) == BinaryInformationValue.BinaryTrue)
+				if (GuiHelper.GetComboBoxSelectedValue<BinaryInformationValue>(EditIsSlave) == BinaryInformationValue.BI_TRUE)
 				{
 					GuiHelper.SetVisibility(LciSlaveCyclic, true, LciMode);
 					GuiHelper.SetVisibility(LciDeadTimeOnSlave, false, LciDeadTime);
@@ -279,57 +279,57 @@ namespace PluginInterface.GUI.Pages.Sensors
 					GuiHelper.SetVisibility(LcgMoveEnd, true, lcgMoveBegin);
 
 					// For each action, at most one value row is shown, chosen by the action type.
-					// SendOn, SendOff and NoAction show no value row.
+					// PA_ON, PA_OFF and PA_NO_ACTION show no value row.
 					if (EditActionA.SelectedIndex >= 0)
 					{
 						PresenceAction actionA = GuiHelper.GetComboBoxSelectedValue<PresenceAction>(EditActionA);
-						GuiHelper.SetVisibility(LciActionAValue8bit, actionA == PresenceAction.Send8bit, LciActionA);
-						GuiHelper.SetVisibility(LciActionASceneNr, actionA == PresenceAction.Scene, LciActionA);
-						GuiHelper.SetVisibility(LciActionAValue16bit, actionA == PresenceAction.Send16bit, LciActionA);
-						GuiHelper.SetVisibility(LciActionAValueTemp, actionA == PresenceAction.Tempsend, LciActionA);
-						GuiHelper.SetVisibility(LciActionAValueBrightness, actionA == PresenceAction.Brightnesssend, LciActionA);
+						GuiHelper.SetVisibility(LciActionAValue8bit, actionA == PresenceAction.PA_8BIT, LciActionA);
+						GuiHelper.SetVisibility(LciActionASceneNr, actionA == PresenceAction.PA_SCENE, LciActionA);
+						GuiHelper.SetVisibility(LciActionAValue16bit, actionA == PresenceAction.PA_16BIT, LciActionA);
+						GuiHelper.SetVisibility(LciActionAValueTemp, actionA == PresenceAction.PA_16BIT_TEMP, LciActionA);
+						GuiHelper.SetVisibility(LciActionAValueBrightness, actionA == PresenceAction.PA_16BIT_BRIGHTNESS, LciActionA);
 					}
 
 					if (EditActionB.SelectedIndex >= 0)
 					{
 						PresenceAction actionB = GuiHelper.GetComboBoxSelectedValue<PresenceAction>(EditActionB);
 						// Delay and cyclic time apply only when the second frame sends something.
-						// SaveData writes defaults for both when the action is NoAction.
-						GuiHelper.SetVisibility(LciDelayB, actionB != PresenceAction.NoAction, LciActionB);
-						GuiHelper.SetVisibility(LciSendCyclicB, actionB != PresenceAction.NoAction, LciDelayB);
-						GuiHelper.SetVisibility(LciActionBValue8bit, actionB == PresenceAction.Send8bit, LciDelayB);
-						GuiHelper.SetVisibility(LciActionBSceneNr, actionB == PresenceAction.Scene, LciDelayB);
-						GuiHelper.SetVisibility(LciActionBValue16bit, actionB == PresenceAction.Send16bit, LciDelayB);
-						GuiHelper.SetVisibility(LciActionBValueTemp, actionB == PresenceAction.Tempsend, LciDelayB);
-						GuiHelper.SetVisibility(LciActionBValueBrightness, actionB == PresenceAction.Brightnesssend, LciDelayB);
+						// SaveData writes defaults for both when the action is PA_NO_ACTION.
+						GuiHelper.SetVisibility(LciDelayB, actionB != PresenceAction.PA_NO_ACTION, LciActionB);
+						GuiHelper.SetVisibility(LciSendCyclicB, actionB != PresenceAction.PA_NO_ACTION, LciDelayB);
+						GuiHelper.SetVisibility(LciActionBValue8bit, actionB == PresenceAction.PA_8BIT, LciDelayB);
+						GuiHelper.SetVisibility(LciActionBSceneNr, actionB == PresenceAction.PA_SCENE, LciDelayB);
+						GuiHelper.SetVisibility(LciActionBValue16bit, actionB == PresenceAction.PA_16BIT, LciDelayB);
+						GuiHelper.SetVisibility(LciActionBValueTemp, actionB == PresenceAction.PA_16BIT_TEMP, LciDelayB);
+						GuiHelper.SetVisibility(LciActionBValueBrightness, actionB == PresenceAction.PA_16BIT_BRIGHTNESS, LciDelayB);
 					}
 
 					if (EditTime.SelectedIndex >= 0)
 					{
 						FollowUpTimeMode mode = GuiHelper.GetComboBoxSelectedValue<FollowUpTimeMode>(EditTime);
-						GuiHelper.SetVisibility(LciFollowUpTime2, mode == FollowUpTimeMode.TwoTime, LciFollowUpTime1);
+						GuiHelper.SetVisibility(LciFollowUpTime2, mode == FollowUpTimeMode.FOLUP_TIME_MODE_2, LciFollowUpTime1);
 					}
 
 					if (EditActionC.SelectedIndex >= 0)
 					{
 						PresenceAction actionC = GuiHelper.GetComboBoxSelectedValue<PresenceAction>(EditActionC);
-						GuiHelper.SetVisibility(LciActionCValue8bit, actionC == PresenceAction.Send8bit, LciActionC);
-						GuiHelper.SetVisibility(LciActionCSceneNr, actionC == PresenceAction.Scene, LciActionC);
-						GuiHelper.SetVisibility(LciActionCValue16bit, actionC == PresenceAction.Send16bit, LciActionC);
-						GuiHelper.SetVisibility(LciActionCValueTemp, actionC == PresenceAction.Tempsend, LciActionC);
-						GuiHelper.SetVisibility(LciActionCValueBrightness, actionC == PresenceAction.Brightnesssend, LciActionC);
+						GuiHelper.SetVisibility(LciActionCValue8bit, actionC == PresenceAction.PA_8BIT, LciActionC);
+						GuiHelper.SetVisibility(LciActionCSceneNr, actionC == PresenceAction.PA_SCENE, LciActionC);
+						GuiHelper.SetVisibility(LciActionCValue16bit, actionC == PresenceAction.PA_16BIT, LciActionC);
+						GuiHelper.SetVisibility(LciActionCValueTemp, actionC == PresenceAction.PA_16BIT_TEMP, LciActionC);
+						GuiHelper.SetVisibility(LciActionCValueBrightness, actionC == PresenceAction.PA_16BIT_BRIGHTNESS, LciActionC);
 					}
 
 					if (EditActionD.SelectedIndex >= 0)
 					{
 						PresenceAction actionD = GuiHelper.GetComboBoxSelectedValue<PresenceAction>(EditActionD);
-						GuiHelper.SetVisibility(LciDelayD, actionD != PresenceAction.NoAction, LciActionD);
-						GuiHelper.SetVisibility(LciSendCyclicD, actionD != PresenceAction.NoAction, LciDelayD);
-						GuiHelper.SetVisibility(LciActionDValue8bit, actionD == PresenceAction.Send8bit, LciDelayD);
-						GuiHelper.SetVisibility(LciActionDSceneNr, actionD == PresenceAction.Scene, LciDelayD);
-						GuiHelper.SetVisibility(LciActionDValue16bit, actionD == PresenceAction.Send16bit, LciDelayD);
-						GuiHelper.SetVisibility(LciActionDValueTemp, actionD == PresenceAction.Tempsend, LciDelayD);
-						GuiHelper.SetVisibility(LciActionDValueBrightness, actionD == PresenceAction.Brightnesssend, LciDelayD);
+						GuiHelper.SetVisibility(LciDelayD, actionD != PresenceAction.PA_NO_ACTION, LciActionD);
+						GuiHelper.SetVisibility(LciSendCyclicD, actionD != PresenceAction.PA_NO_ACTION, LciDelayD);
+						GuiHelper.SetVisibility(LciActionDValue8bit, actionD == PresenceAction.PA_8BIT, LciDelayD);
+						GuiHelper.SetVisibility(LciActionDSceneNr, actionD == PresenceAction.PA_SCENE, LciDelayD);
+						GuiHelper.SetVisibility(LciActionDValue16bit, actionD == PresenceAction.PA_16BIT, LciDelayD);
+						GuiHelper.SetVisibility(LciActionDValueTemp, actionD == PresenceAction.PA_16BIT_TEMP, LciDelayD);
+						GuiHelper.SetVisibility(LciActionDValueBrightness, actionD == PresenceAction.PA_16BIT_BRIGHTNESS, LciDelayD);
 					}
 				}
 			}
@@ -355,7 +355,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 				EditName.Text = _presenceChannelType.Name[index];
 				GuiHelper.SetComboBoxIndex(EditLockMode, presenceChannelType.LockMode[index].Value, true);
 				// The recovery mode is loaded even when unlocked. Its row stays hidden until a
-				// lock mode other than Unlocked is chosen.
+				// lock mode other than LOCK_MODE_NO is chosen.
 				GuiHelper.SetComboBoxIndex(EditLockRecoveryMode, presenceChannelType.LockRecovery[index].Value, true);
 				EditBrightnessValue.EditValue = presenceChannelType.BrightnessLimit[index].Value;
 				EditInterval.EditValue = presenceChannelType.IntervalPresence[index].Value;
@@ -372,21 +372,21 @@ namespace PluginInterface.GUI.Pages.Sensors
 				// for the other types.
 				switch (actionA)
 				{
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						EditActionAValue8bit.EditValue = presenceChannelType.ValueA[index].Value;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						// Stored scene numbers are 0-based and shown 1-based. For example, a
 						// stored 4 is shown as scene 5.
 						EditActionASceneNr.EditValue = presenceChannelType.ValueA[index].Value + 1;
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						EditActionAValue16bit.EditValue = presenceChannelType.ValueA[index].Value;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						EditActionAValueTemp.EditValue = GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueA[index].Value);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						// The stored EIS5 float is rounded to whole units for display. For
 						// example, a decoded 499.84 is shown as 500.
 						EditActionAValueBrightness.EditValue = Math.Round(GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueA[index].Value));
@@ -398,19 +398,19 @@ namespace PluginInterface.GUI.Pages.Sensors
 				EditDelayB.EditValue = presenceChannelType.SecondFrameBDelay[index].Value;
 				switch (actionB)
 				{
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						EditActionBValue8bit.EditValue = presenceChannelType.ValueB[index].Value;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						EditActionBSceneNr.EditValue = presenceChannelType.ValueB[index].Value + 1;
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						EditActionBValue16bit.EditValue = presenceChannelType.ValueB[index].Value;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						EditActionBValueTemp.EditValue = GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueB[index].Value);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						EditActionBValueBrightness.EditValue = Math.Round(GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueB[index].Value));
 						break;
 				}
@@ -418,7 +418,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
 				// In slave mode the slave cycle time uses the same storage as frame B's cyclic
 				// time.
-				if (presenceChannelType.IsSlave[index].Value == BinaryInformationValue.BinaryTrue)
+				if (presenceChannelType.IsSlave[index].Value == BinaryInformationValue.BI_TRUE)
 				{
 					EditSlaveCyclic.Value = presenceChannelType.SecondFrameBCyclicTime[index].Value;
 				}
@@ -431,19 +431,19 @@ namespace PluginInterface.GUI.Pages.Sensors
 				GuiHelper.SetComboBoxIndex(EditActionC, actionC, true);
 				switch (actionC)
 				{
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						EditActionCValue8bit.EditValue = presenceChannelType.ValueC[index].Value;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						EditActionCSceneNr.EditValue = presenceChannelType.ValueC[index].Value + 1;
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						EditActionCValue16bit.EditValue = presenceChannelType.ValueC[index].Value;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						EditActionCValueTemp.EditValue = GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueC[index].Value);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						EditActionCValueBrightness.EditValue = Math.Round(GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueC[index].Value));
 						break;
 				}
@@ -453,19 +453,19 @@ namespace PluginInterface.GUI.Pages.Sensors
 				EditDelayD.EditValue = presenceChannelType.SecondFrameDDelay[index].Value;
 				switch (actionD)
 				{
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						EditActionDValue8bit.EditValue = presenceChannelType.ValueD[index].Value;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						EditActionDSceneNr.EditValue = presenceChannelType.ValueD[index].Value + 1;
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						EditActionDValue16bit.EditValue = presenceChannelType.ValueD[index].Value;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						EditActionDValueTemp.EditValue = GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueD[index].Value);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						EditActionDValueBrightness.EditValue = Math.Round(GuiFormatAndParse.Eis5UShort2Double(presenceChannelType.ValueD[index].Value));
 						break;
 				}
@@ -501,7 +501,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 			// by the current choices, so stale values are not kept.
 			Parameters.PresenceChannelType defaults = new Parameters.PresenceChannelType();
 			_presenceChannelType.LockRecovery[index].Value =
-				(_presenceChannelType.LockMode[index].Value != LockMode.Unlocked)
+				(_presenceChannelType.LockMode[index].Value != LockMode.LOCK_MODE_NO)
 					? GuiHelper.GetComboBoxSelectedValue<LockRecovery>(EditLockRecoveryMode)
 					: defaults.LockRecovery[index].Value;
 
@@ -513,7 +513,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 			_presenceChannelType.IsSlave[index].Value = isSlave;
 			// In slave mode, only the slave data is written. Dead time, actions and follow-up
 			// fields keep whatever they held before.
-			if (isSlave == BinaryInformationValue.BinaryTrue)
+			if (isSlave == BinaryInformationValue.BI_TRUE)
 			{
 				SensorHelper.SetSlaveModeData(_presenceChannelType, index, (byte) EditSlaveCyclic.Value);
 			}
@@ -526,26 +526,26 @@ namespace PluginInterface.GUI.Pages.Sensors
 				_presenceChannelType.ActionDetectedA[index].Value = actionA;
 				switch (actionA)
 				{
-					case PresenceAction.NoAction:
-					case PresenceAction.SendOn:
-					case PresenceAction.SendOff:
+					case PresenceAction.PA_NO_ACTION:
+					case PresenceAction.PA_ON:
+					case PresenceAction.PA_OFF:
 						_presenceChannelType.ValueA[index].Value = defaults.ValueA[index].Value;
 						break;
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						_presenceChannelType.ValueA[index].Value = (ushort) (decimal) EditActionAValue8bit.EditValue;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						// Converts the 1-based scene shown back to the stored 0-based value. For
 						// example, scene 64 is stored as 63.
 						_presenceChannelType.ValueA[index].Value = (ushort) ((decimal) EditActionASceneNr.EditValue - 1);
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						_presenceChannelType.ValueA[index].Value = (ushort) (decimal) EditActionAValue16bit.EditValue;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						_presenceChannelType.ValueA[index].Value = GuiFormatAndParse.Double2Eis5UShort((double) (decimal) EditActionAValueTemp.EditValue);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						// For action A the entered brightness is cut to a whole ushort before EIS5
 						// encoding. EIS5 can still lose precision on large values, which
 						// ValidateData(false) reports as information.
@@ -555,41 +555,41 @@ namespace PluginInterface.GUI.Pages.Sensors
 
 				PresenceAction actionB = GuiHelper.GetComboBoxSelectedValue<PresenceAction>(EditActionB);
 				_presenceChannelType.SecondFrameBAction[index].Value = actionB;
-				_presenceChannelType.SecondFrameBDelay[index].Value = actionB == PresenceAction.NoAction
+				_presenceChannelType.SecondFrameBDelay[index].Value = actionB == PresenceAction.PA_NO_ACTION
 					? defaults.SecondFrameBDelay[index].Value
 					: (byte) (decimal) EditDelayB.EditValue;
-				_presenceChannelType.SecondFrameBCyclicTime[index].Value = actionB == PresenceAction.NoAction
+				_presenceChannelType.SecondFrameBCyclicTime[index].Value = actionB == PresenceAction.PA_NO_ACTION
 					? defaults.SecondFrameBCyclicTime[index].Value
 					: (byte) (decimal) EditSendCyclicB.EditValue;
 				switch (actionB)
 				{
-					case PresenceAction.NoAction:
-					case PresenceAction.SendOn:
-					case PresenceAction.SendOff:
+					case PresenceAction.PA_NO_ACTION:
+					case PresenceAction.PA_ON:
+					case PresenceAction.PA_OFF:
 						_presenceChannelType.ValueB[index].Value = defaults.ValueB[index].Value;
 						break;
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						_presenceChannelType.ValueB[index].Value = (ushort) (decimal) EditActionBValue8bit.EditValue;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						_presenceChannelType.ValueB[index].Value = (ushort) ((decimal) EditActionBSceneNr.EditValue - 1);
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						_presenceChannelType.ValueB[index].Value = (ushort) (decimal) EditActionBValue16bit.EditValue;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						_presenceChannelType.ValueB[index].Value = GuiFormatAndParse.Double2Eis5UShort((double) (decimal) EditActionBValueTemp.EditValue);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						_presenceChannelType.ValueB[index].Value = GuiFormatAndParse.Double2Eis5UShort((double) (decimal) EditActionBValueBrightness.EditValue);
 						break;
 				}
 
 				_presenceChannelType.FollowUpTimeMode[index].Value = GuiHelper.GetComboBoxSelectedValue<FollowUpTimeMode>(EditTime);
 				_presenceChannelType.FollowUpTime1[index].Value = GuiFormatAndParse.DateTime2UShortSec((DateTime) EditFollowUpTime1.EditValue);
-				// The second time is kept only in TwoTime mode. Otherwise it is written as the
+				// The second time is kept only in FOLUP_TIME_MODE_2 mode. Otherwise it is written as the
 				// default.
-				_presenceChannelType.FollowUpTime2[index].Value = _presenceChannelType.FollowUpTimeMode[index].Value == FollowUpTimeMode.TwoTime
+				_presenceChannelType.FollowUpTime2[index].Value = _presenceChannelType.FollowUpTimeMode[index].Value == FollowUpTimeMode.FOLUP_TIME_MODE_2
 					? GuiFormatAndParse.DateTime2UShortSec((DateTime) EditFollowUpTime2.EditValue)
 					: defaults.FollowUpTime2[index].Value;
 
@@ -597,56 +597,56 @@ namespace PluginInterface.GUI.Pages.Sensors
 				_presenceChannelType.ActionNotDetectedC[index].Value = actionC;
 				switch (actionC)
 				{
-					case PresenceAction.NoAction:
-					case PresenceAction.SendOn:
-					case PresenceAction.SendOff:
+					case PresenceAction.PA_NO_ACTION:
+					case PresenceAction.PA_ON:
+					case PresenceAction.PA_OFF:
 						_presenceChannelType.ValueC[index].Value = defaults.ValueC[index].Value;
 						break;
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						_presenceChannelType.ValueC[index].Value = (ushort) (decimal) EditActionCValue8bit.EditValue;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						_presenceChannelType.ValueC[index].Value = (ushort) ((decimal) EditActionCSceneNr.EditValue - 1);
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						_presenceChannelType.ValueC[index].Value = (ushort) (decimal) EditActionCValue16bit.EditValue;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						_presenceChannelType.ValueC[index].Value = GuiFormatAndParse.Double2Eis5UShort((double) (decimal) EditActionCValueTemp.EditValue);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						_presenceChannelType.ValueC[index].Value = GuiFormatAndParse.Double2Eis5UShort((double) (decimal) EditActionCValueBrightness.EditValue);
 						break;
 				}
 
 				PresenceAction actionD = GuiHelper.GetComboBoxSelectedValue<PresenceAction>(EditActionD);
 				_presenceChannelType.SecondFrameDAction[index].Value = actionD;
-				_presenceChannelType.SecondFrameDDelay[index].Value = actionD == PresenceAction.NoAction
+				_presenceChannelType.SecondFrameDDelay[index].Value = actionD == PresenceAction.PA_NO_ACTION
 					? defaults.SecondFrameDDelay[index].Value
 					: (byte) (decimal) EditDelayD.EditValue;
-				_presenceChannelType.SecondFrameDCyclicTime[index].Value = actionD == PresenceAction.NoAction
+				_presenceChannelType.SecondFrameDCyclicTime[index].Value = actionD == PresenceAction.PA_NO_ACTION
 					? defaults.SecondFrameDCyclicTime[index].Value
 					: (byte) (decimal) EditSendCyclicD.EditValue;
 				switch (actionD)
 				{
-					case PresenceAction.NoAction:
-					case PresenceAction.SendOn:
-					case PresenceAction.SendOff:
+					case PresenceAction.PA_NO_ACTION:
+					case PresenceAction.PA_ON:
+					case PresenceAction.PA_OFF:
 						_presenceChannelType.ValueD[index].Value = defaults.ValueD[index].Value;
 						break;
-					case PresenceAction.Send8bit:
+					case PresenceAction.PA_8BIT:
 						_presenceChannelType.ValueD[index].Value = (ushort) (decimal) EditActionDValue8bit.EditValue;
 						break;
-					case PresenceAction.Scene:
+					case PresenceAction.PA_SCENE:
 						_presenceChannelType.ValueD[index].Value = (ushort) ((decimal) EditActionDSceneNr.EditValue - 1);
 						break;
-					case PresenceAction.Send16bit:
+					case PresenceAction.PA_16BIT:
 						_presenceChannelType.ValueD[index].Value = (ushort) (decimal) EditActionDValue16bit.EditValue;
 						break;
-					case PresenceAction.Tempsend:
+					case PresenceAction.PA_16BIT_TEMP:
 						_presenceChannelType.ValueD[index].Value = GuiFormatAndParse.Double2Eis5UShort((double) (decimal) EditActionDValueTemp.EditValue);
 						break;
-					case PresenceAction.Brightnesssend:
+					case PresenceAction.PA_16BIT_BRIGHTNESS:
 						_presenceChannelType.ValueD[index].Value = GuiFormatAndParse.Double2Eis5UShort((double) (decimal) EditActionDValueBrightness.EditValue);
 						break;
 				}

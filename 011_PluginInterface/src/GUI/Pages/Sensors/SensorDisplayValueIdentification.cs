@@ -5,7 +5,6 @@ using DaliCommon.DaliLogic.CommandInterface;
 using RALRONIA.DownloadSchema;
 using Timer = System.Timers.Timer;
 using PluginInterface.Helpers;
-using Log.Enums;
 
 namespace PluginInterface.GUI.Pages.Sensors
 {

@@ -20,7 +20,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             get
             {
                 // The node is shown only while this line's mode is SensorChannel.
-                return (_paras.DaliDevice.Line[_line].LineMode.Value == LineMode.SensorChannel);
+                return (_paras.DaliDevice.Line[_line].LineMode.Value == LineMode.LINEMODE_NORMAL);
             }
         }
 

@@ -5,7 +5,6 @@ using DaliCommon.Connection;
 using DaliCommon.DaliLogic;
 using DaliCommon.DaliLogic.CommandInterface;
 using PluginInterface.Helpers;
-using Log.Enums;
 using RALRONIA.DownloadSchema;
 using Timer = System.Timers.Timer;
 

@@ -10,18 +10,14 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using PluginInterface.GUI.Dialogs;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Resources;
-using PluginInterface.GUI.Sets;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
 using Parameters;
 using ParameterGen.Common;
 using ParameterGen.Common.Types;
 using PluginInterface.Helpers.ValitationRules;
-using EIBA.Tools.Hardware;
 using DevExpress.XtraLayout.Utils;
 using System.Globalization;
 
@@ -41,9 +37,9 @@ namespace PluginInterface.GUI.Pages.Sensors
         #region static formating Methods
 
         /// <summary>
-        /// Appends the action's parameter in brackets. ValueFromMemory shows the stored index plus
-        /// one, so stored 0 displays as "(1)". DimmPercent rounds the EIS5 value to an integer, and
-        /// DimmEis5 shows it unrounded.
+        /// Appends the action's parameter in brackets. PA_SCENE shows the stored index plus
+        /// one, so stored 0 displays as "(1)". PA_16BIT_BRIGHTNESS rounds the EIS5 value to an integer, and
+        /// PA_16BIT_TEMP shows it unrounded.
         /// </summary>
         private static string FormatPrAction(PresenceAction value)
         {
@@ -53,17 +49,17 @@ namespace PluginInterface.GUI.Pages.Sensors
 
             switch (value.Action)
             {
-                case Parameters.PresenceAction.Dimm:
-                case Parameters.PresenceAction.BrightnessToMemory:
+                case Parameters.PresenceAction.PA_8BIT:
+                case Parameters.PresenceAction.PA_16BIT:
                     s += "(" + value.Value.ToString(CultureInfo.CurrentUICulture) + ")";
                     break;
-                case Parameters.PresenceAction.ValueFromMemory:
+                case Parameters.PresenceAction.PA_SCENE:
                     s += "(" + (value.Value + 1).ToString(CultureInfo.CurrentUICulture) + ")";
                     break;
-                case Parameters.PresenceAction.DimmEis5:
+                case Parameters.PresenceAction.PA_16BIT_TEMP:
                     s += "(" + GuiFormatAndParse.Eis5UShort2Double(value.Value).ToString(CultureInfo.CurrentUICulture) + ")";
                     break;
-                case Parameters.PresenceAction.DimmPercent:
+                case Parameters.PresenceAction.PA_16BIT_BRIGHTNESS:
                     s += "(" + Math.Round(GuiFormatAndParse.Eis5UShort2Double(value.Value)).ToString(CultureInfo.CurrentUICulture) + ")";
                     break;
                 default:
@@ -95,12 +91,12 @@ namespace PluginInterface.GUI.Pages.Sensors
             EditPrActionValue.DoValidate();  
             switch (v.Action)
             {
-                case Parameters.PresenceAction.Dimm:
-                case Parameters.PresenceAction.BrightnessToMemory:
+                case Parameters.PresenceAction.PA_8BIT:
+                case Parameters.PresenceAction.PA_16BIT:
                     ushort u = (ushort)(decimal)EditPrActionValue.EditValue;
                     v.Value = u;
                     break;
-                case Parameters.PresenceAction.ValueFromMemory:
+                case Parameters.PresenceAction.PA_SCENE:
                     // The user sees 1 to 64, but the stored index is 0-based. For example, an
                     // entered 5 is stored as 4. A 0 stays 0 rather than wrapping around when cast
                     // to ushort.
@@ -115,11 +111,11 @@ namespace PluginInterface.GUI.Pages.Sensors
                     break;
 
 
-                // Both EIS5 actions store the encoded 16-bit float form. DimmPercent accepts whole
+                // Both EIS5 actions store the encoded 16-bit float form. PA_16BIT_BRIGHTNESS accepts whole
                 // numbers only, so the encoding can lose precision; the information rule in
                 // SetPrActionValueLimits points this out.
-                case Parameters.PresenceAction.DimmEis5:
-                case Parameters.PresenceAction.DimmPercent:
+                case Parameters.PresenceAction.PA_16BIT_TEMP:
+                case Parameters.PresenceAction.PA_16BIT_BRIGHTNESS:
 
                     v.Value = GuiFormatAndParse.Double2Eis5UShort((double)(decimal)EditPrActionValue.EditValue);
 
@@ -134,7 +130,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
             // Delay and cyclic sending apply only to the second action, and only when it does
             // something. Otherwise they keep the PresenceAction defaults.
-            if (v.Second && v.Action != Parameters.PresenceAction.NoAction)
+            if (v.Second && v.Action != Parameters.PresenceAction.PA_NO_ACTION)
             {
                 // Time
                 EditPrActionDelay.DoValidate();
@@ -186,20 +182,20 @@ namespace PluginInterface.GUI.Pages.Sensors
 
             // Action
             GuiHelper.SetComboBoxIndex(EditPrActionFuction, move.Action, true);
-            // Delay and cyclic rows are shown only for a second action other than NoAction. This
+            // Delay and cyclic rows are shown only for a second action other than PA_NO_ACTION. This
             // matches the condition in GetValuePrAction.
-            GuiHelper.SetVisibility(LciPrActionCyclic, move.Second && move.Action != Parameters.PresenceAction.NoAction, LciPrActionFunction, InsertType.Bottom);
-            GuiHelper.SetVisibility(LciPrActionDelay, move.Second && move.Action != Parameters.PresenceAction.NoAction, LciPrActionFunction, InsertType.Bottom);
+            GuiHelper.SetVisibility(LciPrActionCyclic, move.Second && move.Action != Parameters.PresenceAction.PA_NO_ACTION, LciPrActionFunction, InsertType.Bottom);
+            GuiHelper.SetVisibility(LciPrActionDelay, move.Second && move.Action != Parameters.PresenceAction.PA_NO_ACTION, LciPrActionFunction, InsertType.Bottom);
 
             switch (move.Action)
             {
-                case Parameters.PresenceAction.NoAction:
-                case Parameters.PresenceAction.OnIfOff:
-                case Parameters.PresenceAction.OnIfOffWithMemory:
+                case Parameters.PresenceAction.PA_NO_ACTION:
+                case Parameters.PresenceAction.PA_ON:
+                case Parameters.PresenceAction.PA_OFF:
                     GuiHelper.SetVisibility(LciPrActionValue, false, LciPrActionFunction, InsertType.Bottom);
 
                     break;
-                case Parameters.PresenceAction.DimmEis5:
+                case Parameters.PresenceAction.PA_16BIT_TEMP:
                     GuiHelper.SetVisibility(LciPrActionValue, true, LciPrActionFunction, InsertType.Bottom);
 
                     // define limits
@@ -207,7 +203,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
                     EditPrActionValue.EditValue = GuiFormatAndParse.Eis5UShort2Double(move.Value);
                     break;
-                case Parameters.PresenceAction.DimmPercent:
+                case Parameters.PresenceAction.PA_16BIT_BRIGHTNESS:
                     GuiHelper.SetVisibility(LciPrActionValue, true, LciPrActionFunction, InsertType.Bottom);
 
                     // define limits
@@ -215,7 +211,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
                     EditPrActionValue.EditValue = Math.Round(GuiFormatAndParse.Eis5UShort2Double(move.Value));
                     break;
-                case Parameters.PresenceAction.ValueFromMemory:
+                case Parameters.PresenceAction.PA_SCENE:
                     GuiHelper.SetVisibility(LciPrActionValue, true, LciPrActionFunction, InsertType.Bottom);
                     SetPrActionValueLimits(move);
                     // Stored memory index 0 to 63 is shown as 1 to 64.
@@ -261,19 +257,19 @@ namespace PluginInterface.GUI.Pages.Sensors
 
             PresenceAction val = GetValuePrAction();
 
-            if (val.Second && val.Action != Parameters.PresenceAction.NoAction)
+            if (val.Second && val.Action != Parameters.PresenceAction.PA_NO_ACTION)
             {
                 totalHeigth += LciPrActionDelay.Height + LciPrActionCyclic.Height;       
             }
 
-            GuiHelper.SetVisibility(LciPrActionCyclic, val.Second && val.Action != Parameters.PresenceAction.NoAction, LciPrActionFunction, InsertType.Bottom);
-            GuiHelper.SetVisibility(LciPrActionDelay, val.Second && val.Action != Parameters.PresenceAction.NoAction, LciPrActionFunction, InsertType.Bottom);
+            GuiHelper.SetVisibility(LciPrActionCyclic, val.Second && val.Action != Parameters.PresenceAction.PA_NO_ACTION, LciPrActionFunction, InsertType.Bottom);
+            GuiHelper.SetVisibility(LciPrActionDelay, val.Second && val.Action != Parameters.PresenceAction.PA_NO_ACTION, LciPrActionFunction, InsertType.Bottom);
 
             switch (val.Action)
             {
-                case Parameters.PresenceAction.NoAction:
-                case Parameters.PresenceAction.OnIfOff:
-                case Parameters.PresenceAction.OnIfOffWithMemory:
+                case Parameters.PresenceAction.PA_NO_ACTION:
+                case Parameters.PresenceAction.PA_ON:
+                case Parameters.PresenceAction.PA_OFF:
                     GuiHelper.SetVisibility(LciPrActionValue, false, LciPrActionFunction, InsertType.Bottom);
 
                     break;
@@ -321,14 +317,14 @@ namespace PluginInterface.GUI.Pages.Sensors
         {
             switch (v.Action)
             {
-                case Parameters.PresenceAction.NoAction:
-                case Parameters.PresenceAction.OnIfOff:
-                case Parameters.PresenceAction.OnIfOffWithMemory:
+                case Parameters.PresenceAction.PA_NO_ACTION:
+                case Parameters.PresenceAction.PA_ON:
+                case Parameters.PresenceAction.PA_OFF:
                     ValidationProviderPrActionInfo.SetValidationRule(EditPrActionValue, null);
 
                     break;
 
-                case Parameters.PresenceAction.ValueFromMemory:
+                case Parameters.PresenceAction.PA_SCENE:
 
                     // Begin  + Constraint
                     EditPrActionValue.Properties.MinValue = 1m;
@@ -338,7 +334,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     ValidationProviderPrActionInfo.SetValidationRule(EditPrActionValue, null);
                     break;
 
-                case Parameters.PresenceAction.Dimm:
+                case Parameters.PresenceAction.PA_8BIT:
                     //Brightness - Begin
                     EditPrActionValue.Properties.MinValue = 0;
                     EditPrActionValue.Properties.MaxValue = 255;
@@ -347,7 +343,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     ValidationProviderPrActionInfo.SetValidationRule(EditPrActionValue, null);
                     break;
 
-                case Parameters.PresenceAction.BrightnessToMemory:
+                case Parameters.PresenceAction.PA_16BIT:
                     //Brightness - Begin
                     EditPrActionValue.Properties.MinValue = 0;
                     EditPrActionValue.Properties.MaxValue = 65535;
@@ -356,7 +352,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     ValidationProviderPrActionInfo.SetValidationRule(EditPrActionValue, null);
                     break;
 
-                case Parameters.PresenceAction.DimmEis5:
+                case Parameters.PresenceAction.PA_16BIT_TEMP:
                     // Brightness - Begin
                     EditPrActionValue.Properties.MinValue = 0;
                     EditPrActionValue.Properties.MaxValue = 40;
@@ -364,10 +360,10 @@ namespace PluginInterface.GUI.Pages.Sensors
                     EditPrActionValue.Properties.EditMask = "n1"; // raw format
                     ValidationProviderPrActionInfo.SetValidationRule(EditPrActionValue, null);
                     break;
-                case Parameters.PresenceAction.DimmPercent:
+                case Parameters.PresenceAction.PA_16BIT_BRIGHTNESS:
                     // Brightness - Begin
                     EditPrActionValue.Properties.MinValue = 0;
-                    // DimmPercent accepts 0 to 2000 in whole steps. Because the EIS5 form cannot
+                    // PA_16BIT_BRIGHTNESS accepts 0 to 2000 in whole steps. Because the EIS5 form cannot
                     // hold every integer exactly, an information-level rule is attached here
                     // instead of an error.
                     EditPrActionValue.Properties.MaxValue = 2000;
@@ -395,14 +391,14 @@ namespace PluginInterface.GUI.Pages.Sensors
         #region static formating Methods
 
         /// <summary>
-        /// Shows the times as H:mm:ss, and adds " / time2" only in TwoSeparatedValue mode. For
+        /// Shows the times as H:mm:ss, and adds " / time2" only in FOLUP_TIME_MODE_2 mode. For
         /// example, 90 seconds appears as "0:01:30".
         /// </summary>
         private static string FormatPrFollowUp(PrFollowUp value)
         {
             // Time
             string s = GuiFormatAndParse.UShort2DateTimeSec(value.Time1).ToString("H:mm:ss");
-            if (value.Mode == FollowUpTimeMode.TwoSeparatedValue)
+            if (value.Mode == FollowUpTimeMode.FOLUP_TIME_MODE_2)
             {
                 s += " / ";
                 s +=  GuiFormatAndParse.UShort2DateTimeSec(value.Time2).ToString("H:mm:ss");
@@ -425,9 +421,9 @@ namespace PluginInterface.GUI.Pages.Sensors
 
             // Time
             v.Time1 = GuiFormatAndParse.DateTime2UShortSec(EditPrFollowUpTime1.Time);
-            // Outside TwoSeparatedValue mode, Time2 is reset to its first allowed default. This
+            // Outside FOLUP_TIME_MODE_2 mode, Time2 is reset to its first allowed default. This
             // means a hidden time2 is never saved.
-            v.Time2 = (v.Mode == FollowUpTimeMode.TwoSeparatedValue) ? GuiFormatAndParse.DateTime2UShortSec(EditPrFollowUpTime2.Time) : new PresenceChannelType().FollowUpTime2[0].Value;
+            v.Time2 = (v.Mode == FollowUpTimeMode.FOLUP_TIME_MODE_2) ? GuiFormatAndParse.DateTime2UShortSec(EditPrFollowUpTime2.Time) : new PresenceChannelType().FollowUpTime2[0].Value;
 
             return v;
         }
@@ -469,7 +465,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
             // Mode
             GuiHelper.SetComboBoxIndex(EditPrFollowUpTimeMode, follow.Mode, true);
-            GuiHelper.SetVisibility(LciPrFollowUpTime2, follow.Mode == FollowUpTimeMode.TwoSeparatedValue, LciPrFollowUpTime1, InsertType.Bottom);
+            GuiHelper.SetVisibility(LciPrFollowUpTime2, follow.Mode == FollowUpTimeMode.FOLUP_TIME_MODE_2, LciPrFollowUpTime1, InsertType.Bottom);
 
 
             // Time
@@ -488,8 +484,8 @@ namespace PluginInterface.GUI.Pages.Sensors
             // is visible.
             int totalHeigth = 2 * LciPrFollowUpTimeMode.Height + LciPrFollowUpTime1.Height;
             PrFollowUp val = GetValuePrFollowUp();
-            GuiHelper.SetVisibility(LciPrFollowUpTime2, val.Mode == FollowUpTimeMode.TwoSeparatedValue, LciPrFollowUpTime1, InsertType.Bottom);
-            if (val.Mode == FollowUpTimeMode.TwoSeparatedValue)
+            GuiHelper.SetVisibility(LciPrFollowUpTime2, val.Mode == FollowUpTimeMode.FOLUP_TIME_MODE_2, LciPrFollowUpTime1, InsertType.Bottom);
+            if (val.Mode == FollowUpTimeMode.FOLUP_TIME_MODE_2)
             {
                 totalHeigth += LciPrFollowUpTime2.Height;
             }

@@ -8,18 +8,14 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using PluginInterface.GUI.Dialogs;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Resources;
-using PluginInterface.GUI.Sets;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
 using Parameters;
 using ParameterGen.Common;
 using ParameterGen.Common.Types;
 using PluginInterface.Helpers.ValitationRules;
-using EIBA.Tools.Hardware;
 
 namespace PluginInterface.GUI.Pages.Sensors
 {
@@ -42,7 +38,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             // fill popup - Edits
 
             // Enable
-            if (priority.Enable != BinaryInformationValue.Off)
+            if (priority.Enable != BinaryInformationValue.BI_OFF)
             {
                 EditBrChangeSendEnable.Checked = true;
                 EditBrChangeSendLimitAbs.EditValue = priority.AbsLimit;
@@ -88,7 +84,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
         /// <summary>
         /// Builds the one-line list text, such as "mode, recovery". Recovery has no effect with
-        /// BrightnessChangeWithoutLock, so that mode shows the mode text only.
+        /// LOCK_MODE_NO, so that mode shows the mode text only.
         /// </summary>
         private static string FormatLock(LockData value)
         {
@@ -96,7 +92,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             string s = GuiFormatAndParseSensor.FormatPrLockMode(value.Mode);
 
             // recovery
-            if (value.Mode != LockMode.BrightnessChangeWithoutLock)
+            if (value.Mode != LockMode.LOCK_MODE_NO)
             {
                 s += Resources.BrightnessPresence.ListFormatPr_LockOverObject_Seperator
                     + GuiFormatAndParseSensor.FormatPrLockRecoveryMode(value.RecoveryMode);
@@ -115,7 +111,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             string s = GuiFormatAndParseSensor.FormatPrLockMode(value.Mode);
 
             // recovery
-            if (value.Mode != LockMode.BrightnessChangeWithoutLock)
+            if (value.Mode != LockMode.LOCK_MODE_NO)
             {
                 s += Environment.NewLine
                     + string.Format(
@@ -132,7 +128,7 @@ namespace PluginInterface.GUI.Pages.Sensors
         #region Get
 
         /// <summary>
-        /// Reads the lock popup into a new LockData. For BrightnessChangeWithoutLock, the recovery
+        /// Reads the lock popup into a new LockData. For LOCK_MODE_NO, the recovery
         /// field is forced to the first allowed LockRecovery value, whatever the disabled combo
         /// shows. This keeps stored values consistent for that mode.
         /// </summary>
@@ -144,7 +140,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             v.Mode = GuiHelper.GetComboBoxSelectedValue<LockMode>(EditPrLockMode);
 
             // Recovery
-            if (v.Mode == LockMode.BrightnessChangeWithoutLock)
+            if (v.Mode == LockMode.LOCK_MODE_NO)
             {
                 v.RecoveryMode = new PresenceChannelType().LockRecovery[0].Value;
             }
@@ -200,7 +196,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             GuiHelper.SetComboBoxIndex(EditPrLockMode, edit.Mode, true);
             // This mirrors GetValueLock. Without a lock, recovery is disabled and shows the
             // default first entry, so the combo and the value that gets saved agree.
-            if (edit.Mode == LockMode.BrightnessChangeWithoutLock)
+            if (edit.Mode == LockMode.LOCK_MODE_NO)
             {
                 EditPrLockRecovery.Enabled = false;
                 var p = new PresenceChannelType();
@@ -234,7 +230,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
             popupPrLock.OwnerEdit.EditValue = val;
 
-            EditPrLockRecovery.Enabled = val.Mode != LockMode.BrightnessChangeWithoutLock;
+            EditPrLockRecovery.Enabled = val.Mode != LockMode.LOCK_MODE_NO;
 
         }
 

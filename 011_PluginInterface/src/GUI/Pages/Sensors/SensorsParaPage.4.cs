@@ -11,8 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using EIBA.Tools;
-
 using ParameterGen.Common.Types;
 
 using PluginInterface.GUI.Helpers;
@@ -21,8 +19,6 @@ using PluginInterface.GUI.Resources;
 using PluginInterface.GUI.Tree;
 
 using Parameters;
-
-using CommonResources;
 
 namespace PluginInterface.GUI.Pages.Sensors
 {
@@ -137,7 +133,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             // The fixed columns above are handled first, for every function.
             switch (data.Function.Value)
             {
-                case BinaryInputFunction.Dimmer:
+                case BinaryInputFunction.BIF_1_STATE:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -172,7 +168,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     {
                         // The cyclic time tooltip appears only when cyclic sending is not
                         // disabled.
-                        if (data.CyclicEnable.Value != BinaryInputCyclicFunction.Disabled)
+                        if (data.CyclicEnable.Value != BinaryInputCyclicFunction.BICF_NO)
                         {
                             return String.Format(
                                   GUI.Resources.Sensor.ParameterToolTipFormat
@@ -185,7 +181,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Switch:
+                case BinaryInputFunction.BIF_1_SWITCH:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -207,7 +203,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Suppress:
+                case BinaryInputFunction.BIF_1_DIMM:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -219,7 +215,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.SceneControl:
+                case BinaryInputFunction.BIF_1_1SCENE:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -241,7 +237,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.EightScene:
+                case BinaryInputFunction.BIF_1_8SCENE:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -263,7 +259,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Effect:
+                case BinaryInputFunction.BIF_1_EFFECT:
                     if (column.Name == colVal1.Name)
                     {
                         return String.Format(
@@ -275,7 +271,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.ValueEdge:
+                case BinaryInputFunction.BIF_1_VALUE:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -317,9 +313,9 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                // Dimmer2 and EventInput share the same tooltip for the first parameter.
-                case BinaryInputFunction.Dimmer2:
-                case BinaryInputFunction.EventInput:
+                // BIF_2_DIMM and BIF_2_DIMMDOUBLE share the same tooltip for the first parameter.
+                case BinaryInputFunction.BIF_2_DIMM:
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -331,7 +327,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Sun2:
+                case BinaryInputFunction.BIF_2_SUN:
                     if (column.Name == colPara1.Name)
                     {
                         return String.Format(
@@ -386,18 +382,18 @@ namespace PluginInterface.GUI.Pages.Sensors
                 // and after the next assignment that information is gone.
                 switch (row.Function.Value)
                 {
-                    case BinaryInputFunction.Dimmer:
-                    case BinaryInputFunction.Switch:
-                    case BinaryInputFunction.Suppress:
-                    case BinaryInputFunction.SceneControl:
-                    case BinaryInputFunction.EightScene:
-                    case BinaryInputFunction.Effect:
-                    case BinaryInputFunction.ValueEdge:
+                    case BinaryInputFunction.BIF_1_STATE:
+                    case BinaryInputFunction.BIF_1_SWITCH:
+                    case BinaryInputFunction.BIF_1_DIMM:
+                    case BinaryInputFunction.BIF_1_1SCENE:
+                    case BinaryInputFunction.BIF_1_8SCENE:
+                    case BinaryInputFunction.BIF_1_EFFECT:
+                    case BinaryInputFunction.BIF_1_VALUE:
                         break;
 
-                    case BinaryInputFunction.Dimmer2:
-                    case BinaryInputFunction.EventInput:
-                    case BinaryInputFunction.Sun2:
+                    case BinaryInputFunction.BIF_2_DIMM:
+                    case BinaryInputFunction.BIF_2_DIMMDOUBLE:
+                    case BinaryInputFunction.BIF_2_SUN:
                         syncRows = true;
                         break;
                 }
@@ -408,84 +404,84 @@ namespace PluginInterface.GUI.Pages.Sensors
 
                 switch (row.Function.Value)
                 {
-                    case BinaryInputFunction.Dimmer:
-                        row.Para1Enum.Value = BinaryInputActionPara.Toggle;
-                        row.Para2Enum.Value = BinaryInputActionPara.Off;
+                    case BinaryInputFunction.BIF_1_STATE:
+                        row.Para1Enum.Value = BinaryInputActionPara.BIA_BIT_1;
+                        row.Para2Enum.Value = BinaryInputActionPara.BIA_BIT_0;
                         row.Val1.Value = 0;
                         row.Val2.Value = 0;
-                        row.CyclicEnable.Value = BinaryInputCyclicFunction.Disabled;
+                        row.CyclicEnable.Value = BinaryInputCyclicFunction.BICF_NO;
                         // Every function that resets its defaults sets the cyclic time to 5, with
                         // cyclic sending disabled.
                         row.CyclicTime.Value = 5;
                         break;
 
-                    case BinaryInputFunction.Switch:
-                        row.Para1Enum.Value = BinaryInputActionPara.DimDirChange;
-                        row.Para2Enum.Value = BinaryInputActionPara.NoPara;
+                    case BinaryInputFunction.BIF_1_SWITCH:
+                        row.Para1Enum.Value = BinaryInputActionPara.BIA_BIT_TOGGLE;
+                        row.Para2Enum.Value = BinaryInputActionPara.BIA_NO_ACTION;
 
                         row.Val1.Value = 0;
                         row.Val2.Value = 0;
-                        row.CyclicEnable.Value = BinaryInputCyclicFunction.Disabled;
+                        row.CyclicEnable.Value = BinaryInputCyclicFunction.BICF_NO;
                         row.CyclicTime.Value = 5;
                         break;
 
-                    case BinaryInputFunction.Suppress:
-                        row.Para1Enum.Value = BinaryInputActionPara.DimDirChange;
-                        row.Para2Enum.Value = BinaryInputActionPara.NoPara;
+                    case BinaryInputFunction.BIF_1_DIMM:
+                        row.Para1Enum.Value = BinaryInputActionPara.BIA_BIT_TOGGLE;
+                        row.Para2Enum.Value = BinaryInputActionPara.BIA_NO_ACTION;
 
                         row.Val1.Value = 0;
                         row.Val2.Value = 0;
-                        row.CyclicEnable.Value = BinaryInputCyclicFunction.Disabled;
+                        row.CyclicEnable.Value = BinaryInputCyclicFunction.BICF_NO;
                         row.CyclicTime.Value = 5;
                         break;
 
-                    case BinaryInputFunction.SceneControl:
-                    case BinaryInputFunction.EightScene:
-                        row.Para1Enum.Value = BinaryInputActionPara.SceneSave;
-                        row.Para2Enum.Value = BinaryInputActionPara.NoPara;
+                    case BinaryInputFunction.BIF_1_1SCENE:
+                    case BinaryInputFunction.BIF_1_8SCENE:
+                        row.Para1Enum.Value = BinaryInputActionPara.BIA_SCENE_CALL;
+                        row.Para2Enum.Value = BinaryInputActionPara.BIA_NO_ACTION;
 
                         row.Val1.Value = 0;
                         row.Val2.Value = 0;
-                        row.CyclicEnable.Value = BinaryInputCyclicFunction.Disabled;
+                        row.CyclicEnable.Value = BinaryInputCyclicFunction.BICF_NO;
                         row.CyclicTime.Value = 5;
                         break;
 
-                    // Effect keeps the previous row's parameters, values and cyclic settings as
+                    // BIF_1_EFFECT keeps the previous row's parameters, values and cyclic settings as
                     // they are. Only the function changes.
-                    case BinaryInputFunction.Effect:
+                    case BinaryInputFunction.BIF_1_EFFECT:
                         break;
 
-                    case BinaryInputFunction.ValueEdge:
-                        row.Para1Enum.Value = BinaryInputActionPara.Value_H;
-                        row.Para2Enum.Value = BinaryInputActionPara.Value_H;
+                    case BinaryInputFunction.BIF_1_VALUE:
+                        row.Para1Enum.Value = BinaryInputActionPara.BIA_VALUE;
+                        row.Para2Enum.Value = BinaryInputActionPara.BIA_VALUE;
 
                         row.Val1.Value = 0;
                         row.Val2.Value = 0;
-                        row.CyclicEnable.Value = BinaryInputCyclicFunction.Disabled;
+                        row.CyclicEnable.Value = BinaryInputCyclicFunction.BICF_NO;
                         row.CyclicTime.Value = 5;
                         break;
 
-                    case BinaryInputFunction.Dimmer2:
-                    case BinaryInputFunction.EventInput:
-                        row.Para1Enum.Value = BinaryInputActionPara.DimmFunctionBoth;
-                        row.Para2Enum.Value = BinaryInputActionPara.NoPara;
+                    case BinaryInputFunction.BIF_2_DIMM:
+                    case BinaryInputFunction.BIF_2_DIMMDOUBLE:
+                        row.Para1Enum.Value = BinaryInputActionPara.BIA_DIMM2_OFFDARKONBRIGHT;
+                        row.Para2Enum.Value = BinaryInputActionPara.BIA_NO_ACTION;
 
                         row.Val1.Value = 0;
                         row.Val2.Value = 0;
-                        row.CyclicEnable.Value = BinaryInputCyclicFunction.Disabled;
+                        row.CyclicEnable.Value = BinaryInputCyclicFunction.BICF_NO;
                         row.CyclicTime.Value = 5;
-                        // Dimmer2, EventInput and Sun2 are paired functions. Switching to one of
+                        // BIF_2_DIMM, BIF_2_DIMMDOUBLE and BIF_2_SUN are paired functions. Switching to one of
                         // them also pushes the new defaults to the connected channel.
                         syncRows = true;
                         break;
 
-                    case BinaryInputFunction.Sun2:
-                        row.Para1Enum.Value = BinaryInputActionPara.Sun2DirInvert;
-                        row.Para2Enum.Value = BinaryInputActionPara.NoPara;
+                    case BinaryInputFunction.BIF_2_SUN:
+                        row.Para1Enum.Value = BinaryInputActionPara.BIA_JAL2_UPOPENDOWNCLOSE;
+                        row.Para2Enum.Value = BinaryInputActionPara.BIA_NO_ACTION;
 
                         row.Val1.Value = 0;
                         row.Val2.Value = 0;
-                        row.CyclicEnable.Value = BinaryInputCyclicFunction.Disabled;
+                        row.CyclicEnable.Value = BinaryInputCyclicFunction.BICF_NO;
                         row.CyclicTime.Value = 5;
                         syncRows = true;
                         break;
@@ -523,7 +519,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             BinaryInputChannelType row = (BinaryInputChannelType)view.GetRow(e.RowHandle);
             switch (row.Function.Value)
             {
-                case BinaryInputFunction.Dimmer:
+                case BinaryInputFunction.BIF_1_STATE:
                     if (e.Column.Name == colPara1.Name || e.Column.Name == colPara2.Name)
                     {
                         // A single EditBiActionPara serves every function. Its item list is
@@ -534,7 +530,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Switch:
+                case BinaryInputFunction.BIF_1_SWITCH:
                     if (e.Column.Name == colPara1.Name || e.Column.Name == colPara2.Name)
                     {
                         GuiHelperSensor.FillEditEdge(EditBiActionPara);
@@ -542,7 +538,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Suppress:
+                case BinaryInputFunction.BIF_1_DIMM:
                     if (e.Column.Name == colPara1.Name)
                     {
                         GuiHelperSensor.FillEditSuppressOff(EditBiActionPara);
@@ -550,7 +546,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.SceneControl:
+                case BinaryInputFunction.BIF_1_1SCENE:
                     if (e.Column.Name == colPara1.Name)
                     {
                         GuiHelperSensor.FillEditSceneSave(EditBiActionPara);
@@ -560,15 +556,15 @@ namespace PluginInterface.GUI.Pages.Sensors
                     if (e.Column.Name == colVal1.Name)
                     {
                         // A single EditBiValue serves all rows, so its range is set each time.
-                        // SceneControl allows 1 to 2, EightScene and Effect allow 1 to 64, and
-                        // ValueEdge allows 0 to 255 for Val1.
+                        // BIF_1_1SCENE allows 1 to 2, BIF_1_8SCENE and BIF_1_EFFECT allow 1 to 64, and
+                        // BIF_1_VALUE allows 0 to 255 for Val1.
                         EditBiValue.MinValue = 1;
                         EditBiValue.MaxValue = 2;
                         e.RepositoryItem = EditBiValue;
                     }
                     break;
 
-                case BinaryInputFunction.EightScene:
+                case BinaryInputFunction.BIF_1_8SCENE:
                     if (e.Column.Name == colPara1.Name)
                     {
                         GuiHelperSensor.FillEditSceneSave(EditBiActionPara);
@@ -583,7 +579,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.ValueEdge:
+                case BinaryInputFunction.BIF_1_VALUE:
                     if (e.Column.Name == colPara1.Name || e.Column.Name == colPara2.Name)
                     {
                         GuiHelperSensor.FillEditValueEdge(EditBiActionPara);
@@ -598,7 +594,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Effect:
+                case BinaryInputFunction.BIF_1_EFFECT:
                     if (e.Column.Name == colVal1.Name)
                     {
                         EditBiValue.MinValue = 1;
@@ -607,8 +603,8 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Dimmer2:
-                case BinaryInputFunction.EventInput:
+                case BinaryInputFunction.BIF_2_DIMM:
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                     if (e.Column.Name == colPara1.Name)
                     {
                         GuiHelperSensor.FillEditDimm2Function(EditBiActionPara);
@@ -616,7 +612,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                     }
                     break;
 
-                case BinaryInputFunction.Sun2:
+                case BinaryInputFunction.BIF_2_SUN:
                     if (e.Column.Name == colPara1.Name)
                     {
                         GuiHelperSensor.FillEditSun2Function(EditBiActionPara);
@@ -669,7 +665,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                 case "colPara2":
                     switch (data.Function.Value)
                     {
-                        case BinaryInputFunction.Dimmer:
+                        case BinaryInputFunction.BIF_1_STATE:
                             // StartsWith("colPara") matches colPara1 and colPara2. The "colPara1"
                             // checks below limit formatting to the first parameter.
                             if (columnName.StartsWith("colPara"))
@@ -678,47 +674,47 @@ namespace PluginInterface.GUI.Pages.Sensors
                             }
                             break;
 
-                        case BinaryInputFunction.Switch:
+                        case BinaryInputFunction.BIF_1_SWITCH:
                             if (columnName.StartsWith("colPara"))
                             {
                                 return GuiFormatAndParseSensor.FormatBiEdge(value.GetTEnumFromObject<BinaryInputActionPara>());
                             }
                             break;
 
-                        case BinaryInputFunction.Suppress:
+                        case BinaryInputFunction.BIF_1_DIMM:
                             if (columnName.StartsWith("colPara1"))
                             {
                                 return GuiFormatAndParseSensor.FormatBiSupressOff(value.GetTEnumFromObject<BinaryInputActionPara>());
                             }
                             break;
 
-                        case BinaryInputFunction.SceneControl:
-                        case BinaryInputFunction.EightScene:
+                        case BinaryInputFunction.BIF_1_1SCENE:
+                        case BinaryInputFunction.BIF_1_8SCENE:
                             if (columnName.StartsWith("colPara1"))
                             {
                                 return GuiFormatAndParseSensor.FormatBiSceneSave(value.GetTEnumFromObject<BinaryInputActionPara>());
                             }
                             break;
 
-                        case BinaryInputFunction.Effect:
+                        case BinaryInputFunction.BIF_1_EFFECT:
                             break;
 
-                        case BinaryInputFunction.ValueEdge:
+                        case BinaryInputFunction.BIF_1_VALUE:
                             if (columnName.StartsWith("colPara"))
                             {
                                 return GuiFormatAndParseSensor.FormatBiEdgeValue(value.GetTEnumFromObject<BinaryInputActionPara>());
                             }
                             break;
 
-                        case BinaryInputFunction.Dimmer2:
-                        case BinaryInputFunction.EventInput:
+                        case BinaryInputFunction.BIF_2_DIMM:
+                        case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                             if (columnName.StartsWith("colPara1"))
                             {
                                 return GuiFormatAndParseSensor.FormatBiDimm2Function(value.GetTEnumFromObject<BinaryInputActionPara>());
                             }
                             break;
 
-                        case BinaryInputFunction.Sun2:
+                        case BinaryInputFunction.BIF_2_SUN:
                             if (columnName.StartsWith("colPara1"))
                             {
                                 return GuiFormatAndParseSensor.FormatBiSun2Function(value.GetTEnumFromObject<BinaryInputActionPara>());
@@ -754,7 +750,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             // The data row is read from the focused row handle; the lock and list filling below
             // both refer to it.
             BinaryInputChannelType data = (BinaryInputChannelType)view.GetRow(view.FocusedRowHandle);
-            if (data.Function.Value == BinaryInputFunction.Dimmer2 || data.Function.Value == BinaryInputFunction.EventInput || data.Function.Value == BinaryInputFunction.Sun2)
+            if (data.Function.Value == BinaryInputFunction.BIF_2_DIMM || data.Function.Value == BinaryInputFunction.BIF_2_DIMMDOUBLE || data.Function.Value == BinaryInputFunction.BIF_2_SUN)
             {
                 // While a paired function is set, a channel with an even ChannelNr accepts edits
                 // only in the name column. For example, ChannelNr 4 gives 4 % 2 == 0, so its
@@ -870,8 +866,8 @@ namespace PluginInterface.GUI.Pages.Sensors
 
         private void EditBiStateCustomDisplayText(object sender, CustomDisplayTextEventArgs e)
         {
-            // Both parameter columns use colPara1 here. The formatting for Dimmer, Switch and
-            // ValueEdge matches any "colPara" prefix and therefore treats both the same.
+            // Both parameter columns use colPara1 here. The formatting for BIF_1_STATE, BIF_1_SWITCH and
+            // BIF_1_VALUE matches any "colPara" prefix and therefore treats both the same.
             DoEditBiDisplayText(sender, e, colPara1.Name);
         }
 

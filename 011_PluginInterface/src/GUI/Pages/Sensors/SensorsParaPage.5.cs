@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DaliCommon;
+using DaliLogic = DaliCommon.DaliLogic;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
@@ -103,9 +104,9 @@ namespace PluginInterface.GUI.Pages.Sensors
                 case "colVal1":
                     if (IsBiColActive(data, e.Column.Name))
                     {
-                        if (data.Function.Value == BinaryInputFunction.DimmingSwitchingValue
-                            || data.Function.Value == BinaryInputFunction.DimmingIncreaseDecrease
-                            || data.Function.Value == BinaryInputFunction.SwitchingIncreaseDecrease)
+                        if (data.Function.Value == BinaryInputFunction.BIF_1_1SCENE
+                            || data.Function.Value == BinaryInputFunction.BIF_1_8SCENE
+                            || data.Function.Value == BinaryInputFunction.BIF_1_EFFECT)
                         {
                             if (e.IsGetData)
                             {
@@ -184,9 +185,9 @@ namespace PluginInterface.GUI.Pages.Sensors
             
             // This runs after every set, whichever column changed, as long as the function is one
             // of the three linked types.
-            if (e.IsSetData && (data.Function.Value == BinaryInputFunction.SignalScene
-                || data.Function.Value == BinaryInputFunction.DaliGearOnOffToggle
-                || data.Function.Value == BinaryInputFunction.SignalSceneUpDown))
+            if (e.IsSetData && (data.Function.Value == BinaryInputFunction.BIF_2_DIMM
+                || data.Function.Value == BinaryInputFunction.BIF_2_SUN
+                || data.Function.Value == BinaryInputFunction.BIF_2_DIMMDOUBLE))
             {
                 // Scene and gear-toggle functions keep this row and the channel at its
                 // ConnectedIndex in step; the grid is refreshed so the partner row shows the
@@ -204,7 +205,7 @@ namespace PluginInterface.GUI.Pages.Sensors
         {
             switch (data.Function.Value)
             {
-                case BinaryInputFunction.SwitchingOnOff:
+                case BinaryInputFunction.BIF_1_STATE:
                     switch (columnName)
                     {
                         case "colPara1":
@@ -213,48 +214,48 @@ namespace PluginInterface.GUI.Pages.Sensors
                             return true;
                         case "colBiStateSendCyclicTime":
                             // The cyclic time only matters when cyclic sending is on; with
-                            // Disabled the column stays empty.
-                            if (data.CyclicEnable.Value != BinaryInputCyclicFunction.Disabled)
+                            // BICF_NO the column stays empty.
+                            if (data.CyclicEnable.Value != BinaryInputCyclicFunction.BICF_NO)
                             {
                                 return true;
                             }
                             break;
                     }
                     break;
-                case BinaryInputFunction.SwitchingOnOffTimer:
+                case BinaryInputFunction.BIF_1_SWITCH:
                     if (columnName == "colPara1" || columnName == "colPara2")
                     {
                         return true;
                     }
                     break;
-                case BinaryInputFunction.SwitchingToggle:
+                case BinaryInputFunction.BIF_1_DIMM:
                     if (columnName == "colPara1")
                     {
                         return true;
                     }
                     break;
-                case BinaryInputFunction.DimmingValue:
+                case BinaryInputFunction.BIF_1_VALUE:
                     if (columnName == "colPara1" || columnName == "colPara2" || columnName == "colVal1" || columnName == "colVal2")
                     {
                         return true;
                     }
                     break;
-                case BinaryInputFunction.DimmingSwitchingValue:
-                case BinaryInputFunction.DimmingIncreaseDecrease:
+                case BinaryInputFunction.BIF_1_1SCENE:
+                case BinaryInputFunction.BIF_1_8SCENE:
                     if (columnName == "colPara1" || columnName == "colVal1")
                     {
                         return true;
                     }
                     break;
-                case BinaryInputFunction.SwitchingIncreaseDecrease:
+                case BinaryInputFunction.BIF_1_EFFECT:
                     if (columnName == "colVal1")
                     {
                         return true;
                     }
                     break;
-                case BinaryInputFunction.SignalScene:
-                case BinaryInputFunction.DaliGearOnOffToggle:
-                case BinaryInputFunction.SignalSceneUpDown:
+                case BinaryInputFunction.BIF_2_DIMM:
+                case BinaryInputFunction.BIF_2_SUN:
+                case BinaryInputFunction.BIF_2_DIMMDOUBLE:
                     if (columnName == "colPara1")
                     {
                         return true;
@@ -765,11 +766,11 @@ namespace PluginInterface.GUI.Pages.Sensors
             var typ = GetRelationListCachedByRowHandle(e.RowHandle)[e.RelationIndex];
             switch (typ)
             {
-                case XmlAttribTypeEnum.TypeEnumeration.BinaryInput:
+                case XmlAttribTypeEnum.TypeEnumeration.binaryInput:
                     e.DefaultView = GvBinaryInput;
                     break;
-                case XmlAttribTypeEnum.TypeEnumeration.Presence:
-                case XmlAttribTypeEnum.TypeEnumeration.Brightness:
+                case XmlAttribTypeEnum.TypeEnumeration.presence:
+                case XmlAttribTypeEnum.TypeEnumeration.brightness:
                     e.DefaultView = GvBrightnessPresence;
                     break;
             }

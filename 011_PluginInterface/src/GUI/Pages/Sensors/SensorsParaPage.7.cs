@@ -2,7 +2,6 @@ using System;
 using ConverterInterfaces;
 using PluginInterface.Helpers;
 using PluginInterface.GUI.Tree;
-using Log.Enums;
 using ParameterGen.Common.Types;
 
 namespace PluginInterface.GUI.Pages.Sensors

@@ -12,12 +12,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using Hawk.ETS.Plugins.ParameterEdit;
 using Parameters;
-using ParameterGen.Common.Data;
 using ParameterGen.Common.Types;
 using PluginInterface.GUI.Helpers;
-using PluginInterface.GUI.Rts;
 using PluginInterface.GUI.Tree;
 
 
@@ -103,7 +100,7 @@ namespace PluginInterface.GUI.Pages.Sensors
               {
                 // Cyclic sending is shown as one number, with 0 meaning disabled, so a single cell
                 // covers both the flag and the time.
-                if (bright.CyclicEnable.Value == BinaryInformationValue.Yes)
+                if (bright.CyclicEnable.Value == BinaryInformationValue.BI_TRUE)
                 {
                   e.Value = bright.CyclicTime.Value;
                 }
@@ -120,12 +117,12 @@ namespace PluginInterface.GUI.Pages.Sensors
                 // a stale time is never kept with the flag off.
                 if (cyclicVal == 0)
                 {
-                  bright.CyclicEnable.Value = BinaryInformationValue.No;
+                  bright.CyclicEnable.Value = BinaryInformationValue.BI_FALSE;
                   bright.CyclicTime.Value = defValues.CyclicTime.Value;
                 }
                 else
                 {
-                  bright.CyclicEnable.Value = BinaryInformationValue.Yes;
+                  bright.CyclicEnable.Value = BinaryInformationValue.BI_TRUE;
                   bright.CyclicTime.Value = cyclicVal;
                 }
               }
@@ -149,7 +146,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                 bright.SendOnChangeEnable.Value = val.Enable;
                 // When on-change sending is disabled, both limits go back to the type defaults
                 // instead of keeping values that were entered in the popup.
-                if (val.Enable == BinaryInformationValue.Yes)
+                if (val.Enable == BinaryInformationValue.BI_TRUE)
                 {
                   bright.AbsDiff.Value = val.AbsLimit;
                   bright.RelDiff.Value = val.RelLImit;
@@ -245,7 +242,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                   GuiHelper.GetTEnumFromObject<BinaryInformationValue>(e.Value);
 
                 // Set up slave mode
-                if (presence.SubChannel.IsSlave[subIndex].Value == BinaryInformationValue.Yes)
+                if (presence.SubChannel.IsSlave[subIndex].Value == BinaryInformationValue.BI_TRUE)
                 {
                   // Turning slave mode on keeps the existing second-frame cyclic time only when
                   // the sub-channel was already a slave; a switch from No to Yes seeds it with 5
@@ -253,7 +250,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                   SensorHelper.SetSlaveModeData(
                     presence.SubChannel, 
                     subIndex,
-                    (byte) (before != BinaryInformationValue.No
+                    (byte) (before != BinaryInformationValue.BI_FALSE
                       ? presence.SubChannel.SecondFrameBCyclicTime[subIndex].Value
                       : 5));
                 }
@@ -263,7 +260,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             case "colBPPara4":
               // In slave mode this column holds only the cyclic trigger time as a byte; otherwise
               // it holds action A. The display and editor handlers have to follow the same switch.
-              if (presence.SubChannel.IsSlave[subIndex].Value == BinaryInformationValue.Yes)
+              if (presence.SubChannel.IsSlave[subIndex].Value == BinaryInformationValue.BI_TRUE)
               {
                 if (e.IsGetData)
                 {
@@ -300,7 +297,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             case "colBPPara5":
               // Columns 5 to 10 carry data only for non-slave sub-channels; for a slave the value
               // stays DBNull and the cell shows "-".
-              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.Yes)
+              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.BI_TRUE)
               {
                 if (e.IsGetData)
                 {
@@ -326,7 +323,7 @@ namespace PluginInterface.GUI.Pages.Sensors
               break;
 
             case "colBPPara6":
-              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.Yes)
+              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.BI_TRUE)
               {
                 if (e.IsGetData)
                 {
@@ -349,7 +346,7 @@ namespace PluginInterface.GUI.Pages.Sensors
               break;
 
             case "colBPPara7":
-              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.Yes)
+              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.BI_TRUE)
               {
                 if (e.IsGetData)
                 {
@@ -371,7 +368,7 @@ namespace PluginInterface.GUI.Pages.Sensors
               break;
 
             case "colBPPara8":
-              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.Yes)
+              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.BI_TRUE)
               {
                 if (e.IsGetData)
                 {
@@ -397,7 +394,7 @@ namespace PluginInterface.GUI.Pages.Sensors
               break;
 
             case "colBPPara9":
-              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.Yes)
+              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.BI_TRUE)
               {
                 if (e.IsGetData)
                 {
@@ -412,7 +409,7 @@ namespace PluginInterface.GUI.Pages.Sensors
               break;
 
             case "colBPPara10":
-              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.Yes)
+              if (presence.SubChannel.IsSlave[subIndex].Value != BinaryInformationValue.BI_TRUE)
               {
                 if (e.IsGetData)
                 {
@@ -498,7 +495,7 @@ namespace PluginInterface.GUI.Pages.Sensors
               int idx = presence.SubchannelIdx;
               // This must use the same slave test as the data handler, because the cell value is
               // either a byte or a PresenceAction.
-              bool slave = presence.SubChannel.IsSlave[idx].Value == BinaryInformationValue.Yes;
+              bool slave = presence.SubChannel.IsSlave[idx].Value == BinaryInformationValue.BI_TRUE;
               e.DisplayText = slave
                                 ? ((byte) e.Value).ToString(CultureInfo.InvariantCulture)
                                 : FormatPrAction((PresenceAction)e.Value);
@@ -580,7 +577,7 @@ namespace PluginInterface.GUI.Pages.Sensors
       PresenceChannelWrapper presence = row as PresenceChannelWrapper;
       if (presence != null)
       {
-        bool slaveSub = presence.SubChannel.IsSlave[presence.SubchannelIdx].Value == BinaryInformationValue.Yes;
+        bool slaveSub = presence.SubChannel.IsSlave[presence.SubchannelIdx].Value == BinaryInformationValue.BI_TRUE;
         switch (e.Column.Name)
         {
           case "colBPPara1":
@@ -755,7 +752,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
     private static string FormatSendChange(SendOnChange value)
     {
-      if (value.Enable!=BinaryInformationValue.Yes)
+      if (value.Enable!=BinaryInformationValue.BI_TRUE)
       {
         return Resources.BrightnessPresence.ListFormatBr_SendOnChange_No;
       }
@@ -773,7 +770,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
       return new SendOnChange
         {
-          Enable = EditBrChangeSendEnable.Checked ? BinaryInformationValue.Yes : BinaryInformationValue.No,
+          Enable = EditBrChangeSendEnable.Checked ? BinaryInformationValue.BI_TRUE : BinaryInformationValue.BI_FALSE,
           AbsLimit = (ushort) (decimal) EditBrChangeSendLimitAbs.EditValue,
           RelLImit = (byte) (decimal) EditBrChangeSendLimitRel.EditValue
         };

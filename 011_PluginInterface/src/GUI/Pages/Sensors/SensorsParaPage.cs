@@ -1,9 +1,5 @@
 using System.Resources;
-using ParameterGen.Common.Model;
-using PluginInterface.DaliCommon;
-using PluginInterface.GUI.Events;
 using Utility;
-using Utility.Extensions;
 
 namespace PluginInterface.GUI.Pages.Sensors
 {
@@ -27,8 +23,6 @@ namespace PluginInterface.GUI.Pages.Sensors
     using Parameters;
 
     using PluginInterface.GUI.Configuration;
-    using PluginInterface.GUI.Ctrls.ValidationRules;
-    using PluginInterface.GUI.Functions;
     using PluginInterface.GUI.Resources;
     using PluginInterface.GUI.Tree;
 
@@ -308,7 +302,7 @@ namespace PluginInterface.GUI.Pages.Sensors
             // a valid index for IsSlave, because this lookup runs for every presence column, not
             // only the one that uses it.
             var q = data.SubchannelIdx;
-            var isSlave = data.SubChannel.IsSlave[q].Value == BinaryInformationValue.Set;
+            var isSlave = data.SubChannel.IsSlave[q].Value == BinaryInformationValue.BI_TRUE;
 
             // From here on, the type of the helper object depends on the column. Each branch casts
             // it directly, so a mismatched object throws InvalidCastException instead of falling
@@ -369,7 +363,7 @@ namespace PluginInterface.GUI.Pages.Sensors
 
                 // Delay and cyclic send only matter when an action is configured. For Off, the
                 // tooltip shows just the action line and its trailing line break.
-                if (moveB.Action != Parameters.PresenceAction.Off)
+                if (moveB.Action != Parameters.PresenceAction.PA_OFF)
                 {
                     // Delay and cyclic send are formatted with the same pattern as the action
                     // line, each with a space separator, so all three lines look alike.
@@ -401,7 +395,7 @@ namespace PluginInterface.GUI.Pages.Sensors
                 var moveD = (PresenceAction)o;
                 var tmp = string.Format(Sensor.ParameterToolTipFormat, " ", value, BrightnessPresence.ParameterNamePr_Move_D) + Environment.NewLine;
 
-                if (moveD.Action != Parameters.PresenceAction.Off)
+                if (moveD.Action != Parameters.PresenceAction.PA_OFF)
                 {
                     tmp = tmp + string.Format(Sensor.ParameterToolTipFormat, " ", moveD.Delay, BrightnessPresence.ParameterNamePr_Delay_D) + Environment.NewLine
                           + string.Format(Sensor.ParameterToolTipFormat, " ", moveD.CyclicSend, BrightnessPresence.ParameterNamePr_SendCyclic_D);

@@ -13,13 +13,11 @@ using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.ViewInfo;
 using EIBA.Hawk.Utils;
-using PluginInterface.Messages;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Parameters;
 using PluginInterface.GUI.Tree;
-using Program = Utility.Program;
 
 // ReSharper disable ConvertPropertyToExpressionBody
 

@@ -201,13 +201,10 @@ namespace PluginInterface.GUI.Pages.Status
 
         private bool IsWorking()
         {
-            // Counts as working only while a connection exists and is in one of the three waiting
-            // or busy states; with no connection this is always false.
+            // Counts as working only while a connection exists and is in the working state; with no
+            // connection this is always false.
             return (_connection != null) &&
-                   ((_connection.ConnectionState == ConnectionState.DeviceWaiting) || 
-                    (_connection.ConnectionState == ConnectionState.WaitingForProcessMessageFinished) || 
-                    (_connection.ConnectionState == ConnectionState.Busy)
-                   );
+                   (_connection.ConnectionState == ConnectionState.Working);
         }
 
         private void StartWorking()

@@ -34,7 +34,7 @@ namespace PluginInterface.GUI.Pages.TestResults
             {
                 // Reads the current parameter value on each query, so the node appears or
                 // disappears as soon as the setting changes.
-                return _configuration.Parameters.DaliDevice.ActivateTestStorage.Value == BinaryInformationValue.BinaryInformationValue1;
+                return _configuration.Parameters.DaliDevice.ActivateTestStorage.Value == BinaryInformationValue.BI_TRUE;
             }
         }
         #endregion

@@ -1,5 +1,3 @@
-extern alias parameters;
-
 using System;
 using System.Globalization;
 using System.Windows.Forms;
@@ -8,7 +6,6 @@ using DaliCommon.DaliLogic;
 using DevExpress.XtraEditors;
 using ParameterGen.Common.Types;
 
-using Parameters = parameters::Parameters;
 using PluginInterface.Helpers;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Helpers.specificTypes;
@@ -178,7 +175,7 @@ namespace PluginInterface.GUI.Pages.TestResults
             {
                 foreach (Parameters.DevType1EcgType ecg in type1.Ecg)
                 {
-                    if (ecg.Enabled.Value == BinaryInformationValue.Yes)
+                    if (ecg.Enabled.Value == BinaryInformationValue.BI_TRUE)
                     {
                         // function test results 
                         var cntByYear = 0;
@@ -301,9 +298,8 @@ namespace PluginInterface.GUI.Pages.TestResults
         private bool IsWorking()
         {
             // A null connection counts as not working, so ValidateData returns true immediately.
-            return _connection != null && (_connection.ConnectionState == ConnectionState.Opening ||
-                                           _connection.ConnectionState == ConnectionState.Connecting ||
-                                           _connection.ConnectionState == ConnectionState.Reading);
+            return _connection != null && (_connection.ConnectionState == ConnectionState.Connecting ||
+                                           _connection.ConnectionState == ConnectionState.Working);
         }
 
         private bool StartWorking()

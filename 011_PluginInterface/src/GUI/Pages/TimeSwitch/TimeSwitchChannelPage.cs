@@ -19,6 +19,7 @@ using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
 using DaliCommon;
+using DaliLogic = DaliCommon.DaliLogic;
 using DaliCommon.Connection;
 using PluginInterface.GUI.Resources;
 

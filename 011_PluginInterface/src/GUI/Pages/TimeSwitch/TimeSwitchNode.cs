@@ -13,7 +13,7 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
 
         protected override IPage CreatePage(IParentContainer parentContainer)
         {
-            return new TimeSwitchControlPage();
+            return new DummyControl();
         }
 
     }

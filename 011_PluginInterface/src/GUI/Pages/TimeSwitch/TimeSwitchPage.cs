@@ -730,24 +730,24 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                     {
                         switch (chType)
                         {
-                            case TimeSwitchActionFunction.Switching:
-                            case TimeSwitchActionFunction.ForcedSwitching:
+                            case TimeSwitchActionFunction.TIME_SWITCH_SWITCH:
+                            case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH:
                                 e.Value = (byte)this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value;
                                 break;
-                            case TimeSwitchActionFunction.StaticScene:
+                            case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE:
                                 // Scenes are stored zero-based and shown one-based. A stored 0
                                 // appears as scene 1, and EditScene's range 1..64 maps to stored
                                 // 0..63.
                                 e.Value = (byte)(this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value + 1);
                                 break;
-                            case TimeSwitchActionFunction.ControlValueModifieyScene:
+                            case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT:
                                 e.Value =
                                     (byte)
                                     (new PrivDPTEffectControl(
                                          (byte)this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value)
                                          .SceneNumber + 1);
                                 break;
-                            case TimeSwitchActionFunction.AbsoluteValue_K_Class_Constant:
+                            case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP:
                                 e.Value = this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value;
                                 break;
                         }
@@ -757,16 +757,16 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                     {
                         switch (chType)
                         {
-                            case TimeSwitchActionFunction.Switching:
-                            case TimeSwitchActionFunction.ForcedSwitching:
+                            case TimeSwitchActionFunction.TIME_SWITCH_SWITCH:
+                            case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH:
                                 this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value = (byte)(int)e.Value;
                                 break;
-                            case TimeSwitchActionFunction.StaticScene:
+                            case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE:
                                 // This is the reverse of the one-based display. Entered scene 1 is
                                 // stored as 0.
                                 this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value = (byte)(((int)e.Value) - 1);
                                 break;
-                            case TimeSwitchActionFunction.ControlValueModifieyScene:
+                            case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT:
                                 // The existing byte is decoded first, so writing the scene keeps
                                 // the Start flag packed in the same byte.
                                 var privSceneControl =
@@ -776,7 +776,7 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                                 this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value =
                                     privSceneControl.ToByte();
                                 break;
-                            case TimeSwitchActionFunction.AbsoluteValue_K_Class_Constant:
+                            case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP:
                                 // The K value is stored unnarrowed as ushort. EditK limits input
                                 // to 1000..20000.
                                 this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value = (ushort)(int)e.Value;
@@ -790,15 +790,15 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                     {
                         switch (chType)
                         {
-                            case TimeSwitchActionFunction.Switching:
-                            case TimeSwitchActionFunction.StaticScene:
-                            case TimeSwitchActionFunction.ForcedSwitching:
-                            case TimeSwitchActionFunction.AbsoluteValue_K_Class_Constant:
+                            case TimeSwitchActionFunction.TIME_SWITCH_SWITCH:
+                            case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE:
+                            case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH:
+                            case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP:
                                 // DBNull marks the cell as not applicable. The display-text
                                 // handler turns it into the "not active" text.
                                 e.Value = DBNull.Value;
                                 break;
-                            case TimeSwitchActionFunction.ControlValueModifieyScene:
+                            case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT:
                                 e.Value =
                                     new PrivDPTEffectControl(
                                         (byte)this._paras.TimeSwitch.Action[e.ListSourceRowIndex].Value.Value).Start;
@@ -810,12 +810,12 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                     {
                         switch (chType)
                         {
-                            case TimeSwitchActionFunction.Switching:
-                            case TimeSwitchActionFunction.StaticScene:
-                            case TimeSwitchActionFunction.ForcedSwitching:
-                            case TimeSwitchActionFunction.AbsoluteValue_K_Class_Constant:
+                            case TimeSwitchActionFunction.TIME_SWITCH_SWITCH:
+                            case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE:
+                            case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH:
+                            case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP:
                                 break;
-                            case TimeSwitchActionFunction.ControlValueModifieyScene:
+                            case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT:
                                 // The scene number is read back from the stored byte, so toggling
                                 // Start leaves it unchanged.
                                 PrivDPTEffectControl privSceneControl =
@@ -858,7 +858,7 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                     // functions the cell stays read-only.
                     if (
                         this.GetFuncByTimeActionIdx(
-                            gridView.GetFocusedDataSourceRowIndex()) != TimeSwitchActionFunction.ControlValueModifieyScene)
+                            gridView.GetFocusedDataSourceRowIndex()) != TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT)
                     {
                         e.Cancel = true;
                     }
@@ -946,15 +946,15 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                 GuiHelper.GetComboBoxSelectedValue<TimeSwitchRule.TimeTypeEnum>(this.EditTimeType);
             switch (type)
             {
-                case TimeSwitchRule.TimeTypeEnum.Exact:
+                case TimeSwitchRule.TimeTypeEnum.Absolute:
                     // An exact time shows only the clock field. Both sun-relative types show only
                     // the offset field.
                     GuiHelper.SetVisibility(this.LciTime, true, this.LciTimeType, InsertType.Bottom);
                     GuiHelper.SetVisibility(this.LciTimeRel, false, this.LciTimeType, InsertType.Bottom);
                     break;
 
-                case TimeSwitchRule.TimeTypeEnum.DusktilSunrise:
-                case TimeSwitchRule.TimeTypeEnum.SunsetTilDawn:
+                case TimeSwitchRule.TimeTypeEnum.RelativeSunRise:
+                case TimeSwitchRule.TimeTypeEnum.RelativeSunSet:
                     GuiHelper.SetVisibility(this.LciTime, false, this.LciTimeType, InsertType.Bottom);
                     GuiHelper.SetVisibility(this.LciTimeRel, true, this.LciTimeType, InsertType.Bottom);
                     break;
@@ -1069,12 +1069,12 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                 GuiHelper.SetComboBoxIndex(this.EditTimeType, rule.TimeType, true);
                 switch (rule.TimeType)
                 {
-                    case TimeSwitchRule.TimeTypeEnum.Exact:
+                    case TimeSwitchRule.TimeTypeEnum.Absolute:
                         this.EditTime.Time = rule.Time;
                         break;
 
-                    case TimeSwitchRule.TimeTypeEnum.DusktilSunrise:
-                    case TimeSwitchRule.TimeTypeEnum.SunsetTilDawn:
+                    case TimeSwitchRule.TimeTypeEnum.RelativeSunRise:
+                    case TimeSwitchRule.TimeTypeEnum.RelativeSunSet:
                         this.EditTimeRel.TimeSpan = rule.TimeRel;
                         break;
                 }
@@ -1142,11 +1142,11 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
             
             switch (rule.TimeType)
             {
-                case TimeSwitchRule.TimeTypeEnum.Exact:
+                case TimeSwitchRule.TimeTypeEnum.Absolute:
                     rule.Time = this.EditTime.Time;
                     break;
-                case TimeSwitchRule.TimeTypeEnum.DusktilSunrise:
-                case TimeSwitchRule.TimeTypeEnum.SunsetTilDawn:
+                case TimeSwitchRule.TimeTypeEnum.RelativeSunRise:
+                case TimeSwitchRule.TimeTypeEnum.RelativeSunSet:
                     rule.TimeRel = this.EditTimeRel.TimeSpan;
                     break;
             }
@@ -1177,19 +1177,19 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                 {
                     switch (chType)
                     {
-                        case TimeSwitchActionFunction.Switching:
+                        case TimeSwitchActionFunction.TIME_SWITCH_SWITCH:
                             e.RepositoryItem = this.EditOnOff;
                             break;
-                        case TimeSwitchActionFunction.StaticScene:
+                        case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE:
                             e.RepositoryItem = this.EditScene;
                             break;
-                        case TimeSwitchActionFunction.ControlValueModifieyScene:
+                        case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT:
                             e.RepositoryItem = this.EditScene;
                             break;
-                        case TimeSwitchActionFunction.ForcedSwitching:
+                        case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH:
                             e.RepositoryItem = this.EditForcedSwitch;
                             break;
-                        case TimeSwitchActionFunction.AbsoluteValue_K_Class_Constant:
+                        case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP:
                             e.RepositoryItem = this.EditK;
                             break;
                     }
@@ -1198,15 +1198,15 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                 {
                     switch (chType)
                     {
-                        case TimeSwitchActionFunction.Switching:
-                        case TimeSwitchActionFunction.StaticScene:
-                        case TimeSwitchActionFunction.ForcedSwitching:
-                        case TimeSwitchActionFunction.AbsoluteValue_K_Class_Constant:
+                        case TimeSwitchActionFunction.TIME_SWITCH_SWITCH:
+                        case TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE:
+                        case TimeSwitchActionFunction.TIME_SWITCH_FORCEDSWITCH:
+                        case TimeSwitchActionFunction.TIME_SWITCH_COLOURTEMP:
                             // A null repository item leaves the column's default editor in place
                             // for functions without a Start/Stop flag.
                             e.RepositoryItem = null;
                             break;
-                        case TimeSwitchActionFunction.ControlValueModifieyScene:
+                        case TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT:
                             e.RepositoryItem = this.EditEffectStartStop;
                             break;
                     }
@@ -1335,7 +1335,7 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
                 engine.AddParameterElement(1, this.colValue.GetTextCaption(), this.gvTimeSwitch.GetRowCellDisplayText(rowHandle, this.colValue));
                 // The Start/Stop field is printed only for actions whose channel has the
                 // scene-control function.
-                if (parameters.TimeSwitch.Channel[parameters.TimeSwitch.Action[this.gvTimeSwitch.GetDataSourceRowIndex(rowHandle)].Channel.Value].Function.Value == TimeSwitchActionFunction.ControlValueModifieyScene)
+                if (parameters.TimeSwitch.Channel[parameters.TimeSwitch.Action[this.gvTimeSwitch.GetDataSourceRowIndex(rowHandle)].Channel.Value].Function.Value == TimeSwitchActionFunction.TIME_SWITCH_STARTEFFECT)
                 {
                     engine.AddParameterElement(1, this.colEffectStartStop.GetTextCaption(), this.gvTimeSwitch.GetRowCellDisplayText(rowHandle, this.colEffectStartStop));
                 }
