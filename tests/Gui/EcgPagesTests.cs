@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Parameters;
 using ParameterGen.Common.Types;
 using PluginInterface.GUI.Helpers;
-using PluginInterface.Helpers;
 using PluginInterface.GUI.Pages.Common;
 using PluginInterface.GUI.Pages.Ecg;
 using Xunit;
@@ -67,16 +66,17 @@ namespace Tests.Gui
         public void TimeLocationPageTakesTheLocationsCoordinates()
         {
             var page = _host.Load(new TimeLocationPage(_host));
-            Select(Field<ComboBoxEdit>(page, "EditCountry"), "GB");
+            Select(Field<ComboBoxEdit>(page, "EditCountry"), "AT");
 
             page.SaveData();
 
-            // London, 0.1° W / 51.5° N, kept in whole minutes; the latitude's sine and cosine go with it.
-            Assert.Equal("GB", Paras.Rtc.Country);
-            Assert.Equal("GB_London", Paras.Rtc.Location);
-            Assert.Equal(-6, Paras.Rtc.EastLenght.Value);
-            Assert.Equal(51 * 60 + 30, Paras.Rtc.NorthWidth.Value);
-            Assert.Equal(Math.Sin(51.5 / 180 * Math.PI), Paras.Rtc.SinPhi.Value, 4);
+            // Vienna, 16.4° E / 48.2° N, kept in whole minutes (16.4 * 60 is a hair below 984 in binary floating
+            // point); the latitude's sine and cosine go with it.
+            Assert.Equal("AT", Paras.Rtc.Country);
+            Assert.Equal("AT_Vienna", Paras.Rtc.Location);
+            Assert.Equal(984, Paras.Rtc.EastLenght.Value);
+            Assert.Equal(48 * 60 + 12, Paras.Rtc.NorthWidth.Value);
+            Assert.Equal(Math.Sin(48.2 / 180 * Math.PI), Paras.Rtc.SinPhi.Value, 4);
         }
 
         [Fact]

@@ -91,8 +91,8 @@ namespace PluginInterface.GUI.Configuration
             LocationType lType = _timeZoneLocationDefinition.IdDictionary.ContainsKey(locationId) ? _timeZoneLocationDefinition.IdDictionary[locationId] as LocationType : null;
             if (lType != null)
             {
-                return new Position((short) (lType.Attributes.EastLength.Value*60),
-                                    (short) (lType.Attributes.NorthWidth.Value*60));
+                return new Position((short) Math.Round(lType.Attributes.EastLength.Value*60),
+                                    (short) Math.Round(lType.Attributes.NorthWidth.Value*60));
             }
             return null;
         }
