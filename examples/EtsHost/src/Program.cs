@@ -35,6 +35,7 @@ namespace EtsHost
             }
             string file = args[1];
             EtsProject project;
+            EtsDevice created = null;
             if (File.Exists(file))
             {
                 project = EtsProject.Load(file);
@@ -42,13 +43,18 @@ namespace EtsHost
             else
             {
                 project = new EtsProject { Name = Path.GetFileNameWithoutExtension(file) };
-                AddGateway(project);
+                created = AddGateway(project);
             }
             EtsDevice device = args.Length > 2 ? project.Devices.Single(d => d.IndividualAddressText == args[2]) : project.Devices.FirstOrDefault();
 
             int result = 0;
             using (var plugin = new PluginWrapper())
             {
+                if (created != null)
+                {
+                    // ETS tells the plug-in of every device it inserts into a project.
+                    plugin.OnAddDevice(created, null);
+                }
                 switch (args[0])
                 {
                     case "dialog":
