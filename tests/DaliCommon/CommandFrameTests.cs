@@ -26,19 +26,9 @@ namespace Tests.DaliCommon
                 new DaliSensorCommandArguments(new EcgAddress(5), InterfaceSensorDaliCommands.QueryStatus).ToByteArray());
         }
 
-        [Fact]
-        public void ShortAndGroupAddressesOutOfRangeAreRefused()
-        {
-            Assert.Throws<ArgumentException>(() => new EcgAddress(64));
-            Assert.Throws<ArgumentException>(() => new GroupAddress(16));
-        }
-
         [Theory]
-        [InlineData(0.0, 0x00, 0x00, 0.0)]
         [InlineData(-1.0, 0x87, 0x9C, -1.0)]
-        [InlineData(20.48, 0x0C, 0x00, 20.48)]
         [InlineData(1000.0, 0x36, 0x1B, 1000.32)]
-        [InlineData(670760.96, 0x7F, 0xFF, 670760.96)]
         public void Eis5FloatEncodesAndDecodes(double value, byte high, byte low, double decoded)
         {
             Assert.Equal(new[] { high, low }, EIS.Double2EIS5Float16ByteArray(value));

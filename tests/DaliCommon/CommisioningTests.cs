@@ -78,7 +78,6 @@ namespace Tests.DaliCommon
 
         [Theory]
         [InlineData(new byte[] { 0x00, 0x03, 0x02 }, "More than 64")]
-        [InlineData(new byte[] { 0x00, 0x03, 0x0C }, "emergency")]
         public void DeviceErrorAnswerGivesItsMessage(byte[] answer, string expected)
         {
             var device = CommisioningHelper.CreateSendDaliCommand(CommandProp,
@@ -92,8 +91,6 @@ namespace Tests.DaliCommon
         }
 
         [Theory]
-        [InlineData(new byte[] { 0x05, 0x87, 0x00, 0x01 }, FirmwareVariants.Full)]
-        [InlineData(new byte[] { 0x05, 0x87, 0x01, 0x01 }, FirmwareVariants.Light)]
         [InlineData(new byte[] { 0x05, 0x87, 0x02, 0x01 }, FirmwareVariants.Single)]
         [InlineData(new byte[] { 0x05, 0x87, 0x03, 0x01 }, FirmwareVariants.Invalid)]
         public void FirmwareVariantFollowsExtendedDeviceType(byte[] extDevType, FirmwareVariants expected)

@@ -74,15 +74,6 @@ namespace Tests.Download
             }
         }
 
-        private global::Parameters.ParametersType Downloaded()
-        {
-            global::Parameters.ParametersType paras, downloaded, current;
-            RALRONIA.ImportExportSchema.SettingsType settings;
-            ObjectTable objectTable;
-            new BlobHelper(_factory, _log).GetParameters(_device, out paras, out downloaded, out current, out settings, out objectTable);
-            return downloaded;
-        }
-
         [Fact]
         public void FirstDownloadWritesAllParametersTheNextOnlyTheChangedOne()
         {
@@ -120,7 +111,7 @@ namespace Tests.Download
 
             Assert.NotEqual(0, Download());
             Assert.Equal(global::DaliCommon.DaliLogic.General.WrongManufacturer, _handler.ErrorText);
-            Assert.Null(Downloaded());
+            Assert.Null(Devices.Stored(_device, downloaded: true));
         }
     }
 }

@@ -2,16 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Runtime.ExceptionServices;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using EIBA.Interop.EtecHawk;
-using EtsStub;
 using PluginInterface.GUI;
-using PluginInterface.Helpers;
 using PluginInterface.Plugin;
+using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
 namespace Tests.Gui
@@ -192,7 +190,7 @@ namespace Tests.Gui
             return owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, arguments);
         }
 
-        /// <summary>Lets the dialog's timers and the connection's callbacks run until the condition holds (at most 30 s).</summary>
+        /// <summary>Lets the form's timers and the connection's callbacks run until the condition holds (at most 30 s).</summary>
         public static void WaitFor(Func<bool> condition)
         {
             for (int i = 0; i < 600 && !condition(); i++)
@@ -200,33 +198,24 @@ namespace Tests.Gui
                 Application.DoEvents();
                 Thread.Sleep(50);
             }
+            Application.DoEvents();
+            Assert.True(condition(), "timed out");
         }
 
-        /// <summary>
-        /// A gateway device as the product gives it: the application program, and one "CoShow" parameter per object
-        /// group of the plug-in's own mapping document with its objects.
-        /// </summary>
-        public static EtsDevice AddGateway(EtsProject project)
+        /// <summary>Types the file name into a save dialog and presses its Save button.</summary>
+        public static Action<Form> SaveAs(string file)
         {
-            var device = project.AddDevice("Gateway", 0x1101, new EtsApplicationProgram
+            return dialog =>
             {
-                Name = "DALI gateway",
-                DeviceType = 0x0141,
-                Version = 0x12,
-                Manufacturer = new EtsManufacturer { ID = 1, Name = "Manufacturer" }
-            }, new EtsCatalogEntry { Name = "DALI gateway", OrderNumber = "GW-1" });
-            string mapping = new ResourceManager("PluginInterface.Properties.Resources", typeof(BlobHelper).Assembly).GetString("ParameterObjectMapping9833");
-            var parameters = new HashSet<string>();
-            foreach (Match m in Regex.Matches(mapping, "<ComObjectMapping ([^>]*)/>"))
-            {
-                var a = Regex.Matches(m.Groups[1].Value, "(\\w+)=\"([^\"]*)\"").Cast<Match>().ToDictionary(x => x.Groups[1].Value, x => x.Groups[2].Value);
-                if (parameters.Add(a["ParentParameterUniqueName"]))
-                {
-                    device.AddParameter(a["ParentParameterUniqueName"], "CoShow", 0);
-                }
-                device.AddCommunicationObject(short.Parse(a["Number"]), a["UniqueName"], "", 1, a["ParentParameterUniqueName"], int.Parse(a["ParentParameterValue"]));
-            }
-            return device;
+                Descendants<ComboBox>(dialog).Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                Find<Button>(dialog, "Save").PerformClick();
+            };
+        }
+
+        /// <summary>The hand mode time on the Common page the dialog opens with.</summary>
+        public static void SetHandModeTime(PluginMainForm form, decimal seconds)
+        {
+            Find<BaseEdit>(Find<GroupControl>(form, "GcMain"), "EditDirectTimeout").EditValue = seconds;
         }
     }
 }

@@ -10,6 +10,7 @@ using PluginInterface.GUI.Pages.Ecg;
 using PluginInterface.GUI.Pages.Ecg.EcgControl;
 using PluginInterface.GUI.Helpers;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -20,20 +21,8 @@ namespace Tests.Gui
     /// and the group and ECG tests.
     /// </summary>
     [Collection("Gui")]
-    public class EcgOnlineTests : IDisposable
+    public class EcgOnlineTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
         private CommisioningEcgsControl Commissioning()
         {
             var connection = _host.Connect();
@@ -127,13 +116,10 @@ namespace Tests.Gui
         public void SwitchAllOnAndOffReachesEveryEcgOnTheLine()
         {
             var page = Commissioning();
-            // The stand-in stores its registers in hex.
-            Func<string[]> levels = () => _host.GatewayState().Elements("Line").First().Elements("Ecg").Select(e => (string)e.Attribute("level")).ToArray();
-
             Click(page, "CmdSwitchAllOn");
-            Assert.All(levels(), l => Assert.Equal("FE", l));
+            Assert.All(_host.Levels(), l => Assert.Equal("FE", l));
             Click(page, "CmdSwitchAllOff");
-            Assert.All(levels(), l => Assert.Equal("00", l));
+            Assert.All(_host.Levels(), l => Assert.Equal("00", l));
         }
 
         [Fact]

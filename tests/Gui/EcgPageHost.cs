@@ -1,22 +1,22 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DaliCommon.Connection;
 using DaliGateway;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using EIBA.Hawk.Utils;
 using EtsStub;
+using Parameters;
 using PluginInterface.Connection;
 using PluginInterface.GUI.Configuration;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
-using Xunit;
+using static Tests.Gui.DialogDriver;
 using Timer = System.Windows.Forms.Timer;
 
 namespace Tests.Gui
@@ -75,16 +75,10 @@ namespace Tests.Gui
             return System.Xml.Linq.XDocument.Load(_stateFile).Root;
         }
 
-        /// <summary>Lets the page's timers and the connection's callbacks run until the condition holds (at most 30 s).</summary>
-        public static void WaitFor(Func<bool> condition)
+        /// <summary>The arc levels of line A's ECGs on the gateway (the stand-in stores its registers in hex).</summary>
+        public string[] Levels()
         {
-            for (int i = 0; i < 600 && !condition(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-            Application.DoEvents();
-            Assert.True(condition(), "timed out");
+            return GatewayState().Elements("Line").First().Elements("Ecg").Select(e => (string)e.Attribute("level")).ToArray();
         }
 
         public void RefreshTree()
@@ -106,18 +100,6 @@ namespace Tests.Gui
             page.LoadData(Configuration.Parameters);
             Application.DoEvents();
             return page;
-        }
-
-        /// <summary>A designer field of a page (control, bar item, column).</summary>
-        public static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        /// <summary>Runs a private handler of a page (a popup's or menu's event handler).</summary>
-        public static object Call(object owner, string method, params object[] arguments)
-        {
-            return owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, arguments);
         }
 
         /// <summary>Selects the combo box item that carries the value, as a click in the list does.</summary>
@@ -168,26 +150,20 @@ namespace Tests.Gui
             AnswerNext(box => box.DialogResult = result, action);
         }
 
-        /// <summary>Types the file name into a save dialog and presses its Save button.</summary>
-        public static Action<Form> SaveAs(string file)
+        /// <summary>Clicks a bar button once the page has enabled it (it needs the connection, and is off while a job runs).</summary>
+        public static void ClickWhenEnabled(Control page, string item)
         {
-            return dialog =>
-            {
-                Descendants(dialog).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;
-                Descendants(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            };
+            var button = Field<BarButtonItem>(page, item);
+            WaitFor(() => button.Enabled);
+            button.PerformClick();
         }
 
-        public static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        /// <summary>Focuses the row and makes it the only selected one, as a click on it does.</summary>
+        public static void SelectOnly(GridView view, int rowHandle)
         {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in Descendants(child))
-                {
-                    yield return grandChild;
-                }
-            }
+            view.ClearSelection();
+            view.FocusedRowHandle = rowHandle;
+            view.SelectRow(rowHandle);
         }
 
         public void Dispose()
@@ -210,6 +186,22 @@ namespace Tests.Gui
             // the grid layouts the pages kept
             GlobalSettingsHelper.ResetLayout();
             Configuration.HelperLogging.Dispose();
+        }
+    }
+
+    /// <summary>A class of page tests: each test gets a host of its own, disposed after it.</summary>
+    public abstract class PageTests : IDisposable
+    {
+        private protected readonly EcgPageHost _host = new EcgPageHost();
+
+        private protected ParametersType Paras
+        {
+            get { return _host.Configuration.Parameters; }
+        }
+
+        public void Dispose()
+        {
+            _host.Dispose();
         }
     }
 }

@@ -11,6 +11,7 @@ using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Pages.Common;
 using PluginInterface.GUI.Pages.Ecg;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -20,20 +21,8 @@ namespace Tests.Gui
     /// through its controls and saves into the parameter model; the validation refuses values out of range.
     /// </summary>
     [Collection("Gui")]
-    public class EcgPagesTests : IDisposable
+    public class EcgPagesTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
         [Fact]
         public void CommonPageSavesTheDeviceSettings()
         {

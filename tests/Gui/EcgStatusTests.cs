@@ -12,6 +12,7 @@ using PluginInterface.GUI.Helpers.specificTypes;
 using PluginInterface.GUI.Pages.Status;
 using PluginInterface.GUI.Pages.TestResults;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -21,20 +22,8 @@ namespace Tests.Gui
     /// gateway stand-in.
     /// </summary>
     [Collection("Gui")]
-    public class EcgStatusTests : IDisposable
+    public class EcgStatusTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
         [Fact]
         public void StatusPageReadsAllStatesIntoTheGrid()
         {
@@ -46,7 +35,7 @@ namespace Tests.Gui
                 Paras.GenericEcg[0].Ecg[ecg].ShortAddress.Value = address;
             }
             var page = _host.Load(new StatusPage(_host, connection));
-            var cells = Descendants(page).OfType<StatusEcgCtrl>().ToArray();
+            var cells = Descendants<StatusEcgCtrl>(page).ToArray();
             Assert.Equal(64, cells.Length);
             Assert.Equal(Color.LightGray, cells[1].Controls[0].BackColor);
 

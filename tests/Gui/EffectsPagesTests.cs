@@ -11,6 +11,7 @@ using Parameters;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Pages.Effects;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -20,20 +21,8 @@ namespace Tests.Gui
     /// and the effect test against the gateway stand-in's effect debugging property.
     /// </summary>
     [Collection("Gui")]
-    public class EffectsPagesTests : IDisposable
+    public class EffectsPagesTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
         private static void Click(Control page, string item)
         {
             Field<BarButtonItem>(page, item).PerformClick();
@@ -58,9 +47,7 @@ namespace Tests.Gui
             Assert.Equal(EffectChannelTypes.EFFECT_CH_TYPE_SCENE, Paras.Effects.Channel[2].EffectChannelType.Value);
             Assert.Equal(2, view.GetFocusedDataSourceRowIndex());
 
-            view.FocusedRowHandle = view.GetRowHandle(0);
-            view.ClearSelection();
-            view.SelectRow(view.FocusedRowHandle);
+            SelectOnly(view, view.GetRowHandle(0));
             Click(page, "CmdDelete");
             Assert.Equal(0, Paras.Effects.Channel[0].Nr);
             Assert.Equal(2, view.RowCount);
@@ -74,8 +61,7 @@ namespace Tests.Gui
             Assert.Equal(0, EffectHelper.AddEffect(null, Paras));
             var page = _host.Load(new EffectChannelPage(_host));
             var view = Field<GridView>(page, "gridView");
-            view.FocusedRowHandle = view.GetRowHandle(0);
-            view.SelectRow(view.FocusedRowHandle);
+            SelectOnly(view, view.GetRowHandle(0));
 
             AnswerNextBox(DialogResult.OK, () => Click(page, "CmdDelete"));
             Assert.Equal(1, Paras.Effects.Channel[0].Nr);
@@ -133,20 +119,11 @@ namespace Tests.Gui
             Assert.Equal(2, Paras.Effects.Effect[1].Nr);
             Assert.Equal(new ushort[] { 20, 10 }, StepValues(1));
 
-            effects.ClearSelection();
-            effects.SelectRow(effects.FocusedRowHandle);
+            SelectOnly(effects, effects.FocusedRowHandle);
             Click(page, "CmdDelete");
             Assert.Equal(0, Paras.Effects.Effect[1].Nr);
             Assert.Empty(StepValues(1));
             Assert.Equal(new ushort[] { 20, 10 }, StepValues(0));
-        }
-
-        /// <summary>Clicks a bar button once the page has enabled it (it needs the connection).</summary>
-        private static void ClickConnected(Control page, string item)
-        {
-            var button = Field<BarButtonItem>(page, item);
-            WaitFor(() => button.Enabled);
-            button.PerformClick();
         }
 
         [Fact]
@@ -164,15 +141,15 @@ namespace Tests.Gui
             Func<int> step = () => Convert.ToInt32((string)_host.GatewayState().Attribute("effectStep"), 16);
 
             steps.FocusedRowHandle = steps.GetRowHandle(second);
-            ClickConnected(page, "CmdSart");
+            ClickWhenEnabled(page, "CmdSart");
             WaitFor(() => state() == "01" && step() == second);
-            ClickConnected(page, "cmdPause");
+            ClickWhenEnabled(page, "cmdPause");
             WaitFor(() => state() == "03");
-            ClickConnected(page, "CmdStop");
+            ClickWhenEnabled(page, "CmdStop");
             WaitFor(() => state() == "00");
 
             // A single step runs the focused step and moves the focus on, wrapping to the first step.
-            ClickConnected(page, "CmdStep");
+            ClickWhenEnabled(page, "CmdStep");
             WaitFor(() => state() == "03" && step() == second);
             Assert.Equal(first, steps.GetFocusedDataSourceRowIndex());
         }

@@ -9,6 +9,7 @@ using Parameters;
 using ParameterGen.Common.Types;
 using PluginInterface.GUI.Pages.LightControl;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -18,20 +19,8 @@ namespace Tests.Gui
     /// page of its own). Channels are fixed slots that adding activates.
     /// </summary>
     [Collection("Gui")]
-    public class LightControlPagesTests : IDisposable
+    public class LightControlPagesTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
         [Fact]
         public void TwoPointChannelIsAddedAndEdited()
         {

@@ -20,6 +20,7 @@ using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
 using PluginInterface.Plugin;
 using Xunit;
+using static Tests.Devices;
 using static Tests.Gui.DialogDriver;
 
 namespace Tests.Gui
@@ -59,18 +60,6 @@ namespace Tests.Gui
             _driver.Show(_wrapper, _device, steps);
         }
 
-        private ParametersType Stored()
-        {
-            ParametersType paras;
-            new BlobHelper(_factory, new HelperLogging("Tests")).GetParameters(_device, out paras, out _, out _, out _, out _);
-            return paras;
-        }
-
-        private static void SetHandModeTime(PluginMainForm form, decimal seconds)
-        {
-            Find<BaseEdit>(Find<GroupControl>(form, "GcMain"), "EditDirectTimeout").EditValue = seconds;
-        }
-
         private static IEnumerable<TreeListNode> Flatten(IEnumerable<TreeListNode> nodes)
         {
             return nodes.SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
@@ -103,7 +92,7 @@ namespace Tests.Gui
                 SetHandModeTime(form, 30);
                 Find<Button>(form, "cmdApply").PerformClick();
             });
-            Assert.Equal(30, Stored().DaliDevice.HandModeTime.Value);
+            Assert.Equal(30, Stored(_device).DaliDevice.HandModeTime.Value);
             Assert.Equal(0, _device.ParametersLoaded);
             Assert.Equal(1, _device.Parameters.Single(p => p.Name == "c0_man_state").Value);
             Assert.NotEqual("c0o1_._man_state", _device.CommunicationObjects.Single(o => o.Number == 3).Name);
@@ -126,7 +115,7 @@ namespace Tests.Gui
                 Find<Button>(form, "cmdOk").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             });
-            Assert.Equal(30, Stored().DaliDevice.HandModeTime.Value);
+            Assert.Equal(30, Stored(_device).DaliDevice.HandModeTime.Value);
             var exported = XmlLib.Utils.File2XmlLib<RALRONIA.ImportExportSchema.ImExport>(export);
             Assert.Equal(30, BlobHelper.GetParametersFromBlob(exported.RALRONIA.First.Blob.First).DaliDevice.HandModeTime.Value);
         }
@@ -161,11 +150,7 @@ namespace Tests.Gui
         private void Export(PluginMainForm form, string file)
         {
             _driver.Answer(DialogResult.Yes);
-            _driver.Answer(dialog =>
-            {
-                Descendants<ComboBox>(dialog).Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                Find<Button>(dialog, "Save").PerformClick();
-            });
+            _driver.Answer(SaveAs(file));
             _driver.Answer(DialogResult.OK);
             Field<BarItem>(form, "miExport").PerformClick();
         }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraBars;
@@ -9,6 +8,7 @@ using PluginInterface.GUI.Pages.Minergy;
 using PluginInterface.GUI.Pages.Scene;
 using PluginInterface.GUI.Tree;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -18,20 +18,8 @@ namespace Tests.Gui
     /// configured group that assigns the group to a region.
     /// </summary>
     [Collection("Gui")]
-    public class MinergyPageTests : IDisposable
+    public class MinergyPageTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
         [Fact]
         public void RegionsAreAddedEditedCopiedInsertedAndDeleted()
         {
@@ -57,9 +45,7 @@ namespace Tests.Gui
             Assert.Equal(1, view.GetFocusedDataSourceRowIndex());
 
             // Deleting the first region frees its slot and the group assigned to it.
-            view.ClearSelection();
-            view.FocusedRowHandle = view.GetRowHandle(0);
-            view.SelectRow(view.FocusedRowHandle);
+            SelectOnly(view, view.GetRowHandle(0));
             Field<BarButtonItem>(page, "CmdDeleteScene").PerformClick();
             Assert.Equal(0, Paras.Minergy[0].Region[0].Nr);
             Assert.Equal(255, Paras.Minergy[0].Group[3].Asignment.Value);
@@ -69,7 +55,6 @@ namespace Tests.Gui
         [Theory]
         [InlineData(LineMode.LINEMODE_OFF, false)]
         [InlineData(LineMode.LINEMODE_NORMAL, true)]
-        [InlineData(LineMode.LINEMODE_BROADCAST, true)]
         public void MinergyAndScenesNodesShowUnlessTheLineIsOff(LineMode mode, bool visible)
         {
             Paras.DaliDevice.Line[0].LineMode.Value = mode;

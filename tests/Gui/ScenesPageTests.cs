@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using System.Xml.Linq;
 using DaliCommon.DaliLogic;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
@@ -12,6 +10,7 @@ using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Helpers.specificTypes;
 using PluginInterface.GUI.Pages.Scene;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -22,25 +21,13 @@ namespace Tests.Gui
     /// against the gateway stand-in.
     /// </summary>
     [Collection("Gui")]
-    public class ScenesPageTests : IDisposable
+    public class ScenesPageTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
         public ScenesPageTests()
         {
             Paras.DaliDevice.Line[0].LineMode.Value = LineMode.LINEMODE_NORMAL;
             Paras.Group[0].Group[0].Nr = 1;
             Paras.Group[0].Group[0].Name = "Hall";
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
         }
 
         [Fact]
@@ -79,19 +66,6 @@ namespace Tests.Gui
             "<Ecg short='1' rnd='234567' level='0'/>" +
             "</Line></Gateway>";
 
-        /// <summary>Clicks a bar button once the page's connection timer has enabled it (it is off while a job runs).</summary>
-        private static void Click(ScenesPage page, string item)
-        {
-            var button = Field<BarButtonItem>(page, item);
-            WaitFor(() => button.Enabled);
-            button.PerformClick();
-        }
-
-        private string[] Levels()
-        {
-            return _host.GatewayState().Elements("Line").First().Elements("Ecg").Select(e => (string)e.Attribute("level")).ToArray();
-        }
-
         [Fact]
         public void TestModeRecallsReadsAllAndSwitchesTheLineOnAndOff()
         {
@@ -114,20 +88,20 @@ namespace Tests.Gui
             view.ShowEditor();
             var buttons = (ButtonEdit)view.ActiveEditor;
             buttons.PerformButtonClick(buttons.Properties.Buttons.Cast<EditorButton>().Single(b => Equals(b.Tag, 0)));
-            WaitFor(() => Levels()[0] == "80");
+            WaitFor(() => _host.Levels()[0] == "80");
             view.CloseEditor();
 
             // Read all: the scene values the gateway holds for the configured ECG come back into the parameters.
             var value = Paras.Scenes[0].GetValuePropertyInformation(0);
             var stored = Enumerable.Range(0, 16).SelectMany(i => i == 2 ? new SceneValueAndTemperatureConfig(true, 200, false, 0).ToByteArray() : new byte[4]).ToArray();
             _host.Gateway.WriteProperty(value.Odx, value.Pid, 1, 16, stored);
-            Click(page, "CmdReadAllScenes");
+            ClickWhenEnabled(page, "CmdReadAllScenes");
             WaitFor(() => page.Enabled && ((SceneValueAndTemperatureConfig)Paras.Scenes[0].Scene[2].Value[0]).SetValue == 200);
 
-            Click(page, "CmdAllOn");
-            WaitFor(() => Levels().All(l => l == "FE"));
-            Click(page, "CmdAllOff");
-            WaitFor(() => Levels().All(l => l == "00"));
+            ClickWhenEnabled(page, "CmdAllOn");
+            WaitFor(() => _host.Levels().All(l => l == "FE"));
+            ClickWhenEnabled(page, "CmdAllOff");
+            WaitFor(() => _host.Levels().All(l => l == "00"));
         }
 
         [Fact]

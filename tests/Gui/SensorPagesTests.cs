@@ -8,6 +8,7 @@ using Parameters;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Pages.Sensors;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -18,21 +19,9 @@ namespace Tests.Gui
     /// 000000000001 at short addresses 0 and 1, input 0 reading 0x1234).
     /// </summary>
     [Collection("Gui")]
-    public class SensorPagesTests : IDisposable
+    public class SensorPagesTests : PageTests
     {
         private const string PresenceAndBrightness = "id_0", BrightnessSensor = "id_000000000001", FourInputs = "id_000000000002";
-
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
 
         private int AddSensor(string id)
         {
@@ -80,9 +69,7 @@ namespace Tests.Gui
             Assert.Equal(FourInputs, Paras.SensorList[0].Sensor[1].Id);
             Assert.Equal(4, Inputs(2).Length);
 
-            overview.FocusedRowHandle = overview.GetRowHandle(0);
-            overview.ClearSelection();
-            overview.SelectRow(overview.FocusedRowHandle);
+            SelectOnly(overview, overview.GetRowHandle(0));
             Field<BarButtonItem>(page, "CmdDelete").PerformClick();
             Assert.Equal(0, Paras.SensorList[0].Sensor[0].Nr);
             Assert.Empty(Inputs(1));

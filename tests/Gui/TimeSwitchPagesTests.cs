@@ -9,6 +9,7 @@ using PluginInterface.GUI;
 using PluginInterface.GUI.Helpers.specificTypes;
 using PluginInterface.GUI.Pages.TimeSwitch;
 using Xunit;
+using static Tests.Gui.DialogDriver;
 using static Tests.Gui.EcgPageHost;
 
 namespace Tests.Gui
@@ -18,20 +19,8 @@ namespace Tests.Gui
     /// time or an offset to sunrise/sunset) is edited in a popup.
     /// </summary>
     [Collection("Gui")]
-    public class TimeSwitchPagesTests : IDisposable
+    public class TimeSwitchPagesTests : PageTests
     {
-        private readonly EcgPageHost _host = new EcgPageHost();
-
-        private ParametersType Paras
-        {
-            get { return _host.Configuration.Parameters; }
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
         [Fact]
         public void ChannelsAreAddedCopiedInsertedAndDeleted()
         {
@@ -47,9 +36,7 @@ namespace Tests.Gui
             Assert.Equal(TimeSwitchActionFunction.TIME_SWITCH_CALLSCENE, Paras.TimeSwitch.Channel[2].Function.Value);
             Assert.Equal(Paras.TimeSwitch.Channel[1].Name, Paras.TimeSwitch.Channel[2].Name);
 
-            view.ClearSelection();
-            view.FocusedRowHandle = view.GetRowHandle(0);
-            view.SelectRow(view.FocusedRowHandle);
+            SelectOnly(view, view.GetRowHandle(0));
             Field<BarButtonItem>(page, "CmdDelete").PerformClick();
             Assert.Equal(0, Paras.TimeSwitch.Channel[0].Nr);
             Assert.Equal(2, view.RowCount);

@@ -3,15 +3,12 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DaliGateway;
-using DevExpress.XtraEditors;
 using EIBA.Hawk.Utils;
 using EtsStub;
 using Microsoft.Win32;
-using Parameters;
-using PluginInterface.Connection;
 using PluginInterface.GUI;
-using PluginInterface.Helpers;
 using Xunit;
+using static Tests.Devices;
 using static Tests.Gui.DialogDriver;
 using Timer = System.Windows.Forms.Timer;
 
@@ -60,20 +57,11 @@ namespace Tests.Host
             return output.ToString();
         }
 
-        private static ParametersType Stored(EtsDevice device, bool downloaded = false)
-        {
-            ParametersType paras, last;
-            new BlobHelper(new DefaultFactory(false), new HelperLogging("Tests")).GetParameters(device, out paras, out last, out _, out _, out _);
-            return downloaded ? last : paras;
-        }
-
         /// <summary>Stores the plug-in's defaults with another hand mode time in the project's device.</summary>
         private void Store(int index, byte handModeTime)
         {
             var project = EtsProject.Load(_file);
-            var paras = BlobHelper.GetPluginDefaultParameters();
-            paras.DaliDevice.HandModeTime.Value = handModeTime;
-            new BlobHelper(new DefaultFactory(false), new HelperLogging("Tests")).SaveParameters(project.Devices[index], paras, null, null, null, null);
+            Devices.Store(project.Devices[index], handModeTime);
             project.Save(_file);
         }
 
@@ -142,7 +130,7 @@ namespace Tests.Host
                 poll.Stop();
                 try
                 {
-                    Find<BaseEdit>(Find<GroupControl>(form, "GcMain"), "EditDirectTimeout").EditValue = 30m;
+                    SetHandModeTime(form, 30);
                     Find<Button>(form, "cmdApply").PerformClick();
                     Find<Button>(form, "cmdCancel").PerformClick();
                 }

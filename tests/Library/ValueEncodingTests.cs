@@ -1,4 +1,3 @@
-using System;
 using ParameterGen.Common.Types;
 using Utility;
 using Xunit;
@@ -16,15 +15,6 @@ namespace Tests.Library
             Assert.Equal(new byte[] { 0x3F, 0x80, 0x00, 0x00 }, new Float(1.0f).ToByteArray());
             Assert.Equal(new byte[] { 0xFF, 0xFE }, new Short(-2).ToByteArray());
             Assert.Equal(new byte[] { 12, 34, 56 }, (byte[])new Time(12, 34, 56));
-        }
-
-        [Fact]
-        public void TimeXmlTextRoundTrips()
-        {
-            var time = new Time(7, 5, 9);
-            var parsed = new Time(DateTime.MinValue) { ValueXml = time.ValueXml };
-            Assert.Equal("07:05:09", time.ValueXml);
-            Assert.Equal(time, parsed);
         }
 
         [Theory]

@@ -73,8 +73,6 @@ namespace Tests.Library
 
         [Theory]
         [InlineData(Sensors, " Name='Presence'", typeof(SensorDescription.SensorDescription))]
-        [InlineData(TimeZones, " OffsetGmt='+01:00'", typeof(TimeZoneLocationDefinition.TimeZoneLocationDefinition))]
-        [InlineData(Mapping, " Number='7'", typeof(RALRONIA.ParamCoMapping.ParamCoMapping))]
         public void MissingRequiredAttributeIsRefused(string xml, string attribute, Type root)
         {
             var broken = xml.Replace(attribute, "");

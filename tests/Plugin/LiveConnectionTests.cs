@@ -1,18 +1,15 @@
 using System;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using DaliCommon.Connection;
 using DaliCommon.DaliLogic;
-using DaliCommon.DaliLogic.CommandInterface;
 using DaliGateway;
 using EIBA.Hawk.Utils;
 using EtsStub;
-using Parameters;
 using PluginInterface.Connection;
 using PluginInterface.Helpers;
-using RALRONIA.DownloadSchema;
 using Xunit;
+using static Tests.Plugin.BusJobs;
 
 namespace Tests.Plugin
 {
@@ -28,7 +25,6 @@ namespace Tests.Plugin
         private readonly Form _window = new Form();
         private readonly EtsDevice _device = new EtsProject().AddDevice("gateway", 0x1101, null);
         private readonly string _stateFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-        private readonly ParametersType _paras = new ParametersType();
 
         public LiveConnectionTests()
         {
@@ -40,27 +36,6 @@ namespace Tests.Plugin
             _window.Dispose();
             _log.Dispose();
             File.Delete(_stateFile);
-        }
-
-        /// <summary>A DALI frame on line 1 (FuncPropCmd, state polled in a While until done), then the line status read.</summary>
-        private DeviceType SendFrameAndReadStatus()
-        {
-            var sequence = CommisioningHelper.CreateSendDaliCommand(_paras.Commisioning[0].GetCommandBusAccessPropertyInformation(),
-                new DaliEcgCommandArguments(new BroadcastAddress(), 5));
-            sequence.DownloadSequence.First.Choice.AddNewPropertyRead().SetReadPropertyArray(_paras.Commisioning[0].GetStatusPropertyInformation(), "statusArray");
-            sequence.Result.First.AddResultContainer("statusArray");
-            return sequence;
-        }
-
-        private static DeviceType Run(ILifeConnection connection, DeviceType sequence)
-        {
-            DeviceType result = null;
-            using (var done = new ManualResetEvent(false))
-            {
-                Assert.True(connection.DoSequence(sequence, r => { result = r; done.Set(); }));
-                Assert.True(done.WaitOne(30000));
-            }
-            return result;
         }
 
         [Fact]

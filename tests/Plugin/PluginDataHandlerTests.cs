@@ -1,14 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Text.RegularExpressions;
 using EtsStub;
 using Parameters;
 using PluginInterface.Connection;
 using PluginInterface.Helpers;
 using PluginInterface.Plugin;
 using Xunit;
+using static Tests.Devices;
 
 namespace Tests.Plugin
 {
@@ -34,42 +33,12 @@ namespace Tests.Plugin
             _log.Dispose();
         }
 
-        /// <summary>The plug-in's mapping document: unique object name, number, parent parameter and its value.</summary>
-        private static readonly List<Dictionary<string, string>> Mapping = Regex.Matches(
-                PluginInterface.Properties.Resources.ParameterObjectMapping9833,
-                "<ComObjectMapping ([^>]*)/>").Cast<Match>()
-            .Select(m => Regex.Matches(m.Groups[1].Value, "(\\w+)=\"([^\"]*)\"").Cast<Match>().ToDictionary(x => x.Groups[1].Value, x => x.Groups[2].Value))
-            .ToList();
-
         /// <summary>A gateway device as the product gives it: one "CoShow" parameter per object variant group, all shown.</summary>
         private EtsDevice AddGateway(string name)
         {
             var device = _project.AddDevice(name, (ushort)(0x1100 + _project.Devices.Count + 1), null);
-            var parameters = new HashSet<string>();
-            foreach (var a in Mapping)
-            {
-                var parent = a["ParentParameterUniqueName"];
-                if (parameters.Add(parent))
-                {
-                    device.AddParameter(parent, "CoShow", 1);
-                }
-                device.AddCommunicationObject(short.Parse(a["Number"]), a["UniqueName"], "", 1, parent, int.Parse(a["ParentParameterValue"]));
-            }
+            AddObjects(device, 1);
             return device;
-        }
-
-        private ParametersType Stored(EtsDevice device)
-        {
-            ParametersType paras;
-            new BlobHelper(_factory, _log).GetParameters(device, out paras, out _, out _, out _, out _);
-            return paras;
-        }
-
-        private void Store(EtsDevice device, byte handModeTime)
-        {
-            var paras = BlobHelper.GetPluginDefaultParameters();
-            paras.DaliDevice.HandModeTime.Value = handModeTime;
-            new BlobHelper(_factory, _log).SaveParameters(device, paras, null, null, null, null);
         }
 
         [Fact]

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DaliGateway;
@@ -14,6 +12,7 @@ using PluginInterface.Connection;
 using PluginInterface.Plugin;
 using Tests.Gui;
 using Xunit;
+using static Tests.Plugin.BusJobs;
 
 namespace Tests.Plugin
 {
@@ -46,15 +45,6 @@ namespace Tests.Plugin
         {
             var settings = typeof(PluginWrapper).Assembly.GetType("PluginInterface.Properties.Settings");
             return settings.GetProperty(name).GetValue(settings.GetProperty("Default").GetValue(null));
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         [Fact]
@@ -106,7 +96,7 @@ namespace Tests.Plugin
                     using (var wrapper = new PluginWrapper())
                     {
                         File.Delete(_settingsFile); // read by the constructor
-                        new DialogDriver().Show(wrapper, DialogDriver.AddGateway(_project), form =>
+                        new DialogDriver().Show(wrapper, Devices.AddGateway(_project), form =>
                         {
                             var download = DialogDriver.Find<Button>(form, "cmdDownload");
                             var compatibility = DialogDriver.Find<Button>(form, "cmdCompatibilityCheck");

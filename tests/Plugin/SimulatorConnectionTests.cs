@@ -1,18 +1,15 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using DaliCommon.Connection;
 using DaliCommon.DaliLogic;
-using DaliCommon.DaliLogic.CommandInterface;
 using EtsStub;
-using Parameters;
 using PluginInterface.Connection;
 using PluginInterface.Helpers;
-using RALRONIA.DownloadSchema;
 using Xunit;
+using static Tests.Plugin.BusJobs;
 
 namespace Tests.Plugin
 {
@@ -92,24 +89,9 @@ namespace Tests.Plugin
             return false;
         }
 
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         [Fact]
         public void JobRunsInTheSimulatorAndComesBackFilledIn()
         {
-            var paras = new ParametersType();
-            var sequence = CommisioningHelper.CreateSendDaliCommand(paras.Commisioning[0].GetCommandBusAccessPropertyInformation(),
-                new DaliEcgCommandArguments(new BroadcastAddress(), 5));
-            sequence.DownloadSequence.First.Choice.AddNewPropertyRead().SetReadPropertyArray(paras.Commisioning[0].GetStatusPropertyInformation(), "statusArray");
-            sequence.Result.First.AddResultContainer("statusArray");
-
             using (var factory = new DefaultFactory(true))
             using (var connection = factory.Create(null, new EtsProject().AddDevice("gateway", 0x1101, null), _log))
             {
@@ -117,12 +99,7 @@ namespace Tests.Plugin
                 connection.Connect();
                 Assert.Equal(ConnectionState.ConnectionOk, connection.ConnectionState);
 
-                DeviceType result = null;
-                using (var done = new ManualResetEvent(false))
-                {
-                    Assert.True(connection.DoSequence(sequence, r => { result = r; done.Set(); }));
-                    Assert.True(done.WaitOne(30000));
-                }
+                var result = Run(connection, SendFrameAndReadStatus());
 
                 string message;
                 Assert.False(CommisioningHelper.HasErrorOccured(result, out message), message);

@@ -27,6 +27,7 @@ namespace PluginInterface.Download
         private const byte OdxApplication = 3;
         private const byte OdxObjectTable = 9;
         private static readonly byte[] TableObjects = { OdxAddressTable, OdxAssocTable, OdxObjectTable };
+        private static readonly byte[] LoadStateMachines = new[] { OdxApplication }.Concat(TableObjects).ToArray();
 
         // KNX property ids: load state (read: 1 byte state), table data, and the table's CRC-16 (2 bytes) that
         // is written after the table is loaded and read back before the next table download.
@@ -126,7 +127,7 @@ namespace PluginInterface.Download
             DownloadSequenceType sequence;
             ResultType result;
             var list = NewList(out sequence, out result);
-            AddLoadStateReads(sequence, result, new[] { OdxApplication }.Concat(TableObjects));
+            AddLoadStateReads(sequence, result, LoadStateMachines);
             return Logged("FirstRead", list);
         }
 
@@ -145,7 +146,7 @@ namespace PluginInterface.Download
             AddTableCrcReads(sequence, result);
             if (includeLsm)
             {
-                AddLoadStateReads(sequence, result, new[] { OdxApplication }.Concat(TableObjects));
+                AddLoadStateReads(sequence, result, LoadStateMachines);
             }
             return Logged("Compatibility", list);
         }
@@ -156,11 +157,9 @@ namespace PluginInterface.Download
         /// </summary>
         public bool CheckLsAndRsDataFromImage(DeviceType device, ref uint hresult)
         {
-            foreach (byte odx in new[] { OdxApplication }.Concat(TableObjects))
+            foreach (byte odx in LoadStateMachines)
             {
-                string log;
-                byte[] state = DownloadSchemeHelper.GetResultContainerData(device, LoadStateContainer(odx), out log);
-                _helperLogging.LogInfoString("CheckLsAndRsDataFromImage: " + log);
+                byte[] state = ReadResult(device, LoadStateContainer(odx), "CheckLsAndRsDataFromImage");
                 if (state == null || state.Length != 1)
                 {
                     return Failed(General.Error_Communicationerror, ref hresult);
@@ -183,20 +182,17 @@ namespace PluginInterface.Download
         public bool CheckCompatibilityDataFromImage(DeviceType device, out bool fullDownloadRequired, ref uint hresult, bool skipDeviceCheck)
         {
             fullDownloadRequired = false;
-            string log;
-            byte[] manufacturer = DownloadSchemeHelper.GetResultContainerData(device, ContainerManufacturer, out log);
-            _helperLogging.LogInfoString("CheckCompatibilityDataFromImage: " + log);
+            byte[] manufacturer = ReadResult(device, ContainerManufacturer, "CheckCompatibilityDataFromImage");
             if (manufacturer == null || manufacturer.Length != ManufacturerLength)
             {
                 return Failed(General.ErrorReadingManufacturer, ref hresult);
             }
-            if (_device != null && ((manufacturer[0] << 8) | manufacturer[1]) != Ets3.GetApplicationProgramManufacturer(_device))
+            if (_device != null && manufacturer.Ba2Ushort() != Ets3.GetApplicationProgramManufacturer(_device))
             {
                 return Failed(General.WrongManufacturer, ref hresult);
             }
 
-            byte[] extDevType = DownloadSchemeHelper.GetResultContainerData(device, ContainerExtDevType, out log);
-            _helperLogging.LogInfoString("CheckCompatibilityDataFromImage: " + log);
+            byte[] extDevType = ReadResult(device, ContainerExtDevType, "CheckCompatibilityDataFromImage");
             if (extDevType == null || extDevType.Length != ExtDevTypeLength)
             {
                 return Failed(General.ErrorIdentifingDevice, ref hresult);
@@ -208,8 +204,7 @@ namespace PluginInterface.Download
                 {
                     return Failed(General.DeviceNotSupported, ref hresult);
                 }
-                byte[] version = DownloadSchemeHelper.GetResultContainerData(device, ContainerVersion, out log);
-                _helperLogging.LogInfoString("CheckCompatibilityDataFromImage: " + log);
+                byte[] version = ReadResult(device, ContainerVersion, "CheckCompatibilityDataFromImage");
                 if (version == null || version.Length != 1)
                 {
                     return Failed(General.ErrorIdentifingDevice, ref hresult);
@@ -266,9 +261,7 @@ namespace PluginInterface.Download
             error = new bool[lineCount];
             for (int line = 0; line < lineCount; line++)
             {
-                string log;
-                byte[] data = DownloadSchemeHelper.GetResultContainerData(device, UpdateStateContainer(line), out log);
-                _helperLogging.LogInfoString("CheckCommandPropReadyFromImage: " + log);
+                byte[] data = ReadResult(device, UpdateStateContainer(line), "CheckCommandPropReadyFromImage");
                 lineReady[line] = true;
                 if (data == null || data.Length == 0)
                 {
@@ -319,10 +312,8 @@ namespace PluginInterface.Download
         {
             for (int i = 0; i < TableObjects.Length; i++)
             {
-                string log;
-                byte[] crc = DownloadSchemeHelper.GetResultContainerData(device, TableCrcContainer(TableObjects[i]), out log);
-                _helperLogging.LogInfoString("StoreTableCrc: " + log);
-                _deviceTableCrc[i] = crc != null && crc.Length == 2 ? (ushort?)((crc[0] << 8) | crc[1]) : null;
+                byte[] crc = ReadResult(device, TableCrcContainer(TableObjects[i]), "StoreTableCrc");
+                _deviceTableCrc[i] = crc != null && crc.Length == 2 ? (ushort?)crc.Ba2Ushort() : null;
             }
         }
 
@@ -438,7 +429,7 @@ namespace PluginInterface.Download
             foreach (var table in _loadedTables)
             {
                 sequence.Choice.Add(DownloadSchemeHelper.AddLsmLoadCompleted(table.Key));
-                sequence.Choice.Add(DownloadSchemeHelper.AddPropertyWrite(table.Key, PidTableCrc, 1, 1, new[] { (byte)(table.Value >> 8), (byte)table.Value }));
+                sequence.Choice.Add(DownloadSchemeHelper.AddPropertyWrite(table.Key, PidTableCrc, 1, 1, table.Value.Ushort2Ba()));
             }
             sequence.Choice.Add(DownloadSchemeHelper.AddPropertyRead(result, OdxObjectTable, PidTableCrc, 1, 1, 2, ContainerObjectTableCrcAfterLoad));
             return Logged("TablesLoadComplete", list);
@@ -650,11 +641,8 @@ namespace PluginInterface.Download
 
         private bool IsTimeStampInDevice(IDeviceType device, Parameters.ParametersType paras)
         {
-            string log;
-            byte[] time = DownloadSchemeHelper.GetResultContainerData(device, ContainerDownloadTime, out log);
-            _helperLogging.LogInfoString("IsTimeStampInDevice: " + log);
-            byte[] date = DownloadSchemeHelper.GetResultContainerData(device, ContainerDownloadDate, out log);
-            _helperLogging.LogInfoString("IsTimeStampInDevice: " + log);
+            byte[] time = ReadResult(device, ContainerDownloadTime, "IsTimeStampInDevice");
+            byte[] date = ReadResult(device, ContainerDownloadDate, "IsTimeStampInDevice");
             return time != null && date != null &&
                    time.SequenceEqual((byte[])paras.DaliDevice.DownloadTime) && date.SequenceEqual((byte[])paras.DaliDevice.DownloadDate);
         }
@@ -711,7 +699,7 @@ namespace PluginInterface.Download
         /// <summary>Number of entries (2 bytes), then the entries, all big-endian.</summary>
         private static byte[] TableImage(int entries, byte[] entryData)
         {
-            return new[] { (byte)(entries >> 8), (byte)entries }.Concat(entryData).ToArray();
+            return ((ushort)entries).Ushort2Ba().Concat(entryData).ToArray();
         }
 
         private static int TableImageLength(int entries, int entrySize)
@@ -764,6 +752,15 @@ namespace PluginInterface.Download
             ErrorText = errorText;
             hresult = HResultFail;
             return false;
+        }
+
+        /// <summary>The data of a result container (null when missing), logged with the caller's name.</summary>
+        private byte[] ReadResult(IDeviceType device, string container, string caller)
+        {
+            string log;
+            byte[] data = DownloadSchemeHelper.GetResultContainerData(device, container, out log);
+            _helperLogging.LogInfoString(caller + ": " + log);
+            return data;
         }
 
         private void SaveBlob()

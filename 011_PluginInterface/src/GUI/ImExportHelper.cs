@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
-using System.Xml;
 using EIBA.Interop.EtecDOM;
 using PluginInterface.GUI.Tree;
 using PluginInterface.Helpers;
@@ -49,9 +48,7 @@ namespace PluginInterface.GUI
             attributes.DevicePhysicalAddress.Value = _ets3Helper.GetPhysAddr(device);
             attributes.LastModified.Value = DateTime.Now;
 
-            var docSave = new XmlDocument();
-            _parentContainer.Configuration.Parameters.GetXml().Save(docSave);
-            imExport.RALRONIA.AddNewRALRONIA().AddNewBlob().Load(docSave.DocumentElement);
+            BlobHelper.Para2Xml(_parentContainer.Configuration.Parameters, imExport.RALRONIA.AddNewRALRONIA().AddNewBlob());
 
             ComObjects1Type comObjects = imExport.ComObjects.AddNewComObjects();
             Groups1Type groups = imExport.Groups.AddNewGroups();

@@ -170,7 +170,7 @@ namespace PluginInterface.Helpers
             _helperLogging.LogInfoString("SaveParameters finished!");
         }
 
-        private static void Para2Xml(ParametersType para, BlobType n141)
+        internal static void Para2Xml(ParametersType para, BlobType n141)
         {
             var docSave = new XmlDocument();
             para.GetXml().Save(docSave);
