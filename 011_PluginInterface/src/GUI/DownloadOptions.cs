@@ -65,16 +65,16 @@ namespace PluginInterface.GUI
 
             var cmdBrowse = new Button { Text = "...", Width = 30 };
             cmdBrowse.Click += CmdBrowseClick;
-            var pathRow = new FlowLayoutPanel { AutoSize = true, Margin = new Padding(20, 0, 0, 0) };
+            var pathRow = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(20, 0, 0, 0) };
             pathRow.Controls.Add(_exportPath);
             pathRow.Controls.Add(cmdBrowse);
             var cmdOk = new Button { Text = "OK", DialogResult = DialogResult.OK };
             var cmdCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
             cmdOk.Click += CmdOkClick;
-            var buttons = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Fill };
+            var buttons = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Anchor = AnchorStyles.Right };
             buttons.Controls.Add(cmdCancel);
             buttons.Controls.Add(cmdOk);
-            var rows = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.TopDown, Padding = new Padding(8) };
+            var rows = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, Padding = new Padding(8) };
             rows.Controls.AddRange(new Control[] { _forceEcgUpdate, _forceSensorUpdate, _exportActive, pathRow, _exportAsk, _hideDownloadOptions, buttons });
             Controls.Add(rows);
             AcceptButton = cmdOk;

@@ -613,7 +613,7 @@ namespace DevExpress.XtraBars
 		{
 			BaseEdit editor = _edit != null ? _edit.CreateEditor() : new TextEdit();
 			editor.Width = width > 0 ? width : Width;
-			editor.EditValue = _editValue;
+			editor.InitInPlaceValue(_editValue);
 			editor.EditValueChanged += (s, e) => EditValue = ((BaseEdit)s).EditValue;
 			Editors.Add(editor);
 			var host = new ToolStripControlHost(editor) { AutoSize = false, Width = editor.Width, Height = Math.Max(editor.Height, 22) };

@@ -33,7 +33,8 @@ namespace DevExpress.XtraBars
 				if (control.Visible || !IsHandleCreated)
 				{
 					var strip = control as ToolStrip;
-					bool counts = strip == null || strip.Visible;
+					var bar = control.Tag as Bar;
+					bool counts = strip == null || (bar != null ? bar.Visible : strip.Visible);
 					if (counts)
 					{
 						height += control.Height;
@@ -214,7 +215,6 @@ namespace DevExpress.XtraBars
 			AssignDockEdges();
 			var bars = new List<Bar>(_bars);
 			bars.Sort((a, b) => a.DockRow != b.DockRow ? a.DockRow.CompareTo(b.DockRow) : a.DockCol.CompareTo(b.DockCol));
-			var used = new List<BarDockControl>();
 			// Docking adds from the front, so the bars are added in reverse to keep row order from top to bottom.
 			bars.Reverse();
 			foreach (Bar bar in bars)
@@ -229,12 +229,9 @@ namespace DevExpress.XtraBars
 				strip.Dock = DockStyle.Top;
 				strip.Visible = bar.Visible;
 				dock.Controls.Add(strip);
-				if (!used.Contains(dock))
-				{
-					used.Add(dock);
-				}
 			}
-			foreach (BarDockControl dock in used)
+			// A dock control without a bar takes no room.
+			foreach (BarDockControl dock in _dockControls)
 			{
 				dock.FitHeight();
 			}

@@ -339,6 +339,7 @@ namespace DevExpress.XtraEditors
 	public class MarqueeProgressBarControl : BaseEdit
 	{
 		private readonly ProgressBar _bar;
+		private readonly Label _title;
 
 		public MarqueeProgressBarControl()
 			: this(null)
@@ -350,6 +351,9 @@ namespace DevExpress.XtraEditors
 		{
 			_bar = new ProgressBar { Dock = DockStyle.Fill };
 			Controls.Add(_bar);
+			// With ShowTitle the edit value is shown as the title, left of the moving bar.
+			_title = new Label { Dock = DockStyle.Left, AutoSize = true, TextAlign = ContentAlignment.MiddleLeft };
+			Controls.Add(_title);
 			OnPropertiesChanged();
 		}
 
@@ -365,6 +369,11 @@ namespace DevExpress.XtraEditors
 
 		protected override void UpdateDisplay()
 		{
+			if (_title != null)
+			{
+				_title.Visible = Properties.ShowTitle;
+				_title.Text = Convert.ToString(EditValue);
+			}
 		}
 
 		protected override void OnPropertiesChanged()
