@@ -32,9 +32,9 @@ namespace DevExpress.XtraBars
 			{
 				if (control.Visible || !IsHandleCreated)
 				{
-					var strip = control as ToolStrip;
+					// A bar's strip counts by the bar's own visibility: the strip is not visible before the form is shown.
 					var bar = control.Tag as Bar;
-					bool counts = strip == null || (bar != null ? bar.Visible : strip.Visible);
+					bool counts = bar == null || bar.Visible;
 					if (counts)
 					{
 						height += control.Height;

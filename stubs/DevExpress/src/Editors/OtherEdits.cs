@@ -369,11 +369,8 @@ namespace DevExpress.XtraEditors
 
 		protected override void UpdateDisplay()
 		{
-			if (_title != null)
-			{
-				_title.Visible = Properties.ShowTitle;
-				_title.Text = Convert.ToString(EditValue);
-			}
+			_title.Visible = Properties.ShowTitle;
+			_title.Text = Convert.ToString(EditValue);
 		}
 
 		protected override void OnPropertiesChanged()
