@@ -2,7 +2,6 @@
 // texts, editors and check buttons), their links and the bars that hold them. The BarManager turns them into
 // WinForms menus, tool strips and status strips; a BarItem keeps the native items made for its links up to date.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -190,37 +189,21 @@ namespace DevExpress.XtraBars
 		}
 	}
 
-	public class LinksInfo : IEnumerable<LinkPersistInfo>, IEnumerable
+	public class LinksInfo : ItemList<LinkPersistInfo>
 	{
-		private readonly List<LinkPersistInfo> _links = new List<LinkPersistInfo>();
-
-		public int Count { get { return _links.Count; } }
-
-		public LinkPersistInfo this[int index] { get { return _links[index]; } }
-
 		public void Add(LinkPersistInfo link)
 		{
-			_links.Add(link);
+			Items.Add(link);
 		}
 
 		public void AddRange(LinkPersistInfo[] links)
 		{
-			_links.AddRange(links);
+			Items.AddRange(links);
 		}
 
 		public void Clear()
 		{
-			_links.Clear();
-		}
-
-		public IEnumerator<LinkPersistInfo> GetEnumerator()
-		{
-			return _links.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			Items.Clear();
 		}
 	}
 
@@ -628,9 +611,8 @@ namespace DevExpress.XtraBars
 		}
 	}
 
-	public class BarItems : IEnumerable<BarItem>, IEnumerable
+	public class BarItems : ItemList<BarItem>
 	{
-		private readonly List<BarItem> _items = new List<BarItem>();
 		private readonly BarManager _manager;
 
 		internal BarItems(BarManager manager)
@@ -638,15 +620,11 @@ namespace DevExpress.XtraBars
 			_manager = manager;
 		}
 
-		public int Count { get { return _items.Count; } }
-
-		public BarItem this[int index] { get { return _items[index]; } }
-
 		public void Add(BarItem item)
 		{
-			if (!_items.Contains(item))
+			if (!Items.Contains(item))
 			{
-				_items.Add(item);
+				Items.Add(item);
 			}
 			item.Manager = _manager;
 		}
@@ -661,17 +639,7 @@ namespace DevExpress.XtraBars
 
 		public void Remove(BarItem item)
 		{
-			_items.Remove(item);
-		}
-
-		public IEnumerator<BarItem> GetEnumerator()
-		{
-			return _items.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			Items.Remove(item);
 		}
 	}
 

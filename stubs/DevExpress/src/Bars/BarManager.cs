@@ -2,11 +2,11 @@
 // DockManager of DevExpress.XtraBars.Docking. When initialisation ends, each bar becomes a WinForms strip in its
 // dock control: the main menu a MenuStrip, the status bar a StatusStrip, other bars ToolStrips.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
@@ -57,9 +57,8 @@ namespace DevExpress.XtraBars
 	{
 	}
 
-	public class BarDockControls : IEnumerable<BarDockControl>, IEnumerable
+	public class BarDockControls : ItemList<BarDockControl>
 	{
-		private readonly List<BarDockControl> _controls = new List<BarDockControl>();
 		private readonly BarManager _manager;
 
 		internal BarDockControls(BarManager manager)
@@ -67,30 +66,15 @@ namespace DevExpress.XtraBars
 			_manager = manager;
 		}
 
-		public int Count { get { return _controls.Count; } }
-
-		public BarDockControl this[int index] { get { return _controls[index]; } }
-
 		public void Add(BarDockControl control)
 		{
-			_controls.Add(control);
+			Items.Add(control);
 			control.Manager = _manager;
-		}
-
-		public IEnumerator<BarDockControl> GetEnumerator()
-		{
-			return _controls.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
 		}
 	}
 
-	public class Bars : IEnumerable<Bar>, IEnumerable
+	public class Bars : ItemList<Bar>
 	{
-		private readonly List<Bar> _bars = new List<Bar>();
 		private readonly BarManager _manager;
 
 		internal Bars(BarManager manager)
@@ -98,18 +82,14 @@ namespace DevExpress.XtraBars
 			_manager = manager;
 		}
 
-		public int Count { get { return _bars.Count; } }
-
-		public Bar this[int index] { get { return _bars[index]; } }
-
 		public Bar this[string barName]
 		{
-			get { return _bars.Find(b => b.BarName == barName); }
+			get { return Items.Find(b => b.BarName == barName); }
 		}
 
 		public void Add(Bar bar)
 		{
-			_bars.Add(bar);
+			Items.Add(bar);
 			bar.Manager = _manager;
 		}
 
@@ -119,16 +99,6 @@ namespace DevExpress.XtraBars
 			{
 				Add(bar);
 			}
-		}
-
-		public IEnumerator<Bar> GetEnumerator()
-		{
-			return _bars.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
 		}
 	}
 

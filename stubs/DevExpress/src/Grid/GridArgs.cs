@@ -522,9 +522,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 	public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
 
-	public class MasterRowEmptyEventArgs : EventArgs
+	/// <summary>The row and relation that the master-row events share.</summary>
+	public abstract class MasterRowEventArgs : EventArgs
 	{
-		public MasterRowEmptyEventArgs(int rowHandle, int relationIndex)
+		protected MasterRowEventArgs(int rowHandle, int relationIndex)
 		{
 			RowHandle = rowHandle;
 			RelationIndex = relationIndex;
@@ -532,51 +533,51 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public int RowHandle { get; private set; }
 		public int RelationIndex { get; private set; }
+	}
+
+	public class MasterRowEmptyEventArgs : MasterRowEventArgs
+	{
+		public MasterRowEmptyEventArgs(int rowHandle, int relationIndex)
+			: base(rowHandle, relationIndex)
+		{
+		}
+
 		public bool IsEmpty { get; set; }
 	}
 
 	public delegate void MasterRowEmptyEventHandler(object sender, MasterRowEmptyEventArgs e);
 
-	public class MasterRowGetChildListEventArgs : EventArgs
+	public class MasterRowGetChildListEventArgs : MasterRowEventArgs
 	{
 		public MasterRowGetChildListEventArgs(int rowHandle, int relationIndex)
+			: base(rowHandle, relationIndex)
 		{
-			RowHandle = rowHandle;
-			RelationIndex = relationIndex;
 		}
 
-		public int RowHandle { get; private set; }
-		public int RelationIndex { get; private set; }
 		public IList ChildList { get; set; }
 	}
 
 	public delegate void MasterRowGetChildListEventHandler(object sender, MasterRowGetChildListEventArgs e);
 
-	public class MasterRowGetLevelDefaultViewEventArgs : EventArgs
+	public class MasterRowGetLevelDefaultViewEventArgs : MasterRowEventArgs
 	{
 		public MasterRowGetLevelDefaultViewEventArgs(int rowHandle, int relationIndex)
+			: base(rowHandle, relationIndex)
 		{
-			RowHandle = rowHandle;
-			RelationIndex = relationIndex;
 		}
 
-		public int RowHandle { get; private set; }
-		public int RelationIndex { get; private set; }
 		public BaseView DefaultView { get; set; }
 	}
 
 	public delegate void MasterRowGetLevelDefaultViewEventHandler(object sender, MasterRowGetLevelDefaultViewEventArgs e);
 
-	public class MasterRowGetRelationNameEventArgs : EventArgs
+	public class MasterRowGetRelationNameEventArgs : MasterRowEventArgs
 	{
 		public MasterRowGetRelationNameEventArgs(int rowHandle, int relationIndex)
+			: base(rowHandle, relationIndex)
 		{
-			RowHandle = rowHandle;
-			RelationIndex = relationIndex;
 		}
 
-		public int RowHandle { get; private set; }
-		public int RelationIndex { get; private set; }
 		public string RelationName { get; set; }
 	}
 

@@ -2,7 +2,6 @@
 // A column shows a property of the row objects (FieldName) or, with an UnboundType, values the view's
 // CustomUnboundColumnData handler supplies; ColumnEdit formats and edits its cells.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -157,19 +156,14 @@ namespace DevExpress.XtraGrid.Columns
 		}
 	}
 
-	public class GridColumnCollection : IEnumerable<GridColumn>, IEnumerable
+	public class GridColumnCollection : ItemList<GridColumn>
 	{
-		private readonly List<GridColumn> _columns = new List<GridColumn>();
 		private readonly ColumnView _view;
 
 		internal GridColumnCollection(ColumnView view)
 		{
 			_view = view;
 		}
-
-		public int Count { get { return _columns.Count; } }
-
-		public GridColumn this[int index] { get { return _columns[index]; } }
 
 		public GridColumn this[string fieldName]
 		{
@@ -185,12 +179,12 @@ namespace DevExpress.XtraGrid.Columns
 
 		public void Add(GridColumn column)
 		{
-			if (_columns.Contains(column))
+			if (Items.Contains(column))
 			{
 				return;
 			}
 			column.View = _view;
-			_columns.Add(column);
+			Items.Add(column);
 			_view.OnColumnsChanged();
 		}
 
@@ -206,9 +200,9 @@ namespace DevExpress.XtraGrid.Columns
 			foreach (GridColumn column in columns)
 			{
 				column.View = _view;
-				if (!_columns.Contains(column))
+				if (!Items.Contains(column))
 				{
-					_columns.Add(column);
+					Items.Add(column);
 				}
 			}
 			_view.OnColumnsChanged();
@@ -216,7 +210,7 @@ namespace DevExpress.XtraGrid.Columns
 
 		public void Remove(GridColumn column)
 		{
-			if (_columns.Remove(column))
+			if (Items.Remove(column))
 			{
 				column.View = null;
 				_view.OnColumnsChanged();
@@ -225,42 +219,32 @@ namespace DevExpress.XtraGrid.Columns
 
 		public void Clear()
 		{
-			foreach (GridColumn column in _columns)
+			foreach (GridColumn column in Items)
 			{
 				column.View = null;
 			}
-			_columns.Clear();
+			Items.Clear();
 			_view.OnColumnsChanged();
 		}
 
 		public bool Contains(GridColumn column)
 		{
-			return _columns.Contains(column);
+			return Items.Contains(column);
 		}
 
 		public int IndexOf(GridColumn column)
 		{
-			return _columns.IndexOf(column);
+			return Items.IndexOf(column);
 		}
 
 		public GridColumn ColumnByFieldName(string fieldName)
 		{
-			return _columns.Find(c => c.FieldName == fieldName);
+			return Items.Find(c => c.FieldName == fieldName);
 		}
 
 		public GridColumn ColumnByName(string name)
 		{
-			return _columns.Find(c => c.Name == name);
-		}
-
-		public IEnumerator<GridColumn> GetEnumerator()
-		{
-			return _columns.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			return Items.Find(c => c.Name == name);
 		}
 	}
 

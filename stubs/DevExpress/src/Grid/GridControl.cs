@@ -36,9 +36,8 @@ namespace DevExpress.XtraGrid
 		}
 	}
 
-	public class ViewRepositoryCollection : IEnumerable<BaseView>, IEnumerable
+	public class ViewRepositoryCollection : ItemList<BaseView>
 	{
-		private readonly List<BaseView> _views = new List<BaseView>();
 		private readonly GridControl _grid;
 
 		internal ViewRepositoryCollection(GridControl grid)
@@ -46,15 +45,11 @@ namespace DevExpress.XtraGrid
 			_grid = grid;
 		}
 
-		public int Count { get { return _views.Count; } }
-
-		public BaseView this[int index] { get { return _views[index]; } }
-
 		public void Add(BaseView view)
 		{
-			if (!_views.Contains(view))
+			if (!Items.Contains(view))
 			{
-				_views.Add(view);
+				Items.Add(view);
 			}
 			if (view.GridControl != _grid)
 			{
@@ -72,17 +67,7 @@ namespace DevExpress.XtraGrid
 
 		public bool Contains(BaseView view)
 		{
-			return _views.Contains(view);
-		}
-
-		public IEnumerator<BaseView> GetEnumerator()
-		{
-			return _views.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			return Items.Contains(view);
 		}
 	}
 

@@ -8,7 +8,6 @@
 // other large controls share it. Hidden items (Visibility, HideToCustomization) take no room and their controls are
 // hidden, so the layout closes the gap.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -50,9 +49,8 @@ namespace DevExpress.XtraLayout
 	}
 
 	/// <summary>The items taken out of the layout.</summary>
-	public class HiddenItemsCollection : IEnumerable<BaseLayoutItem>, IEnumerable
+	public class HiddenItemsCollection : ItemList<BaseLayoutItem>
 	{
-		private readonly List<BaseLayoutItem> _items = new List<BaseLayoutItem>();
 		private readonly LayoutControl _owner;
 
 		internal HiddenItemsCollection(LayoutControl owner)
@@ -60,15 +58,11 @@ namespace DevExpress.XtraLayout
 			_owner = owner;
 		}
 
-		public int Count { get { return _items.Count; } }
-
-		public BaseLayoutItem this[int index] { get { return _items[index]; } }
-
 		public void Add(BaseLayoutItem item)
 		{
-			if (!_items.Contains(item))
+			if (!Items.Contains(item))
 			{
-				_items.Add(item);
+				Items.Add(item);
 			}
 			item.HiddenIn = _owner;
 		}
@@ -88,22 +82,12 @@ namespace DevExpress.XtraLayout
 
 		public bool Remove(BaseLayoutItem item)
 		{
-			return _items.Remove(item);
+			return Items.Remove(item);
 		}
 
 		public bool Contains(BaseLayoutItem item)
 		{
-			return _items.Contains(item);
-		}
-
-		public IEnumerator<BaseLayoutItem> GetEnumerator()
-		{
-			return _items.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			return Items.Contains(item);
 		}
 	}
 

@@ -2,7 +2,6 @@
 // tabbed groups, empty space) and DevExpress.XtraLayout.Utils. Items are components that the LayoutControl
 // arranges; they keep their designer Location and Size, which give the order and the proportions.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -438,9 +437,8 @@ namespace DevExpress.XtraLayout
 		}
 	}
 
-	public class LayoutItemCollection : IEnumerable<BaseLayoutItem>, IEnumerable
+	public class LayoutItemCollection : ItemList<BaseLayoutItem>
 	{
-		private readonly List<BaseLayoutItem> _items = new List<BaseLayoutItem>();
 		private readonly LayoutControlGroup _group;
 		private readonly TabbedControlGroup _tabbedGroup;
 
@@ -454,19 +452,15 @@ namespace DevExpress.XtraLayout
 			_tabbedGroup = tabbedGroup;
 		}
 
-		public int Count { get { return _items.Count; } }
-
-		public BaseLayoutItem this[int index] { get { return _items[index]; } }
-
 		public void Add(BaseLayoutItem item)
 		{
 			if (item.Parent != null && item.Parent != _group)
 			{
 				item.Parent.Items.Remove(item);
 			}
-			if (!_items.Contains(item))
+			if (!Items.Contains(item))
 			{
-				_items.Add(item);
+				Items.Add(item);
 			}
 			if (_group != null)
 			{
@@ -489,7 +483,7 @@ namespace DevExpress.XtraLayout
 
 		public bool Remove(BaseLayoutItem item)
 		{
-			if (!_items.Remove(item))
+			if (!Items.Remove(item))
 			{
 				return false;
 			}
@@ -507,12 +501,12 @@ namespace DevExpress.XtraLayout
 
 		public bool Contains(BaseLayoutItem item)
 		{
-			return _items.Contains(item);
+			return Items.Contains(item);
 		}
 
 		public int IndexOf(BaseLayoutItem item)
 		{
-			return _items.IndexOf(item);
+			return Items.IndexOf(item);
 		}
 
 		private void Changed()
@@ -522,16 +516,6 @@ namespace DevExpress.XtraLayout
 			{
 				owner.OnItemsChanged();
 			}
-		}
-
-		public IEnumerator<BaseLayoutItem> GetEnumerator()
-		{
-			return _items.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
 		}
 	}
 

@@ -2,11 +2,11 @@
 // WinForms TabControl. TabPages holds every page; a page with PageVisible = false is taken off the tab strip and
 // comes back at its place. Deselecting and SelectedPageChanging can cancel a page change; SelectedPageChanged follows.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
@@ -47,19 +47,14 @@ namespace DevExpress.XtraTab
 		public bool PageEnabled { get; set; }
 	}
 
-	public class XtraTabPageCollection : IEnumerable<XtraTabPage>, IEnumerable
+	public class XtraTabPageCollection : ItemList<XtraTabPage>
 	{
-		private readonly List<XtraTabPage> _pages = new List<XtraTabPage>();
 		private readonly XtraTabControl _owner;
 
 		internal XtraTabPageCollection(XtraTabControl owner)
 		{
 			_owner = owner;
 		}
-
-		public int Count { get { return _pages.Count; } }
-
-		public XtraTabPage this[int index] { get { return _pages[index]; } }
 
 		public XtraTabPage Add()
 		{
@@ -75,7 +70,7 @@ namespace DevExpress.XtraTab
 
 		public void Add(XtraTabPage page)
 		{
-			_pages.Add(page);
+			Items.Add(page);
 			page.TabControlOwner = _owner;
 			_owner.UpdatePageVisibility(page);
 		}
@@ -90,7 +85,7 @@ namespace DevExpress.XtraTab
 
 		public void Remove(XtraTabPage page)
 		{
-			if (_pages.Remove(page))
+			if (Items.Remove(page))
 			{
 				_owner.RemoveNativePage(page);
 				page.TabControlOwner = null;
@@ -99,7 +94,7 @@ namespace DevExpress.XtraTab
 
 		public void Clear()
 		{
-			foreach (XtraTabPage page in _pages.ToArray())
+			foreach (XtraTabPage page in Items.ToArray())
 			{
 				Remove(page);
 			}
@@ -107,22 +102,12 @@ namespace DevExpress.XtraTab
 
 		public int IndexOf(XtraTabPage page)
 		{
-			return _pages.IndexOf(page);
+			return Items.IndexOf(page);
 		}
 
 		public bool Contains(XtraTabPage page)
 		{
-			return _pages.Contains(page);
-		}
-
-		public IEnumerator<XtraTabPage> GetEnumerator()
-		{
-			return _pages.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			return Items.Contains(page);
 		}
 	}
 

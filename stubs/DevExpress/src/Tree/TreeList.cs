@@ -56,41 +56,25 @@ namespace DevExpress.XtraTreeList.Columns
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-	public class TreeListNodes : IEnumerable<TreeListNode>, IEnumerable
+	public class TreeListNodes : ItemList<TreeListNode>
 	{
-		private readonly List<TreeListNode> _nodes = new List<TreeListNode>();
+		public TreeListNode FirstNode { get { return Items.Count > 0 ? Items[0] : null; } }
 
-		public int Count { get { return _nodes.Count; } }
-
-		public TreeListNode this[int index] { get { return _nodes[index]; } }
-
-		public TreeListNode FirstNode { get { return _nodes.Count > 0 ? _nodes[0] : null; } }
-
-		public TreeListNode LastNode { get { return _nodes.Count > 0 ? _nodes[_nodes.Count - 1] : null; } }
+		public TreeListNode LastNode { get { return Items.Count > 0 ? Items[Items.Count - 1] : null; } }
 
 		public int IndexOf(TreeListNode node)
 		{
-			return _nodes.IndexOf(node);
+			return Items.IndexOf(node);
 		}
 
 		internal void Add(TreeListNode node)
 		{
-			_nodes.Add(node);
+			Items.Add(node);
 		}
 
 		internal void Clear()
 		{
-			_nodes.Clear();
-		}
-
-		public IEnumerator<TreeListNode> GetEnumerator()
-		{
-			return _nodes.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
+			Items.Clear();
 		}
 	}
 

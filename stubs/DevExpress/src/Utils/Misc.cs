@@ -1,5 +1,6 @@
 // Stands in for DevExpress's WinForms controls: image collections and the mouse arguments of DevExpress.Utils.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -7,6 +8,26 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
+	/// <summary>The read side that the stand-in's collections share; each adds and removes in its own way.</summary>
+	public abstract class ItemList<T> : IEnumerable<T>, IEnumerable
+	{
+		protected readonly List<T> Items = new List<T>();
+
+		public int Count { get { return Items.Count; } }
+
+		public T this[int index] { get { return Items[index]; } }
+
+		public IEnumerator<T> GetEnumerator()
+		{
+			return Items.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
+		}
+	}
+
 	/// <summary>The designer's packed image strip. No art ships with the program, so it holds no images.</summary>
 	[Serializable]
 	public class ImageCollectionStreamer
