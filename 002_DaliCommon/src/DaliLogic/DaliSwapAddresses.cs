@@ -24,8 +24,8 @@ namespace DaliCommon.DaliLogic
         private byte _addrA;
         private byte _addrB;
         /// <summary>
-        /// Starts true and is only cleared, never reset to true, so after one run where B could not
-        /// be read, every later Start on this instance skips programming A.
+        /// Cleared when B could not be read, so programming A is skipped; Start sets it back to true
+        /// for each new run.
         /// </summary>
         private bool _rndBValid = true;
 
@@ -47,6 +47,7 @@ namespace DaliCommon.DaliLogic
             {
                 _addrA = addrA;
                 _addrB = addrB;
+                _rndBValid = true;
                 NextReadAHi();
             }
         }
