@@ -133,9 +133,9 @@ namespace DaliCommon.DaliLogic
 
         public static UInt16 DateTime2UShort100Ms(DateTime dt)
         {
-            // Milliseconds are not counted, so 15 (1.5 s) comes back as 10. The result is in
+            // Milliseconds are counted in whole tenths, so 15 (1.5 s) comes back as 15. The result is in
             // tenths, e.g. 1 min 2 s gives 620.
-            return (UInt16)((dt.Second + dt.Minute * 60 + dt.Hour * 3600) * 10);
+            return (UInt16)((dt.Second + dt.Minute * 60 + dt.Hour * 3600) * 10 + dt.Millisecond / 100);
         }
 
         public static TimeSpan Long2TimeSpanSec(long b)
