@@ -96,7 +96,7 @@ namespace Utility
       {
         // Clears the selection and both member names; entries are then shown and returned whole.
         m_DataSource = value;
-        selIndex = -1;
+        SelectedIndex = -1;
         m_disp = "";
         m_value = "";
       }
@@ -122,6 +122,7 @@ namespace Utility
       // event.
       set
       {
+        if(value==null) { SelectedIndex = -1; return; }
         for(int i=0;i<m_DataSource.Count;i++)
           if(value.Equals(getVal(i)))
             SelectedIndex = i;
