@@ -128,6 +128,7 @@ namespace Log
                 // The listener is removed before the stream closes, so no trace write reaches a
                 // closed stream.
                 Trace.Listeners.Remove(_listener);
+                _listener.Flush();
             }
 
             if (_stream != null)
