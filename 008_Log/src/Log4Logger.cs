@@ -61,7 +61,7 @@ namespace Log
                 {
                     result.Append(Environment.NewLine);
                     result.Append("    ");
-                    result.Append(arg.ToString());
+                    result.Append(arg);
                 }
             }
 
