@@ -70,7 +70,7 @@ namespace Log
         {
             // The inner-exception chain is walked recursively, and each level is labelled.
             sb.AppendLine(ex.ToString());
-            sb.AppendLine(ex.StackTrace.ToString());
+            sb.AppendLine(ex.StackTrace);
 
             if (ex.InnerException != null)
             {
