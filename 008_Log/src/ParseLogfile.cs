@@ -56,9 +56,9 @@ namespace Log
         entry.FilePath = match.Groups["File"].Value;
         entry.Line = Convert.ToUInt32(match.Groups["Line"].Value);
         entry.Modul = match.Groups["Modul"].Value;
-        // Enum.Parse is case-sensitive here, so a Level text that is not a TraceLevel name throws
-        // and stops the whole parse.
-        entry.Level = (TraceLevel)Enum.Parse(typeof(TraceLevel), match.Groups["Level"].Value);
+        // "Information" maps to Info; otherwise Enum.Parse is case-sensitive here, so a Level text
+        // that is not a TraceLevel name throws and stops the whole parse.
+        entry.Level = ParseLevel(match.Groups["Level"].Value);
 
         Group headerGroup = match.Groups["Header"];
         entry.Time = GetTime(match);
@@ -129,6 +129,15 @@ namespace Log
         return groupThreadName.Value;
       }
       return "";
+    }
+
+    private static TraceLevel ParseLevel(string levelText)
+    {
+      if (levelText == "Information")
+      {
+        return TraceLevel.Info;
+      }
+      return (TraceLevel)Enum.Parse(typeof(TraceLevel), levelText);
     }
 
     /// <summary>
