@@ -77,13 +77,16 @@ namespace Log
             {
                 var events = new WaitHandle[] { _endEvent, _queue.ElementInserted };
                 // WaitAny returns the lowest signalled index. Once the end event is set, the
-                // worker returns even if messages are still queued, and those messages are never
-                // written.
+                // worker writes any messages still queued and then returns.
                 int index = WaitHandle.WaitAny(events);
 
                 if (index == 0)
                 {
                     // end has arrived
+                    while (_queue.Count > 0)
+                    {
+                        Trace.Write(_queue.Dequeue());
+                    }
                     return;
                 }
                 else if (index == 1)
