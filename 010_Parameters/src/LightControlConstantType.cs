@@ -138,7 +138,7 @@ namespace Parameters
         {
             // The runtime types must match exactly, so an instance of a derived class never equals
             // a base instance, even with identical settings.
-            if (GetType() != obj.GetType())
+            if (obj == null || GetType() != obj.GetType())
             {
                 return false;
             }
