@@ -116,6 +116,19 @@ namespace PluginInterface.Connection
                     // Drops the old, shared object before a new one is created, so only one device
                     // management object ever exists.
                     Disconnect();
+                    if (_dm != null)
+                    {
+                        try
+                        {
+                            _dm.Disconnect();
+                            _dm.Dispose();
+                        }
+                        catch (Exception ex)
+                        {
+                            _helperLogging.LogInfoString("Disconnect failed! - " + ex.Message);
+                        }
+                        _dm = null;
+                    }
                 }
 
                 try
@@ -311,7 +324,7 @@ namespace PluginInterface.Connection
                         break;
                     }
                     // A job with a null sequence acts as a marker: its callback is called with
-                    // null, nothing is downloaded, and the state is left as Working for the next
+                    // null, nothing is downloaded, and the state is set back to Idle for the next
                     // iteration.
                     if (inf.DeviceSequence == null)
                     {
@@ -320,6 +333,7 @@ namespace PluginInterface.Connection
                         {
                             inf.Callback(null);
                         }
+                        _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                         continue;
                     }
                     
