@@ -104,7 +104,7 @@ namespace PluginInterface.GUI.Configuration
             return new TimeZoneRule(rule.Attributes.Month.Value,
                                     ConvertRelativeDay(rule.Attributes.RelativDay.Value),
                                     ConvertDayOfWeek(rule.Attributes.DayOfWeek.Value),
-                                    new TimeSpan(XmlConvert.ToDateTime(rule.Attributes.Time.Value).Ticks));
+                                    XmlConvert.ToDateTime(rule.Attributes.Time.Value).TimeOfDay);
         }
 
         private static TimeZoneRule ConvertTimeZoneRule(EndType rule)
@@ -112,7 +112,7 @@ namespace PluginInterface.GUI.Configuration
             return new TimeZoneRule(rule.Attributes.Month.Value,
                                     ConvertRelativeDay(rule.Attributes.RelativDay.Value),
                                     ConvertDayOfWeek(rule.Attributes.DayOfWeek.Value),
-                                    new TimeSpan(XmlConvert.ToDateTime(rule.Attributes.Time.Value).Ticks));
+                                    XmlConvert.ToDateTime(rule.Attributes.Time.Value).TimeOfDay);
         }
 
         private static System.DayOfWeek ConvertDayOfWeek(XmlAttribDayOfWeekEnum.DayOfWeekEnumeration value)
