@@ -709,8 +709,8 @@ namespace PluginInterface.GUI.Helpers
 
                 byte grAddress = genericEcgType.GroupAddress.Value;
                 
-                // A group address of exactly 16 takes the else branch and indexes Group[16].
-                if (grAddress > 16)
+                // A group address of 16 or higher means the ballast belongs to no group.
+                if (grAddress >= 16)
                 {
                     // keine Einzelbrennerebene
 
@@ -886,7 +886,7 @@ namespace PluginInterface.GUI.Helpers
                 if (genericEcg.ShortAddress.Value >= 64) continue;
 
                 ushort colourTempEcg = paras.ConnectedEcgs[line].Ecg[genericEcg.ShortAddress.Value].ColourTempPhysCoolest;
-                maxColour = (maxColour < colourTempEcg) ? colourTempEcg : maxColour;
+                maxColour = (maxColour > colourTempEcg) ? colourTempEcg : maxColour;
             }
             return maxColour;
         }
