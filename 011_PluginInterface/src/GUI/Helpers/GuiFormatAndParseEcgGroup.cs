@@ -925,7 +925,7 @@ namespace PluginInterface.GUI.Helpers
                     break;
                 case "colBehaviourAfterBurnin":
                     if (e.IsGetData)
-                        e.Value = paraset.BehaviourAfterBurnin;
+                        e.Value = paraset.BehaviourAfterBurnin.Value;
                     if (e.IsSetData)
                         paraset.BehaviourAfterBurnin.Value = (ValueAfterBurnin) e.Value;
                     break;
