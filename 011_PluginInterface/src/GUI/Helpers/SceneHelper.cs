@@ -130,8 +130,8 @@ namespace PluginInterface.GUI.Helpers
       }
 
       ScenePluginInfoSceneType scenePluginInfoSceneType = new ScenePluginInfoSceneType();
-      // Sized from the clipboard data; a scene copied with more lines than paras.Scenes holds
-      // makes the line check below index past the end.
+      // Sized from the clipboard data; lines beyond those paras.Scenes holds are skipped
+      // below.
       ScenesSceneType[] lineSceneTypes = new ScenesSceneType[scene.LineInfos.Count];
       for (int i = 0; i < lineSceneTypes.Length; i++)
         lineSceneTypes[i] = new ScenesSceneType();
@@ -146,7 +146,7 @@ namespace PluginInterface.GUI.Helpers
 
       // Every line is checked before anything is written, so a full line stops the paste with no
       // changes made.
-      for (byte idxLine = 0; idxLine < lineSceneTypes.Length; idxLine++)
+      for (byte idxLine = 0; idxLine < lineSceneTypes.Length && idxLine < paras.Scenes.Count; idxLine++)
       {
         if (((DPTSceneConfig)lineSceneTypes[idxLine].SceneNumber.Value).SceneActivation &&
             CountKnxSceneForLine(paras, idxLine) >= paras.Scenes[idxLine].Scene.Count)
@@ -160,7 +160,7 @@ namespace PluginInterface.GUI.Helpers
       // Written only after all line checks pass.
       paras.ScenePluginInfo.Scene[freeIdx].SetXml(scenePluginInfoSceneType.GetXml());
 
-      for (byte idxLine = 0; idxLine < lineSceneTypes.Length; idxLine++)
+      for (byte idxLine = 0; idxLine < lineSceneTypes.Length && idxLine < paras.Scenes.Count; idxLine++)
       {
         if (((DPTSceneConfig)lineSceneTypes[idxLine].SceneNumber.Value).SceneActivation)
         {
