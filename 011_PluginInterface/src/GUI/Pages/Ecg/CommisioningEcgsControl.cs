@@ -294,12 +294,15 @@ namespace PluginInterface.GUI.Pages.Ecg
       var access = BlobHelper.GetPluginDefaultParameters();
 
       // Found and connected lists go back to the plugin defaults. Configured devices keep their
-      // entries but lose their short address.
+      // entries but lose their short and inverter addresses.
       _foundEcgObject.SetXml(access.FoundEcgs[_line].GetXml());
       _connectedEcgObject.SetXml(access.ConnectedEcgs[_line].GetXml());
 
       foreach (GenericEcgEcgType paraEcg in _ecgObject.Ecg)
+      {
         paraEcg.ShortAddress.Value = 255;
+        _paras.DevType1[_line].Ecg[_ecgObject.Ecg.IndexOf(paraEcg)].InverterShortAddress.Value = 255;
+      }
     }
 
     public void Leave()
@@ -478,8 +481,10 @@ namespace PluginInterface.GUI.Pages.Ecg
 
       var dragData = (FoundEcgsEcgType)e.Data.GetData(typeof(FoundEcgsEcgType));
 
-      // Link is offered only for hardware not yet bound to any configured device.
-      if (CheckAssignable(dragData))
+      // Link is offered only for hardware not yet bound to any configured device, and only onto a
+      // configured device that is not assigned yet.
+      int paraIdx = GvParaEcgs.GetDataSourceRowIndex(hi.RowHandle);
+      if (CheckAssignable(dragData) && _ecgObject.Ecg[paraIdx].ShortAddress.Value >= 64)
         e.Effect = DragDropEffects.Link;
     }
 
@@ -1233,7 +1238,7 @@ namespace PluginInterface.GUI.Pages.Ecg
             {
               foreach (var hwEcg in _foundEcgObject.Ecg)
               {
-                if (Conversions.cmpByteArray(paraEcg.Cin.Value, hwEcg.Cin))
+                if (hwEcg.Active && Conversions.cmpByteArray(paraEcg.Cin.Value, hwEcg.Cin))
                 {
                   // old device there; do nothing
                   if (paraEcg.ShortAddress.Value == hwEcg.ShortAddress || paraEcg.ShortAddress.Value != 255 || EcgGroupHelper.CheckIfAssigned(hwEcg, _ecgObject.Ecg, _paras.DevType1[_line].Ecg))
