@@ -514,13 +514,16 @@ namespace PluginInterface.GUI.Pages.Ecg.EcgControl
                                     // The reading is a 16-bit value, high byte from the first step
                                     // and low byte from this frame, converted by 1000000 / value.
                                     // For example 0x01 and 0x2C give 300, reported as 3333. A
-                                    // combined value of 0 throws DivideByZeroException here,
-                                    // before the event is raised.
+                                    // combined value of 0 is not converted and no event is
+                                    // raised.
                                     ushort ctValue = (ushort)(_queryCtResultHb * 0x100 + valueLo);
-                                    ushort colorTemp = (ushort)(1000000 / ctValue);
-                                    if (ColourTempValueResponse != null)
+                                    if (ctValue != 0)
                                     {
-                                        ColourTempValueResponse(this, new ColourTempValueResponseEventHandlerArgs(_query.ShortAddress, colorTemp));
+                                        ushort colorTemp = (ushort)(1000000 / ctValue);
+                                        if (ColourTempValueResponse != null)
+                                        {
+                                            ColourTempValueResponse(this, new ColourTempValueResponseEventHandlerArgs(_query.ShortAddress, colorTemp));
+                                        }
                                     }
                                 }
                                 break;
