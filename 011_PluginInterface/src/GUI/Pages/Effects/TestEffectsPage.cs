@@ -417,13 +417,17 @@ namespace PluginInterface.GUI.Pages.Effects
     private void CmdStopItemClick(object sender, ItemClickEventArgs e)
     {
       // The effect to stop is taken from the focused step, not from the effect selector.
-      _effectControl.StopEffect((byte) _paras.Effects.Step[gvSteps.GetFocusedDataSourceRowIndex()].EffectIndex);
+      int focusedIdx = gvSteps.GetFocusedDataSourceRowIndex();
+      if (focusedIdx < 0) return;
+      _effectControl.StopEffect((byte) _paras.Effects.Step[focusedIdx].EffectIndex);
       _singleStep = false;
     }
 
     private void CmdPauseItemClick(object sender, ItemClickEventArgs e)
     {
-      _effectControl.PauseEffect((byte) _paras.Effects.Step[gvSteps.GetFocusedDataSourceRowIndex()].EffectIndex);
+      int focusedIdx = gvSteps.GetFocusedDataSourceRowIndex();
+      if (focusedIdx < 0) return;
+      _effectControl.PauseEffect((byte) _paras.Effects.Step[focusedIdx].EffectIndex);
       _singleStep = false;
     }
 
