@@ -205,6 +205,12 @@ namespace DevExpress.XtraGrid.Views.Base
 			get { return _rows.Count; }
 		}
 
+		/// <summary>The data rows; this stand-in makes no group rows, so they are all the rows.</summary>
+		public int DataRowCount
+		{
+			get { return _rows.Count; }
+		}
+
 		/// <summary>The in-place editor open in the focused cell, or null.</summary>
 		public BaseEdit ActiveEditor
 		{

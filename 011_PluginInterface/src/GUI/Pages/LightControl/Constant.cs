@@ -1376,7 +1376,7 @@ namespace PluginInterface.GUI.Pages.LightControl
         /// </summary>
         public void Print(PrintEngine engine, ParametersType parameters)
         {
-            // Print depends on the view's RowCount, so the data must be loaded into the grid
+            // Print depends on the view's DataRowCount, so the data must be loaded into the grid
             // before the loop.
             LoadData(parameters);
 
@@ -1384,7 +1384,7 @@ namespace PluginInterface.GUI.Pages.LightControl
             pageElement.PageName = Text;
             engine.AddPrintObject(pageElement);
 
-            for (var i = 0; i < view.RowCount; i++)
+            for (var i = 0; i < view.DataRowCount; i++)
             {
                 var lcc = parameters.LightControlConstant.Channel[view.GetDataSourceRowIndex(i)];
 
