@@ -1111,13 +1111,15 @@ namespace PluginInterface.GUI.Pages.Scene
         {
             // The result is written straight into the grid's editor, so the cell follows the popup
             // while it is still open.
-            PopupSceneValue.OwnerEdit.EditValue = GetSceneValue();
+            if (PopupSceneValue.OwnerEdit != null)
+                PopupSceneValue.OwnerEdit.EditValue = GetSceneValue();
             EditValue.Enabled = EditActivate.Checked;
         }
         // refresh save value after activate/deactivate
         private void EditCtActivateCheckedChanged(object sender, EventArgs e)
         {
-            PopupSceneValue.OwnerEdit.EditValue = GetSceneValue();
+            if (PopupSceneValue.OwnerEdit != null)
+                PopupSceneValue.OwnerEdit.EditValue = GetSceneValue();
             EditCtValue.Enabled = EditCtActivate.Checked;
         }
 
@@ -1484,7 +1486,7 @@ namespace PluginInterface.GUI.Pages.Scene
                                 {
                                     if (resultBytes[line][ecgIdx] == null) continue;
                                     SetSceneValue(line, daliSceneIdx, ecgIdx, resultBytes[line][ecgIdx][0].SetValue);
-                                    SetColourValue(line, daliSceneIdx, ecgIdx, resultBytes[line][ecgIdx][daliSceneIdx].
+                                    SetColourValue(line, daliSceneIdx, ecgIdx, resultBytes[line][ecgIdx][0].
                                         ColourTemp);
                                 }
                             }
