@@ -168,13 +168,14 @@ namespace PluginInterface.GUI.Pages.Sensors
                 EditChannelName.EditValue = sensorChannel.Name;
 
                 UInt16 connectedIndex = _binaryInputChannel.ConnectedIndex.Value;
+                _second = false;
+                EditCombineChannels.Enabled = true;
                 // UInt16.MaxValue marks a channel with no neighbour; indexing Channel with it
                 // would fail, so unpaired channels skip the pairing check.
                 if (connectedIndex != UInt16.MaxValue)
                 {
                     // The channel with the higher ChannelNr of a pair is the second one. _second
-                    // is never reset here, so it stays true if this page is loaded again with an
-                    // unpaired channel.
+                    // is reset above, so an unpaired channel is never treated as the second one.
                     _second = _paras.BinaryInput[Line].Channel[connectedIndex].ChannelNr < _binaryInputChannel.ChannelNr;
                 }
                 // Only the first channel of a pair may switch between separated and combined, so
