@@ -1398,10 +1398,13 @@ namespace PluginInterface.GUI.Pages.Sensors
                     {
                         // The factor is stored in tenths, matching the division by 10.0 when the
                         // popup opens. For example, 2.3 is stored as 23 and 20.0 as 200, and the
-                        // clamp in CalcFactor keeps the value within a byte. This cast assumes
-                        // EditCalFactorCalc holds a double.
-                        brightnessChannel.Factor.Value = (byte) ((double)(EditCalFactorCalc.EditValue)*10);
-                        gvSensorParas.CloseEditor();
+                        // clamp in CalcFactor keeps the value within a byte. The value is stored
+                        // only when EditCalFactorCalc holds a double.
+                        if (EditCalFactorCalc.EditValue is double)
+                        {
+                            brightnessChannel.Factor.Value = (byte) ((double)(EditCalFactorCalc.EditValue)*10);
+                            gvSensorParas.CloseEditor();
+                        }
                     }
                 }
             }
