@@ -851,7 +851,7 @@ namespace PluginInterface.GUI.Pages.Sensors
         /// </summary>
         private void EditBiStateSendCyclicFormatEditValue(object sender, ConvertEditValueEventArgs e)
         {
-            GuiHelper.FormatEdit<BinaryInformationValue>(e, EditBiLockObject);
+            GuiHelper.FormatEdit<BinaryInputCyclicFunction>(e, EditBiStateSendCyclic);
         }
 
         private void EditBiLockObjectCustomDisplayText(object sender, CustomDisplayTextEventArgs e)
