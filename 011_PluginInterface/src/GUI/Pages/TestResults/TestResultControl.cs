@@ -142,6 +142,16 @@ namespace PluginInterface.GUI.Pages.TestResults
         {
             string error;
             byte[] full = DownloadSchemeHelper.GetResultContainerData(resultsequence, "testResultsArray", out error);
+            // error is only the log line, so a missing answer is told by the data alone.
+            if (full == null)
+            {
+                _readRunning = false;
+                if (ErrorOccured != null)
+                {
+                    ErrorOccured.Invoke(this, new ErrorEventArgs(General.Error_Communicationerror));
+                }
+                return;
+            }
             // Each record is 10 bytes; any trailing bytes short of a full record are dropped by
             // the integer division.
             int parts = full.Length / 10;
