@@ -595,8 +595,8 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
             pageElement.PageName = Text;
             engine.AddPrintObject(pageElement);
 
-            // RowCount covers only visible rows, so free channels with Nr 0 are never printed.
-            for (int i = 0; i < gridView.RowCount; i++)
+            // DataRowCount covers only filtered data rows, so free channels with Nr 0 are never printed.
+            for (int i = 0; i < gridView.DataRowCount; i++)
             {
                 // Each channel adds its name at level 0, with its function and catch-up mode at
                 // level 1 beneath it.
