@@ -201,9 +201,8 @@ namespace PluginInterface.GUI.Printing
                 if (pos > 0) chars = pos;
                 //Fill list.
                 values.Add(value.Substring(0, chars));
-                // The character at the break position is skipped, so a breaking space never starts
-                // the next line.
-                value = value.Substring(chars + 1).Trim();
+                // A breaking space is skipped, so it never starts the next line.
+                value = value.Substring(pos > 0 || chars == 0 ? chars + 1 : chars).Trim();
                 return (false);
             }
             else
