@@ -125,8 +125,8 @@ namespace PluginInterface.GUI.Printing
 
             if (textSplit[nColumn].Length > nCharFitted)
             {
-                // Requires nCharFitted to be at least the length of sAppend, or Substring throws.
-                String sChanged = textSplit[nColumn].Substring(0, nCharFitted - sAppend.Length);
+                // Keeps as many characters as leave room for sAppend, or none when it does not fit.
+                String sChanged = textSplit[nColumn].Substring(0, Math.Max(0, nCharFitted - sAppend.Length));
                 sChanged += sAppend;
                 textSplit[nColumn] = sChanged;
                 _sText = string.Join("\t", textSplit);
