@@ -1490,7 +1490,7 @@ namespace PluginInterface.Helpers
             CheckResultCodes(sequence, ResultContainerIds.CmdResult, FailureSequenceId);
 
             dtca = GetProgShortAddrTelegram(telegramType, new EcgAddress(shortAddress).AddressByte);
-            SendCommandSendFrame(sequence, Commands.SendTransEnd, commandProp, dtca, ResultContainerIds.CmdResult, FailureSequenceId, reapeat: true);
+            SendCommandSendFrame(sequence, Commands.SendTransMid, commandProp, dtca, ResultContainerIds.CmdResult, FailureSequenceId, reapeat: true);
 
             WaitUntilFinished(sequence, commandProp, ResultContainerIds.CmdResult, DelayBetweenReads);
             CheckResultCodes(sequence, ResultContainerIds.CmdResult, FailureSequenceId);
