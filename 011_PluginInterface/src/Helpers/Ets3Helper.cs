@@ -1165,7 +1165,7 @@ namespace PluginInterface.Helpers
 
                     if (!disableCheck &&
                         (disableOrg || absModeCheck && !absModeOrg || saveModeCheck && !saveModeOrg ||
-                         relativeOrg && relativeCheck || orgChannel.CountSlaves.Value < checkChannel.CountSlaves.Value))
+                         relativeCheck && !relativeOrg || orgChannel.CountSlaves.Value < checkChannel.CountSlaves.Value))
                     {
                         return 1;
                     }
