@@ -410,6 +410,8 @@ namespace PluginInterface.Plugin
         {
             // Each field is disposed at most once and then cleared, so repeated calls release
             // nothing further.
+            if (!disposing)
+                return;
             if (_getMainForm != null)
             {
                 _getMainForm.Dispose();
