@@ -84,9 +84,9 @@ namespace XmlLib
 
 		public void GetAttribute(XmlAttributeCollection attributes, XmlAttribBase attribute)
 		{
-			// Looks the attribute up by its bare name only; Prefix and NamespaceURI are not used
-			// here.
-			XmlAttribute xmlAttrib = attributes[attribute.Name];
+			// Looks the attribute up by its qualified "prefix:name" when a prefix is set,
+			// otherwise by its bare name.
+			XmlAttribute xmlAttrib = attributes[String.IsNullOrEmpty(attribute.Prefix) ? attribute.Name : attribute.Prefix + ":" + attribute.Name];
 			if (xmlAttrib != null)
 			{
 				attribute.StringValue = xmlAttrib.Value;
@@ -115,8 +115,8 @@ namespace XmlLib
 		/// <param name="attrib"></param>
 		protected void SetAttribute(XmlDocument doc, XmlAttributeCollection attributes, XmlAttribBase attrib)
 		{
-			// The attribute is created without a prefix or namespace, using Name alone.
-			XmlAttribute xmlAttrib = doc.CreateAttribute(attrib.Name);
+			// The attribute is created with its qualified "prefix:name" when a prefix is set.
+			XmlAttribute xmlAttrib = doc.CreateAttribute(String.IsNullOrEmpty(attrib.Prefix) ? attrib.Name : attrib.Prefix + ":" + attrib.Name);
 			if (attrib.StringValue != null)
 			{
 				xmlAttrib.Value = attrib.StringValue;
