@@ -272,9 +272,22 @@ namespace XmlLib
 
     static byte[] CalculateSecond(FileStream fs, long iFileLength, HashOptions eOption)
     {
-      fs.Seek(0, SeekOrigin.End);
+      fs.Seek(0, SeekOrigin.Begin);
       MD5 md5 = MD5.Create();
-      byte[] hashBytes = md5.ComputeHash(fs);
+      byte[] data = new byte[10000];
+      long iCounter = 0;
+      while (iCounter < iFileLength)
+      {
+        int iRead = fs.Read(data, 0, (int)Math.Min(data.Length, iFileLength - iCounter));
+        if (iRead <= 0)
+        {
+          break;
+        }
+        md5.TransformBlock(data, 0, iRead, null, 0);
+        iCounter += iRead;
+      }
+      md5.TransformFinalBlock(data, 0, 0);
+      byte[] hashBytes = md5.Hash;
       hashBytes = Mask(hashBytes, Constant);
       string sText = String.Format("<!--H02({0})-->", Checksum.HashToString(hashBytes));
       if (eOption == HashOptions.WriteChecksum)
