@@ -18,7 +18,7 @@ namespace XmlLib
         throw new ArgumentException("Must be Stream", "ofObjectToReturn");
       }
       string sName = Path.GetFileName(absoluteUri.AbsolutePath);
-      switch (sName.ToUpper())
+      switch (sName.ToUpperInvariant())
       {
         case "SIMPLETYPES.XSD":
           // return the simple types definitions from this assembly
