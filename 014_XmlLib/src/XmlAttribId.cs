@@ -33,7 +33,7 @@ namespace XmlLib
 				{
 					throw new XmlLibException("Parent id not found " + Utils.GetParentsInfo(this));
 				}
-				if (sNewValue != null)
+				if (!string.IsNullOrEmpty(sNewValue))
 				{
 					Parent.IdDictionary.Add(sNewValue, Parent);
 				}
