@@ -617,9 +617,9 @@ namespace PluginInterface.GUI.Pages.Effects
       PagePrintElement page = new PagePrintElement();
       page.PageName = Text;
       engine.AddPrintObject(page);
-      // RowCount covers only visible rows, so channels with Nr 0 are not printed. The rows follow
-      // the current sort, filter and grouping.
-      for (int i = 0; i < gridView.RowCount; i++)
+      // DataRowCount covers only filtered data rows, so channels with Nr 0 are not printed. The
+      // rows follow the current sort and filter.
+      for (int i = 0; i < gridView.DataRowCount; i++)
       {
         // The bytes 0 and 1 are passed as the first argument of each parameter element, for name
         // and type in turn.

@@ -1203,7 +1203,7 @@ namespace PluginInterface.GUI.Pages.Effects
 
             engine.AddPrintObject(page);
 
-            for (int i = 0; i < this.gvEffects.RowCount; i++)
+            for (int i = 0; i < this.gvEffects.DataRowCount; i++)
             {
                 // print effect view
                 engine.AddParameterElement(0, this.colName.GetTextCaption(), this.gvEffects.GetRowCellDisplayText(i, this.colName));

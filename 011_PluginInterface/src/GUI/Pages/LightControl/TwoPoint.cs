@@ -605,7 +605,7 @@ namespace PluginInterface.GUI.Pages.LightControl
                 PageName = Text
             };
             engine.AddPrintObject(gHeader);
-            for (int row = 0; row < gridView.RowCount; row++)
+            for (int row = 0; row < gridView.DataRowCount; row++)
             {
                 engine.AddParameterElement(0, colName.GetTextCaption(), gridView.GetRowCellDisplayText(row, colName));
                 engine.AddParameterElement(1, colSetValueMode.GetTextCaption(), gridView.GetRowCellDisplayText(row, colSetValueMode));

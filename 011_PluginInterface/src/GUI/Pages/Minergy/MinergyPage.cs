@@ -405,7 +405,7 @@ namespace PluginInterface.GUI.Pages.Minergy {
       var obj = new PagePrintElement { PageName = Text };
       engine.AddPrintObject(obj);      
 
-      for(int rowIdx=0; rowIdx<gridView.RowCount; rowIdx++) {
+      for(int rowIdx=0; rowIdx<gridView.DataRowCount; rowIdx++) {
         engine.AddParameterElement(0, colName.GetTextCaption(), gridView.GetRowCellDisplayText(rowIdx, colName));
         engine.AddParameterElement(1, colOffDelay.GetTextCaption(), gridView.GetRowCellDisplayText(rowIdx, colOffDelay));
         engine.AddParameterElement(1, colOnDelay.GetTextCaption(), gridView.GetRowCellDisplayText(rowIdx, colOnDelay));

@@ -1256,7 +1256,7 @@ namespace PluginInterface.GUI.Pages.Scene
             pagePrintElement.PageName = Text;
             engine.AddPrintObject(pagePrintElement);
 
-            for (int gridRowIndex = 0; gridRowIndex < gridView.RowCount; gridRowIndex++)
+            for (int gridRowIndex = 0; gridRowIndex < gridView.DataRowCount; gridRowIndex++)
             {
                 engine.AddParameterElement(
                     0,

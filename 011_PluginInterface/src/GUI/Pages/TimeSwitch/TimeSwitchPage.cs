@@ -1325,7 +1325,7 @@ namespace PluginInterface.GUI.Pages.TimeSwitch
             element.PageName = this.Text;
             engine.AddPrintObject(element);
 
-            for (int rowHandle = 0; rowHandle < this.gvTimeSwitch.RowCount; rowHandle++)
+            for (int rowHandle = 0; rowHandle < this.gvTimeSwitch.DataRowCount; rowHandle++)
             {
                 // The number is written at level 0 and the other fields at level 1, so each action
                 // prints as a header with its details below.
