@@ -201,6 +201,8 @@ namespace PluginInterface.Connection
                 {
                     _helperLogging.LogInfoString("DoSequenceDm: calling special callback like Connect, Disconnect...");
                     _currentSequnceInfo.Callback(null);
+                    _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
+                    NextSequence();
                     return;
                 }
                 _helperLogging.LogInfoString("Execution of Downloadsequence via KnxSimulator started with:");
