@@ -1399,7 +1399,7 @@ namespace DaliCommon.DaliLogic
             // program Shortaddress
             telegram = GetProgShortAddrTelegram(telegramType, new EcgAddress(shortAddress).AddressByte);
             SendCommandSendFrame(sequence,
-                Commands.SendTransEnd,commandProp, telegram, ResultContainerIds.CmdResult, FailureSequenceId, true);
+                Commands.SendTransMid,commandProp, telegram, ResultContainerIds.CmdResult, FailureSequenceId, true);
             WaitUntilFinished(sequence, commandProp,
                               ResultContainerIds.CmdResult, DelayBetweenReads);
             CheckResultCodes(sequence,
