@@ -119,7 +119,7 @@ namespace Parameters
         public override bool Equals(object obj)
         {
             // obj must not be null here, since GetType is called on it directly.
-            if (GetType() != obj.GetType())
+            if (obj == null || GetType() != obj.GetType())
                 return false;
             SensorListType comparer = (SensorListType)obj;
 
@@ -199,7 +199,7 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            if (GetType() != obj.GetType())
+            if (obj == null || GetType() != obj.GetType())
                 return false;
             SensorListSensorType comparer = (SensorListSensorType)obj;
 
@@ -278,7 +278,7 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            if (GetType() != obj.GetType())
+            if (obj == null || GetType() != obj.GetType())
                 return false;
             SystemParameters0Type comparer = (SystemParameters0Type)obj;
 
@@ -387,7 +387,7 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            if (GetType() != obj.GetType())
+            if (obj == null || GetType() != obj.GetType())
                 return false;
             TimeSwitchChannelType comparer = (TimeSwitchChannelType)obj;
 
@@ -494,7 +494,7 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            if (GetType() != obj.GetType())
+            if (obj == null || GetType() != obj.GetType())
                 return false;
             TimeSwitchActionType comparer = (TimeSwitchActionType)obj;
 
@@ -549,7 +549,7 @@ namespace Parameters
         /// </summary>
         public override bool Equals(object obj)
         {
-            if (GetType() != obj.GetType())
+            if (obj == null || GetType() != obj.GetType())
                 return false;
             TestResultsType comparer = (TestResultsType)obj;
 

@@ -132,7 +132,7 @@ namespace Parameters
 		{
 			// The types are compared exactly, so an instance of a derived class never equals a
 			// plain BrightnessChannelType, even if every field matches.
-			if (GetType() != obj.GetType())
+			if (obj == null || GetType() != obj.GetType())
 			{	return false;
 				}
 			BrightnessChannelType r = (BrightnessChannelType)obj;

@@ -77,7 +77,7 @@ namespace Parameters
 		/// <returns>True if the specified object is equal to the current object, otherwise false.</returns>
 		public override bool Equals(object obj)
 		{
-			if (GetType() != obj.GetType())
+			if (obj == null || GetType() != obj.GetType())
 			{	return false;
 				}
 			BrightnessType r = (BrightnessType)obj;

@@ -23,7 +23,7 @@ namespace Parameters
 		{
 			// The class has no compared state, and _odx is left out, so any two CommisioningType
 			// instances are equal. This is consistent with GetHashCode always returning 0.
-			if (GetType() != obj.GetType())
+			if (obj == null || GetType() != obj.GetType())
 			{	return false;
 				}
 			CommisioningType r = (CommisioningType)obj;

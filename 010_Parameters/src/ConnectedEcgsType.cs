@@ -74,7 +74,7 @@ namespace Parameters
     {
     	// Calling this with null throws rather than returning false, because GetType is called on
     	// the argument.
-    	if ( this.GetType() != obj.GetType())
+    	if (obj == null || this.GetType() != obj.GetType())
     	{
     	    return false;
     	}

@@ -169,7 +169,7 @@ data.AddNewConnectedSensorsSensorSerial().Attributes.Value.Value = _serial.ToByt
     public override bool Equals(object obj)
     {
     	// A null argument throws here instead of returning false.
-    	if ( this.GetType() != obj.GetType())
+    	if (obj == null || this.GetType() != obj.GetType())
     	{
     	    return false;
     	}

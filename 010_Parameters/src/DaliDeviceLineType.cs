@@ -105,7 +105,7 @@ namespace Parameters
     public override bool Equals(object obj)
     {
     	// A null argument throws instead of returning false.
-    	if ( this.GetType() != obj.GetType())
+    	if (obj == null || this.GetType() != obj.GetType())
     	{
     	    return false;
     	}

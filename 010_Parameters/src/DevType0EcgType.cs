@@ -70,7 +70,7 @@ namespace Parameters
         public override bool Equals(object obj)
         {
             // A null argument throws here rather than returning false.
-            if (GetType() != obj.GetType()) return false;
+            if (obj == null || GetType() != obj.GetType()) return false;
             DevType0EcgType other = (DevType0EcgType)obj;
             if (!Enabled.Equals(other.Enabled))  return false;
             if (!BrightnessControl.Equals(other.BrightnessControl))  return false;

@@ -117,7 +117,7 @@ namespace Parameters
         // -- implement value based comparison
         public override bool Equals(object obj)
         {
-            if (GetType() != obj.GetType()) return false;
+            if (obj == null || GetType() != obj.GetType()) return false;
             DevType0Type other = (DevType0Type)obj;
             if (!DownloadTime.Equals(other.DownloadTime))  return false;
             if (!DownloadDate.Equals(other.DownloadDate))  return false;

@@ -325,7 +325,7 @@ namespace Parameters
             // Throws on a null argument because obj.GetType() is called before any null check.
             // Requiring the exact runtime type means a subclass instance never equals a base
             // instance.
-            if (GetType() != obj.GetType()) return false;
+            if (obj == null || GetType() != obj.GetType()) return false;
             DevType8groupGroupType other = (DevType8groupGroupType)obj;
             // Fields are compared through the properties, so a replaced wrapper object is compared
             // by its contents rather than by reference.

@@ -101,7 +101,7 @@ namespace Parameters
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (this.GetType() != obj.GetType())
+			if (obj == null || this.GetType() != obj.GetType())
 			{
                 return false;
             }

@@ -80,7 +80,7 @@ public class LightControlTwoPointType
 
 		public override bool Equals(object obj)
 		{
-			if (this.GetType() != obj.GetType())
+			if (obj == null || this.GetType() != obj.GetType())
 			{
                 return false;
             }

@@ -37,7 +37,7 @@ namespace Parameters
 
 		public override bool Equals(object obj)
 		{
-			if (this.GetType() != obj.GetType())
+			if (obj == null || this.GetType() != obj.GetType())
 			{
                 return false;
             }

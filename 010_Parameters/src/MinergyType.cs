@@ -102,7 +102,7 @@ public class MinergyType
 
 		public override bool Equals(object obj)
 		{
-			if (this.GetType() != obj.GetType())
+			if (obj == null || this.GetType() != obj.GetType())
 			{
                 return false;
             }

@@ -131,7 +131,7 @@ namespace Parameters
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if(GetType() != obj.GetType()) return false;
+			if(obj == null || GetType() != obj.GetType()) return false;
 			var data = (DevType1Type) obj;
 			if (!DownloadTime.Equals(data.DownloadTime)) return false;
 			if (!DownloadDate.Equals(data.DownloadDate)) return false;
@@ -244,7 +244,7 @@ namespace Parameters
 		
 		public override bool Equals(object obj)
 		{
-			if(GetType() != obj.GetType()) return false;
+			if(obj == null || GetType() != obj.GetType()) return false;
 			var data = (DevType8groupType) obj;
 			for (int i=0; i<16; i++)
 			
@@ -367,7 +367,7 @@ namespace Parameters
 		public override bool Equals(object obj)
 		{
 			// Odx is not compared, so only the stored settings decide equality.
-			if(GetType() != obj.GetType()) return false;
+			if(obj == null || GetType() != obj.GetType()) return false;
 			var data = (DevType8Type) obj;
 			if (!DownloadTime.Equals(data.DownloadTime)) return false;
 			if (!DownloadDate.Equals(data.DownloadDate)) return false;

@@ -277,7 +277,7 @@ namespace Parameters
         /// </summary>
         public override bool Equals(object obj)
         {
-            if (this.GetType() != obj.GetType())
+            if (obj == null || this.GetType() != obj.GetType())
                 return false;
 
             RtcType data = (RtcType)obj;
@@ -474,7 +474,7 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            if (this.GetType() != obj.GetType())
+            if (obj == null || this.GetType() != obj.GetType())
                 return false;
 
             ScenePluginInfoSceneType data = (ScenePluginInfoSceneType)obj;
@@ -576,7 +576,7 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            if (this.GetType() != obj.GetType())
+            if (obj == null || this.GetType() != obj.GetType())
                 return false;
 
             ScenePluginInfoType data = (ScenePluginInfoType)obj;
@@ -728,7 +728,7 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            if (this.GetType() != obj.GetType())
+            if (obj == null || this.GetType() != obj.GetType())
                 return false;
 
             ScenesSceneType data = (ScenesSceneType)obj;

@@ -308,7 +308,7 @@ namespace Parameters
         /// </summary>
         public override bool Equals (object obj)
         {
-            if (this.GetType() != obj.GetType())
+            if (obj == null || this.GetType() != obj.GetType())
                 return false;
             // This cast cannot fail, because the type check above already guaranteed the same
             // runtime type.
