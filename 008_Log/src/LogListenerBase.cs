@@ -144,7 +144,7 @@ namespace Log
                                 foreach (object arg in lm.Args)
                                 {
                                     sb.Append("    ");
-                                    sb.Append(arg.ToString());
+                                    sb.Append(arg);
                                 }
                             }
                             catch (Exception exIn)
@@ -161,7 +161,7 @@ namespace Log
                         foreach (object arg in lm.Args)
                         {
                             sb.Append("    ");
-                            sb.Append(arg.ToString());
+                            sb.Append(arg);
                         }
                     }
                 }
