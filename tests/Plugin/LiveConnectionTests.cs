@@ -57,6 +57,21 @@ namespace Tests.Plugin
         }
 
         [Fact]
+        public void JobQueuedAfterAJobWithoutSequenceRuns()
+        {
+            using (var factory = new DefaultFactory(false))
+            using (var connection = factory.Create(_window, _device, _log))
+            {
+                Assert.True(connection.DoSequence(null, r => { }));
+
+                var result = Run(connection, SendFrameAndReadStatus());
+
+                string message;
+                Assert.False(CommisioningHelper.HasErrorOccured(result, out message), message);
+            }
+        }
+
+        [Fact]
         public void LostConnectionGivesTheFailedState()
         {
             using (var factory = new DefaultFactory(false))
