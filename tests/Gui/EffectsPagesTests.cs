@@ -107,6 +107,12 @@ namespace Tests.Gui
             }
             Assert.Equal(new ushort[] { 10, 20, 30 }, StepValues(0));
 
+            // A timed dim value's dim time is kept in tenths of a second: 2.5 s is 25.
+            Paras.Effects.Channel[0].EffectChannelType.Value = EffectChannelTypes.EFFECT_CH_TYPE_TIMEDIMMVALUE;
+            var steps = (GridView)effects.GetDetailView(effects.FocusedRowHandle, 0);
+            steps.SetRowCellValue(0, steps.Columns.Cast<GridColumn>().Single(c => c.Name == "colDimmTime"), new DateTime(1, 1, 1, 0, 0, 2, 500));
+            Assert.Equal(25, own[0].DimmTime.Value);
+
             StepCommand(page, 0, "down");
             Assert.Equal(new ushort[] { 20, 10, 30 }, StepValues(0));
             StepCommand(page, 2, "del");
