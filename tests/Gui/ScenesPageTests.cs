@@ -98,6 +98,20 @@ namespace Tests.Gui
             ClickWhenEnabled(page, "CmdReadAllScenes");
             WaitFor(() => page.Enabled && ((SceneValueAndTemperatureConfig)Paras.Scenes[0].Scene[2].Value[0]).SetValue == 200);
 
+            // Read: the scene's values alone come back, one per ECG in it, for every such ECG.
+            Paras.GenericEcg[0].Ecg[1].Nr = 2;
+            Paras.GenericEcg[0].Ecg[1].ShortAddress.Value = 1;
+            Paras.Scenes[0].Scene[2].Value[1] = new SceneValueAndTemperatureConfig(true, 127, false, 0);
+            _host.Gateway.WriteProperty(value.Odx, value.Pid, 3, 1, new SceneValueAndTemperatureConfig(true, 100, false, 0).ToByteArray());
+            var second = Paras.Scenes[0].GetValuePropertyInformation(1);
+            _host.Gateway.WriteProperty(second.Odx, second.Pid, 3, 1, new SceneValueAndTemperatureConfig(true, 150, false, 0).ToByteArray());
+            view.ShowEditor();
+            buttons = (ButtonEdit)view.ActiveEditor;
+            buttons.PerformButtonClick(buttons.Properties.Buttons.Cast<EditorButton>().Single(b => Equals(b.Tag, 1)));
+            WaitFor(() => ((SceneValueAndTemperatureConfig)Paras.Scenes[0].Scene[2].Value[1]).SetValue == 150);
+            view.CloseEditor();
+            Assert.Equal(100, ((SceneValueAndTemperatureConfig)Paras.Scenes[0].Scene[2].Value[0]).SetValue);
+
             ClickWhenEnabled(page, "CmdAllOn");
             WaitFor(() => _host.Levels().All(l => l == "FE"));
             ClickWhenEnabled(page, "CmdAllOff");
