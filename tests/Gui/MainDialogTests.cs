@@ -220,7 +220,7 @@ namespace Tests.Gui
         [Fact]
         public void ConverterTakesAnExportOfAnOlderVersion()
         {
-            // 001's Loader finds the converter beside ConverterInterfaces.dll.
+            // ConverterInterfaces' Loader finds the converter beside ConverterInterfaces.dll.
             string converter = Path.Combine(Path.GetDirectoryName(typeof(ConverterInterfaces.Loader).Assembly.Location), "ConverterMain.dll");
             File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(GetType().Assembly.CodeBase).LocalPath), "Converter", "ConverterMain.dll"), converter, true);
             try

@@ -1,4 +1,4 @@
-// Stand-in for the outside application converter (ConverterMain.dll) that 001's Loader loads: it converts a
+// Stand-in for the outside application converter (ConverterMain.dll) that ConverterInterfaces' Loader loads: it converts a
 // plug-in export (the ImExport document the plug-in writes) of an older version of an application to a newer
 // version of the same application. The versions of this plug-in's application keep one parameter document, so a
 // conversion takes the parameters over as they are and gives the document the target's version. There are no

@@ -1,5 +1,5 @@
 // Stand-in for the KNX simulator program (not available here): runs one device's download sequence of a
-// DeviceDownloadList (003 download schema) against the DALI gateway stand-in — property, function property,
+// DeviceDownloadList (RALRONIA.DownloadSchema) against the DALI gateway stand-in — property, function property,
 // memory and load state accesses, delays, While/If/Choose over conditions on result containers, Error with its
 // failure sequence — and fills the result containers and the error code in.
 using System;

@@ -13,7 +13,7 @@ namespace PluginInterface.Download
 {
     /// <summary>
     /// Builds the download descriptions of every download phase for one device and evaluates what the
-    /// device answered. The device's parameters live in interface object properties (010's system and
+    /// device answered. The device's parameters live in interface object properties (Parameters' system and
     /// object images), the communication tables in relative memory segments of the KNX table objects,
     /// each guarded by its load state machine (LSM, the object index is the state machine number).
     /// The plug-in's record of the device (parameters, last downloaded parameters, a download in
@@ -36,7 +36,7 @@ namespace PluginInterface.Download
         private const byte PidTableCrc = 27;
         private const byte LoadStateLoaded = 1;
 
-        // Identification (cf. 002 SystemProperties / DeviceIdentifier).
+        // Identification (cf. DaliCommon's SystemProperties / DeviceIdentifier).
         private const int ManufacturerLength = 2;
         private const int ExtDevTypeLength = 7;
 
