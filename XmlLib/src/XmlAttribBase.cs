@@ -245,7 +245,7 @@ namespace XmlLib
 			{
 				ConvertToValue(value);
 				// The argument is the "is empty" flag, not "has value".
-				SetValueHasValueFlag(String.IsNullOrEmpty(value));
+				SetValueIsEmptyFlag(String.IsNullOrEmpty(value));
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace XmlLib
 			_bValueIsEmpty = false;
 		}
 
-		protected void SetValueHasValueFlag(bool bValueIsEmpty)
+		protected void SetValueIsEmptyFlag(bool bValueIsEmpty)
 		{
 			_bValueIsEmpty = bValueIsEmpty;
 		}

@@ -75,7 +75,7 @@ namespace XmlLib
 		{
 			// The dictionary is updated before the field is written, so if it throws, _sValue
 			// keeps the old id.
-			SetValueHasValueFlag(string.IsNullOrEmpty(newValue));
+			SetValueIsEmptyFlag(string.IsNullOrEmpty(newValue));
 			UpdateIdDictionary(_sValue, newValue);
 			ConvertToValue(newValue);
 		}

@@ -38,7 +38,7 @@ namespace XmlLib
 			{
                 // An empty or null string counts as no value, so the attribute falls back to its
                 // default.
-                SetValueHasValueFlag(string.IsNullOrEmpty(value));
+                SetValueIsEmptyFlag(string.IsNullOrEmpty(value));
 				_sValue = value;
 			}
 		}

@@ -37,7 +37,7 @@ namespace XmlLib
 			set
 			{
                 // An empty or null string counts as no value.
-                SetValueHasValueFlag(string.IsNullOrEmpty(value));
+                SetValueIsEmptyFlag(string.IsNullOrEmpty(value));
 				_sValue = value;
 			}
 		}
