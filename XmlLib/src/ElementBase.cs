@@ -676,7 +676,7 @@ namespace XmlLib {
    }
   }
   #endregion
-  #region Github Issue #7
+  #region Whole document output
   /// <summary>
   /// Serialises this element through a fresh XmlDocument, so the result includes the XML
   /// declaration node.
