@@ -72,8 +72,7 @@ namespace Parameters
 
     public override bool Equals(object obj)
     {
-    	// Calling this with null throws rather than returning false, because GetType is called on
-    	// the argument.
+    	// A null argument returns false.
     	if (obj == null || this.GetType() != obj.GetType())
     	{
     	    return false;

@@ -168,7 +168,7 @@ data.AddNewConnectedSensorsSensorSerial().Attributes.Value.Value = _serial.ToByt
 
     public override bool Equals(object obj)
     {
-    	// A null argument throws here instead of returning false.
+    	// A null argument returns false.
     	if (obj == null || this.GetType() != obj.GetType())
     	{
     	    return false;

@@ -104,7 +104,7 @@ namespace Parameters
 
     public override bool Equals(object obj)
     {
-    	// A null argument throws instead of returning false.
+    	// A null argument returns false.
     	if (obj == null || this.GetType() != obj.GetType())
     	{
     	    return false;

@@ -69,7 +69,7 @@ namespace Parameters
         // -- implement value based comparison
         public override bool Equals(object obj)
         {
-            // A null argument throws here rather than returning false.
+            // A null argument returns false.
             if (obj == null || GetType() != obj.GetType()) return false;
             DevType0EcgType other = (DevType0EcgType)obj;
             if (!Enabled.Equals(other.Enabled))  return false;

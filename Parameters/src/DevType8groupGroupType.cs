@@ -322,8 +322,7 @@ namespace Parameters
         // -- implement value based comparison
         public override bool Equals(object obj)
         {
-            // Throws on a null argument because obj.GetType() is called before any null check.
-            // Requiring the exact runtime type means a subclass instance never equals a base
+            // A null argument returns false. Requiring the exact runtime type means a subclass instance never equals a base
             // instance.
             if (obj == null || GetType() != obj.GetType()) return false;
             DevType8groupGroupType other = (DevType8groupGroupType)obj;

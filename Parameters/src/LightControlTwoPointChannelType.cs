@@ -97,7 +97,7 @@ namespace Parameters
 		}
 
 		/// <summary>
-		/// Passing null throws here, because GetType is called on obj before any null check.
+		/// Passing null returns false.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -272,7 +272,7 @@ namespace Parameters
         }
 
         /// <summary>
-        /// Obj must not be null: obj.GetType() throws before any field is compared. An exact type
+        /// A null obj returns false. An exact type
         /// match is required, so a subclass instance never equals a base instance.
         /// </summary>
         public override bool Equals(object obj)

@@ -118,7 +118,6 @@ namespace Parameters
 
         public override bool Equals(object obj)
         {
-            // obj must not be null here, since GetType is called on it directly.
             if (obj == null || GetType() != obj.GetType())
                 return false;
             SensorListType comparer = (SensorListType)obj;
