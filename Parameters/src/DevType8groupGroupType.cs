@@ -322,8 +322,8 @@ namespace Parameters
         // -- implement value based comparison
         public override bool Equals(object obj)
         {
-            // A null argument returns false. Requiring the exact runtime type means a subclass instance never equals a base
-            // instance.
+            // A null argument returns false. Requiring the exact runtime type means a subclass
+            // instance never equals a base instance.
             if (obj == null || GetType() != obj.GetType()) return false;
             DevType8groupGroupType other = (DevType8groupGroupType)obj;
             // Fields are compared through the properties, so a replaced wrapper object is compared

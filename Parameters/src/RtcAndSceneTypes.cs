@@ -272,8 +272,8 @@ namespace Parameters
         }
 
         /// <summary>
-        /// A null obj returns false. An exact type
-        /// match is required, so a subclass instance never equals a base instance.
+        /// A null obj returns false. An exact type match is required, so a subclass instance never
+        /// equals a base instance.
         /// </summary>
         public override bool Equals(object obj)
         {
