@@ -64,7 +64,7 @@ namespace Log
         public const UInt32 SECTION_EXTEND_SIZE = 0x0010;
         #endregion
         /// <summary>
-        /// SECURITY_ATTRIBUTES structure with a null DACL for the memory-mapped file.
+        /// SECURITY_ATTRIBUTES structure with a DACL that grants the current user alone access to the memory-mapped file.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
         internal class SECURITY_ATTRIBUTES : IDisposable
@@ -73,9 +73,11 @@ namespace Log
             internal IntPtr securityDescriptor;
             internal int inheritHandle;
 
-            public static SECURITY_ATTRIBUTES GetNullDacl()
+            public static SECURITY_ATTRIBUTES GetCurrentUserDacl()
             {
-                var securityDescriptor = new RawSecurityDescriptor(ControlFlags.DiscretionaryAclPresent, null, null, null, null);
+                var dacl = new RawAcl(GenericAcl.AclRevision, 1);
+                dacl.InsertAce(0, new CommonAce(AceFlags.None, AceQualifier.AccessAllowed, unchecked((int)FILE_MAP_ALL_ACCESS), WindowsIdentity.GetCurrent().User, false, null));
+                var securityDescriptor = new RawSecurityDescriptor(ControlFlags.DiscretionaryAclPresent, null, null, null, dacl);
                 var sa = new SECURITY_ATTRIBUTES();
                 sa.length = Marshal.SizeOf(typeof(SECURITY_ATTRIBUTES));
                 sa.inheritHandle = 1;
@@ -145,7 +147,7 @@ namespace Log
             _size = MemoryMappedFile.DefaultSize;
            
             IntPtr INVALID_HANDLE_VALUE = new IntPtr(-1);
-            SECURITY_ATTRIBUTES sa = SECURITY_ATTRIBUTES.GetNullDacl();
+            SECURITY_ATTRIBUTES sa = SECURITY_ATTRIBUTES.GetCurrentUserDacl();
 
             
             _fileMapping = CreateFileMapping(
@@ -158,10 +160,9 @@ namespace Log
             if (_pointerToMemory.ToInt64() == 0) Marshal.ThrowExceptionForHR(Marshal.GetHRForLastWin32Error());
             err = Marshal.GetLastWin32Error();
 
-            SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
-            NTAccount worldUser = sid.Translate(typeof(NTAccount)) as NTAccount;
+            SecurityIdentifier currentUser = WindowsIdentity.GetCurrent().User;
             MutexSecurity mutexSecurity = new MutexSecurity();
-            mutexSecurity.AddAccessRule(new MutexAccessRule(worldUser, MutexRights.FullControl, AccessControlType.Allow));
+            mutexSecurity.AddAccessRule(new MutexAccessRule(currentUser, MutexRights.FullControl, AccessControlType.Allow));
 
             bool mutexStatus = false;
             _accessMutex = new Mutex(false, _accessMutexName, out mutexStatus, mutexSecurity);

@@ -98,14 +98,11 @@ namespace Log
 
         public static System.Security.AccessControl.EventWaitHandleSecurity CreateEventHandleSecurity()
         {
-            System.Security.Principal.SecurityIdentifier sid =
-                new System.Security.Principal.SecurityIdentifier(
-                System.Security.Principal.WellKnownSidType.WorldSid, null);
-            System.Security.Principal.NTAccount worldUser =
-                sid.Translate(typeof(System.Security.Principal.NTAccount)) as NTAccount;
+            System.Security.Principal.SecurityIdentifier currentUser =
+                System.Security.Principal.WindowsIdentity.GetCurrent().User;
             System.Security.AccessControl.EventWaitHandleSecurity eventSecurity = new System.Security.AccessControl.EventWaitHandleSecurity();
             eventSecurity.AddAccessRule(new EventWaitHandleAccessRule(
-                worldUser,EventWaitHandleRights.FullControl,AccessControlType.Allow));
+                currentUser,EventWaitHandleRights.FullControl,AccessControlType.Allow));
             return eventSecurity;
         }
 
@@ -126,10 +123,9 @@ namespace Log
             _receivedEvent = new EventWaitHandle(true, EventResetMode.AutoReset, _receivedEventName, out receivedEventStatus, eventSecurity);
 
             
-            SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
-            NTAccount worldUser = sid.Translate(typeof(NTAccount)) as NTAccount;
+            SecurityIdentifier currentUser = WindowsIdentity.GetCurrent().User;
             MutexSecurity mutexSecurity = new MutexSecurity();
-            mutexSecurity.AddAccessRule(new MutexAccessRule(worldUser, MutexRights.FullControl, AccessControlType.Allow));
+            mutexSecurity.AddAccessRule(new MutexAccessRule(currentUser, MutexRights.FullControl, AccessControlType.Allow));
 
             bool mutexStatus = false;
             _clientMutex = new Mutex(false, _clientMutexName, out mutexStatus, mutexSecurity);
