@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Parameters;
 using PluginInterface.GUI.Helpers;
 using PluginInterface.GUI.Helpers.specificTypes;
@@ -34,6 +38,24 @@ namespace Tests.Gui
             Assert.NotEqual(slot, pasted);
             SceneValueAndTemperatureConfig value = _paras.Scenes[0].Scene[pasted].Value[5];
             Assert.Equal(200, value.SetValue);
+        }
+
+        [Serializable]
+        private class Foreign : IDeserializationCallback
+        {
+            public static bool Read;
+            public void OnDeserialization(object sender) { Read = true; }
+        }
+
+        [Fact]
+        public void ForeignDataUnderTheSceneFormatIsNotRead()
+        {
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, new Foreign());
+            System.Windows.Forms.Clipboard.SetData(typeof(Scene).FullName, stream.ToArray());
+
+            Assert.Throws<SerializationException>(() => SceneHelper.InsertScene(null, _paras, 0));
+            Assert.False(Foreign.Read);
         }
     }
 }

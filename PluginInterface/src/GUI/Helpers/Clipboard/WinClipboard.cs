@@ -50,11 +50,27 @@ namespace PluginInterface.GUI.Helpers.Clipboard
     }
 
     #region Internal class DeserBinder
+    /// <summary>
+    /// Binds only the plug-in's own copy-and-paste types and the plain values they hold (strings, numbers, enums,
+    /// arrays and lists of these); any other type on the clipboard is refused, as it did not come from a copy here.
+    /// </summary>
     internal sealed class DeserBinder : SerializationBinder
     {
         public override System.Type BindToType(string assemblyName, string typeName)
         {
-            return System.Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+            System.Type type = System.Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+            if (type == null || !IsCopyType(type))
+                throw new SerializationException("The clipboard holds no copy of this plug-in: " + typeName);
+            return type;
+        }
+
+        private static bool IsCopyType(System.Type type)
+        {
+            if (type.IsArray)
+                return IsCopyType(type.GetElementType());
+            if (type.IsGenericType)
+                return type.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>) && IsCopyType(type.GetGenericArguments()[0]);
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type.Namespace == typeof(specificTypes.Ecg).Namespace;
         }
     }
 
