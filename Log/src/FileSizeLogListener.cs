@@ -56,6 +56,8 @@ namespace Log
         /// </param>
         public FileSizeLogListener(string filePath, bool flushAllways)
         {
+            // Without a given size the file has no limit; the size constructor sets its own afterwards.
+            MaxFileSize = uint.MaxValue;
             try
             {
                 // This must be set before CreateLogfile, which builds the file name from it.
