@@ -8,6 +8,7 @@ using EIBA.Hawk.Utils;
 using EtsStub;
 using PluginInterface.Connection;
 using PluginInterface.Helpers;
+using RALRONIA.DownloadSchema;
 using Xunit;
 using static Tests.Plugin.BusJobs;
 
@@ -68,6 +69,22 @@ namespace Tests.Plugin
 
                 string message;
                 Assert.False(CommisioningHelper.HasErrorOccured(result, out message), message);
+            }
+        }
+
+        [Fact]
+        public void ErrorStepOfAJobWithoutResultRecordsItsCode()
+        {
+            var sequence = new DeviceType();
+            var error = sequence.AddNewDownloadSequence().Choice.AddNewError();
+            error.Attributes.ErrorCode.Value = 7;
+            error.Attributes.FailureSequenceRef.Value = "none";
+            using (var factory = new DefaultFactory(false))
+            using (var connection = factory.Create(_window, _device, _log))
+            {
+                var result = Run(connection, sequence);
+
+                Assert.Equal(7, result.Result.First.ErrorCode.First.Attributes.Code.Value);
             }
         }
 

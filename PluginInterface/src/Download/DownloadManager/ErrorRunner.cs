@@ -24,7 +24,9 @@ namespace PluginInterface.Download.DownloadManager
 
     protected override void InternalExecute()
     {
-      // The error code is written into the first result, which must already exist.
+      // The error code is written into the first result, which is added here if no step has added one yet.
+      if (DlContext.Device.Result.Count == 0)
+        DlContext.Device.Result.AddNewResult();
       IResultType result = (IResultType)DlContext.Device.Result.ElementList[0];
       result.ErrorCodeType.ErrorCode = _errorType.ErrorCode;
 
