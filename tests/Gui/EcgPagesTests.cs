@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Parameters;
 using ParameterGen.Common.Types;
 using PluginInterface.GUI.Helpers;
+using PluginInterface.GUI.Helpers.specificTypes;
 using PluginInterface.GUI.Pages.Common;
 using PluginInterface.GUI.Pages.Ecg;
 using Xunit;
@@ -168,6 +169,13 @@ namespace Tests.Gui
             Assert.Equal("Desk", ecg.Name);
             Assert.Equal(GuiFormatAndParse.PercentToByte(10, false), ecg.MinValue.Value);
             Assert.True(page.ValidateData());
+
+            // Day and night startup with the night at 0 % stays day/night.
+            Assert.True(EditCell(view, view.FocusedRowHandle, Field<GridColumn>(page, "colStartup"), new StartupModeAndValue(80, 0)));
+            page.SaveData();
+            Assert.Equal(StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE, ecg.StartupMode.Value);
+            Assert.Equal(GuiFormatAndParse.PercentToByte(80, false), ecg.StartupValue.Value);
+            Assert.Equal(GuiFormatAndParse.PercentToByte(0, false), ecg.StartupValueNight.Value);
 
             EditCell(view, view.FocusedRowHandle, Field<GridColumn>(page, "colMaxValue"), 5);
             Assert.False(page.ValidateData());

@@ -113,15 +113,16 @@ namespace PluginInterface.GUI.Helpers.specificTypes
         {
             if (smav.Mode == StartupMode.STARTUP_MODE_VALUE)
                 return smav.Value;
+            // The mode goes into the upper part as for the other modes, so a night value of 0 still packs above 255.
             if (smav.Mode == StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
-                return smav.Value + smav.ValueNight*256;
+                return smav.Value + smav.ValueNight*256 + ((int) smav.Mode)*65536;
             return ((int) smav.Mode)*65536;
         }
 
         public static implicit operator StartupModeAndValue(int val)
         {
             StartupModeAndValue smav = new StartupModeAndValue();
-            if (val >= 65536)
+            if (val >= 65536 && val/65536 != (int) StartupMode.STARTUP_MODE_DAY_NIGHT_VALUE)
             {
                 smav.Mode = (StartupMode) (val/65536);
             }
