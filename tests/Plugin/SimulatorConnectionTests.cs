@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using DaliCommon.Connection;
@@ -107,6 +108,39 @@ namespace Tests.Plugin
                 Assert.Equal(new byte[] { 0, 2 }, new[] { command[0], command[1] });
                 Assert.NotEmpty(result.GetResultContainer("statusArray").Data);
             }
+        }
+
+        [Fact]
+        public void ConnectionTestThatCannotListenReportsFailed()
+        {
+            using (var factory = new DefaultFactory(true))
+            using (var connection = (DummyConnection)factory.Create(null, new EtsProject().AddDevice("gateway", 0x1101, null), _log))
+            {
+                connection.Connect();
+                // The test ends by closing the plug-in's listening port; another program on that port fails the next.
+                TestConnection(connection);
+                Assert.Equal(ConnectionState.ConnectionOk, connection.ConnectionState);
+
+                var other = new TcpListener(IPAddress.Any, PluginInterface.Properties.Settings.Default.KnxSimulatorRemotingLocalPort);
+                other.Start();
+                try
+                {
+                    TestConnection(connection);
+                }
+                finally
+                {
+                    other.Stop();
+                }
+                Assert.Equal(ConnectionState.Failed, connection.ConnectionState);
+            }
+        }
+
+        private static void TestConnection(DummyConnection connection)
+        {
+            connection.ConnectionTest();
+            for (int i = 0; i < 100 && connection.JobCount > 0; i++)
+                Thread.Sleep(100);
+            Thread.Sleep(3000);
         }
     }
 }

@@ -72,6 +72,9 @@ namespace PluginInterface.Connection
                 {
                     _base.SafeSetConnectionState(ConnectionState.Connecting);
                     Connect();
+                    // Connect reports a failure by its state alone.
+                    if (ConnectionState == ConnectionState.Failed)
+                        throw new InvalidOperationException("Connection to KNX_Simulator is not possible!");
                 }
                 finally
                 {
@@ -201,7 +204,9 @@ namespace PluginInterface.Connection
                 {
                     _helperLogging.LogInfoString("DoSequenceDm: calling special callback like Connect, Disconnect...");
                     _currentSequnceInfo.Callback(null);
-                    _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
+                    // A callback that set the state itself (the connection test) keeps it.
+                    if (ConnectionState == ConnectionState.Working)
+                        _base.SafeSetConnectionState(ConnectionState.ConnectionOk);
                     NextSequence();
                     return;
                 }
@@ -244,6 +249,7 @@ namespace PluginInterface.Connection
             }
             _currentSequnceInfo.Callback(_currentSequnceInfo.DeviceSequence);
             _base.SafeSetConnectionState(ConnectionState.Failed);
+            NextSequence();
         }
 
         private void OnKnxSimulatorProgressEvent(KnxSimResponse knxSimResponse)
