@@ -16,8 +16,8 @@ namespace RALRONIA.ImportExportSchema
 
 		public n141_ConnectedEcgsTypeList(string sPrefix, string sElementName, string sNamespaceURI, string sDefaultValue, XmlElementUsage elementUsage, ElementBase parent, int minOccurs, int maxOccurs): base(parent, minOccurs, maxOccurs)
 		{
-			// Unlike the other lists, the element infos here record an upper bound of 2 rather
-			// than 1. The parent's minOccurs and maxOccurs still go to the base.
+			// As in the other per-line lists (SensorList, Brightness, Presence), the element infos
+			// record an upper bound of 2, one per line. The parent's minOccurs and maxOccurs still go to the base.
 			_listElementInfo = new CustomListElementInfos(ClassNameEnumeration.ConnectedEcgsType, sPrefix, sElementName, sNamespaceURI, typeof(ConnectedEcgsType), sDefaultValue, elementUsage, 0, 2);
 			AddElementInfo(_listElementInfo);
 		}

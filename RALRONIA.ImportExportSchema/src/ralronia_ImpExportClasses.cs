@@ -195,7 +195,7 @@ namespace RALRONIA.ImportExportSchema
   public class n141_GenericEcgEcgWarnBeforeOffTypeList : CustomListBase
   {
     /// <summary>
-    /// Holds the element info for GenericEcgWarnBeforeOff children. It is looked up by ElementName
+    /// Holds the element info for GenericEcgEcgWarnBeforeOff children. It is looked up by ElementName
     /// in AddNew and New.
     /// </summary>
     private readonly CustomListElementInfos _listElementInfo;
